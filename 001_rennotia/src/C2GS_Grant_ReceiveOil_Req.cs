@@ -1,0 +1,14 @@
+namespace rennotia
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using ProtoBuf;
+
+    /// <summary>
+    /// Has no members, so it serializes to an empty payload.
+    /// </summary>
+    [Serializable, ProtoContract(Name="C2GS_Grant_ReceiveOil_Req")]
+    public class C2GS_Grant_ReceiveOil_Req
+    {
+    }
+}

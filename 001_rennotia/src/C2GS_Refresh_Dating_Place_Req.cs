@@ -1,0 +1,14 @@
+namespace rennotia
+{
+	/// <summary>
+	/// Carries no fields, so it serializes to zero bytes.
+	/// </summary>
+	[ProtoBuf.ProtoContract(Name=@"C2GS_Refresh_Dating_Place_Req")]
+	[global::System.Serializable]
+	public class C2GS_Refresh_Dating_Place_Req
+	{
+		public C2GS_Refresh_Dating_Place_Req() {}
+		
+	}
+
+}

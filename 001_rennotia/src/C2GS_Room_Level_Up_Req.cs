@@ -1,0 +1,21 @@
+namespace rennotia
+{
+	[ProtoBuf.ProtoContract(Name=@"C2GS_Room_Level_Up_Req")]
+	[global::System.Serializable]
+	public class C2GS_Room_Level_Up_Req
+	{
+		public C2GS_Room_Level_Up_Req() {}
+		
+		private int _roomId;
+		/// <summary>
+		/// Required field; zero is still encoded and sent.
+		/// </summary>
+		[ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"roomId", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public int roomId
+		{
+			get { return _roomId; }
+			set { _roomId = value; }
+		}
+	}
+
+}

@@ -1,0 +1,26 @@
+using System;
+using ProtoBuf;
+
+namespace rennotia
+{
+  /// <summary>
+  /// Holds only the result code of the GM mail send.
+  /// </summary>
+  [global::System.Serializable, ProtoContract(Name=@"GS2C_GM_Send_Email_Res")]
+  public class GS2C_GM_Send_Email_Res
+  {
+    public GS2C_GM_Send_Email_Res() {}
+
+    private int _errorCode;
+    /// <summary>
+    /// Required, so it is sent even when 0.
+    /// </summary>
+    [ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int errorCode
+    {
+      get { return _errorCode; }
+      set { _errorCode = value; }
+    }
+
+  }
+}

@@ -1,0 +1,20 @@
+/*
+ * Reply to deleting a role's chat notices. It holds only a required error code under tag 1, which
+ * protobuf-net always writes.
+ */
+namespace rennotia
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GS2C_Notify_Del_Role_Res")]
+    public class GS2C_Notify_Del_Role_Res
+    {
+        public GS2C_Notify_Del_Role_Res() {}
+        
+        private int _errorCode;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int errorCode
+        {
+            get { return _errorCode; }
+            set { _errorCode = value; }
+        }
+    }
+}

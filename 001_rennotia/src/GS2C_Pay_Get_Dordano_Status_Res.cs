@@ -1,0 +1,45 @@
+using System;
+using System.ComponentModel;
+namespace rennotia
+{
+    #region Messages
+
+    /// <summary>
+    /// Reply to a Dordano payment status query. It has the same shape as the other status replies.
+    /// </summary>
+    [Serializable, global::ProtoBuf.ProtoContract(Name = @"GS2C_Pay_Get_Dordano_Status_Res")]
+    public class GS2C_Pay_Get_Dordano_Status_Res
+    {
+        public GS2C_Pay_Get_Dordano_Status_Res() { }
+
+        private int _errorCode;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int errorCode
+        {
+            get { return _errorCode; }
+            set { _errorCode = value; }
+        }
+        /// <summary>
+        /// This required string starts as null and must be assigned before sending.
+        /// </summary>
+        private string _orderId;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"orderId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string orderId
+        {
+            get { return _orderId; }
+            set { _orderId = value; }
+        }
+        /// <summary>
+        /// Omitted when it is 0, like the other optional status fields.
+        /// </summary>
+        private int _payStatus = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"payStatus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int payStatus
+        {
+            get { return _payStatus; }
+            set { _payStatus = value; }
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,25 @@
+using System;
+using ProtoBuf;
+namespace rennotia
+{
+    /// <summary>
+    /// Reply to a channel verify. The only field is the required error code at tag 1, always
+    /// written.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LS2C_Channel_Verify_DL_Res")]
+    public class LS2C_Channel_Verify_DL_Res
+    {
+        public LS2C_Channel_Verify_DL_Res() {
+            
+        }
+        
+        private int _errorCode;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int errorCode
+        {
+            get { return _errorCode; }
+            set { _errorCode = value; }
+        }
+    }
+    
+}

@@ -1,0 +1,37 @@
+namespace rennotia
+{
+	/// <summary>
+	/// Reward triple used by GS2C_Battle_Result_Res. Its layout matches SweepRewards (type 1, item
+	/// 2, count 3), so the bytes are compatible, but the C# types are distinct.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResourceRewards")]
+	public class ResourceRewards
+	{
+		public ResourceRewards() {}
+		
+		private int _rewardType = default(int);
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"rewardType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int rewardType
+		{
+			get { return _rewardType; }
+			set { _rewardType = value; }
+		}
+		private int _rewardItem = default(int);
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"rewardItem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int rewardItem
+		{
+			get { return _rewardItem; }
+			set { _rewardItem = value; }
+		}
+		private int _rewardCount = default(int);
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rewardCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int rewardCount
+		{
+			get { return _rewardCount; }
+			set { _rewardCount = value; }
+		}
+	}
+}

@@ -1,0 +1,11 @@
+/*
+ * Empty Unity component with no fields or methods of its own.
+ */
+using UnityEngine;
+using Tapjoy;
+using rennotia;
+
+public class BattleReplayManager : MonoBehaviour
+{
+
+}

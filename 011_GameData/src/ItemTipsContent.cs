@@ -1,0 +1,10 @@
+/*
+ * TipsContent subclass that declares nothing, so it behaves exactly like the base.
+ */
+using UnityEngine;
+using UnityEngine.UI;
+using Phantom;
+
+public class ItemTipsContent : TipsContent
+{
+}

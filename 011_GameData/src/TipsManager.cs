@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class TipsManager : MonoBehaviour
+{
+    public ErrorTips ErrorTips;
+
+}

@@ -1,0 +1,20 @@
+using DG.Tweening;
+using rennotia;
+using Common.Runtime;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Shell for the first-charge tab; the welfare panel only toggles its visibility.
+/// </summary>
+public class UI_FirstChargeGift : MonoBehaviour
+{
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+	}
+	
+}

@@ -1,0 +1,8 @@
+using rennotia;
+
+/*################
+# vip特权
+#################*/
+public class VipPrivilegeData
+{
+};
