@@ -17,24 +17,24 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         }
         {
             int val = obj.girlId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // WriteInt32 encodes negatives as a 10-byte varint, because int32 is sign-extended to
             // 64 bits, while small positives take 1 byte.
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = obj.contestNumber;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             long val = obj.contestStartTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         {
             int val = obj.themeNumber;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.themeName != null) {
@@ -54,7 +54,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         }
         {
             int val = obj.rank;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // A null list writes nothing, and so does an empty one. Each element is written unpacked
@@ -62,7 +62,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         if (obj.itemList != null) {
             List<int> vals = obj.itemList;
             foreach (int val in vals) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -190,7 +190,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                         // block ends. HasSubValue returns false at that boundary, and EndSubItem
                         // checks that exactly the declared length was consumed.
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             vals.Add(source.ReadInt32());
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
@@ -227,7 +227,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         }
         {
             int val = obj.errorCode;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // Each record is written as a length-delimited sub-message under field 2. StartSubItem
@@ -344,27 +344,27 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         }
         {
             int val = obj.errorCode;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = obj.contestNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = obj.totalVoteNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = obj.totalRankNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             long val = obj.startTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
     }
@@ -444,7 +444,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         }
         {
             long val = obj.roleId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         if (obj.roleName != null) {
@@ -454,7 +454,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         }
         {
             int val = obj.girlId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.girlName != null) {
@@ -464,25 +464,25 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         }
         {
             int val = obj.roleRank;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = obj.roleScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // Omitting false keeps the entry shorter. On read, an absent field 7 leaves isFriend at
         // whatever the constructor set.
         if (obj.isFriend) {
             bool val = obj.isFriend;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         if (obj.itemList != null) {
             List<int> vals = obj.itemList;
             foreach (int val in vals) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -593,7 +593,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                         while (source.TryReadFieldHeader(_fieldNumber));
                     } else {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             vals.Add(source.ReadInt32());
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
@@ -640,24 +640,24 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         }
         {
             int val = obj.errorCode;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // A zero page or chart value is dropped from the wire. A reader gets 0 only if the
         // target's default is 0.
         if (obj.chartType != 0) {
             int val = obj.chartType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.nowPage != 0) {
             int val = obj.nowPage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.totalPage != 0) {
             int val = obj.totalPage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.themeName != null && obj.themeName != "") {
@@ -676,7 +676,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         }
         if (obj.remainVotingNum != 0) {
             int val = obj.remainVotingNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // Each entry of rankRecord goes out as its own field-8 sub-message. A page of 10 entries
@@ -694,12 +694,12 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
             // dataType and viewType come after the repeated field and are always present, even at
             // 0.
             int val = obj.dataType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = obj.viewType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
     }

@@ -89,21 +89,21 @@ public sealed partial class MySerialize7 : TypeModel
     int apartmentId = obj.apartmentId;
     // Fields 1 and 4 are written even when zero, while 5, 6 and 7 are omitted at zero. Readers
     // treat an absent field as zero, so both forms decode to the same values.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(apartmentId, writer);
     int seedId = obj.seedId;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(seedId, writer);
     long growLeftTime = obj.growLeftTime;
     if (growLeftTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt64(growLeftTime, writer);
     }
     long lifeLeftTime = obj.lifeLeftTime;
     if (lifeLeftTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt64(lifeLeftTime, writer);
     }
     int nowPickCount = obj.nowPickCount;
@@ -111,7 +111,7 @@ public sealed partial class MySerialize7 : TypeModel
     // be skipped in that case, so new fields must be placed before the return.
     if (nowPickCount == 0)
       return;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt32(nowPickCount, writer);
   }
 
@@ -212,12 +212,12 @@ public sealed partial class MySerialize7 : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Flowerpot_List_Res), obj.GetType());
     int errorCode = obj.errorCode;
     // errorCode is always written, even at zero, so it is present on the wire for every reply.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(errorCode, writer);
     int seedCount = obj.seedCount;
     if (seedCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(seedCount, writer);
     }
     System.Collections.Generic.List<GS2C_Flowerpot_List_Res.Flowerpot> pots = obj.pots;
@@ -336,36 +336,36 @@ public sealed partial class MySerialize7 : TypeModel
     // errorCode is unconditional; all later fields are skipped when zero, so a zero reward count,
     // for example, is not sent and decodes back as zero.
     int errorCode = obj.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(errorCode, writer);
     int apartmentId = obj.apartmentId;
     if (apartmentId != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(apartmentId, writer);
     }
     int rewardItem = obj.rewardItem;
     if (rewardItem != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(rewardItem, writer);
     }
     int rewardNum = obj.rewardNum;
     if (rewardNum != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(rewardNum, writer);
     }
     long growLeftTime = obj.growLeftTime;
     if (growLeftTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt64(growLeftTime, writer);
     }
     int nowSpeedUpCount = obj.nowSpeedUpCount;
     if (nowSpeedUpCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(nowSpeedUpCount, writer);
     }
     long lifeLeftTime = obj.lifeLeftTime;
@@ -373,7 +373,7 @@ public sealed partial class MySerialize7 : TypeModel
     // above it to be written unconditionally of that value.
     if (lifeLeftTime == 0L)
       return;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt64(lifeLeftTime, writer);
   }
 
@@ -501,21 +501,21 @@ public sealed partial class MySerialize7 : TypeModel
     if (obj.GetType() != typeof (GS2C_Flowerpot_Plant_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Flowerpot_Plant_Res), obj.GetType());
     int errorCode = obj.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(errorCode, writer);
     int seedId = obj.seedId;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(seedId, writer);
     int apartmentId = obj.apartmentId;
     if (apartmentId != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(apartmentId, writer);
     }
     long growLeftTime = obj.growLeftTime;
     if (growLeftTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt64(growLeftTime, writer);
     }
     long lifeLeftTime = obj.lifeLeftTime;
@@ -523,7 +523,7 @@ public sealed partial class MySerialize7 : TypeModel
     // is the last field written.
     if (lifeLeftTime == 0L)
       return;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt64(lifeLeftTime, writer);
   }
 
@@ -628,43 +628,43 @@ public sealed partial class MySerialize7 : TypeModel
     if (obj.GetType() != typeof (GS2C_Flowerpot_Speed_Up_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Flowerpot_Speed_Up_Res), obj.GetType());
     int errorCode = obj.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(errorCode, writer);
     int apartmentId = obj.apartmentId;
     if (apartmentId != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(apartmentId, writer);
     }
     int itemId = obj.itemId;
     if (itemId != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(itemId, writer);
     }
     int seedId = obj.seedId;
     if (seedId != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(seedId, writer);
     }
     long growLeftTime = obj.growLeftTime;
     if (growLeftTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt64(growLeftTime, writer);
     }
     long lifeLeftTime = obj.lifeLeftTime;
     if (lifeLeftTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt64(lifeLeftTime, writer);
     }
     int nowPickCount = obj.nowPickCount;
     // nowPickCount is last, so the early return on zero only drops field 7.
     if (nowPickCount == 0)
       return;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt32(nowPickCount, writer);
   }
 
@@ -790,7 +790,7 @@ public sealed partial class MySerialize7 : TypeModel
     if (obj.GetType() != typeof (GS2C_Flower_Invitation_Girl_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Flower_Invitation_Girl_Res), obj.GetType());
     int errorCode = obj.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(errorCode, writer);
     // Each long is written with its own field-2 varint header, unpacked. A list of 3 values
     // therefore produces 3 headers. A null list writes nothing.
@@ -802,7 +802,7 @@ public sealed partial class MySerialize7 : TypeModel
       System.Collections.Generic.List<long> longList = invitationGirl;
       foreach (long num in longList)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num, writer);
       }
     }
@@ -856,7 +856,7 @@ public sealed partial class MySerialize7 : TypeModel
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // HasSubValue reports more values while bytes remain inside the packed block;
             // EndSubItem then checks that the block was consumed exactly.
-            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+            while (ProtoReader.HasSubValue(WireType.Variant, reader))
               longList.Add(reader.ReadInt64());
             ProtoReader.EndSubItem(token, reader);
           }
@@ -889,12 +889,12 @@ public sealed partial class MySerialize7 : TypeModel
     if (obj.GetType() != typeof (GS2C_Flower_Refresh_Order_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Flower_Refresh_Order_Res), obj.GetType());
     int errorCode = obj.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(errorCode, writer);
     int refreshType = obj.refreshType;
     if (refreshType != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(refreshType, writer);
     }
     Flower_Shop_Info orderInfo = obj.orderInfo;

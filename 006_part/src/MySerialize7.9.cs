@@ -8,7 +8,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
     /// same type. If the two drift apart, a message is cast to the wrong class and the cast throws
     /// an InvalidCastException at run time.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
         // Keys run without gaps from 0 to 102, one for each entry in knownTypes. A new type needs
         // a case here and an entry at the same position in the constructor's array. Inserting a
         // type in the middle shifts every later key in both places.

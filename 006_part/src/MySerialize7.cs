@@ -13,7 +13,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 		global::System.Int32 val0 = obj.errorCode;
 		// errorCode is written even when it is zero, so every response carries field 1. Its header
 		// byte is (1 << 3) | 0 = 0x08.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// A negative Int32 is written as a sign-extended varint, so -1 takes 10 bytes while 0
 		// takes one.
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
@@ -21,7 +21,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 		// A freeTCount of zero is left off the wire. The reader then leaves the constructor's
 		// value in place, so a constructor default other than zero would not round-trip.
 		if(val1 != default(global::System.Int32)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
 		}
 	}
@@ -63,20 +63,20 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 	private static void WriteBillBoard(global::rennotia.GS2C_Beauty_Enter_BillBoard_Info_Res.BillBoard obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(global::rennotia.GS2C_Beauty_Enter_BillBoard_Info_Res.BillBoard)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_Enter_BillBoard_Info_Res.BillBoard), obj.GetType());
 		global::System.Int32 val0 = obj.boardId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		global::System.Int64 val1 = obj.startTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		// Int64 times are plain varints, not zigzag, so a negative value always costs 10 bytes.
 		ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
 		global::System.Int64 val2 = obj.endTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
 		global::System.Int32 val3 = obj.bidMoney;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 		global::System.Int64 val4 = obj.bidRoleId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(val4, dest);
 		global::System.String val5 = obj.bidRoleName;
 		// A null or empty name writes nothing. On reading, the member then keeps whatever the
@@ -149,10 +149,10 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 	private static void WriteGS2C_Beauty_Enter_BillBoard_Info_Res(global::rennotia.GS2C_Beauty_Enter_BillBoard_Info_Res obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(global::rennotia.GS2C_Beauty_Enter_BillBoard_Info_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_Enter_BillBoard_Info_Res), obj.GetType());
 		global::System.Int32 val0 = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		global::System.Int64 val1 = obj.sysDate;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
 		// A null list writes nothing, and so does an empty list. The reader cannot tell the two
 		// apart.
@@ -222,14 +222,14 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 		// branch of the reader.
 		if (obj.GetType() != typeof(global::rennotia.GS2C_Beauty_Finals_Info_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_Finals_Info_Res), obj.GetType());
 		global::System.Int32 val0 = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		global::System.Int32 val1 = obj.contestNum;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
 		global::System.Int64 val2 = obj.startTime;
 		// The header for field 5 as a varint is (5 << 3) | 0 = 0x28.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
 	}
 	private static global::rennotia.GS2C_Beauty_Finals_Info_Res ReadGS2C_Beauty_Finals_Info_Res(global::rennotia.GS2C_Beauty_Finals_Info_Res obj, ProtoBuf.ProtoReader source) {
@@ -260,14 +260,14 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 	private static void WriteGS2C_Beauty_Finals_Ready_Res(global::rennotia.GS2C_Beauty_Finals_Ready_Res obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(global::rennotia.GS2C_Beauty_Finals_Ready_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_Finals_Ready_Res), obj.GetType());
 		global::System.Int32 val0 = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		global::System.Int64 val1 = obj.girlId;
 		// A girlId of zero, a null or empty name and clothes, and a freeNum of zero are all
 		// omitted. A default Ready response can therefore be just the errorCode field, which is 2
 		// bytes when errorCode is 0.
 		if(val1 != default(global::System.Int64)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
 		}
 		global::System.String val2 = obj.girlName;
@@ -286,7 +286,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 		}
 		global::System.Int32 val4 = obj.freeNum;
 		if(val4 != default(global::System.Int32)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 		}
 	}
@@ -328,21 +328,21 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 	private static void WriteGS2C_Beauty_First_Enter_Res(global::rennotia.GS2C_Beauty_First_Enter_Res obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(global::rennotia.GS2C_Beauty_First_Enter_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_First_Enter_Res), obj.GetType());
 		global::System.Int32 val0 = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		global::System.Int32 val1 = obj.contestNumber;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
 		global::System.Int64 val2 = obj.remainTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
 		// Booleans are always written, each taking a header byte and a 1-byte value, so isJoin and
 		// isAgain cost 4 bytes even when both are false.
 		global::System.Boolean val3 = obj.isJoin;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
 		global::System.Boolean val4 = obj.isAgain;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
 	}
 	private static global::rennotia.GS2C_Beauty_First_Enter_Res ReadGS2C_Beauty_First_Enter_Res(global::rennotia.GS2C_Beauty_First_Enter_Res obj, ProtoBuf.ProtoReader source) {
@@ -382,11 +382,11 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 	private static void WriteGS2C_Beauty_First_Final_Image_Res(global::rennotia.GS2C_Beauty_First_Final_Image_Res obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(global::rennotia.GS2C_Beauty_First_Final_Image_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_First_Final_Image_Res), obj.GetType());
 		global::System.Int32 val0 = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		global::System.Int64 val1 = obj.roleGirlId;
 		if(val1 != default(global::System.Int64)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
 		}
 		// itemList is written unpacked, with one header per int. Three items give 3 headers and 3
@@ -397,7 +397,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 			global::System.Collections.Generic.List<System.Int32> list2 = (global::System.Collections.Generic.List<System.Int32>)val2;
 			foreach(global::System.Int32 current2 in list2)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(current2, dest);
 			}
 		}
@@ -434,7 +434,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 						// HasSubValue reports that the block is exhausted. An empty block adds
 						// nothing.
 						ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 							dummy3.Add(source.ReadInt32());
 						}
 						ProtoBuf.ProtoReader.EndSubItem(token3, source);
@@ -454,10 +454,10 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 		// round, themeId and score are always written, even when zero.
 		if (obj.GetType() != typeof(global::rennotia.GS2C_Beauty_First_Stage_Pass_Record_Res.PassRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_First_Stage_Pass_Record_Res.PassRecord), obj.GetType());
 		global::System.Int32 val0 = obj.round;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		global::System.Int32 val1 = obj.themeId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
 		global::System.String val2 = obj.themeName;
 		// themeName is skipped only when null. Unlike the other strings in this model, an empty
@@ -467,7 +467,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteString(val2, dest);
 		}
 		global::System.Int32 val3 = obj.score;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 	}
 }

@@ -67,13 +67,13 @@ public sealed partial class MySerialize7 : TypeModel {
         if(obj.GetType() != typeof(global::rennotia.GS2C_Buy_Lovepoint_Res)) ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Buy_Lovepoint_Res), obj.GetType());
         { // errorCode
             var value = obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         { // buyType
             var value = obj.buyType;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -170,18 +170,18 @@ public sealed partial class MySerialize7 : TypeModel {
         if(obj.GetType() != typeof(global::rennotia.GS2C_Buy_Oil_Price_Res)) ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Buy_Oil_Price_Res), obj.GetType());
         { // errorCode
             var value = obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         { // costIngot
             var value = obj.costIngot;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         { // gainOil
             var value = obj.gainOil;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -221,7 +221,7 @@ public sealed partial class MySerialize7 : TypeModel {
         if(obj.GetType() != typeof(global::rennotia.GS2C_Buy_Oil_Res)) ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Buy_Oil_Res), obj.GetType());
         { // errorCode
             var value = obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
     }
@@ -269,13 +269,13 @@ public sealed partial class MySerialize7 : TypeModel {
         if(obj.GetType() != typeof(global::rennotia.GS2C_Can_Move_Res)) ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Can_Move_Res), obj.GetType());
         { // errorCode
             var value = obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         { // targetBuildingId
             var value = obj.targetBuildingId;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -315,7 +315,7 @@ public sealed partial class MySerialize7 : TypeModel {
         if(obj.GetType() != typeof(global::rennotia.GS2C_Cg_Get_Res.Cg)) ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Cg_Get_Res.Cg), obj.GetType());
         { // CgId
             var value = obj.CgId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
     }
@@ -370,7 +370,7 @@ public sealed partial class MySerialize7 : TypeModel {
         if(obj.GetType() != typeof(global::rennotia.GS2C_Cg_Get_Res)) ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Cg_Get_Res), obj.GetType());
         { // errorCode
             var value = obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         { // Cgs
@@ -434,7 +434,7 @@ public sealed partial class MySerialize7 : TypeModel {
         if(obj.GetType() != typeof(global::rennotia.GS2C_Check_Company_Info_Res)) ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Check_Company_Info_Res), obj.GetType());
         { // errorCode
             var value = obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         { // companyInfo
@@ -543,35 +543,35 @@ public sealed partial class MySerialize7 : TypeModel {
         { // chestType
             var value = obj.chestType;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // cost1
             var value = obj.cost1;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // cost10
             var value = obj.cost10;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // freeLeftTime
             var value = obj.freeLeftTime;
             if(value != default(long)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value, writer);
             }
         }
         { // discount
             var value = obj.discount;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -659,7 +659,7 @@ public sealed partial class MySerialize7 : TypeModel {
         if(obj.GetType() != typeof(global::rennotia.GS2C_Chest_Get_list_Res)) ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Chest_Get_list_Res), obj.GetType());
         { // errorCode
             var value = obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         { // chestInfo
@@ -675,12 +675,12 @@ public sealed partial class MySerialize7 : TypeModel {
         }
         { // getChestType
             var value = obj.getChestType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         { // countTime
             var value = obj.countTime;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
     }
@@ -690,21 +690,21 @@ public sealed partial class MySerialize7 : TypeModel {
         { // rewardType
             var value = obj.rewardType;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // rewardItem
             var value = obj.rewardItem;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // rewardCount
             var value = obj.rewardCount;
             if(value != default(int)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }

@@ -70,7 +70,7 @@ public sealed partial class MySerialize8 : TypeModel
 		}
 		// errorCode is written even when it is 0, so a success code always appears on the wire.
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		// A null list writes nothing after errorCode. An empty list also writes nothing, so a
 		// reader cannot tell null from empty.
@@ -165,18 +165,18 @@ public sealed partial class MySerialize8 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Get_Skill_Res.Get_Skill), instance.GetType());
 		}
 		int num = instance.Skill_Id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Int32 varints take 1 to 5 bytes for non-negative values. A negative value such as -1 is
 		// sign-extended and takes 10 bytes.
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.Skill_Type;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.Skill_Beging_Time;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		int num4 = instance.Skill_Time;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num4, dest);
 	}
 
@@ -243,7 +243,7 @@ public sealed partial class MySerialize8 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Get_Skill_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		if (instance.get_Skill == null)
 		{
@@ -322,7 +322,7 @@ public sealed partial class MySerialize8 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Gift_First_Pay_Res), instance.GetType());
 		}
 		int value = instance.addIngot;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
 	}
 
@@ -368,7 +368,7 @@ public sealed partial class MySerialize8 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_GirlDating_Spend_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 	}
 
@@ -407,14 +407,14 @@ public sealed partial class MySerialize8 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Girl_Dating_Dial_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		// girlId is written only when non-zero. A reader therefore sees 0 both for "sent as 0" and
 		// for "not sent".
 		int num2 = instance.girlId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 	}
@@ -465,30 +465,30 @@ public sealed partial class MySerialize8 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Girl_Dating_List_Res.Dating_Place), instance.GetType());
 		}
 		int num = instance.PlaceId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.DatingCount;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		bool num3 = instance.isExpLock;
 		// A false bool is omitted. On read it stays at the type default, false.
 		if (num3)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			// A bool goes out as a one-byte varint, 1.
 			ProtoWriter.WriteBoolean(num3, dest);
 		}
 		bool num4 = instance.isOpen;
 		if (num4)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(num4, dest);
 		}
 		int num5 = instance.index;
 		// index 0 is omitted, so it is indistinguishable from absent.
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num5, dest);
 		}
 	}
@@ -564,7 +564,7 @@ public sealed partial class MySerialize8 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Girl_Dating_List_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		if (instance.places == null)
 		{
@@ -643,13 +643,13 @@ public sealed partial class MySerialize8 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Girl_Dating_Start_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		// taskId is omitted when it is 0.
 		int num2 = instance.taskId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 	}
@@ -700,12 +700,12 @@ public sealed partial class MySerialize8 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Girl_Intimacy_Add_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.sourceId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		// roleGirlId is 64-bit and is written with WriteInt64. Values above int.MaxValue, for
@@ -713,26 +713,26 @@ public sealed partial class MySerialize8 : TypeModel
 		long num3 = instance.roleGirlId;
 		if (num3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num3, dest);
 		}
 		int num4 = instance.addIntimacy;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		int num5 = instance.itemId;
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num5, dest);
 		}
 		// isFirstGet is written only when true.
 		bool num6 = instance.isFirstGet;
 		if (num6)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(num6, dest);
 		}
 	}

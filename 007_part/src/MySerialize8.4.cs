@@ -109,26 +109,26 @@ public sealed partial class MySerialize8 : TypeModel
         // scalar fields are left out when they equal 0, so the reader sees them as their default
         // of 0 either way.
         int num1 = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative Int32 is sign-extended and written as a 10-byte varint. For example, -1 costs
         // 10 bytes where 1 costs 1.
         ProtoWriter.WriteInt32(num1, dest);
         int num2 = instance.roleAttrScore;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         int num3 = instance.roleDresScore;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
         }
         int num4 = instance.partnerDresScore;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
         }
         // The last field ends with an early return instead of an if-block. Any field added after
@@ -137,7 +137,7 @@ public sealed partial class MySerialize8 : TypeModel
         int num5 = instance.roleBaseScore;
         if (num5 == 0)
             return;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
     }
     
@@ -223,36 +223,36 @@ public sealed partial class MySerialize8 : TypeModel
         if (instance.GetType() != typeof (rennotia.GS2C_Model_Round_Enter_Res))
             TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Model_Round_Enter_Res), instance.GetType());
         int num1 = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
         int num2 = instance.photoNum;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         int num3 = instance.needScore;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
         }
         int num4 = instance.themeId;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
         }
         int num5 = instance.levelId;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
         }
         int num6 = instance.roundType;
         if (num6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num6, dest);
         }
         // A null successGirl list writes nothing, and so does an empty one. The reader cannot tell
@@ -265,7 +265,7 @@ public sealed partial class MySerialize8 : TypeModel
         // the packed form.
         foreach (long num7 in numList)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             // Ids are plain Int64 varints, not zigzag. Negative ids therefore take 10 bytes.
             ProtoWriter.WriteInt64(num7, dest);
         }
@@ -360,7 +360,7 @@ public sealed partial class MySerialize8 : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Reads varints until the packed block's length is used up. An empty packed
                     // block adds nothing and is not an error.
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         int64List.Add(reader.ReadInt64());
                     ProtoReader.EndSubItem(token, reader);
                     continue;
@@ -393,12 +393,12 @@ public sealed partial class MySerialize8 : TypeModel
         // friendType is always written, even when it is 0, just like errorCode in the top-level
         // responses.
         int num1 = instance.friendType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
         long num2 = instance.friendId;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num2, dest);
         }
         string str1 = instance.friendName;
@@ -424,13 +424,13 @@ public sealed partial class MySerialize8 : TypeModel
         int num3 = instance.girlId;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
         }
         long num4 = instance.roleGirlId;
         if (num4 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num4, dest);
         }
         string str3 = instance.girlName;
@@ -454,20 +454,20 @@ public sealed partial class MySerialize8 : TypeModel
         int num5 = instance.girlCharm;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
         }
         int num6 = instance.girlKnowledge;
         if (num6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num6, dest);
         }
         int num7 = instance.girlContacts;
         // Same early-return layout as the other writers. Any new field must go before this check.
         if (num7 == 0)
             return;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num7, dest);
     }
      /// <summary>
@@ -618,7 +618,7 @@ public sealed partial class MySerialize8 : TypeModel
         if (instance.GetType() != typeof (rennotia.GS2C_Model_Round_Invite_List_Res))
             TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Model_Round_Invite_List_Res), instance.GetType());
         int num = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // A null friend list writes only the errorCode. An empty list produces the same bytes.
         List<rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl> inviteGirlList = instance.friendLis;
@@ -701,31 +701,31 @@ public sealed partial class MySerialize8 : TypeModel
         if (instance.GetType() != typeof (rennotia.GS2C_Model_Round_List_Res))
             TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Model_Round_List_Res), instance.GetType());
         int num1 = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
         int num2 = instance.themeId;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         int num3 = instance.levelId;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
         }
         int num4 = instance.canEnterCount;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
         }
         // endTime is an Int32. A value of 0 is indistinguishable from an absent value on the wire.
         int num5 = instance.endTime;
         if (num5 == 0)
             return;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
     }
     
@@ -807,7 +807,7 @@ public sealed partial class MySerialize8 : TypeModel
         if (instance.GetType() != typeof (rennotia.GS2C_Model_Round_Share_Res))
             TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Model_Round_Share_Res), instance.GetType());
         int num = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
     }
 }

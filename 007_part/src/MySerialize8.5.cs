@@ -44,14 +44,14 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     // errorCode is always written, even when it is 0, so the reader sees an explicit field 1. On
     // the wire the header is (1 << 3) | 0 = 0x08, followed by the varint value.
     int num1 = instance.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     // modifyType is written only when non-zero. A reader given no field 2 leaves the member at its
     // default, so 0 round-trips the same way.
     int num2 = instance.modifyType;
     if (num2 == 0)
       return;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
   }
 
@@ -89,12 +89,12 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof (rennotia.GS2C_Modify_Staff_Identity_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Modify_Staff_Identity_Res), instance.GetType());
     int num1 = instance.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     int num2 = instance.identityType;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
     }
     // A 64-bit id needs WriteInt64. Writing it through WriteInt32 would truncate ids above
@@ -102,7 +102,7 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     long num3 = instance.staffRoleId;
     if (num3 == 0L)
       return;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num3, dest);
   }
 
@@ -146,7 +146,7 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Multiple_Login_Res), instance.GetType());
     // This message carries only errorCode, and it is always written.
     int num = instance.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
   }
 
@@ -177,12 +177,12 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof (rennotia.GS2C_MyCard_AuthCode_Verification_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_MyCard_AuthCode_Verification_Res), instance.GetType());
     int num = instance.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
     // isSuccess is always written, including false, unlike the optional booleans elsewhere that
     // are skipped when false.
     bool flag = instance.isSuccess;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(flag, dest);
     // orderId is skipped both when null and when empty. A reader therefore cannot tell these two
     // cases apart, and keeps whatever default the member has.
@@ -248,7 +248,7 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof (rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un), instance.GetType());
     long num1 = instance.roleId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num1, dest);
     // Admiral_Name is skipped only when null. An empty name is still sent as field 2 with length
     // 0, while empty Admiral_Avatar and location strings are omitted.
@@ -267,13 +267,13 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     int num2 = instance.Admiral_Avatar_Version;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
     }
     int num3 = instance.level;
     if (num3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num3, dest);
     }
     // location uses field 7, and the reader's case 7 must keep matching it. Changing either side
@@ -349,7 +349,7 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof (rennotia.GS2C_Nearby_Friend_List_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Nearby_Friend_List_Res), instance.GetType());
     int num1 = instance.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     // A null list writes nothing. An empty list also writes nothing, because a repeated field has
     // no entries to emit.
@@ -423,12 +423,12 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof (rennotia.GS2C_New_GirlDating_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_New_GirlDating_Res), instance.GetType());
     int num1 = instance.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     long num2 = instance.roleGirlId;
     if (num2 != 0L)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num2, dest);
     }
     // Both booleans are sent only when true. A missing field 3 or 4 reads back as false, matching
@@ -436,13 +436,13 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     bool flag1 = instance.isDating;
     if (flag1)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(flag1, dest);
     }
     bool flag2 = instance.isFrist;
     if (!flag2)
       return;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(flag2, dest);
   }
 
@@ -496,7 +496,7 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     int num = instance.refreshSpend;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     List<rennotia.Shop_Order_Info> shopOrderInfoList = instance.orderInfo;
@@ -566,7 +566,7 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof (rennotia.Company_Info))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.Company_Info), instance.GetType());
     long num1 = instance.companyId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num1, dest);
     // companyName, chairmanName and notice are skipped only when null. Empty strings are still
     // sent with length 0.
@@ -577,19 +577,19 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
       ProtoWriter.WriteString(str1, dest);
     }
     int num2 = instance.companyRank;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
     int num3 = instance.companyExp;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num3, dest);
     int num4 = instance.staffNum;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num4, dest);
     int num5 = instance.capitalNum;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num5, dest);
     long num6 = instance.chairmanId;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num6, dest);
     string str2 = instance.chairmanName;
     if (str2 != null)
@@ -624,14 +624,14 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
     bool flag = instance.isAllowJoin;
     if (flag)
     {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(flag, dest);
     }
     // ranking is sent only when non-zero, so a ranking of 0 reads back as the member's default.
     int num7 = instance.ranking;
     if (num7 == 0)
       return;
-    ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num7, dest);
   }
 }

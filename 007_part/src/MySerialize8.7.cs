@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using rennotia;
 public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
 {
-    protected internal override void Serialize(int key, Object value, ProtoWriter dest) {
+    protected override void Serialize(int key, Object value, ProtoWriter dest) {
 		switch (key)
 		{
 			case 0 : WriteGS2C_Flower_Shop_GetReward_Res((rennotia.GS2C_Flower_Shop_GetReward_Res) value, dest); break;
@@ -117,7 +117,7 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
 		}
 	}
 
-	protected internal override Object Deserialize(int key, Object value, ProtoReader source) {
+	protected override Object Deserialize(int key, Object value, ProtoReader source) {
 		switch (key)
 		{
 			case 0 : return ReadGS2C_Flower_Shop_GetReward_Res((rennotia.GS2C_Flower_Shop_GetReward_Res) value, source);

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using rennotia;
 
-public sealed class MySerialize8 : TypeModel
+public sealed partial class MySerialize8 : TypeModel
 {
     private readonly Type[] knownTypes;
     public MySerialize8()
