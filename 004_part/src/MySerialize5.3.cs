@@ -483,19 +483,19 @@ public sealed partial class MySerialize5 : TypeModel
         // the mapping here is explicit. A new member must be added here, or writing it throws.
         switch(val1)
         {
-            case Login_Req.AccountType.Normal:
+            case Login_Req.AccountType.Device_Uniquely_ID:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case Login_Req.AccountType.YTSDK:
+            case Login_Req.AccountType.OWN_ACCOUNT:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Login_Req.AccountType.WYSDK:
+            case Login_Req.AccountType.DORDANO_ACCOUNT:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case Login_Req.AccountType.BDSDK:
+            case Login_Req.AccountType.WEIBO_ACCOUNT:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case Login_Req.AccountType.platform1002:
+            case Login_Req.AccountType.FACEBOOK_ACCOUNT:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:

@@ -12,8 +12,8 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel
 	private static rennotia.Login_Req ReadLogin_Req(rennotia.Login_Req obj, global::ProtoBuf.ProtoReader reader)
 	{
 		// This local outlives each field 1, so if field 1 appears twice the later value wins. It
-		// starts at TOURIST, the same member that wire value 0 maps to.
-		rennotia.Login_Req.AccountType accountType = rennotia.Login_Req.AccountType.TOURIST;
+		// starts at Device_Uniquely_ID, the same member that wire value 0 maps to.
+		rennotia.Login_Req.AccountType accountType = rennotia.Login_Req.AccountType.Device_Uniquely_ID;
 		for (;;)
 		{
 			int field = reader.ReadFieldHeader();
@@ -154,9 +154,9 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel
 				}
 				rennotia.Login_Req target = obj;
 				int enumValue = reader.ReadInt32();
-				// Wire values 0 to 4 map in order to TOURIST, PHONE, NORMAL, MINITWITTER and
-				// HEMAEMAIL. Any other number throws through ThrowEnumException, so the whole
-				// message fails on an out-of-range account type.
+				// Wire values 0 to 4 map in order to Device_Uniquely_ID, OWN_ACCOUNT, DORDANO_ACCOUNT,
+				// WEIBO_ACCOUNT and FACEBOOK_ACCOUNT. Any other number throws through ThrowEnumException,
+				// so the whole message fails on an out-of-range account type.
 				if (enumValue != 0)
 				{
 					if (enumValue != 1)
@@ -171,27 +171,27 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel
 								}
 								else
 								{
-									accountType = rennotia.Login_Req.AccountType.HEMAEMAIL;
+									accountType = rennotia.Login_Req.AccountType.FACEBOOK_ACCOUNT;
 								}
 							}
 							else
 							{
-								accountType = rennotia.Login_Req.AccountType.MINITWITTER;
+								accountType = rennotia.Login_Req.AccountType.WEIBO_ACCOUNT;
 							}
 						}
 						else
 						{
-							accountType = rennotia.Login_Req.AccountType.NORMAL;
+							accountType = rennotia.Login_Req.AccountType.DORDANO_ACCOUNT;
 						}
 					}
 					else
 					{
-						accountType = rennotia.Login_Req.AccountType.PHONE;
+						accountType = rennotia.Login_Req.AccountType.OWN_ACCOUNT;
 					}
 				}
 				else
 				{
-					accountType = rennotia.Login_Req.AccountType.TOURIST;
+					accountType = rennotia.Login_Req.AccountType.Device_Uniquely_ID;
 				}
 				target.accountType = accountType;
 			}

@@ -56,7 +56,7 @@ public sealed partial class MySerialize5 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Enter_Game_Res),instance.GetType());
 		int tmpcode;
 		tmpcode = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Negative Int32 values are sign-extended as a varint and take 10 bytes. For example, an
 		// errorCode of -1 costs 10 bytes, while 0 costs 1 byte.
 		ProtoWriter.WriteInt32(tmpcode, dest);
@@ -64,7 +64,7 @@ public sealed partial class MySerialize5 : TypeModel
 		tmpcode_2 = instance.isFirst;
 		if(tmpcode_2)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(tmpcode_2, dest);
 		}
 		Player_Role tmpcode_3;
@@ -83,14 +83,14 @@ public sealed partial class MySerialize5 : TypeModel
 		tmpcode_5 = instance.isActive;
 		if(tmpcode_5)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(tmpcode_5, dest);
 		}
 		bool tmpcode_6;
 		tmpcode_6 = instance.closeAppstore;
 		if(tmpcode_6)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(tmpcode_6, dest);
 		}
     }
@@ -138,7 +138,7 @@ public sealed partial class MySerialize5 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Enter_Port_Req),instance.GetType());
 		int tmpcode;
 		tmpcode = instance.seaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpcode, dest);
     }
     private static Enter_Port_Req ReadEnter_Port_Req(Enter_Port_Req instance, ProtoReader source)
@@ -164,7 +164,7 @@ public sealed partial class MySerialize5 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Enter_Port_Res),instance.GetType());
 		int tmpcode;
 		tmpcode = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpcode, dest);
 		Sea_Port tmpcode_2;
 		tmpcode_2 = instance.seaPort;
@@ -228,7 +228,7 @@ public sealed partial class MySerialize5 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Equipment_Clear_Cooling_Res),instance.GetType());
 		int tmpcode;
 		tmpcode = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpcode, dest);
     }
     private static Equipment_Clear_Cooling_Res ReadEquipment_Clear_Cooling_Res(Equipment_Clear_Cooling_Res instance, ProtoReader source)
@@ -252,14 +252,14 @@ public sealed partial class MySerialize5 : TypeModel
     /// </summary>
     private static void WriteAccountType(Login_Req.AccountType value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(value)
         {
-        	case Login_Req.AccountType.twitter: ProtoWriter.WriteInt32(0, dest); break;
-			case Login_Req.AccountType.mail: ProtoWriter.WriteInt32(1, dest); break;
-			case Login_Req.AccountType.facebook: ProtoWriter.WriteInt32(2, dest); break;
-			case Login_Req.AccountType.braterex: ProtoWriter.WriteInt32(3, dest); break;
-			case Login_Req.AccountType.google: ProtoWriter.WriteInt32(4, dest); break;
+        	case Login_Req.AccountType.Device_Uniquely_ID: ProtoWriter.WriteInt32(0, dest); break;
+			case Login_Req.AccountType.OWN_ACCOUNT: ProtoWriter.WriteInt32(1, dest); break;
+			case Login_Req.AccountType.DORDANO_ACCOUNT: ProtoWriter.WriteInt32(2, dest); break;
+			case Login_Req.AccountType.WEIBO_ACCOUNT: ProtoWriter.WriteInt32(3, dest); break;
+			case Login_Req.AccountType.FACEBOOK_ACCOUNT: ProtoWriter.WriteInt32(4, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -273,11 +273,11 @@ public sealed partial class MySerialize5 : TypeModel
         int wireValue = source.ReadInt32();
         switch (wireValue)
         {
-        	case 0: retval = Login_Req.AccountType.twitter; break;
-			case 1: retval = Login_Req.AccountType.mail; break;
-			case 2: retval = Login_Req.AccountType.facebook; break;
-			case 3: retval = Login_Req.AccountType.braterex; break;
-			case 4: retval = Login_Req.AccountType.google; break;
+        	case 0: retval = Login_Req.AccountType.Device_Uniquely_ID; break;
+			case 1: retval = Login_Req.AccountType.OWN_ACCOUNT; break;
+			case 2: retval = Login_Req.AccountType.DORDANO_ACCOUNT; break;
+			case 3: retval = Login_Req.AccountType.WEIBO_ACCOUNT; break;
+			case 4: retval = Login_Req.AccountType.FACEBOOK_ACCOUNT; break;
 			default: source.ThrowEnumException(typeof(Login_Req.AccountType), wireValue); break;
         }
         return retval;
@@ -293,13 +293,13 @@ public sealed partial class MySerialize5 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Player_Role),instance.GetType());
 		long tmpcode_1;
 		tmpcode_1 = instance.roleId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(tmpcode_1, dest);
 		int tmpcode_2;
 		tmpcode_2 = instance.portId;
 		if((int)tmpcode_2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmpcode_2, dest);
 		}
 		Player_Role.Player_Role_Base tmpcode_3;
@@ -351,7 +351,7 @@ public sealed partial class MySerialize5 : TypeModel
 		tmpcode_8 = instance.modifyTon;
 		if((int)tmpcode_8 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmpcode_8, dest);
 		}
 		Player_Role.Player_Role_Girl tmpcode_9;
@@ -367,7 +367,7 @@ public sealed partial class MySerialize5 : TypeModel
 		tmpcode_10 = instance.buildingId;
 		if((int)tmpcode_10 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmpcode_10, dest);
 		}
 		// Each list element is written with its own field 11 header, not as one packed block. A
@@ -387,7 +387,7 @@ public sealed partial class MySerialize5 : TypeModel
 		tmpcode_12 = instance.roomId;
 		if((int)tmpcode_12 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmpcode_12, dest);
 		}
 		Player_Role.Player_Role_Company tmpcode_13;

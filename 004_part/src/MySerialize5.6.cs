@@ -31,7 +31,7 @@ public sealed partial class MySerialize5 : TypeModel
         // present. With id 300 the bytes are the tag 0x08, which is field 1 shifted left three
         // with wire type 0, followed by the varint 0xAC 0x02.
         int num = instance.seaId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         rennotia.Sea_Port.Sea_Port_Base _seaPortBase = instance.seaPortBase;
         if (_seaPortBase != null)
@@ -318,10 +318,10 @@ public sealed partial class MySerialize5 : TypeModel
         // campId and countryId are written unconditionally, so a zero id still costs two bytes,
         // the tag and a 0x00 value.
         int num = instance.campId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num2 = instance.countryId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         // A null name writes nothing. An empty string writes tag 0x1A, which is (3 << 3) | 2,
         // followed by length zero, so for this field the reader can tell empty from missing.
@@ -340,7 +340,7 @@ public sealed partial class MySerialize5 : TypeModel
         // admiralGender goes out as a plain int32 varint. A negative value would take ten bytes,
         // because int32 values are sign-extended to 64 bits before varint encoding.
         int num3 = instance.admiralGender;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         // roleName follows the same null-only rule as the admiral strings, written as tag 0x32
         // plus a length and the UTF-8 bytes.
@@ -515,85 +515,85 @@ public sealed partial class MySerialize5 : TypeModel
         // roleIngot 0 still costs two bytes, tag 0x08 and value 0x00, because zeros are not
         // skipped.
         int num = instance.roleIngot;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num2 = instance.roleMoney;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         int num3 = instance.roleEnergy;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         int num4 = instance.roleMostEnergy;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
         int num5 = instance.roleTechnology;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
         // Values are written as they are; a negative changeValue is sign-extended, so it costs ten
         // bytes where a small positive value costs one.
         int num6 = instance.changeValue;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num6, dest);
         int num7 = instance.honour;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num7, dest);
         int num8 = instance.lovePoint;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num8, dest);
         int num9 = instance.incEnergy;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num9, dest);
         int num10 = instance.incLovepoint;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num10, dest);
         int num11 = instance.roleMostLovePoint;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num11, dest);
         int num12 = instance.rankScore;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num12, dest);
         int num13 = instance.HP;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num13, dest);
         int num14 = instance.MP;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num14, dest);
         int num15 = instance.roomCount;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num15, dest);
         // This is the first field needing a two-byte tag; values from here on cost one extra byte
         // each, even at zero.
         int num16 = instance.HPMax;
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num16, dest);
         int num17 = instance.HPRecover;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num17, dest);
         int num18 = instance.MPMax;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num18, dest);
         int num19 = instance.MPRecover;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num19, dest);
         int num20 = instance.roleCoupon;
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num20, dest);
         int num21 = instance.roleBoutiqueCoupon;
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num21, dest);
         int num22 = instance.SP;
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num22, dest);
         int num23 = instance.towerScore;
-        ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num23, dest);
         int num24 = instance.roleEssence;
-        ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num24, dest);
         // The last field, 25, has tag 200, which is (25 << 3) | 0, encoded as 0xC8 0x01 before the
         // value.
         int num25 = instance.peachHeart;
-        ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num25, dest);
     }
 
@@ -918,17 +918,17 @@ public sealed partial class MySerialize5 : TypeModel
         // With generalDegree 10, the bytes are 0x08 0x0A; any value from 0 to 127 fits in one byte
         // after its tag.
         int num = instance.generalDegree;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // generalExp uses tag 0x10, which is (2 << 3) | 0. A value of 300 would follow as 0xAC
         // 0x02, as in the seaId example.
         int num2 = instance.generalExp;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         // nextLevelExp is written even when zero, so a reader always receives all three fields
         // from this writer.
         int num3 = instance.nextLevelExp;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
     }
 }

@@ -13,7 +13,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using rennotia;
-using sg.Sea_Port;
+using static rennotia.Sea_Port;
 
 public sealed partial class MySerialize5 : TypeModel
 {
@@ -196,25 +196,25 @@ public sealed partial class MySerialize5 : TypeModel
 		long num = instance.flourishValue;
 		// The header is the varint (field << 3) | wire type. Here field 1 with Varint (0) encodes
 		// as the single byte 8, and field 7 later encodes as 56.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num, dest);
 		int num2 = instance.flourishLevel;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		long num3 = instance.nextLevelFlourishValue;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num3, dest);
 		long num4 = instance.alliesReputation;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num4, dest);
 		long num5 = instance.axisReputation;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num5, dest);
 		long num6 = instance.neutralReputation;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num6, dest);
 		long num7 = instance.flourishMoneyCount;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num7, dest);
 	}
 
@@ -345,7 +345,7 @@ public sealed partial class MySerialize5 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Sea_Port_Flourish_Money), instance.GetType());
 		}
 		int num = instance.roleId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		string text = instance.admiralName;
 		// WriteString cannot represent null, so a null name is skipped. On reading, the name keeps
@@ -356,10 +356,10 @@ public sealed partial class MySerialize5 : TypeModel
 			ProtoWriter.WriteString(text, dest);
 		}
 		long num2 = instance.contribution;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num2, dest);
 		long num3 = instance.flourishMoney;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num3, dest);
 	}
 
@@ -461,7 +461,7 @@ public sealed partial class MySerialize5 : TypeModel
 		bool flag = instance.isCreate;
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
 		int num = instance.changeBuildId;
@@ -469,7 +469,7 @@ public sealed partial class MySerialize5 : TypeModel
 		// as a varint takes 10 bytes. For example, id 7 becomes two bytes (header 16, then 7).
 		if (num != -1)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		long num2 = instance.changeBuildTime;
@@ -477,7 +477,7 @@ public sealed partial class MySerialize5 : TypeModel
 		// byte 24 followed by 0.
 		if (num2 != -1)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num2, dest);
 		}
 	}
@@ -572,7 +572,7 @@ public sealed partial class MySerialize5 : TypeModel
 		// A time of -1 is skipped. Any other value, including 0, goes out as field 2.
 		if (num != -1)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 		}
 	}
@@ -647,15 +647,15 @@ public sealed partial class MySerialize5 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Role_Flourish_Money), instance.GetType());
 		}
 		long num = instance.Contribution;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num, dest);
 		long num2 = instance.flourishMoney;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num2, dest);
 		int num3 = instance.grantOil;
 		// The header for field 8 with Varint is (8 << 3) | 0 = 64. The reader must match on 8, not
 		// 3, or grantOil would be skipped as unknown.
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 	}
 
@@ -736,7 +736,7 @@ public sealed partial class MySerialize5 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Player_Item), instance.GetType());
 		}
 		long num = instance.Player_Item_ID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num, dest);
 		Player_Item.Player_Item_Base player_Item_Base = instance.playerItemBase;
 		if (player_Item_Base != null)
@@ -833,13 +833,13 @@ public sealed partial class MySerialize5 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Player_Item.Player_Item_Base), instance.GetType());
 		}
 		int num = instance.itemId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.amount;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.strengthenLevel;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 	}
 

@@ -14,31 +14,31 @@ public sealed partial class MySerialize6 : TypeModel {
 		// StepID and isAttacker are written even when they are 0 or false, so they always appear
 		// on the wire. Every later field is written only when it differs from its default.
 		int stepID = obj.StepID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(stepID, writer);
 		bool isAttacker = obj.isAttacker;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isAttacker, writer);
 		int attackedState = obj.attackedState;
 		// A zero value is omitted, and the reader then leaves the field at its default. A negative
 		// value is still written, and as a varint it takes 10 bytes, while 300 takes 2.
 		if(attackedState != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(attackedState, writer);
 		}
 		bool isMiss = obj.isMiss;
 		if(isMiss) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isMiss, writer);
 		}
 		int skillID = obj.skillID;
 		if(skillID != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(skillID, writer);
 		}
 		int damage = obj.damage;
 		if(damage != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(damage, writer);
 		}
 		// The nested state is length-delimited (WireType.String). The token from StartSubItem must
@@ -60,27 +60,27 @@ public sealed partial class MySerialize6 : TypeModel {
 		}
 		bool isCrit = obj.isCrit;
 		if(isCrit) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isCrit, writer);
 		}
 		bool isSilent = obj.isSilent;
 		if(isSilent) {
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isSilent, writer);
 		}
 		int selfSpeed = obj.selfSpeed;
 		if(selfSpeed != 0) {
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(selfSpeed, writer);
 		}
 		int enemySpeed = obj.enemySpeed;
 		if(enemySpeed != 0) {
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(enemySpeed, writer);
 		}
 		int skillLV = obj.skillLV;
 		if(skillLV != 0) {
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(skillLV, writer);
 		}
 	}
@@ -249,22 +249,22 @@ public sealed partial class MySerialize6 : TypeModel {
 			ThrowUnexpectedSubtype(typeof(NPCFall), obj.GetType());
 		int basicExp = obj.basicExp;
 		if(basicExp != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(basicExp, writer);
 		}
 		int basicMoney = obj.basicMoney;
 		if(basicMoney != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(basicMoney, writer);
 		}
 		int ingot = obj.ingot;
 		if(ingot != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ingot, writer);
 		}
 		int oil = obj.oil;
 		if(oil != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(oil, writer);
 		}
 	}
@@ -334,17 +334,17 @@ public sealed partial class MySerialize6 : TypeModel {
 			ThrowUnexpectedSubtype(typeof(ResourceReward), obj.GetType());
 		int rewardType = obj.rewardType;
 		if(rewardType != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rewardType, writer);
 		}
 		int rewardItem = obj.rewardItem;
 		if(rewardItem != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rewardItem, writer);
 		}
 		int rewardCount = obj.rewardCount;
 		if(rewardCount != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rewardCount, writer);
 		}
 	}
@@ -406,7 +406,7 @@ public sealed partial class MySerialize6 : TypeModel {
 			ThrowUnexpectedSubtype(typeof(GS2C_Battle_Res), obj.GetType());
 		// errorCode is always written, even when 0, unlike the optional values that follow.
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		// Each list element is written as its own field 2 entry, not packed. A null list and an
 		// empty list both write nothing, so the receiver cannot tell them apart.
@@ -432,54 +432,54 @@ public sealed partial class MySerialize6 : TypeModel {
 		// A battleResult of 0 is indistinguishable on the wire from an absent one.
 		int battleResult = obj.battleResult;
 		if(battleResult != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(battleResult, writer);
 		}
 		bool isLastBattle = obj.isLastBattle;
 		if(isLastBattle) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isLastBattle, writer);
 		}
 		// HP and MP values of 0 are omitted. A receiver reading into a fresh object sees 0, but
 		// one merging into an existing object keeps its previous value.
 		int selfCurrentHP = obj.selfCurrentHP;
 		if(selfCurrentHP != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(selfCurrentHP, writer);
 		}
 		int selfCurrentMP = obj.selfCurrentMP;
 		if(selfCurrentMP != 0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(selfCurrentMP, writer);
 		}
 		int selfMaxHP = obj.selfMaxHP;
 		if(selfMaxHP != 0) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(selfMaxHP, writer);
 		}
 		int selfMaxMP = obj.selfMaxMP;
 		if(selfMaxMP != 0) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(selfMaxMP, writer);
 		}
 		int enemyCurrentHP = obj.enemyCurrentHP;
 		if(enemyCurrentHP != 0) {
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(enemyCurrentHP, writer);
 		}
 		int enemyCurrentMP = obj.enemyCurrentMP;
 		if(enemyCurrentMP != 0) {
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(enemyCurrentMP, writer);
 		}
 		int enemyMaxHP = obj.enemyMaxHP;
 		if(enemyMaxHP != 0) {
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(enemyMaxHP, writer);
 		}
 		int enemyMaxMP = obj.enemyMaxMP;
 		if(enemyMaxMP != 0) {
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(enemyMaxMP, writer);
 		}
 		// Self and enemy buffs share BufferInfo but use field numbers 14 and 15, which is the only
@@ -525,12 +525,12 @@ public sealed partial class MySerialize6 : TypeModel {
 		}
 		bool isNPC = obj.isNPC;
 		if(isNPC) {
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isNPC, writer);
 		}
 		int mapType = obj.mapType;
 		if(mapType != 0) {
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(mapType, writer);
 		}
 		Info selfInfo = obj.selfInfo;

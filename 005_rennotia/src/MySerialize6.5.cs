@@ -18,18 +18,18 @@ public sealed partial class MySerialize6 : TypeModel
 		int num = obj.errorCode;
 		// Fields are emitted in ascending number order. protobuf readers accept any order, but
 		// keeping this order makes the output byte-for-byte repeatable.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.stage;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = obj.contestNumber;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		global::rennotia.GS2C_Beauty_BillBoard_Show_Res.BoardShowInfo boardShowInfo = obj.showInfo;
@@ -48,7 +48,7 @@ public sealed partial class MySerialize6 : TypeModel
 		int num4 = obj.remainVotingNum;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
 		}
 	}
@@ -149,7 +149,7 @@ public sealed partial class MySerialize6 : TypeModel
 		// This reply has only errorCode, and it is always written. The serialized form is
 		// therefore never empty. A 0 code costs two bytes: a header and a one-byte varint.
 		int num = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 	}
 
@@ -196,37 +196,37 @@ public sealed partial class MySerialize6 : TypeModel
 		// negative count would still be written, as a 10-byte varint.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.ingot;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = obj.oil;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		int num4 = obj.technology;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
 		}
 		int num5 = obj.exp;
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num5, writer);
 		}
 		int num6 = obj.honour;
 		if (num6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num6, writer);
 		}
 		// A null list and an empty list both produce no field-7 bytes, so the two cases cannot be
@@ -254,50 +254,50 @@ public sealed partial class MySerialize6 : TypeModel
 		int num7 = obj.totalMoney;
 		if (num7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num7, writer);
 		}
 		int num8 = obj.totalIngot;
 		if (num8 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num8, writer);
 		}
 		int num9 = obj.totalOil;
 		if (num9 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num9, writer);
 		}
 		int num10 = obj.totalTechnology;
 		if (num10 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num10, writer);
 		}
 		int num11 = obj.totalExp;
 		if (num11 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num11, writer);
 		}
 		int num12 = obj.totalHonour;
 		if (num12 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num12, writer);
 		}
 		int num13 = obj.totalDropItemNum;
 		if (num13 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num13, writer);
 		}
 		// dropItemNum (15) is a separate stored value. It is not derived from itemList.Count.
 		int num14 = obj.dropItemNum;
 		if (num14 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num14, writer);
 		}
 	}
@@ -479,18 +479,18 @@ public sealed partial class MySerialize6 : TypeModel
 		// The id is always written, even when it is 0, unlike the later scalars that are skipped
 		// at 0. Only this field guarantees that a serialized Role_Girl is never zero bytes long.
 		long num = obj.roleGirlId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num, writer);
 		int num2 = obj.roleCurrentLife;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = obj.evolutionLevel;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		// The default here is -1, not 0, so -1 is the value left off the wire. Any other value,
@@ -500,7 +500,7 @@ public sealed partial class MySerialize6 : TypeModel
 		long num4 = obj.generalListId;
 		if (num4 != -1)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num4, writer);
 		}
 		global::rennotia.Role_Girl.Role_Girl_Base roleGirlBase = obj.roleGirlBase;

@@ -19,7 +19,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         // Field 1 uses varint encoding. Its header is (1 << 3) | 0 = 8, followed by the value in
         // 7-bit groups, so roleId 300 becomes the bytes 8, 0xAC, 0x02.
         long val1 = obj.roleId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
         // Only a null roleName is skipped here. companyName at field 8 also skips the empty
         // string, so the two string fields differ in what reaches the wire.
@@ -33,7 +33,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         // varints, and protobuf-net sign-extends a negative Int32 to a ten-byte varint, so
         // negative ids or scores cost ten bytes each.
         int val3 = obj.girlId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
         string val4 = obj.girlName;
         if (val4 != null)
@@ -42,14 +42,14 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(val4, writer);
         }
         int val5 = obj.score;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
         // rank is omitted when it is zero. When data is read into an existing object, a zero rank
         // therefore never overwrites a previous nonzero rank, because no field 6 arrives.
         int val6 = obj.rank;
         if (val6 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
         }
         // The list is written unpacked: every element gets its own field-7 header, which is (7 <<
@@ -61,7 +61,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
             var tmpSafeListVar7 = tmpList7;
             foreach (int val in tmpSafeListVar7)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -147,7 +147,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         var tmpToken7 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                             tmpList7.Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpToken7, reader);
                     }
@@ -197,10 +197,10 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Explore_Fall.ItemList), ((object)obj).GetType());
         }
         int val1 = obj.itemId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         int val2 = obj.itemNum;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
     }
 
@@ -254,24 +254,24 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(val1, writer);
         }
         int val2 = obj.GirlId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         int val3 = obj.GirlTypeId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
         int val4 = obj.GirlTon;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
         int val5 = obj.GirlRank;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
         int val6 = obj.GirlExp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
         int val7 = obj.GirlNextExp;
         if (val7 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val7, writer);
         }
         // A true flag is written as a varint 1 after header (8 << 3) | 0 = 64, giving the bytes
@@ -280,13 +280,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         bool val8 = obj.ExpLock;
         if (val8)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val8, writer);
         }
         int val9 = obj.GirlMaxRank;
         if (val9 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val9, writer);
         }
         // girlStatus at field 10 follows the same true-only rule. When data is merged into an
@@ -294,7 +294,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         bool val10 = obj.girlStatus;
         if (val10)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val10, writer);
         }
     }
@@ -389,25 +389,25 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         int val1 = obj.knowledge;
         if (val1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
         int val2 = obj.charm;
         if (val2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         }
         int val3 = obj.contact;
         if (val3 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
         }
         int val4 = obj.fate;
         if (val4 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
         }
     }
@@ -465,10 +465,10 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Item_Pack), ((object)obj).GetType());
         }
         int val1 = obj.packType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         int val2 = obj.serialNumber;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         global::rennotia.Player_Item val3 = obj.playerItem;
         if (val3 != null)
@@ -546,13 +546,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         int val1 = obj.datingStatus;
         if (val1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
         int val2 = obj.datingTime;
         if (val2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         }
     }
@@ -601,13 +601,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         int val1 = obj.flowerID;
         if (val1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
         int val2 = obj.flowerNum;
         if (val2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         }
     }
@@ -656,13 +656,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         int val1 = obj.suitId;
         if (val1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
         int val2 = obj.status;
         if (val2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         }
     }
@@ -712,7 +712,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         int val1 = obj.dreamId;
         if (val1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
         var tmpList2 = obj.dreamItemLst;

@@ -92,12 +92,12 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
         // fields default to zero. Merging onto an existing object with a nonzero Type would keep
         // that old value.
         if(__typeIdx_Type != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_Type, writer);
         }
         int __typeIdx_Num = obj.Num;
         if(__typeIdx_Num != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_Num, writer);
         }
     }
@@ -151,7 +151,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
         // The id is written as a varint Int64. Negative ids therefore take the full ten-byte
         // varint form, because WriteInt64 does not zigzag-encode.
         long __typeIdx_Player_Item_ID = obj.Player_Item_ID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(__typeIdx_Player_Item_ID, writer);
         rennotia.Player_Item.Player_Item_Base __typeIdx_playerItemBase = obj.playerItemBase;
         // A null base record produces no field 2 at all. The reader then leaves playerItemBase
@@ -231,10 +231,10 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
     private static void WriteDream_Info(rennotia.Dream_Info obj, ProtoBuf.ProtoWriter writer) {
         if((object)obj.GetType() != (object)typeof(rennotia.Dream_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Dream_Info), obj.GetType());
         int __typeIdx_ItemId = obj.ItemId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_ItemId, writer);
         int __typeIdx_ItemNum = obj.ItemNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_ItemNum, writer);
     }
     /// <summary>
@@ -290,13 +290,13 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
     private static void WritePlayer_Item_Base(rennotia.Player_Item.Player_Item_Base obj, ProtoBuf.ProtoWriter writer) {
         if((object)obj.GetType() != (object)typeof(rennotia.Player_Item.Player_Item_Base)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item.Player_Item_Base), obj.GetType());
         int __typeIdx_itemId = obj.itemId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_itemId, writer);
         int __typeIdx_amount = obj.amount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_amount, writer);
         int __typeIdx_strengthenLevel = obj.strengthenLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_strengthenLevel, writer);
     }
     /// <summary>
@@ -357,7 +357,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
     /// The key for a type is its position in knownTypes, found by exact equality. A type missing
     /// from the array, including a subclass of a listed type, gives -1.
     /// </summary>
-    protected int GetKeyImpl(System.Type type) {
+    protected override int GetKeyImpl(System.Type type) {
         return System.Array.IndexOf(knownTypes, type);
     }
     /// <summary>
@@ -365,7 +365,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
     /// writes nothing. A value whose runtime type does not match the cast for its key throws an
     /// InvalidCastException.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         switch (key)
         {

@@ -10,7 +10,7 @@ public sealed partial class MySerialize6 : TypeModel
     /// key is an index into that array, not a protobuf field number or a message id, so it is only
     /// meaningful for this model instance.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Cases run 0 to 120 without gaps, matching the 121 entries of knownTypes; a new type
         // needs both a new entry at the end of the array and a case with the next number here.
@@ -153,6 +153,12 @@ public sealed partial class MySerialize6 : TypeModel
             default: return null;
         }
     }
+
+    /// <summary>
+    /// Set once in the constructor and only read after that. The array order defines the keys that
+    /// GetKeyImpl hands out.
+    /// </summary>
+    private readonly Type[] knownTypes;
 
     /// <summary>
     /// Builds the model's type table; the case keys in Deserialize are positions in this table, so

@@ -10,7 +10,7 @@ namespace Game.Tests;
 public class SerializerModelTests
 {
     public static IEnumerable<object[]> Models() =>
-        new[] { "MySerialize3", "MySerialize7", "MySerialize8" }.Select(n => new object[] { n });
+        new[] { "MySerialize3", "MySerialize5", "MySerialize6", "MySerialize7", "MySerialize8" }.Select(n => new object[] { n });
 
     [Theory]
     [MemberData(nameof(Models))]

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace rennotia
-{
     public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -682,5 +680,4 @@ namespace rennotia
             }
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
