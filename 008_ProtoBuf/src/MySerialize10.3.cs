@@ -225,7 +225,7 @@ public sealed partial class MySerialize10 : TypeModel {
         // so a success code still appears on the wire. Field 1 as a varint gives header byte 8 ((1
         // << 3) | 0), then value byte 0, two bytes in all.
         int errorCode = message.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(errorCode, protoWriter);
     }
 
@@ -285,19 +285,19 @@ public sealed partial class MySerialize10 : TypeModel {
         // ReadTaskDailyInfo then leaves taskId unassigned.
         if (taskId != 0)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(taskId, protoWriter);
         }
         int beginPercent = message.beginPercent;
         if (beginPercent != 0)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(beginPercent, protoWriter);
         }
         int percent = message.percent;
         if (percent != 0)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(percent, protoWriter);
         }
     }
@@ -381,7 +381,7 @@ public sealed partial class MySerialize10 : TypeModel {
           TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_TaskDaily_GetList_Res), message.GetType());
         }
         int errorCode = message.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(errorCode, protoWriter);
         List<rennotia.GS2C_TaskDaily_GetList_Res.TaskDailyInfo> tasks = message.tasks;
         // A null list writes nothing after errorCode, exactly as an empty list does. The early
@@ -492,50 +492,50 @@ public sealed partial class MySerialize10 : TypeModel {
           TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_TaskDaily_GetRandom_Res), message.GetType());
         }
         int errorCode = message.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(errorCode, protoWriter);
         int refreshType = message.refreshType;
         // Zero values are left off the wire. A reader then keeps its object's existing value for
         // that member, so a zero and an absent field look the same after reading.
         if (refreshType != 0)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(refreshType, protoWriter);
         }
         int taskId = message.taskId;
         if (taskId != 0)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(taskId, protoWriter);
         }
         int acceptNumber = message.acceptNumber;
         if (acceptNumber != 0)
         {
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(acceptNumber, protoWriter);
         }
         int refreshOneCount = message.refreshOneCount;
         if (refreshOneCount != 0)
         {
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(refreshOneCount, protoWriter);
         }
         int refreshOneCost = message.refreshOneCost;
         if (refreshOneCost != 0)
         {
-          ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(refreshOneCost, protoWriter);
         }
         int getMoreCount = message.getMoreCount;
         if (getMoreCount != 0)
         {
-          ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(getMoreCount, protoWriter);
         }
         int getMoreCost = message.getMoreCost;
         if (getMoreCost != 0)
         {
-          ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(getMoreCost, protoWriter);
         }
         // A null tasks list ends the message after the scalar fields, and no field-9 entry is
@@ -744,24 +744,24 @@ public sealed partial class MySerialize10 : TypeModel {
           TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_TaskDaily_GetRunning_Res), message.GetType());
         }
         int errorCode = message.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(errorCode, protoWriter);
         int taskCategory = message.taskCategory;
         if (taskCategory != 0)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(taskCategory, protoWriter);
         }
         int maxNumber = message.maxNumber;
         if (maxNumber != 0)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(maxNumber, protoWriter);
         }
         int acceptNumber = message.acceptNumber;
         if (acceptNumber != 0)
         {
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(acceptNumber, protoWriter);
         }
         // nowTime is written with WriteInt64, so values beyond the int32 range are kept whole.
@@ -769,31 +769,31 @@ public sealed partial class MySerialize10 : TypeModel {
         long nowTime = message.nowTime;
         if (nowTime != 0L)
         {
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt64(nowTime, protoWriter);
         }
         int refreshOneCount = message.refreshOneCount;
         if (refreshOneCount != 0)
         {
-          ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(refreshOneCount, protoWriter);
         }
         int refreshOneCost = message.refreshOneCost;
         if (refreshOneCost != 0)
         {
-          ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(refreshOneCost, protoWriter);
         }
         int getMoreCount = message.getMoreCount;
         if (getMoreCount != 0)
         {
-          ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(getMoreCount, protoWriter);
         }
         int getMoreCost = message.getMoreCost;
         if (getMoreCost != 0)
         {
-          ProtoWriter.WriteFieldHeader(9, WireType.Varint, protoWriter);
+          ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
           ProtoWriter.WriteInt32(getMoreCost, protoWriter);
         }
         // A null tasks list ends the message after the scalars, as in the GetRandom writer.

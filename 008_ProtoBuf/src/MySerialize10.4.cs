@@ -17,14 +17,14 @@ public  sealed partial class MySerialize10 : TypeModel
 		// errorCode is written even when it is 0, so a success reply still carries field 1. Its
 		// encoding is header 0x08 followed by 0x00.
 		int num1 = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 		int num2 = obj.taskId;
 		// A taskId of 0 is left off the wire. The reader then keeps the default 0, so the round
 		// trip gives the same value.
 		if (num2 == 0)
 			return;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 	}
 
@@ -69,12 +69,12 @@ public  sealed partial class MySerialize10 : TypeModel
 		if ((object) obj.GetType() != (object) typeof (rennotia.GS2C_Task_Accept_Res))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_Accept_Res), obj.GetType());
 		int num1 = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 		int num2 = obj.taskId;
 		if (num2 == 0)
 			return;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 	}
 
@@ -116,25 +116,25 @@ public  sealed partial class MySerialize10 : TypeModel
 		int num = obj.packType;
 		if (num != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = obj.serialNumber;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = obj.itemId;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = obj.strengthenLevel;
 		if (num4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		}
 		// A negative int32 such as a debt amount is sign-extended by WriteInt32, so it takes 10
@@ -142,7 +142,7 @@ public  sealed partial class MySerialize10 : TypeModel
 		int num5 = obj.amount;
 		if (num5 == 0)
 			return;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 	}
 
@@ -197,57 +197,57 @@ public  sealed partial class MySerialize10 : TypeModel
 		// Unlike the other replies, this one always writes taskId as well as errorCode, even when
 		// taskId is 0.
 		int num1 = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 		int num2 = obj.taskId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		int num3 = obj.Reward_Money;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = obj.Reward_Ingot;
 		if (num4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		}
 		int num5 = obj.Reward_CG;
 		if (num5 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 		}
 		int num6 = obj.Reward_Consequence;
 		if (num6 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
 		}
 		int num7 = obj.Reward_Skill_ID;
 		if (num7 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
 		}
 		int num8 = obj.Reward_Girl_ID;
 		if (num8 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
 		}
 		int num9 = obj.Reward_Girl_Intimacy;
 		if (num9 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
 		}
 		int num10 = obj.Reward_ExploreCount;
 		if (num10 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
 		}
 		// Field 11 is written between fields 10 and 12 so the output stays in ascending field
@@ -272,38 +272,38 @@ public  sealed partial class MySerialize10 : TypeModel
 		int num11 = obj.Reward_Exp;
 		if (num11 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
 		}
 		int num12 = obj.Reward_AttrType1;
 		if (num12 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
 		}
 		int num13 = obj.Reward_AttrNum1;
 		if (num13 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
 		}
 		int num14 = obj.Reward_AttrType2;
 		if (num14 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
 		}
 		int num15 = obj.Reward_AttrNum2;
 		if (num15 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
 		}
 		int num16 = obj.nextTaskId;
 		// Field 17 needs a two-byte header, because (17 << 3) | 0 = 136 is encoded as 0x88 0x01.
 		if (num16 == 0)
 			return;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
 	}
 
@@ -439,7 +439,7 @@ public  sealed partial class MySerialize10 : TypeModel
 		if ((object) obj.GetType() != (object) typeof (rennotia.GS2C_Task_Delete_Res))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_Delete_Res), obj.GetType());
 		int num = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	}
 
@@ -474,7 +474,7 @@ public  sealed partial class MySerialize10 : TypeModel
 		int num1 = obj.taskId;
 		if (num1 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 		}
 		// taskCategory is the last field, so a zero value simply returns early. Adding a field
@@ -482,7 +482,7 @@ public  sealed partial class MySerialize10 : TypeModel
 		int num2 = obj.taskCategory;
 		if (num2 == 0)
 			return;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 	}
 
@@ -520,7 +520,7 @@ public  sealed partial class MySerialize10 : TypeModel
 		if ((object) obj.GetType() != (object) typeof (rennotia.GS2C_Task_GetAccept_Res))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_GetAccept_Res), obj.GetType());
 		int num = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		// A null task list writes only errorCode, and the reader treats it the same as an empty
 		// list.
@@ -584,7 +584,7 @@ public  sealed partial class MySerialize10 : TypeModel
 		if ((object) obj.GetType() != (object) typeof (rennotia.GS2C_Task_GetCompleted_Res))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_GetCompleted_Res), obj.GetType());
 		int num1 = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 		// Task ids are written unpacked, with one header per element. A list [3, 7] becomes 0x10
 		// 0x03 0x10 0x07. A zero id is still written, because a list element is not filtered the
@@ -594,7 +594,7 @@ public  sealed partial class MySerialize10 : TypeModel
 			return;
 		foreach (int num2 in list)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 	}

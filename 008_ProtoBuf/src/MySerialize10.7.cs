@@ -31,7 +31,7 @@ public sealed partial class MySerialize10 : TypeModel
             // message, so a code of 0 still appears on the wire as the two bytes 0x08 0x00 (tag
             // for field 1 as varint, then the value).
             int val = o.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -41,7 +41,7 @@ public sealed partial class MySerialize10 : TypeModel
             // int32 encoding requires.
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -51,7 +51,7 @@ public sealed partial class MySerialize10 : TypeModel
             // decode only through the default.
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -59,7 +59,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.currentCellId;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -69,7 +69,7 @@ public sealed partial class MySerialize10 : TypeModel
             // field being absent.
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -99,7 +99,7 @@ public sealed partial class MySerialize10 : TypeModel
             // same rule.
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -107,7 +107,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.extraChanllegeTime;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -215,7 +215,7 @@ public sealed partial class MySerialize10 : TypeModel
             // As in the tower status reply, errorCode is the only field here written
             // unconditionally.
             int val = o.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -224,7 +224,7 @@ public sealed partial class MySerialize10 : TypeModel
             // 0x08 0x00 0x20 0x05, since the tag for field 4 is (4 << 3) | 0 = 0x20.
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -232,7 +232,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addDefense;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -240,7 +240,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addSpeed;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -248,7 +248,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addDodge;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -256,7 +256,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addCritP;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -264,7 +264,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addCritNumber;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -272,7 +272,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addMaxHp;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -280,7 +280,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addMaxMp;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -288,7 +288,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addLightR;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -296,7 +296,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addDarkR;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -304,7 +304,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addWindR;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -312,7 +312,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addWaterR;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -320,7 +320,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addFireR;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -328,7 +328,7 @@ public sealed partial class MySerialize10 : TypeModel
             int val = o.addLandR;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -338,7 +338,7 @@ public sealed partial class MySerialize10 : TypeModel
             {
                 // From field 16 on, the tag needs two bytes: 16 << 3 = 128, encoded as the varint
                 // 0x80 0x01.
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
 		}
@@ -473,7 +473,7 @@ public sealed partial class MySerialize10 : TypeModel
             if (o.GetType() != typeof(GS2C_Tower_Exit_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Tower_Exit_Res), o.GetType());
 		{
             int val = o.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
 		}
         }
@@ -512,14 +512,14 @@ public sealed partial class MySerialize10 : TypeModel
             if (o.GetType() != typeof(GS2C_Transform_MagicStone_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Transform_MagicStone_Res), o.GetType());
 		{
             int val = o.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
 		{
             // Unlike in the tower replies, newMagicStoneId is written even when 0, which costs the
             // two bytes 0x10 0x00; the decoded value is 0 either way.
             int val = o.newMagicStoneId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
 		}
         }
@@ -578,7 +578,7 @@ public sealed partial class MySerialize10 : TypeModel
 		{
             int val = o.hitPrizeId;
             // hitPrizeId is always written, even when it is 0.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         }
@@ -630,24 +630,24 @@ public sealed partial class MySerialize10 : TypeModel
             if (o.GetType() != typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Dic)) ThrowUnexpectedSubtype(typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Dic), o.GetType());
 		{
             int val = o.itemId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
 		}
 		{
             int val = o.itemNum;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
 		}
 		{
             // Each value takes one byte of tag plus its varint. A prizePosition of 300 encodes as
             // 0x18 0xAC 0x02, since 300 needs two varint bytes.
             int val = o.prizePosition;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
 		}
 		{
             int val = o.quality;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
 		}
         }
@@ -707,7 +707,7 @@ public sealed partial class MySerialize10 : TypeModel
             if (o.GetType() != typeof(GS2C_TreasureIsland_Initial_Res)) ThrowUnexpectedSubtype(typeof(GS2C_TreasureIsland_Initial_Res), o.GetType());
 		{
             int val = o.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
 		}
 		{

@@ -184,35 +184,35 @@ public sealed partial class MySerialize10 : TypeModel
         int goodsId = obj.goodsId;
         // The header is (field << 3) | wire type, sent as a varint. For field 1 with Varint that
         // is 0x08, so a goodsId of 300 is written as 0x08 0xAC 0x02.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(goodsId, dest);
         int currencyType = obj.currencyType;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(currencyType, dest);
         int price = obj.price;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(price, dest);
         int priceDiscount = obj.priceDiscount;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(priceDiscount, dest);
         int discount = obj.discount;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         // Negative int32 values are sign-extended to 64 bits before varint encoding, so a discount
         // of -1 costs ten bytes on the wire.
         ProtoWriter.WriteInt32(discount, dest);
         bool isNew = obj.isNew;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         // Booleans go out as a varint 0 or 1. Because fields 6, 7 and 11 are unconditional, false
         // still takes two bytes each.
         ProtoWriter.WriteBoolean(isNew, dest);
         bool isGirlHave = obj.isGirlHave;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isGirlHave, dest);
         int limitCount = obj.limitCount;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(limitCount, dest);
         int haveBuyCount = obj.haveBuyCount;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(haveBuyCount, dest);
         float skillPercent = obj.skillPercent;
         // skillPercent uses Fixed32, which is always four bytes of an IEEE single. This matches
@@ -221,7 +221,7 @@ public sealed partial class MySerialize10 : TypeModel
         ProtoWriter.WriteFieldHeader(10, WireType.Fixed32, dest);
         ProtoWriter.WriteSingle(skillPercent, dest);
         bool isDream = obj.isDream;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isDream, dest);
         var goodRegId = obj.goodRegId;
         // goodRegId is left out entirely when null or empty, so a reader keeps whatever value the
@@ -239,21 +239,21 @@ public sealed partial class MySerialize10 : TypeModel
         // adds no bytes, while priceTwo 150 adds header 0x70 followed by 0x96 0x01.
         if (currencyTypeTwo != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(currencyTypeTwo, dest);
         }
 
         int priceTwo = obj.priceTwo;
         if (priceTwo != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(priceTwo, dest);
         }
 
         int itemId = obj.itemId;
         // Field 21 has header value (21 << 3) | 0 = 168, which is above 127 and therefore takes
         // two bytes, 0xA8 0x01.
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
         ProtoWriter.WriteInt32(itemId, dest);
     }
 
@@ -393,21 +393,21 @@ public sealed partial class MySerialize10 : TypeModel
         int extraRewardId = obj.extraRewardId;
         if (extraRewardId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(extraRewardId, dest);
         }
 
         int extraRewardType = obj.extraRewardType;
         if (extraRewardType != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(extraRewardType, dest);
         }
 
         long girlId = obj.girlId;
         if (girlId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // girlId is a 64-bit varint, and a negative value takes ten bytes just as a negative
             // int32 does.
             ProtoWriter.WriteInt64(girlId, dest);
@@ -416,7 +416,7 @@ public sealed partial class MySerialize10 : TypeModel
         int rewardType = obj.rewardType;
         if (rewardType != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rewardType, dest);
         }
 
@@ -438,7 +438,7 @@ public sealed partial class MySerialize10 : TypeModel
         {
             foreach (int skill in drawSkill)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(skill, dest);
             }
         }
@@ -524,7 +524,7 @@ public sealed partial class MySerialize10 : TypeModel
                     // example, block 0x02 0x03 0x07 yields 3 and then 7, and an empty block adds
                     // nothing.
                     token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
                         lst_drawSkill.Add(source.ReadInt32());
                     }
@@ -557,14 +557,14 @@ public sealed partial class MySerialize10 : TypeModel
         int taskId = obj.taskId;
         if (taskId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(taskId, dest);
         }
 
         int acceptNum = obj.acceptNum;
         if (acceptNum != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(acceptNum, dest);
         }
 
@@ -573,7 +573,7 @@ public sealed partial class MySerialize10 : TypeModel
         long doCount = obj.doCount;
         if (doCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(doCount, dest);
         }
 
@@ -582,7 +582,7 @@ public sealed partial class MySerialize10 : TypeModel
         // the reader takes as the default.
         if (canReward != false)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(canReward, dest);
         }
     }
@@ -651,28 +651,28 @@ public sealed partial class MySerialize10 : TypeModel
         // bytes for tag 1.
         if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
         }
 
         int technologyChannelNumber = obj.technologyChannelNumber;
         if (technologyChannelNumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(technologyChannelNumber, dest);
         }
 
         int addGeneralPackNumber = obj.addGeneralPackNumber;
         if (addGeneralPackNumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(addGeneralPackNumber, dest);
         }
 
         int addOilNumber = obj.addOilNumber;
         if (addOilNumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(addOilNumber, dest);
         }
 
@@ -681,35 +681,35 @@ public sealed partial class MySerialize10 : TypeModel
         int dailyBuyOilNumber = obj.dailyBuyOilNumber;
         if (dailyBuyOilNumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(dailyBuyOilNumber, dest);
         }
 
         int dailyBuyMoneyNumber = obj.dailyBuyMoneyNumber;
         if (dailyBuyMoneyNumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(dailyBuyMoneyNumber, dest);
         }
 
         int dailyExcavationNumber = obj.dailyExcavationNumber;
         if (dailyExcavationNumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(dailyExcavationNumber, dest);
         }
 
         int dailyResetCopyNumber = obj.dailyResetCopyNumber;
         if (dailyResetCopyNumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(dailyResetCopyNumber, dest);
         }
 
         int dailyRebirthNumber = obj.dailyRebirthNumber;
         if (dailyRebirthNumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(dailyRebirthNumber, dest);
         }
 
@@ -718,14 +718,14 @@ public sealed partial class MySerialize10 : TypeModel
         // byte 0x50, so isCulturePlatinum true adds 0x50 0x01.
         if (isCulturePlatinum != false)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isCulturePlatinum, dest);
         }
 
         bool isCultureUnsurpassed = obj.isCultureUnsurpassed;
         if (isCultureUnsurpassed != false)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isCultureUnsurpassed, dest);
         }
 
@@ -734,49 +734,49 @@ public sealed partial class MySerialize10 : TypeModel
         bool isRefreshItemMarket = obj.isRefreshItemMarket;
         if (isRefreshItemMarket != false)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isRefreshItemMarket, dest);
         }
 
         bool isBuyMoneyBatch = obj.isBuyMoneyBatch;
         if (isBuyMoneyBatch != false)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isBuyMoneyBatch, dest);
         }
 
         bool isBossUseIngot = obj.isBossUseIngot;
         if (isBossUseIngot != false)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isBossUseIngot, dest);
         }
 
         bool isStuffOfScrollUseIngot = obj.isStuffOfScrollUseIngot;
         if (isStuffOfScrollUseIngot != false)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isStuffOfScrollUseIngot, dest);
         }
 
         bool isPharmacyUseIngot = obj.isPharmacyUseIngot;
         if (isPharmacyUseIngot != false)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isPharmacyUseIngot, dest);
         }
 
         bool isAutoActivities = obj.isAutoActivities;
         if (isAutoActivities != false)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isAutoActivities, dest);
         }
 
         bool isSuccinctBatch = obj.isSuccinctBatch;
         if (isSuccinctBatch != false)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isSuccinctBatch, dest);
         }
 
@@ -785,7 +785,7 @@ public sealed partial class MySerialize10 : TypeModel
         bool isStartUsingGoldGenerals = obj.isStartUsingGoldGenerals;
         if (isStartUsingGoldGenerals != false)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isStartUsingGoldGenerals, dest);
         }
     }

@@ -20,7 +20,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         // on the wire. For example, code 0 is encoded as the two bytes 08 00: header (1 << 3 | 0)
         // followed by the varint 0.
         errorCode = get.errorCode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt32 uses a plain varint, so a negative code takes ten bytes rather than one. For
         // example, -1 is sent as ten bytes after its header byte.
         global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
@@ -29,49 +29,49 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         // Zero-valued fields are left out to keep the message short. The reader leaves a missing
         // field at its default, so 0 still round-trips as 0.
         if(roleRank != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(roleRank, dest);
         }
         int roleFeat;
         roleFeat = get.roleFeat;
         if(roleFeat != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(roleFeat, dest);
         }
         int nextLevelFeat;
         nextLevelFeat = get.nextLevelFeat;
         if(nextLevelFeat != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(nextLevelFeat, dest);
         }
         int commandUp;
         commandUp = get.commandUp;
         if(commandUp != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(commandUp, dest);
         }
         int intelligenceUp;
         intelligenceUp = get.intelligenceUp;
         if(intelligenceUp != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(intelligenceUp, dest);
         }
         int chivalrousUp;
         chivalrousUp = get.chivalrousUp;
         if(chivalrousUp != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(chivalrousUp, dest);
         }
         int maxLifeUp;
         maxLifeUp = get.maxLifeUp;
         if(maxLifeUp != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(maxLifeUp, dest);
         }
         int itemId;
         itemId = get.itemId;
         if(itemId != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
         }
         // A null list writes nothing, and an empty list writes nothing either, so the reader
@@ -85,7 +85,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
                 while(__g_en.MoveNext()) {
                     int __g_val;
                     __g_val = (System.Int32)__g_en.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(__g_val, dest);
                 }
             }
@@ -121,13 +121,13 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         // A false value is left out, the same way zero integers are. The reader's default for a
         // missing bool is already false.
         if(isAtOnceShow) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(isAtOnceShow, dest);
         }
         int maxShipNumberUp;
         maxShipNumberUp = get.maxShipNumberUp;
         if(maxShipNumberUp != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(maxShipNumberUp, dest);
         }
     }
@@ -286,7 +286,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
                         __g_flush = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Varints are read until the packed block's declared length is used up. A
                         // block of length 0 adds no ids.
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                             int skillId;
                             skillId = source.ReadInt32();
                             skillList.Add(skillId);
@@ -382,7 +382,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         }
         int errorCode;
         errorCode = get.errorCode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         // A null list and an empty list both produce no field-2 entries, so the reader gets back a
         // reply with no companies.
@@ -488,19 +488,19 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         // The id is a 64-bit varint. An id below 128 takes one byte, and a negative id takes ten
         // bytes.
         if(roleWarshipId != 0L) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(roleWarshipId, dest);
         }
         int warshipRank;
         warshipRank = get.warshipRank;
         if(warshipRank != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(warshipRank, dest);
         }
         bool isAdmiral;
         isAdmiral = get.isAdmiral;
         if(isAdmiral) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(isAdmiral, dest);
         }
     }
@@ -580,15 +580,15 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         }
         int errorCode;
         errorCode = get.errorCode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         long emailId;
         emailId = get.emailId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(emailId, dest);
         int emailType;
         emailType = get.emailType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(emailType, dest);
         string title;
         title = get.title;
@@ -689,30 +689,30 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         }
         int errorCode;
         errorCode = get.errorCode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         int itemId;
         itemId = get.itemId;
         if(itemId != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
         }
         int limitCount;
         limitCount = get.limitCount;
         if(limitCount != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(limitCount, dest);
         }
         int haveBuyCount;
         haveBuyCount = get.haveBuyCount;
         if(haveBuyCount != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(haveBuyCount, dest);
         }
         int shopId;
         shopId = get.shopId;
         if(shopId != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(shopId, dest);
         }
         long girlId;
@@ -720,19 +720,19 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         // girlId is a 64-bit field and is written with WriteInt64. Writing it as a 32-bit value
         // would silently cut off ids above the int range.
         if(girlId != 0L) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(girlId, dest);
         }
         bool isFirstGet;
         isFirstGet = get.isFirstGet;
         if(isFirstGet) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(isFirstGet, dest);
         }
         int itemNum;
         itemNum = get.itemNum;
         if(itemNum != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(itemNum, dest);
         }
     }
@@ -874,7 +874,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         }
         int errorCode;
         errorCode = get.errorCode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         if (get.goods != null)
         {
@@ -903,17 +903,17 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         }
         int shopId;
         shopId = get.shopId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(shopId, dest);
         long refreshTime;
         // refreshTime is written as a 64-bit varint. A value of 0 is still sent, as the two bytes
         // 20 00.
         refreshTime = get.refreshTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(refreshTime, dest);
         int refreshMoney;
         refreshMoney = get.refreshMoney;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(refreshMoney, dest);
         string shopName;
         shopName = get.shopName;

@@ -109,10 +109,10 @@ private static void WriteRole_Formation_Location(global::rennotia.Role_Formation
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Formation_Location), instance.GetType());
 	}
 	int roleFormationLocationId = instance.roleFormationLocationId;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteInt32(roleFormationLocationId, writer);
 	long roleWarShipId = instance.roleWarShipId;
-	ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 	ProtoWriter.WriteInt64(roleWarShipId, writer);
 }
 /// <summary>
@@ -177,10 +177,10 @@ private static void WriteRole_Formation_Point(global::rennotia.Role_Formation_Po
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Formation_Point), instance.GetType());
 	}
 	int roleFormationPointId = instance.roleFormationPointId;
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 	ProtoWriter.WriteInt32(roleFormationPointId, writer);
 	int bufferId = instance.bufferId;
-	ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 	ProtoWriter.WriteInt32(bufferId, writer);
 	string bufferType = instance.bufferType;
 	// Null and empty bufferType are both omitted, so a reader cannot tell them apart. In either
@@ -196,7 +196,7 @@ private static void WriteRole_Formation_Point(global::rennotia.Role_Formation_Po
 		}
 	}
 	int bufferValue = instance.bufferValue;
-	ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 	ProtoWriter.WriteInt32(bufferValue, writer);
 }
 /// <summary>
@@ -303,24 +303,24 @@ private static void WriteRole_Girl_Base(global::rennotia.Role_Girl.Role_Girl_Bas
 		ProtoWriter.WriteString(girlName, writer);
 	}
 	int girlId = instance.GirlId;
-	ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 	ProtoWriter.WriteInt32(girlId, writer);
 	int girlTypeId = instance.GirlTypeId;
-	ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 	ProtoWriter.WriteInt32(girlTypeId, writer);
 	int girlTon = instance.GirlTon;
-	ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 	ProtoWriter.WriteInt32(girlTon, writer);
 	int girlRank = instance.GirlRank;
-	ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 	ProtoWriter.WriteInt32(girlRank, writer);
 	int girlExp = instance.GirlExp;
-	ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 	ProtoWriter.WriteInt32(girlExp, writer);
 	int girlNextExp = instance.GirlNextExp;
 	if (girlNextExp != 0)
 	{
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlNextExp, writer);
 	}
 	bool expLock = instance.ExpLock;
@@ -328,19 +328,19 @@ private static void WriteRole_Girl_Base(global::rennotia.Role_Girl.Role_Girl_Bas
 	// reader merging into an instance whose ExpLock is already true therefore keeps it true.
 	if (expLock)
 	{
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(expLock, writer);
 	}
 	int girlMaxRank = instance.GirlMaxRank;
 	if (girlMaxRank != 0)
 	{
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlMaxRank, writer);
 	}
 	bool girlStatus = instance.girlStatus;
 	if (girlStatus)
 	{
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(girlStatus, writer);
 	}
 }
@@ -527,25 +527,25 @@ private static void WriteRole_Girl_Property(global::rennotia.Role_Girl.Role_Girl
 	int knowledge = instance.knowledge;
 	if (knowledge != 0)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(knowledge, writer);
 	}
 	int charm = instance.charm;
 	if (charm != 0)
 	{
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(charm, writer);
 	}
 	int contact = instance.contact;
 	if (contact != 0)
 	{
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(contact, writer);
 	}
 	int fate = instance.fate;
 	if (fate != 0)
 	{
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(fate, writer);
 	}
 }
@@ -639,13 +639,13 @@ private static void WriteRole_Girl_Dating(global::rennotia.Role_Girl.Role_Girl_D
 	int datingStatus = instance.datingStatus;
 	if (datingStatus != 0)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(datingStatus, writer);
 	}
 	int datingTime = instance.datingTime;
 	if (datingTime != 0)
 	{
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(datingTime, writer);
 	}
 }
@@ -713,13 +713,13 @@ private static void WriteRole_Girl_Flower(global::rennotia.Role_Girl.Role_Girl_F
 	int flowerID = instance.flowerID;
 	if (flowerID != 0)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(flowerID, writer);
 	}
 	int flowerNum = instance.flowerNum;
 	if (flowerNum != 0)
 	{
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(flowerNum, writer);
 	}
 }
@@ -787,13 +787,13 @@ private static void WriteRole_Girl_Suit(global::rennotia.Role_Girl.Role_Girl_Sui
 	int suitId = instance.suitId;
 	if (suitId != 0)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(suitId, writer);
 	}
 	int status = instance.status;
 	if (status != 0)
 	{
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(status, writer);
 	}
 }
@@ -862,7 +862,7 @@ private static void WriteRole_Girl_Dream(global::rennotia.Role_Girl.Role_Girl_Dr
 	int dreamId = instance.dreamId;
 	if (dreamId != 0)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(dreamId, writer);
 	}
 	List<global::rennotia.Dream_Info> dreamItemLst = instance.dreamItemLst;
@@ -975,13 +975,13 @@ private static void WritePowerLoveInfo(global::rennotia.Role_Girl.PowerLoveInfo 
 	int type = instance.Type;
 	if (type != 0)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(type, writer);
 	}
 	int num = instance.Num;
 	if (num != 0)
 	{
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 	}
 }

@@ -10,14 +10,14 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
 using System.Collections.Generic;
-using Player_Role = sg.Player_Role;
-using Role_WarShip = sg.Role_WarShip;
+using Player_Role = rennotia.Player_Role;
+using Role_WarShip = rennotia.Role_WarShip;
 
 /// <summary>
 /// Derives from protobuf-net's TypeModel. Every member shown is private and static, holds no
 /// fields, and works solely on the reader or writer and the value passed in.
 /// </summary>
-public sealed class MySerialize11 : TypeModel
+public sealed partial class MySerialize11 : TypeModel
 {
     /// <summary>
     /// Fills a Player_Role_Rank from the current message: fields 1 to 3 are varint ints, and fields

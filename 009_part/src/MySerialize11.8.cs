@@ -3,7 +3,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Maps a CLR type to its key in this model; the key is the type's position in knownTypes.
     /// </summary>
-    protected int GetKeyImpl(System.Type type)
+    protected override int GetKeyImpl(System.Type type)
     {
         // A type not in knownTypes yields -1, which falls to the default branch of both switches.
         // Lookup uses exact Type equality, so a subclass of a listed type gets -1 too.
@@ -13,7 +13,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
     /// Writes value as the message type selected by key. The cast in each case throws
     /// InvalidCastException if value is not of that type, and an unknown key writes nothing.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         switch(key)
         {
@@ -112,7 +112,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
     /// Reads a message of the type selected by key into value, or into a new instance when value is
     /// null, and returns that instance. An unknown key returns null without consuming input.
     /// </summary>
-    protected internal object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         switch(key)
         {

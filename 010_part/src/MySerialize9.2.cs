@@ -15,15 +15,15 @@ public sealed partial class MySerialize9 : TypeModel
 		switch(wireValue)
 		{
 		default: break;
-		case 1: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.PackFullEmail;
-		case 2: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.NpcEmail;
-		case 3: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.PackFullScene;
-		case 4: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.NpcScene;
-		case 11: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.HandUpPackFullEmail;
-		case 12: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.HandUpNpcEmail;
-		case 13: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.HandUpPackFullScene;
-		case 21: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.BossPackFullEmail;
-		case 22: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.BossNpcEmail;
+		case 1: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.Nothing;
+		case 2: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroup;
+		case 3: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.Repair;
+		case 4: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.Mines;
+		case 11: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.MoneyBuffer;
+		case 12: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FeatBuffer;
+		case 13: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.ExpBuffer;
+		case 21: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.CodeBreaking;
+		case 22: return GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.RepairShip;
 		}
 		// Any wire value not listed above, including 0, ends up here rather than being cast
 		// blindly, so an unknown enum number from the server fails the read instead of producing
@@ -46,9 +46,9 @@ public sealed partial class MySerialize9 : TypeModel
 		int num_slotId = (int)(instance.slotId);
 		// Field 1 as a varint; a negative slotId is written as a ten-byte varint because
 		// WriteInt32 sign-extends to 64 bits.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num_slotId, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num_slotId, dest);
 		int num_magicId = (int)(instance.magicId);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(num_magicId, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(num_magicId, dest);
 	}
 	/// <summary>
 	/// Reads fields until ReadFieldHeader returns 0, which marks the end of this message or
@@ -92,16 +92,16 @@ public sealed partial class MySerialize9 : TypeModel
 		long num_sendTime = (long)(instance.sendTime);
 		// sendTime, talkId and chatId are 64-bit values written as Int64 varints; a value such as
 		// 300 takes two bytes, while any negative value takes ten.
-		if(num_sendTime != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt64(num_sendTime, dest);};
+		if(num_sendTime != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt64(num_sendTime, dest);};
 
 		int num_flashId = (int)(instance.flashId);
-		if(num_flashId != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(num_flashId, dest);};
+		if(num_flashId != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(num_flashId, dest);};
 
 		long num_talkId = (long)(instance.talkId);
-		if(num_talkId != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt64(num_talkId, dest);};
+		if(num_talkId != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt64(num_talkId, dest);};
 
 		long num_chatId = (long)(instance.chatId);
-		if(num_chatId != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt64(num_chatId, dest);};
+		if(num_chatId != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64(num_chatId, dest);};
 	}
 	private static BI_Chat_Detail.BI_Chat_Message ReadBI_Chat_Message(BI_Chat_Detail.BI_Chat_Message instance, ProtoReader source)
 	{
@@ -132,9 +132,9 @@ public sealed partial class MySerialize9 : TypeModel
 		if(instance.GetType() != typeof(Department_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(Department_Info), instance.GetType());
 
 		int num_departmentId = (int)(instance.departmentId);
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(num_departmentId, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(num_departmentId, dest);
 		int num_departmentGrade = (int)(instance.departmentGrade);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(num_departmentGrade, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(num_departmentGrade, dest);
 	}
 	private static Department_Info ReadDepartment_Info(Department_Info instance, ProtoReader source)
 	{
@@ -164,7 +164,7 @@ public sealed partial class MySerialize9 : TypeModel
 	/// Dispatches on the key from GetKeyImpl; each cast assumes the key and the runtime type agree,
 	/// and a key with no case writes nothing.
 	/// </summary>
-	protected override internal void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		switch(key)
 		{

@@ -11,7 +11,7 @@ public sealed partial class MySerialize9 : TypeModel
     /// into, or null to have the reader create one; the result is the filled instance, which for a
     /// value type is a new boxed copy and not the object passed in.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Keys run without gaps from 0 to 103, matching the 104 entries in knownTypes.
         switch(key)

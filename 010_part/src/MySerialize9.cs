@@ -101,16 +101,16 @@ public sealed partial class MySerialize9 : TypeModel {
             ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Player_Daily_Info_Res.DaliyTask), ((object)instance).GetType());
         int taskId = instance.taskId;
         // Task id and complete count are written even when zero, so a reader always sees them.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(taskId, dest);
         int completeCount = instance.completeCount;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(completeCount, dest);
         bool flag = instance.isCompleteTask;
         // The completion flag is written only when true; a reader that sees no field 3 keeps the
         // default false.
         if (flag) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(flag, dest);
         }
     }
@@ -172,12 +172,12 @@ public sealed partial class MySerialize9 : TypeModel {
         if (((object)instance).GetType() != typeof (rennotia.GS2C_Player_Daily_Info_Res))
             ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Player_Daily_Info_Res), ((object)instance).GetType());
         int errorCode = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(errorCode, dest);
         int liveness = instance.liveness;
         // Liveness is omitted when zero, and a reader then leaves it at its default of 0.
         if (liveness != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(liveness, dest);
         }
         // Each task is written as its own length-delimited field 3 entry. A null list writes
@@ -200,7 +200,7 @@ public sealed partial class MySerialize9 : TypeModel {
         // Reward ids are written unpacked, one field-4 header per value. For example, ids 5 and 9
         // produce two separate varint fields.
         foreach (int num in rewardList) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
     }
@@ -274,7 +274,7 @@ public sealed partial class MySerialize9 : TypeModel {
                     // Wire type String means the packed form: a single length-prefixed block of
                     // varints, read until the block is used up.
                     SubItemToken packedToken = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                         existingRewards.Add(source.ReadInt32());
                     ProtoReader.EndSubItem(packedToken, source);
                     continue;
@@ -303,7 +303,7 @@ public sealed partial class MySerialize9 : TypeModel {
         if (((object)instance).GetType() != typeof (rennotia.GS2C_Player_Feed_Back_Res))
             ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Player_Feed_Back_Res), ((object)instance).GetType());
         int errorCode = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(errorCode, dest);
     }
 
@@ -348,16 +348,16 @@ public sealed partial class MySerialize9 : TypeModel {
         if (((object)instance).GetType() != typeof (rennotia.GS2C_Player_Job_Exp_Res.Job_Exp))
             ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Player_Job_Exp_Res.Job_Exp), ((object)instance).GetType());
         int type = instance.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(type, dest);
         int exp = instance.exp;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(exp, dest);
         int maxExp = instance.maxExp;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(maxExp, dest);
         int lv = instance.lv;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(lv, dest);
     }
 
@@ -427,7 +427,7 @@ public sealed partial class MySerialize9 : TypeModel {
         if (((object)instance).GetType() != typeof (rennotia.GS2C_Player_Job_Exp_Res))
             ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Player_Job_Exp_Res), ((object)instance).GetType());
         int errorCode = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(errorCode, dest);
         List <rennotia.GS2C_Player_Job_Exp_Res.Job_Exp> job_exp = instance.job_exp;
         if (job_exp != null) {
@@ -504,21 +504,21 @@ public sealed partial class MySerialize9 : TypeModel {
         if (((object)instance).GetType() != typeof (rennotia.GS2C_Player_Reminder_List_Res.Record))
             ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Player_Reminder_List_Res.Record), ((object)instance).GetType());
         int type = instance.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(type, dest);
         long date = instance.date;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(date, dest);
         bool flag = instance.isDone;
         // The optional fields are written only when they differ from their defaults: true,
         // nonzero, or a non-empty string.
         if (flag) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(flag, dest);
         }
         int placeId = instance.placeId;
         if (placeId != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(placeId, dest);
         }
         string placeName = instance.placeName;
@@ -530,12 +530,12 @@ public sealed partial class MySerialize9 : TypeModel {
         }
         long girlId = instance.girlId;
         if (girlId != 0L) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt64(girlId, dest);
         }
         long datingID = instance.datingID;
         if (datingID != 0L) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt64(datingID, dest);
         }
         // Festival info is the last field, so an empty or null value ends the record early.
@@ -652,10 +652,10 @@ public sealed partial class MySerialize9 : TypeModel {
         if (((object)instance).GetType() != typeof (rennotia.GS2C_Player_Reminder_List_Res))
             ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Player_Reminder_List_Res), ((object)instance).GetType());
         int errorCode = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(errorCode, dest);
         long nowTime = instance.nowTime;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(nowTime, dest);
         // Each record is written as a length-delimited field-3 entry. A null list writes nothing.
         List <rennotia.GS2C_Player_Reminder_List_Res.Record> records = instance.records;

@@ -10,7 +10,7 @@ namespace Game.Tests;
 public class SerializerModelTests
 {
     public static IEnumerable<object[]> Models() =>
-        new[] { "MySerialize3", "MySerialize5", "MySerialize6", "MySerialize7", "MySerialize8" }.Select(n => new object[] { n });
+        new[] { "MySerialize3", "MySerialize5", "MySerialize6", "MySerialize7", "MySerialize8", "MySerialize9", "MySerialize10", "MySerialize11" }.Select(n => new object[] { n });
 
     [Theory]
     [MemberData(nameof(Models))]
@@ -50,6 +50,7 @@ static class ProtoFiller
 
     public static object Fill(Type type, int depth)
     {
+        if (type.IsEnum) return Scalar(type, depth);
         var value = Activator.CreateInstance(type);
         foreach (var p in Members(type))
         {

@@ -3,8 +3,6 @@ using ProtoBuf.Meta;
 using rennotia;
 using System;
 using System.Collections.Generic;
-namespace ProtoBuf
-{
 	public sealed partial class MySerialize10 : TypeModel
 	{
 		/// <summary>
@@ -235,7 +233,7 @@ namespace ProtoBuf
 			int id = instance.id;
 			// id, isUrl and type are always written, even when zero or false, so the reader always
 			// sees them.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(id, dest);
 			string title = instance.title;
 			// Null strings are left out entirely; an empty string is still written, so null and
@@ -258,10 +256,10 @@ namespace ProtoBuf
 				ProtoWriter.WriteString(contentShort, dest);
 			}
 			bool isUrl = instance.isUrl;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isUrl, dest);
 			int type2 = instance.type;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(type2, dest);
 		}
 
@@ -394,7 +392,7 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_System_Notice_Res), type);
 			}
 			int errorCode = instance.errorCode;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(errorCode, dest);
 			List<Notice_Detail> noticeDetail = instance.noticeDetail;
 			// A null list writes nothing for field 2, which a reader treats the same as an empty
@@ -501,42 +499,42 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_TaskDaily_Accelerate_Res), type);
 			}
 			int errorCode = instance.errorCode;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(errorCode, dest);
 			int taskId = instance.taskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(taskId, dest);
 			}
 			int rewardMoney = instance.rewardMoney;
 			if (rewardMoney != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(rewardMoney, dest);
 			}
 			int rewardExp = instance.rewardExp;
 			if (rewardExp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(rewardExp, dest);
 			}
 			int rewardOil = instance.rewardOil;
 			if (rewardOil != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(rewardOil, dest);
 			}
 			int consumeIngot = instance.consumeIngot;
 			if (consumeIngot != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(consumeIngot, dest);
 			}
 			int rewardIngot = instance.rewardIngot;
 			if (rewardIngot != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(rewardIngot, dest);
 			}
 		}
@@ -669,12 +667,12 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_TaskDaily_CanComplete_Res), type);
 			}
 			int errorCode = instance.errorCode;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(errorCode, dest);
 			int taskId = instance.taskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(taskId, dest);
 			}
 		}
@@ -742,10 +740,10 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_TaskDaily_Complete_Res.ItemInfo), type);
 			}
 			int itemId = instance.itemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemId, dest);
 			int count = instance.count;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(count, dest);
 		}
 
@@ -811,7 +809,7 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_TaskDaily_Complete_Res.SkillInfo), type);
 			}
 			int skillId = instance.skillId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(skillId, dest);
 		}
 
@@ -866,12 +864,12 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_TaskDaily_Complete_Res), type);
 			}
 			int errorCode = instance.errorCode;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(errorCode, dest);
 			int taskId = instance.taskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(taskId, dest);
 			}
 			TaskDaily_Mes newTask = instance.newTask;
@@ -887,19 +885,19 @@ namespace ProtoBuf
 			int rewardExp = instance.rewardExp;
 			if (rewardExp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(rewardExp, dest);
 			}
 			int rewardMoney = instance.rewardMoney;
 			if (rewardMoney != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(rewardMoney, dest);
 			}
 			int rewardIngot = instance.rewardIngot;
 			if (rewardIngot != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(rewardIngot, dest);
 			}
 			List<GS2C_TaskDaily_Complete_Res.ItemInfo> items = instance.items;
@@ -940,4 +938,3 @@ namespace ProtoBuf
 			}
 		}
 	}
-}
