@@ -27,20 +27,20 @@ public sealed partial class MySerialize1 : TypeModel {
             ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Activity_Start_SPA_Req),
                 ((object) message).GetType());
         int activityId = message.activityId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activityId, writer);
         // roleGirlId goes out as a 64-bit varint. A negative id takes ten bytes on the wire, and a
         // small positive one takes one or two.
         long roleGirlId = message.roleGirlId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(roleGirlId, writer);
         // Negative int32 values such as buyPoseIndex are sign-extended by the varint encoding, so
         // -1 also costs ten bytes.
         int buyPoseIndex = message.buyPoseIndex;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(buyPoseIndex, writer);
         int buyEnterIngot = message.buyEnterIngot;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(buyEnterIngot, writer);
     }
 
@@ -143,7 +143,7 @@ public sealed partial class MySerialize1 : TypeModel {
             ProtoWriter.WriteString(admiralName, writer);
         }
         long friendId = message.friendId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(friendId, writer);
     }
 
@@ -365,7 +365,7 @@ public sealed partial class MySerialize1 : TypeModel {
             ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Apartment_Rest_Start_Req),
                 ((object) message).GetType());
         int apartmentId = message.apartmentId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(apartmentId, writer);
     }
 
@@ -421,7 +421,7 @@ public sealed partial class MySerialize1 : TypeModel {
             ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Apartment_Rest_Stop_Req),
                 ((object) message).GetType());
         int apartmentId = message.apartmentId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(apartmentId, writer);
     }
 
@@ -476,7 +476,7 @@ public sealed partial class MySerialize1 : TypeModel {
             ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Add_Battle_Num_Req),
                 ((object) message).GetType());
         long roleId = message.roleId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(roleId, writer);
     }
 
@@ -565,7 +565,7 @@ public sealed partial class MySerialize1 : TypeModel {
             ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Battle_Log_Req),
                 ((object) message).GetType());
         int pvpType = message.pvpType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(pvpType, writer);
     }
 
@@ -620,13 +620,13 @@ public sealed partial class MySerialize1 : TypeModel {
             ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Battle_Playback_Req),
                 ((object) message).GetType());
         long time = message.time;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(time, writer);
         int targetId = message.targetId;
         // With targetId 0 only field 1 is emitted. The reader then never assigns targetId, which
         // keeps the value the instance already had.
         if (targetId != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetId, writer);
         }
     }
@@ -690,13 +690,13 @@ public sealed partial class MySerialize1 : TypeModel {
             ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Battle_Req),
                 ((object) message).GetType());
         int targetRank = message.targetRank;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(targetRank, writer);
         long targetRoleId = message.targetRoleId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(targetRoleId, writer);
         int battleGirl = message.battleGirl;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(battleGirl, writer);
         var battleCloth = message.battleCloth;
         // A null list and an empty list both produce no field-4 entries, so a reader cannot tell
@@ -708,7 +708,7 @@ public sealed partial class MySerialize1 : TypeModel {
             using (var enumerator = list.GetEnumerator())
                 while (enumerator.MoveNext()) {
                     int item = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(item, writer);
                 }
         }
@@ -780,7 +780,7 @@ public sealed partial class MySerialize1 : TypeModel {
                         // bytes are used up, and EndSubItem closes the sub-item with the returned
                         // token, so the outer loop resumes just past the packed block.
                         var token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             list.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(token, reader);
                     }
@@ -893,10 +893,10 @@ public sealed partial class MySerialize1 : TypeModel {
             ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Magic_Battle_Req),
                 ((object) message).GetType());
         int targetRank = message.targetRank;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(targetRank, writer);
         long targetRoleId = message.targetRoleId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(targetRoleId, writer);
     }
 

@@ -24,211 +24,211 @@ public sealed partial class MySerialize1 : TypeModel
         int attack = data.attack;
         if (attack != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(attack, dest);
         }
         int defense = data.defense;
         if (defense != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(defense, dest);
         }
         int speed = data.speed;
         if (speed != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(speed, dest);
         }
         int crit = data.crit;
         if (crit != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(crit, dest);
         }
         int critProbability = data.critProbability;
         if (critProbability != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(critProbability, dest);
         }
         int dodge = data.dodge;
         if (dodge != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(dodge, dest);
         }
         int landResistance = data.landResistance;
         if (landResistance != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(landResistance, dest);
         }
         int waterResistance = data.waterResistance;
         if (waterResistance != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(waterResistance, dest);
         }
         int fireResistance = data.fireResistance;
         if (fireResistance != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fireResistance, dest);
         }
         int windResistance = data.windResistance;
         if (windResistance != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(windResistance, dest);
         }
         int lightResistance = data.lightResistance;
         if (lightResistance != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(lightResistance, dest);
         }
         int darkResistance = data.darkResistance;
         if (darkResistance != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(darkResistance, dest);
         }
         int land = data.land;
         if (land != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(land, dest);
         }
         int water = data.water;
         if (water != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(water, dest);
         }
         int fire = data.fire;
         if (fire != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fire, dest);
         }
         int wind = data.wind;
         if (wind != 0)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(wind, dest);
         }
         int light = data.light;
         if (light != 0)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(light, dest);
         }
         int dark = data.dark;
         if (dark != 0)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteInt32(dark, dest);
         }
         int hp = data.HP;
         if (hp != 0)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteInt32(hp, dest);
         }
         int mp = data.MP;
         if (mp != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             ProtoWriter.WriteInt32(mp, dest);
         }
         int maxHP = data.maxHP;
         if (maxHP != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(maxHP, dest);
         }
         int maxMP = data.maxMP;
         if (maxMP != 0)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
             ProtoWriter.WriteInt32(maxMP, dest);
         }
         int magic1 = data.magic1;
         if (magic1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic1, dest);
         }
         int magic2 = data.magic2;
         if (magic2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic2, dest);
         }
         int magic3 = data.magic3;
         if (magic3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic3, dest);
         }
         int magic4 = data.magic4;
         if (magic4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic4, dest);
         }
         int magic5 = data.magic5;
         if (magic5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic5, dest);
         }
         int magic6 = data.magic6;
         if (magic6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic6, dest);
         }
         int magic1level = data.magic1level;
         if (magic1level != 0)
         {
-            ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic1level, dest);
         }
         int magic2level = data.magic2level;
         if (magic2level != 0)
         {
-            ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic2level, dest);
         }
         int magic3level = data.magic3level;
         if (magic3level != 0)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic3level, dest);
         }
         int magic4level = data.magic4level;
         if (magic4level != 0)
         {
-            ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic4level, dest);
         }
         int magic5level = data.magic5level;
         if (magic5level != 0)
         {
-            ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic5level, dest);
         }
         int magic6level = data.magic6level;
         if (magic6level != 0)
         {
-            ProtoWriter.WriteFieldHeader(34, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
             ProtoWriter.WriteInt32(magic6level, dest);
         }
         int level = data.level;
         if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
         }
         string icon = data.icon;
@@ -248,7 +248,7 @@ public sealed partial class MySerialize1 : TypeModel
         int id = data.id;
         if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(38, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
         }
     }
@@ -655,24 +655,24 @@ public sealed partial class MySerialize1 : TypeModel
             ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Battle_Req), data.GetType());
         }
         int selfID = data.selfID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(selfID, dest);
         int enemyID = data.enemyID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(enemyID, dest);
         int battleType = data.battleType;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(battleType, dest);
         int cellId = data.cellId;
         if (cellId != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(cellId, dest);
         }
         int mapType = data.mapType;
         if (mapType != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(mapType, dest);
         }
         rennotia.C2GS_Battle_Req.BattleBaseData selfBaseData = data.selfBaseData;

@@ -275,10 +275,10 @@ public sealed partial class MySerialize1 : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Buffer), ((object)obj).GetType());
 		}
 		bool isAdd = obj.isAdd;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(isAdd, dest);
 		int bufferId = obj.bufferId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(bufferId, dest);
 		int bufferRemoveTime = obj.bufferRemoveTime;
 		// The value -1 is treated as "not set" and is not written. A reader that sees no field 3
@@ -286,7 +286,7 @@ public sealed partial class MySerialize1 : TypeModel {
 		// initial value is -1.
 		if (bufferRemoveTime != -1)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(bufferRemoveTime, dest);
 		}
 		int bufferRemoveCount = obj.bufferRemoveCount;
@@ -294,7 +294,7 @@ public sealed partial class MySerialize1 : TypeModel {
 		// is written.
 		if (bufferRemoveCount != -1)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(bufferRemoveCount, dest);
 		}
 	}
@@ -377,10 +377,10 @@ public sealed partial class MySerialize1 : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Formation_Location), ((object)obj).GetType());
 		}
 		int roleFormationLocationId = obj.roleFormationLocationId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(roleFormationLocationId, dest);
 		long roleWarShipId = obj.roleWarShipId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// WriteInt64 uses a plain varint, not zigzag encoding, so a negative ship id takes ten
 		// bytes on the wire.
 		ProtoWriter.WriteInt64(roleWarShipId, dest);
@@ -443,26 +443,26 @@ public sealed partial class MySerialize1 : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Formation), ((object)obj).GetType());
 		}
 		int roleFormationId = obj.roleFormationId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(roleFormationId, dest);
 		int formationTypeId = obj.formationTypeId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(formationTypeId, dest);
 		int formationDegree = obj.formationDegree;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(formationDegree, dest);
 		int aiTacticsId = obj.aiTacticsId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(aiTacticsId, dest);
 		bool roleUsedFormaition = obj.roleUsedFormaition;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(roleUsedFormaition, dest);
 		int shipLimit = obj.shipLimit;
 		// A shipLimit of 0 is not written. A reader then keeps the new object's initial value, so
 		// 0 round-trips only if that is the starting value.
 		if (shipLimit != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(shipLimit, dest);
 		}
 		List<global::rennotia.Role_Formation_Location> formationLocationList = obj.formationLocationList;
@@ -642,10 +642,10 @@ public sealed partial class MySerialize1 : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Formation_Point), ((object)obj).GetType());
 		}
 		int roleFormationPointId = obj.roleFormationPointId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(roleFormationPointId, dest);
 		int bufferId = obj.bufferId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(bufferId, dest);
 		string bufferType = obj.bufferType;
 		// Both null and "" are left out, so after a round trip either one comes back as the
@@ -656,7 +656,7 @@ public sealed partial class MySerialize1 : TypeModel {
 			ProtoWriter.WriteString(bufferType, dest);
 		}
 		int bufferValue = obj.bufferValue;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(bufferValue, dest);
 	}
 	/// <summary>
@@ -744,13 +744,13 @@ public sealed partial class MySerialize1 : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_General.Role_General_Base), ((object)obj).GetType());
 		}
 		int generalId = obj.generalId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(generalId, dest);
 		bool isAdmiral = obj.isAdmiral;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(isAdmiral, dest);
 		int profession = obj.profession;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(profession, dest);
 		string admiralName = obj.admiralName;
 		// An empty name is treated the same as null and is not written.
@@ -865,15 +865,15 @@ public sealed partial class MySerialize1 : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_General.Role_General_Degree), ((object)obj).GetType());
 		}
 		int generalDegree = obj.generalDegree;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(generalDegree, dest);
 		int generalExp = obj.generalExp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// WriteInt32 sign-extends negative values to ten varint bytes. An experience value below
 		// zero is legal but large on the wire.
 		ProtoWriter.WriteInt32(generalExp, dest);
 		int nextLevelExp = obj.nextLevelExp;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nextLevelExp, dest);
 	}
 	/// <summary>

@@ -15,7 +15,7 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
             // Written unconditionally, even when zero, unlike armySoulPoint below, which is
             // omitted at zero. A reader therefore always sees field 1, and a missing field 1 never
             // means zero here.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, destination);
             	            // Int64 is written as a plain varint. A negative id takes the full ten
             	            // bytes; for example, -1 encodes as ten bytes, not one.
             	            global::ProtoBuf.ProtoWriter.WriteInt64(((System.Int64)(instanceField.generalListId)), destination);
@@ -140,7 +140,7 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
          // the target object starts at that default.
          if (__val != (System.Int32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
     }
@@ -397,45 +397,45 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
             }}
             // Always emitted, so a zero GirlId is still present on the wire. Fields 7 to 10 below
             // are the only optional ones in this record.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, destination);
             	            global::ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)(instanceField.GirlId)), destination);
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, destination);
             	            global::ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)(instanceField.GirlTypeId)), destination);
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, destination);
             	            global::ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)(instanceField.GirlTon)), destination);
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, destination);
             	            global::ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)(instanceField.GirlRank)), destination);
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, destination);
             	            global::ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)(instanceField.GirlExp)), destination);
             
         {var __val = ((System.Int32)(instanceField.GirlNextExp));
          if (__val != (System.Int32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
             {var __val = ((System.Boolean)(instanceField.ExpLock));
          // A false bool is omitted. Only true is written, as the single varint byte 1.
          if (__val != (System.Boolean)false)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteBoolean(__val, destination);
             }}
             {var __val = ((System.Int32)(instanceField.GirlMaxRank));
          if (__val != (System.Int32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
             {var __val = ((System.Boolean)(instanceField.girlStatus));
          if (__val != (System.Boolean)false)
         {
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteBoolean(__val, destination);
             }}
     }
@@ -568,26 +568,26 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
             {var __val = ((System.Int32)(instanceField.knowledge));
          if (__val != (System.Int32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
             {var __val = ((System.Int32)(instanceField.charm));
          if (__val != (System.Int32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
             {var __val = ((System.Int32)(instanceField.contact));
          if (__val != (System.Int32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
             {var __val = ((System.Int32)(instanceField.fate));
          if (__val != (System.Int32)0)
         {
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
     }
@@ -663,14 +663,14 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
             {var __val = ((System.Int32)(instanceField.datingStatus));
          if (__val != (System.Int32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
             {var __val = ((System.Int32)(instanceField.datingTime));
          if (__val != (System.Int32)0)
         {
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
     }
@@ -729,14 +729,14 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
             {var __val = ((System.Int32)(instanceField.flowerID));
          if (__val != (System.Int32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
             {var __val = ((System.Int32)(instanceField.flowerNum));
          if (__val != (System.Int32)0)
         {
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
     }
@@ -795,7 +795,7 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
             {var __val = ((System.Int32)(instanceField.dreamId));
          if (__val != (System.Int32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, destination);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, destination);
             	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
             }}
             if ((object)((System.Object)(instanceField.dreamItemLst)) != null)

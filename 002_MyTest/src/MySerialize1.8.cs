@@ -17,13 +17,13 @@ public sealed partial class MySerialize1 : TypeModel
         num = instance.suitId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.status;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
     }
@@ -73,13 +73,13 @@ public sealed partial class MySerialize1 : TypeModel
         num = instance.Type;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.Num;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
     }
@@ -123,19 +123,19 @@ public sealed partial class MySerialize1 : TypeModel
         // roleGirlId is written unconditionally, so a zero id still produces field 1. Any reader
         // can then rely on field 1 being present in every record.
         long num1 = instance.roleGirlId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(num1, dest);
         int num2;
         num2 = instance.roleCurrentLife;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         num2 = instance.evolutionLevel;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         // Field 4 is skipped only when the value is -1, not 0. A generalListId of 0 is written,
@@ -144,7 +144,7 @@ public sealed partial class MySerialize1 : TypeModel
         long num3 = instance.generalListId;
         if (num3 != -1L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num3, dest);
         }
         global::rennotia.Role_Girl.Role_Girl_Base val1 = instance.roleGirlBase;
@@ -444,30 +444,30 @@ public sealed partial class MySerialize1 : TypeModel
         // warShipNextExp (when 0) are left out, so a record with all-zero stats still carries
         // these six fields.
         int num1 = instance.warShipId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
         int num2 = instance.warShipTypeId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         int num3 = instance.warShipTon;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         int num4 = instance.warShipRank;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
         int num5 = instance.warShipExp;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
         int num6;
         num6 = instance.warShipNextExp;
         if (num6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num6, dest);
         }
         // isDating is always written even when 0, unlike warShipNextExp just above.
         int num7 = instance.isDating;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num7, dest);
     }
     /// <summary>
@@ -554,49 +554,49 @@ public sealed partial class MySerialize1 : TypeModel
         num = instance.maxSeaAttack;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.minSeaAttack;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.maxSubmarineAttack;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.minSubmarineAttack;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.warShipDefense;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.skillAddition;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.maxLife;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.range;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.hitRate;
@@ -604,25 +604,25 @@ public sealed partial class MySerialize1 : TypeModel
         {
             // Field numbers jump from 8 to 41 for the rate stats. The numbers on the wire must
             // stay exactly as written here, or existing data will decode into the wrong stats.
-            ProtoWriter.WriteFieldHeader(41, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.critRate;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(42, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.dodgeRate;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(43, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.fillSpeed;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(44, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
     }

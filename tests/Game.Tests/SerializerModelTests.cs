@@ -10,7 +10,7 @@ namespace Game.Tests;
 public class SerializerModelTests
 {
     public static IEnumerable<object[]> Models() =>
-        new[] { "MySerialize3", "MySerialize5", "MySerialize6", "MySerialize7", "MySerialize8", "MySerialize9", "MySerialize10", "MySerialize11" }.Select(n => new object[] { n });
+        new[] { "MySerialize1", "MySerialize2", "MySerialize3", "MySerialize4", "MySerialize5", "MySerialize6", "MySerialize7", "MySerialize8", "MySerialize9", "MySerialize10", "MySerialize11" }.Select(n => new object[] { n });
 
     [Theory]
     [MemberData(nameof(Models))]

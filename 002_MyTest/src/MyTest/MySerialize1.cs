@@ -13,8 +13,6 @@ using ProtoBuf;
 using rennotia;
 using System.Collections.Generic;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace MyTest
-{
     public sealed partial class MySerialize1 : TypeModel
     {
 
@@ -347,9 +345,8 @@ namespace MyTest
                     case 1:
                         if (obj is null) { obj = new rennotia.Role_General.Role_General_Skill(); ProtoReader.NoteObject(obj, source); }
                         var dest = obj.skillIds;
-                        // The existing list is reused when present and is only created when it is
-                        // null. This append behaviour is what merges repeated reads.
-                        if (dest == null) { dest = new List<int>(); obj.skillIds = dest; }
+                        // The class always holds its list, so values are appended to it. This
+                        // append behaviour is what merges repeated reads.
 
                         // Accepts both encodings of a repeated int: individual Variant records, as
                         // this file's writer produces, or a single length-delimited packed block
@@ -779,5 +776,4 @@ namespace MyTest
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -2,9 +2,7 @@ using rennotia;
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
-using ProtoBufSerializerGenerated;
 using ProtoBuf;
-namespace ProtoBufSerializerGenerated {
   //Generated, do not edit!
   public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel {
     private static void WriteBI_Chat_Detail(rennotia.BI_Chat_Detail a, global::ProtoBuf.ProtoWriter b) {
@@ -902,4 +900,3 @@ namespace ProtoBufSerializerGenerated {
       }
     }
   }
-}
