@@ -2,7 +2,6 @@
  * Empty Unity component with no fields or methods of its own.
  */
 using UnityEngine;
-using Tapjoy;
 using rennotia;
 
 public class BattleReplayManager : MonoBehaviour

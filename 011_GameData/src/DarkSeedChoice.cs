@@ -42,13 +42,13 @@ public class DarkSeedChoice : MonoBehaviour
 				// Clears data from an earlier opening before anything is read from the new seed
 				// and item.
 				this.Reset ();
-				rennotia.g_dark_seed_rare gRareData = GameMgr.inst.g_dark_seed_rare_k[v.darkSeedID][v.rare];
-				rennotia.g_dark_seed_level gLevelData = GameMgr.inst.g_dark_seed_level_k [v.darkSeedID] [gRareData.Max_Level];
+				g_dark_seed_rare gRareData = GameMgr.inst.g_dark_seed_rare_k[v.darkSeedID][v.rare];
+				g_dark_seed_level gLevelData = GameMgr.inst.g_dark_seed_level_k [v.darkSeedID] [gRareData.Max_Level];
 				// Experience left to the cap: Upgrade_Exp of the max-level row minus current
 				// experience.
 				this.nMaxTotalExpNum = gLevelData.Upgrade_Exp - v.exp;
 				this.nItemId = itemData.MItemData.BasicData.LogicID;
-				rennotia.g_item gItemData = GameMgr.inst.g_item_k [this.nItemId];
+				g_item gItemData = GameMgr.inst.g_item_k [this.nItemId];
 				if (gItemData != null) {
 						this.ItemIcon.sprite = Singleton<Globals>.Instance.mSpriteDatabaseManager.getItemIcon (gItemData.Icon);
 				}

@@ -8,7 +8,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 
-using UnityEngineInternal;
 using UnityEngine;
 using System.IO;
 using UnityEngine.UI;

@@ -1,4 +1,3 @@
-using Game.Util;
 using rennotia;
 using System;
 using System.Collections.Generic;

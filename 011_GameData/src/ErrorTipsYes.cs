@@ -1,7 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
-using MyDataPacket;
 
 public class ErrorTipsYes : MonoBehaviour
 {

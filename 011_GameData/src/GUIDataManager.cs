@@ -3,7 +3,6 @@
  * any values set before Awake runs.
  */
 using UnityEngine;
-using Tapjoy;
 using rennotia;
 
 public class GUIDataManager : MonoBehaviour

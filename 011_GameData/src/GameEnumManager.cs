@@ -10,7 +10,7 @@ using UnityEngine;
 /// <summary>
 /// 枚举集合，方便枚举使用和查找
 /// </summary>
-public class GameEnumManager
+public partial class GameEnumManager
 {
     #region 待定枚举
 
@@ -500,7 +500,10 @@ public class GameEnumManager
         NeiWang,    //内网
         AllaVo,    //测试服
         BeltaZo,   //测试服
-        SERVER189   //测试服务器
+        SERVER189,  //测试服务器
+        AWSServer,
+        ZhouRen,
+        KangShan
     }
     #endregion
 

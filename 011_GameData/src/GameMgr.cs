@@ -10,7 +10,6 @@ using DG.Tweening;
 using AssetBundles;
 using ELSANIA.Compress.Info;
 using ELSANIA.Compress.UPK;
-using ELSANIA.Tjoy;
 
 public class GameMgr : MonoBehaviour
 {
@@ -742,6 +741,7 @@ public class GameMgr : MonoBehaviour
         ThirdPartyPlatform.InitSDK();
         GameDefines.ReadConfigFile();
         ShopDataManager.ConfirmPendingOrderIds();
+        Globals.Instance.MLSNetManager.ConnectLoginServer();
         Debug.Log("DEV_SDK_Start1");
 
     }

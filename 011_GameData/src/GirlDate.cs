@@ -1,5 +1,4 @@
 using DG.Tweening;
-using Game.UI;
 using rennotia;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@
  */
 using UnityEngine;
 using UnityEngine.UI;
-using Phantom;
 
 public class ItemTipsContent : TipsContent
 {

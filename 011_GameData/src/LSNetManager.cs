@@ -108,6 +108,21 @@ public class LSNetManager : NetManager
         }
     }
 
+    /// <summary>
+    /// Opens the login server link at the configured address and port; once connected it checks
+    /// the channel and version, whose reply asks for the game server list.
+    /// </summary>
+    public void ConnectLoginServer()
+    {
+        BeginConnect(GameDefines.LOGIN_SERVER_IP, GameDefines.LOGIN_SERVER_PORT, delegate(ConnectionState state)
+        {
+            if (state == ConnectionState.Connected)
+            {
+                RequestCheckChannelAndVersion(GameDefines.GameSDKPlatform, GameDefines.GameVersion);
+            }
+        });
+    }
+
     public void RequestCheckChannelAndVersion(string channel, string version)
     {
         NetSender.Instance.RequestCheckChannelAndVersion(channel, version);

@@ -2,7 +2,6 @@ using UnityEngine;
 using rennotia;
 using System;
 using UnityEngine.UI;
-using SGSerialize;
 
 /// <summary>
 /// One row of the weekly magazine ranking; the See button opens the issue detail and hides the

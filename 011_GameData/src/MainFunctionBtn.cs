@@ -1,6 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UI_Dormitory;
+using static UI_Dormitory;
 
 public class MainFunctionBtn : MonoBehaviour
 {

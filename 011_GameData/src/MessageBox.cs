@@ -1,9 +1,7 @@
 using UnityEngine;
 using rennotia;
 using UnityEngine.UI;
-using networkSerialize;
 using System.Collections.Generic;
-using velrivel.message;
 
 /// <summary>
 /// Stage dialog that shows level range, progress, energy cost and rewards, and starts a stage or a

@@ -1,5 +1,4 @@
 using UnityEngine;
-using SGSerialize;
 using rennotia;
 using UnityEngine.UI;
 

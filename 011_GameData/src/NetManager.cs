@@ -269,7 +269,7 @@ public abstract class NetManager : MonoBehaviour
 		
         Debug.Log("StartConnect state is step is 2 !!!!!!!!!!!");
         m_socket.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.NoDelay, true);
-        m_socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.DontLinger, true);
+        m_socket.LingerState = new LingerOption(false, 0);
         #endregion
 
         Debug.Log("StartConnect state is step is 3 !!!!!!!!!!!");

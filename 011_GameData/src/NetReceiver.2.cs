@@ -8,17 +8,8 @@ using rennotia;
 /// handler casts pak.m_object to that type and only touches game state or windows when errorCode is
 /// SUCCESS, unless noted otherwise.
 /// </summary>
-public class NetReceiver : Singleton<NetReceiver>
+public partial class NetReceiver : Singleton<NetReceiver>
 {
-    NetReceiverPublisher _mPublisher;
-
-    /// <summary>
-    /// The events below are invoked directly inside the handlers.
-    /// </summary>
-    public Action EventSchollName;
-    public Action EventPlayerIcon;
-    public Action<GS2C_BattleNew_Res> EventResurrectionNew;
-    public Action<GS2C_Battle_Result_Res> EventBattleRelult;
 
     #region 外观和装备的消息处理
     /// <summary>

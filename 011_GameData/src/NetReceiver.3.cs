@@ -1,7 +1,5 @@
-using Debug = SG.Debug;
 using UnityEngine;
 using System.Collections.Generic;
-using Utilities;
 #region GOT_SERVER_DATA, receive message from server
 public partial class NetReceiver : Singleton<NetReceiver>
 {

@@ -225,10 +225,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 
             switch (res.fallGroupTreasureType)
             {
-                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.NO_TREASURE: //无宝箱，直接显示获取文字
+                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.Nothing: //无宝箱，直接显示获取文字
 
                     break;
-                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.MONEY_TREASURE: //给奖励,并且显示宝箱打开界面
+                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroup: //给奖励,并且显示宝箱打开界面
 
                     if (res.exp > 0)
                     {
@@ -280,7 +280,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
 
 
                     break;
-                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.UP_KIND_TREASURE: //给id相同的军舰伤害类奖励，并且显示宝箱打开界面
+                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.Repair: //给id相同的军舰伤害类奖励，并且显示宝箱打开界面
 
                     int tHertNum = 0;
 
@@ -304,7 +304,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
                     Globals.Instance.MGameDataManager.MPlayerData.NotifyWarshipUpdate();
 
                     break;
-                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.ALL_TREASURE: //给全部军舰伤害类我奖励，并且显示宝箱打开界面
+                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.RepairShip: //给全部军舰伤害类我奖励，并且显示宝箱打开界面
 
                     int tHertNumber = 0;
 
@@ -319,13 +319,13 @@ public partial class NetReceiver : Singleton<NetReceiver>
                     }
 
                     break;
-                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.ITEM_TREASURE: //给道具奖励，并且显示宝箱打开界面（没道具）
+                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.MoneyBuffer: //给道具奖励，并且显示宝箱打开界面（没道具）
 
                     break;
-                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FATAL_HURT_TREASURE:  //给继离军舰致死的奖励（没军舰）
+                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.Mines:  //给继离军舰致死的奖励（没军舰）
 
                     break;
-                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.CANT_TREASURE:  //宝箱无法打开的奖励（没奖励）
+                case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.CodeBreaking:  //宝箱无法打开的奖励（没奖励）
 
                     break;
             }

@@ -3,14 +3,12 @@ using UnityEngine;
 using ProtoBuf;
 using rennotia;
 using LitJson;
-using U3DSdkSupport;
 
 
 
 
-public class NetReceiver : Singleton<NetReceiver>
+public partial class NetReceiver : Singleton<NetReceiver>
 {
-    private NetReceiverPublisher _mPublisher;
     /*-------------------------------------------------------------------------NetJar SystemBegin---------------------------------------------------------------------*/
 
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using rennotia;
-using Google.ProtocolBuffers;
 
 public partial class NetReceiver : Singleton<NetReceiver> {
 

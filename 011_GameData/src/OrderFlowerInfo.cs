@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
-using Extensions;
 
 /// <summary>
 /// Fills one order card from a Shop_Order_Info; status 0 or 1 shows the order, 2 a locked slot, 3 a

@@ -1,8 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
 using System;
-using MyCache;
-using CorrespondZeroBattle;
 
 public class ParEffectDestroy : MonoBehaviour {
 

@@ -24,7 +24,7 @@ public class PlayerBasicData
     public int TemplateId;
     public int AiXinValue;
     public int MaxAiXinValue;
-    public MagicSlotType PlayerMagicSlotType;
+    public GameEnumManager.MagicSlotType PlayerMagicSlotType;
 }
 
 public class PlayerRoleGirl

@@ -2,7 +2,6 @@
  * Switches off a given instance and places a fresh copy of its template object under it at the
  * local origin, keeping the copy's own rotation and scale.
  */
-using UnityEngineInternal;
 using UnityEngine;
 
 [ExecuteInEditMode]

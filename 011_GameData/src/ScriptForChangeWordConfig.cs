@@ -2,7 +2,6 @@
  * Component that holds a WordConfigID set on the object, while its Start and Update do nothing.
  */
 using UnityEngine;
-using Phantom;
 
 public class ScriptForChangeWordConfig : MonoBehaviour
 {

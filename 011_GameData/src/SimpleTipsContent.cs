@@ -2,7 +2,6 @@
  * TipsContent subclass that adds no fields or overrides to the base class.
  */
 using UnityEngine;
-using Phantom;
 
 public class SimpleTipsContent : TipsContent
 {

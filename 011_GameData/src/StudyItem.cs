@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using GameEnumManager;
+using static GameEnumManager;
 using rennotia;
 
 /// <summary>

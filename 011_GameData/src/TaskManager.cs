@@ -7,7 +7,6 @@
  */
 using UnityEngine;
 using System.Collections.Generic;
-using Module.Log;
 using System;
 
 public class TaskManager : MonoBehaviour

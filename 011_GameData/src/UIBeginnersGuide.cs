@@ -7,7 +7,6 @@
  * HideUIBeginnersGuide sets it back to true.
  */
 using UnityEngine;
-using Phantom;
 using UnityEngine.UI;
 
 public class UIBeginnersGuide : MonoBehaviour {

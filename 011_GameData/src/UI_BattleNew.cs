@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using GameData.BattleGameData;
 using rennotia;
 
 /// <summary>

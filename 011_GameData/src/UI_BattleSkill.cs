@@ -43,7 +43,7 @@ public class BufferDescManager : MonoBehaviour {
     /// <summary>
     /// Re-activates the manager so Update runs and drains the queue.
     /// </summary>
-    public void ShowDesc(string data, bool isSelf) {
+    public void ShowDesc(string data, bool isSelf = true) {
         gameObject.SetActive(true);
         if (isSelf) {
             selfDescLst.Add(data);

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using ClientServerCommon;
 using rennotia;
 using System.Collections.Generic;
 

@@ -3,9 +3,7 @@ using System;
 using rennotia;
 using UnityEngine.UI;
 using transform = UnityEngine.RectTransform;
-using networkSerialize;
 using System.Collections.Generic;
-using velrivel.message;
 
 /// <summary>
 /// One selectable region entry in the region list; unlock state is recomputed each time Initial
@@ -373,7 +371,7 @@ public class UI_Building : MonoBehaviour {
         });
 
         buttonMagic.onClick.AddListener(delegate () {
-            Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.PlayerMagicSlotType = MagicSlotType.Default;
+            Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.PlayerMagicSlotType = GameEnumManager.MagicSlotType.Magic;
             UIWindowMgr.open<UI_Magic>(null, 2);
         });
         // Must run in Awake before any click, because it decides which single handler the elite

@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using DG.Tweening;
 using UnityEngine.UI;
-using Qarth;
 
 public class UI_ChangeCloth : MonoBehaviour
 {

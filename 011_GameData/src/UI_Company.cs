@@ -4,7 +4,6 @@ using DG.Tweening;
 using rennotia;
 using System.Collections.Generic;
 using System;
-using SGDefine;
 
 /// <summary>
 /// Company screen. Shows either the join/create flow or the member detail panels, and caches the

@@ -1,7 +1,6 @@
 using System;
 using DG.Tweening;
 using rennotia;
-using Common.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -55,7 +55,7 @@ public class UI_Dormitory : MonoBehaviour
 	private bool IsRefreshGirlCloths;
 	GirlData mGirldata;
 	long mGirlID;
-	public long CurrentGirlId {
+	public int CurrentGirlId {
 		get {
 			if (mGirldata == null) {
 				return 0;
@@ -284,7 +284,7 @@ public class UI_Dormitory : MonoBehaviour
 			NetSender.Instance.C2GSRequestStudySubjectList(1101);
 			break;
 		case EFunctionButtonType.ButtonMagic:
-			Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.PlayerMagicSlotType=MagicSlotType.Default;
+			Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.PlayerMagicSlotType=GameEnumManager.MagicSlotType.Magic;
 			UIWindowMgr.open<UI_Magic> (null,1);
 			break;
 		case EFunctionButtonType.ButtonBag:

@@ -1,6 +1,5 @@
 using DG.Tweening;
 using rennotia;
-using Common.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -2,7 +2,6 @@
  * Shows one item as an icon, a rarity frame and a count, reading item data from GameMgr's g_item_k
  * table. When the view is built from an ItemSlotData, a click passes that slot to ShowPanel.
  */
-using sg.GS2C.HeartPic;
 using UnityEngine;
 using UnityEngine.UI;
 

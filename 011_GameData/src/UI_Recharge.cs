@@ -3,9 +3,7 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;
-using MyScriptAction;
 using rennotia;
-using Tapjoy;
 using UnityEngine.Events;
 using Object = UnityEngine.Object;
 

@@ -1,5 +1,4 @@
 using DG.Tweening;
-using Common.Runtime;
 using System;
 using rennotia;
 using UnityEngine;

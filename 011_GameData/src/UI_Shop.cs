@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using rennotia;
 using System;
-using Game.Net;
 using UnityEngine.UI;
 
 /// <summary>

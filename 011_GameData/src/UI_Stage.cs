@@ -2,10 +2,8 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using rennotia;
-using SGSerialize;
 using UnityEngine.UI;
 using DG.Tweening;
-using UnityEngine.Serialization;
 
 /// <summary>
 /// Stage window that drives theme choice, shooting, settlement and the ranking, magazine and shop
@@ -300,8 +298,8 @@ public class UI_Stage : MonoBehaviour
         MagazineIssuseReward.SetActive(true);
         Singleton<Globals>.Instance.MSoundManager.PlaySoundEffect("Sounds/UISounds/SoundIntimacyLVPromote");
 
-        // The girl id from the server is looked up as a ulong logic id among the player's girls.
-        GirlData _mGirl = Singleton<Globals>.Instance.MGameDataManager.MPlayerData.GetGirlDataByLogicID((ulong)res.girlId);
+        // The girl id from the server is looked up as a logic id among the player's girls.
+        GirlData _mGirl = Singleton<Globals>.Instance.MGameDataManager.MPlayerData.GetGirlDataByLogicID(res.girlId);
         IssuseTips.text = string.Format(Localization.findLocText("19225"), _mGirl.BasicData.Name);
         CirculationNum.text = res.circulation.ToString() + Localization.findLocText("19226");
         GirlName.text = _mGirl.BasicData.Name;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using rennotia;
-using SGSerialize;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using UIExtensions;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -259,7 +258,7 @@ public class UI_Stage_ModelInfo : MonoBehaviour
                 {
                     // The unload is not awaited, so the old scene and the new one can both be
                     // present for a short time.
-                    SceneManager.UnloadSceneAsync(SceneBackgound);
+                    UnityEngine.SceneManagement.SceneManager.UnloadSceneAsync(SceneBackgound);
                     SceneBackgound = string.Empty;
                 }
                 else
@@ -267,7 +266,7 @@ public class UI_Stage_ModelInfo : MonoBehaviour
             }
             if (isLoad)
             {
-                AsyncOperation asynOp = SceneManager.LoadSceneAsync(scene, LoadSceneMode.Additive);
+                AsyncOperation asynOp = UnityEngine.SceneManagement.SceneManager.LoadSceneAsync(scene, LoadSceneMode.Additive);
                 while (!asynOp.isDone)
                 {
                     yield return null;
@@ -801,7 +800,7 @@ public class UI_Stage_ModelInfo : MonoBehaviour
 
         if(SceneBackgound != string.Empty)
         {
-            SceneManager.UnloadSceneAsync(SceneBackgound);
+            UnityEngine.SceneManagement.SceneManager.UnloadSceneAsync(SceneBackgound);
             SceneBackgound = string.Empty;
         }
         Globals.Instance.MSceneManager.mTaskCamera.targetTexture = null;

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
-using Exceed;
 using DG.Tweening;
 using rennotia;
-using LibBiz;
 
 /// <summary>
 /// Plays the result sequence: the base grades slide in, then the photo cards, then the total counts

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Exceed;
 using DG.Tweening;
 using rennotia;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Exceed;
 using rennotia;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,7 +1,6 @@
 using System;
 using rennotia;
 using System.Collections.Generic;
-using Common.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 

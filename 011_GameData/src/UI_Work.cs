@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using GameEnumManager;
+using static GameEnumManager;
 using rennotia;
 using UnityEngine.UI;
 using DG.Tweening;

@@ -1,6 +1,5 @@
 using System;
 using rennotia;
-using Common.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using rennotia;
-using GameEnumManager;
+using static GameEnumManager;
 
 /// <summary>
 /// One companion row. The name and reward setters also update their labels, so those labels must be

@@ -23,7 +23,7 @@ namespace bintalk
         /// For every fixed-size number, maxValue is not used; it only keeps the signature the same
         /// as the string and byte-array readers, which do use it.
         /// </summary>
-        public static bool read(IReader r, ref System.Int64 v, uint maxValue)
+        public static bool read(IReader r, ref System.Int64 v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -31,7 +31,7 @@ namespace bintalk
             v = BitConverter.ToInt64(a, offset);
             return true;
         }
-        public static bool read(IReader r, ref System.UInt64 v, uint maxValue)
+        public static bool read(IReader r, ref System.UInt64 v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -39,7 +39,7 @@ namespace bintalk
             v = BitConverter.ToUInt64(a, offset);
             return true;
         }
-        public static bool read(IReader r, ref System.Double v, uint maxValue)
+        public static bool read(IReader r, ref System.Double v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -47,7 +47,7 @@ namespace bintalk
             v = BitConverter.ToDouble(a, offset);
             return true;
         }
-        public static bool read(IReader r, ref System.Single v, uint maxValue)
+        public static bool read(IReader r, ref System.Single v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -55,7 +55,7 @@ namespace bintalk
             v = BitConverter.ToSingle(a, offset);
             return true;
         }
-        public static bool read(IReader r, ref System.Int32 v, uint maxValue)
+        public static bool read(IReader r, ref System.Int32 v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -63,7 +63,7 @@ namespace bintalk
             v = BitConverter.ToInt32(a, offset);
             return true;
         }
-        public static bool read(IReader r, ref System.UInt32 v, uint maxValue)
+        public static bool read(IReader r, ref System.UInt32 v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -71,7 +71,7 @@ namespace bintalk
             v = BitConverter.ToUInt32(a, offset);
             return true;
         }
-        public static bool read(IReader r, ref System.Int16 v, uint maxValue)
+        public static bool read(IReader r, ref System.Int16 v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -79,7 +79,7 @@ namespace bintalk
             v = BitConverter.ToInt16(a, offset);
             return true;
         }
-        public static bool read(IReader r, ref System.UInt16 v, uint maxValue)
+        public static bool read(IReader r, ref System.UInt16 v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -90,7 +90,7 @@ namespace bintalk
         /// <summary>
         /// Reads one byte and reinterprets it as signed, so 0xFF becomes -1.
         /// </summary>
-        public static bool read(IReader r, ref System.SByte v, uint maxValue)
+        public static bool read(IReader r, ref System.SByte v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -98,7 +98,7 @@ namespace bintalk
             v = (sbyte)a[offset];
             return true;
         }
-        public static bool read(IReader r, ref System.Byte v, uint maxValue)
+        public static bool read(IReader r, ref System.Byte v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -109,7 +109,7 @@ namespace bintalk
         /// <summary>
         /// Any nonzero byte reads as true, not only 1.
         /// </summary>
-        public static bool read(IReader r, ref System.Boolean v, uint maxValue)
+        public static bool read(IReader r, ref System.Boolean v, uint maxValue = uint.MaxValue)
         {
             byte[] a;
             int offset;
@@ -121,7 +121,7 @@ namespace bintalk
         /// The length counts UTF-8 bytes, not characters. It is checked against maxValue before any
         /// text bytes are read, so a length that is too large fails without using up the payload.
         /// </summary>
-        public static bool read(IReader r, ref System.String v, uint maxValue)
+        public static bool read(IReader r, ref System.String v, uint maxValue = uint.MaxValue)
         {
             uint size;
             if (!readDynSize(r, out size) || size > maxValue) return false;
@@ -136,7 +136,7 @@ namespace bintalk
         /// The length is checked against maxValue before the array is allocated, so an oversized
         /// length fails without allocating.
         /// </summary>
-        public static bool read(IReader r, ref byte[] v, uint maxValue)
+        public static bool read(IReader r, ref byte[] v, uint maxValue = uint.MaxValue)
         {
             uint size;
             if (!readDynSize(r, out size) || size > maxValue) return false;
@@ -177,794 +177,794 @@ namespace bintalk
         /// Each table row and table reader passes the work to the type's own deserialize method and
         /// ignores maxValue. Because v is passed by ref, a struct type is filled in place.
         /// </summary>
-        public static bool read(IReader r, ref bintalk.g_accessory v, uint maxValue)
+        public static bool read(IReader r, ref g_accessory v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_accessory_table v, uint maxValue)
+        public static bool read(IReader r, ref g_accessory_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_activity v, uint maxValue)
+        public static bool read(IReader r, ref g_activity v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_activity_table v, uint maxValue)
+        public static bool read(IReader r, ref g_activity_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_activity_pose v, uint maxValue)
+        public static bool read(IReader r, ref g_activity_pose v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_activity_pose_table v, uint maxValue)
+        public static bool read(IReader r, ref g_activity_pose_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_arena_reward v, uint maxValue)
+        public static bool read(IReader r, ref g_arena_reward v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_arena_reward_table v, uint maxValue)
+        public static bool read(IReader r, ref g_arena_reward_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_arena_tower v, uint maxValue)
+        public static bool read(IReader r, ref g_arena_tower v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_arena_tower_table v, uint maxValue)
+        public static bool read(IReader r, ref g_arena_tower_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_battle_npc v, uint maxValue)
+        public static bool read(IReader r, ref g_battle_npc v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_battle_npc_table v, uint maxValue)
+        public static bool read(IReader r, ref g_battle_npc_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_beauty_theme v, uint maxValue)
+        public static bool read(IReader r, ref g_beauty_theme v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_beauty_theme_table v, uint maxValue)
+        public static bool read(IReader r, ref g_beauty_theme_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_beauty_theme_last v, uint maxValue)
+        public static bool read(IReader r, ref g_beauty_theme_last v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_beauty_theme_last_table v, uint maxValue)
+        public static bool read(IReader r, ref g_beauty_theme_last_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_beginners_guide v, uint maxValue)
+        public static bool read(IReader r, ref g_beginners_guide v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_beginners_guide_table v, uint maxValue)
+        public static bool read(IReader r, ref g_beginners_guide_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_beginners_guide_special v, uint maxValue)
+        public static bool read(IReader r, ref g_beginners_guide_special v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_beginners_guide_special_table v, uint maxValue)
+        public static bool read(IReader r, ref g_beginners_guide_special_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_buffer v, uint maxValue)
+        public static bool read(IReader r, ref g_buffer v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_buffer_table v, uint maxValue)
+        public static bool read(IReader r, ref g_buffer_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_building v, uint maxValue)
+        public static bool read(IReader r, ref g_building v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_building_table v, uint maxValue)
+        public static bool read(IReader r, ref g_building_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_character v, uint maxValue)
+        public static bool read(IReader r, ref g_character v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_character_table v, uint maxValue)
+        public static bool read(IReader r, ref g_character_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_character_nature v, uint maxValue)
+        public static bool read(IReader r, ref g_character_nature v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_character_nature_table v, uint maxValue)
+        public static bool read(IReader r, ref g_character_nature_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_chest_show v, uint maxValue)
+        public static bool read(IReader r, ref g_chest_show v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_chest_show_table v, uint maxValue)
+        public static bool read(IReader r, ref g_chest_show_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_combines_magic v, uint maxValue)
+        public static bool read(IReader r, ref g_combines_magic v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_combines_magic_table v, uint maxValue)
+        public static bool read(IReader r, ref g_combines_magic_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_company_department v, uint maxValue)
+        public static bool read(IReader r, ref g_company_department v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_company_department_table v, uint maxValue)
+        public static bool read(IReader r, ref g_company_department_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_company_rank v, uint maxValue)
+        public static bool read(IReader r, ref g_company_rank v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_company_rank_table v, uint maxValue)
+        public static bool read(IReader r, ref g_company_rank_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_dark_seed_level v, uint maxValue)
+        public static bool read(IReader r, ref g_dark_seed_level v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_dark_seed_level_table v, uint maxValue)
+        public static bool read(IReader r, ref g_dark_seed_level_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_dark_seed_open v, uint maxValue)
+        public static bool read(IReader r, ref g_dark_seed_open v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_dark_seed_open_table v, uint maxValue)
+        public static bool read(IReader r, ref g_dark_seed_open_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_dark_seed_rare v, uint maxValue)
+        public static bool read(IReader r, ref g_dark_seed_rare v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_dark_seed_rare_table v, uint maxValue)
+        public static bool read(IReader r, ref g_dark_seed_rare_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_dating_place v, uint maxValue)
+        public static bool read(IReader r, ref g_dating_place v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_dating_place_table v, uint maxValue)
+        public static bool read(IReader r, ref g_dating_place_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_dating_task v, uint maxValue)
+        public static bool read(IReader r, ref g_dating_task v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_dating_task_table v, uint maxValue)
+        public static bool read(IReader r, ref g_dating_task_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_error_code v, uint maxValue)
+        public static bool read(IReader r, ref g_error_code v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_error_code_table v, uint maxValue)
+        public static bool read(IReader r, ref g_error_code_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_fall_npc v, uint maxValue)
+        public static bool read(IReader r, ref g_fall_npc v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_fall_npc_table v, uint maxValue)
+        public static bool read(IReader r, ref g_fall_npc_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_fixed_text v, uint maxValue)
+        public static bool read(IReader r, ref g_fixed_text v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_fixed_text_table v, uint maxValue)
+        public static bool read(IReader r, ref g_fixed_text_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_flower_drop_group v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_drop_group v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_flower_drop_group_table v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_drop_group_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_flower_invitation_slot v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_invitation_slot v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_flower_invitation_slot_table v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_invitation_slot_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_flower_order_group v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_order_group v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_flower_order_group_table v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_order_group_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_flower_order_open v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_order_open v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_flower_order_open_table v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_order_open_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_flower_shop v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_shop v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_flower_shop_table v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_shop_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_flower_shop_exp v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_shop_exp v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_flower_shop_exp_table v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_shop_exp_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_flower_shop_reward v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_shop_reward v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_flower_shop_reward_table v, uint maxValue)
+        public static bool read(IReader r, ref g_flower_shop_reward_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_girl_dream v, uint maxValue)
+        public static bool read(IReader r, ref g_girl_dream v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_girl_dream_table v, uint maxValue)
+        public static bool read(IReader r, ref g_girl_dream_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_girl_explv_lock v, uint maxValue)
+        public static bool read(IReader r, ref g_girl_explv_lock v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_girl_explv_lock_table v, uint maxValue)
+        public static bool read(IReader r, ref g_girl_explv_lock_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_girlactionandsoundconfig v, uint maxValue)
+        public static bool read(IReader r, ref g_girlactionandsoundconfig v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_girlactionandsoundconfig_table v, uint maxValue)
+        public static bool read(IReader r, ref g_girlactionandsoundconfig_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_help v, uint maxValue)
+        public static bool read(IReader r, ref g_help v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_help_table v, uint maxValue)
+        public static bool read(IReader r, ref g_help_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_identity v, uint maxValue)
+        public static bool read(IReader r, ref g_identity v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_identity_table v, uint maxValue)
+        public static bool read(IReader r, ref g_identity_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_item v, uint maxValue)
+        public static bool read(IReader r, ref g_item v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_item_table v, uint maxValue)
+        public static bool read(IReader r, ref g_item_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_item_package v, uint maxValue)
+        public static bool read(IReader r, ref g_item_package v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_item_package_table v, uint maxValue)
+        public static bool read(IReader r, ref g_item_package_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_liveness_reward v, uint maxValue)
+        public static bool read(IReader r, ref g_liveness_reward v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_liveness_reward_table v, uint maxValue)
+        public static bool read(IReader r, ref g_liveness_reward_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_loc_text v, uint maxValue)
+        public static bool read(IReader r, ref g_loc_text v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_loc_text_table v, uint maxValue)
+        public static bool read(IReader r, ref g_loc_text_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_magic_effect v, uint maxValue)
+        public static bool read(IReader r, ref g_magic_effect v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_magic_effect_table v, uint maxValue)
+        public static bool read(IReader r, ref g_magic_effect_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_magic_new v, uint maxValue)
+        public static bool read(IReader r, ref g_magic_new v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_magic_new_table v, uint maxValue)
+        public static bool read(IReader r, ref g_magic_new_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_magic_rank v, uint maxValue)
+        public static bool read(IReader r, ref g_magic_rank v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_magic_rank_table v, uint maxValue)
+        public static bool read(IReader r, ref g_magic_rank_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_magic_unlock v, uint maxValue)
+        public static bool read(IReader r, ref g_magic_unlock v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_magic_unlock_table v, uint maxValue)
+        public static bool read(IReader r, ref g_magic_unlock_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_maps v, uint maxValue)
+        public static bool read(IReader r, ref g_maps v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_maps_table v, uint maxValue)
+        public static bool read(IReader r, ref g_maps_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_maps_buffer_cell v, uint maxValue)
+        public static bool read(IReader r, ref g_maps_buffer_cell v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_maps_buffer_cell_table v, uint maxValue)
+        public static bool read(IReader r, ref g_maps_buffer_cell_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_model_company_reward v, uint maxValue)
+        public static bool read(IReader r, ref g_model_company_reward v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_model_company_reward_table v, uint maxValue)
+        public static bool read(IReader r, ref g_model_company_reward_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_model_npc v, uint maxValue)
+        public static bool read(IReader r, ref g_model_npc v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_model_npc_table v, uint maxValue)
+        public static bool read(IReader r, ref g_model_npc_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_model_round_level v, uint maxValue)
+        public static bool read(IReader r, ref g_model_round_level v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_model_round_level_table v, uint maxValue)
+        public static bool read(IReader r, ref g_model_round_level_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_model_round_theme v, uint maxValue)
+        public static bool read(IReader r, ref g_model_round_theme v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_model_round_theme_table v, uint maxValue)
+        public static bool read(IReader r, ref g_model_round_theme_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_ports_building v, uint maxValue)
+        public static bool read(IReader r, ref g_ports_building v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_ports_building_table v, uint maxValue)
+        public static bool read(IReader r, ref g_ports_building_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_pos_score v, uint maxValue)
+        public static bool read(IReader r, ref g_pos_score v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_pos_score_table v, uint maxValue)
+        public static bool read(IReader r, ref g_pos_score_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_push v, uint maxValue)
+        public static bool read(IReader r, ref g_push v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_push_table v, uint maxValue)
+        public static bool read(IReader r, ref g_push_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_random_dialog v, uint maxValue)
+        public static bool read(IReader r, ref g_random_dialog v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_random_dialog_table v, uint maxValue)
+        public static bool read(IReader r, ref g_random_dialog_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_rest_animation v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_animation v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_rest_animation_table v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_animation_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_rest_dialog v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_dialog v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_rest_dialog_table v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_dialog_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_rest_event v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_event v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_rest_event_table v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_event_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_rest_event_lable v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_event_lable v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_rest_event_lable_table v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_event_lable_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_rest_reward v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_reward v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_rest_reward_table v, uint maxValue)
+        public static bool read(IReader r, ref g_rest_reward_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_reward v, uint maxValue)
+        public static bool read(IReader r, ref g_reward v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_reward_table v, uint maxValue)
+        public static bool read(IReader r, ref g_reward_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_role_rank_feat v, uint maxValue)
+        public static bool read(IReader r, ref g_role_rank_feat v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_role_rank_feat_table v, uint maxValue)
+        public static bool read(IReader r, ref g_role_rank_feat_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_room v, uint maxValue)
+        public static bool read(IReader r, ref g_room v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_room_table v, uint maxValue)
+        public static bool read(IReader r, ref g_room_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_room_flowerpot v, uint maxValue)
+        public static bool read(IReader r, ref g_room_flowerpot v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_room_flowerpot_table v, uint maxValue)
+        public static bool read(IReader r, ref g_room_flowerpot_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_sea v, uint maxValue)
+        public static bool read(IReader r, ref g_sea v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_sea_table v, uint maxValue)
+        public static bool read(IReader r, ref g_sea_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_shop_item v, uint maxValue)
+        public static bool read(IReader r, ref g_shop_item v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_shop_item_table v, uint maxValue)
+        public static bool read(IReader r, ref g_shop_item_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_sign_reward v, uint maxValue)
+        public static bool read(IReader r, ref g_sign_reward v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_sign_reward_table v, uint maxValue)
+        public static bool read(IReader r, ref g_sign_reward_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_sound_config v, uint maxValue)
+        public static bool read(IReader r, ref g_sound_config v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_sound_config_table v, uint maxValue)
+        public static bool read(IReader r, ref g_sound_config_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_staff_rank v, uint maxValue)
+        public static bool read(IReader r, ref g_staff_rank v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_staff_rank_table v, uint maxValue)
+        public static bool read(IReader r, ref g_staff_rank_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_subject v, uint maxValue)
+        public static bool read(IReader r, ref g_subject v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_subject_table v, uint maxValue)
+        public static bool read(IReader r, ref g_subject_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_subject_extra_reward v, uint maxValue)
+        public static bool read(IReader r, ref g_subject_extra_reward v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_subject_extra_reward_table v, uint maxValue)
+        public static bool read(IReader r, ref g_subject_extra_reward_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_system_property v, uint maxValue)
+        public static bool read(IReader r, ref g_system_property v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_system_property_table v, uint maxValue)
+        public static bool read(IReader r, ref g_system_property_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_task v, uint maxValue)
+        public static bool read(IReader r, ref g_task v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_task_table v, uint maxValue)
+        public static bool read(IReader r, ref g_task_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_task_daily v, uint maxValue)
+        public static bool read(IReader r, ref g_task_daily v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_task_daily_table v, uint maxValue)
+        public static bool read(IReader r, ref g_task_daily_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_task_daily_reward v, uint maxValue)
+        public static bool read(IReader r, ref g_task_daily_reward v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_task_daily_reward_table v, uint maxValue)
+        public static bool read(IReader r, ref g_task_daily_reward_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_task_dialog v, uint maxValue)
+        public static bool read(IReader r, ref g_task_dialog v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_task_dialog_table v, uint maxValue)
+        public static bool read(IReader r, ref g_task_dialog_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_task_girl v, uint maxValue)
+        public static bool read(IReader r, ref g_task_girl v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_task_girl_table v, uint maxValue)
+        public static bool read(IReader r, ref g_task_girl_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_task_label v, uint maxValue)
+        public static bool read(IReader r, ref g_task_label v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_task_label_table v, uint maxValue)
+        public static bool read(IReader r, ref g_task_label_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_task_play v, uint maxValue)
+        public static bool read(IReader r, ref g_task_play v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_task_play_table v, uint maxValue)
+        public static bool read(IReader r, ref g_task_play_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_task_rename_girl v, uint maxValue)
+        public static bool read(IReader r, ref g_task_rename_girl v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_task_rename_girl_table v, uint maxValue)
+        public static bool read(IReader r, ref g_task_rename_girl_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_tower v, uint maxValue)
+        public static bool read(IReader r, ref g_tower v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_tower_table v, uint maxValue)
+        public static bool read(IReader r, ref g_tower_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_tower_maps v, uint maxValue)
+        public static bool read(IReader r, ref g_tower_maps v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_tower_maps_table v, uint maxValue)
+        public static bool read(IReader r, ref g_tower_maps_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_unknown_character v, uint maxValue)
+        public static bool read(IReader r, ref g_unknown_character v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_unknown_character_table v, uint maxValue)
+        public static bool read(IReader r, ref g_unknown_character_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_vip_info v, uint maxValue)
+        public static bool read(IReader r, ref g_vip_info v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_vip_info_table v, uint maxValue)
+        public static bool read(IReader r, ref g_vip_info_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_war_ship v, uint maxValue)
+        public static bool read(IReader r, ref g_war_ship v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_war_ship_table v, uint maxValue)
+        public static bool read(IReader r, ref g_war_ship_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_warship_rank_exp v, uint maxValue)
+        public static bool read(IReader r, ref g_warship_rank_exp v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_warship_rank_exp_table v, uint maxValue)
+        public static bool read(IReader r, ref g_warship_rank_exp_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
 
-        public static bool read(IReader r, ref bintalk.g_work v, uint maxValue)
+        public static bool read(IReader r, ref g_work v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }
-        public static bool read(IReader r, ref bintalk.g_work_table v, uint maxValue)
+        public static bool read(IReader r, ref g_work_table v, uint maxValue = uint.MaxValue)
         {
             return v.deserialize(r);
         }

@@ -33,7 +33,10 @@ namespace GameData.BattleGameData
         /// <summary>
         /// 任务教学战斗
         /// </summary>
-        TASK_TEACH = 5
+        TASK_TEACH = 5,
+
+        // The names the battle screen uses: PvE for a stage fight, PvP for an arena fight, Look for a replay.
+        PvE = COPY_BATTLE, Pve = COPY_BATTLE, PvP = ARENA_BATTLE, Look = 6
       
     }
 

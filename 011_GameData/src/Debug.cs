@@ -1,0 +1,37 @@
+/// <summary>
+/// The game's log: GameMgr.Awake sets EnableLog from its IsOpenDebug switch. Log and LogWarning are
+/// written only while it is on; errors are always written. Files that say
+/// "using Debug = SG.Debug" reach the same class.
+/// </summary>
+public class Debug
+{
+    public static bool EnableLog = true;
+
+    public static void Log(object message)
+    {
+        if (EnableLog)
+        {
+            UnityEngine.Debug.Log(message);
+        }
+    }
+
+    public static void LogWarning(object message)
+    {
+        if (EnableLog)
+        {
+            UnityEngine.Debug.LogWarning(message);
+        }
+    }
+
+    public static void LogError(object message)
+    {
+        UnityEngine.Debug.LogError(message);
+    }
+}
+
+namespace SG
+{
+    public class Debug : global::Debug
+    {
+    }
+}
