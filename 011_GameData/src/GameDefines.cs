@@ -20,6 +20,10 @@ public static class GameDefines
     public static string LOGIN_SERVER_IP = "127.0.0.1";
     public static int LOGIN_SERVER_PORT = 7001;
     public static string WebUrl = string.Empty;
+    /// <summary>
+    /// The MariaDB host that GameMgr.loadRecords reads the tables from in the editor.
+    /// </summary>
+    public static string ConfigDbHost = "127.0.0.1";
     public static string DownloadSkipToUrl = string.Empty;
 
     public static string GameTouristAccount = string.Empty;

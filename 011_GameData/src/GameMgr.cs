@@ -575,7 +575,7 @@ public class GameMgr : MonoBehaviour
     {
         if(Application.isEditor||(Application.isEditor && inst != null && inst.Enable_Hot_Update == false))
         {
-            string strConn = "Server=192.168.0.106;Database=mygirlconfig;User ID=config_user;Password=<DB_PASSWORD>";
+            string strConn = "Server=" + GameDefines.ConfigDbHost + ";Database=mygirlconfig;User ID=config_user;Password=<DB_PASSWORD>";
             try
             {
                 MySqlConnection Conn = new MySqlConnection(strConn);

@@ -117,10 +117,10 @@ public class JobManager : MonoBehaviour
                 JobTimeAction(info.JobLeftTime);
             }
         }
-        Globals globals = Singleton<Globals>.Instance;
-        if (globals.UISTown != null && globals.UISTown.MUIDormitory != null)
+        UI_Dormitory dormitory = FindObjectOfType<UI_Dormitory>();
+        if (dormitory != null)
         {
-            globals.UISTown.MUIDormitory.UpdateWorkTime(shown ?? mJobItemInfoList.Find(i => i.JobState == (int)JobState.Finished));
+            dormitory.UpdateWorkTime(shown ?? mJobItemInfoList.Find(i => i.JobState == (int)JobState.Finished));
         }
     }
 
