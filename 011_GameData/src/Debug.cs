@@ -1,7 +1,6 @@
 /// <summary>
 /// The game's log: GameMgr.Awake sets EnableLog from its IsOpenDebug switch. Log and LogWarning are
-/// written only while it is on; errors are always written. Files that say
-/// "using Debug = SG.Debug" reach the same class.
+/// written only while it is on; errors are always written.
 /// </summary>
 public class Debug
 {
@@ -26,12 +25,5 @@ public class Debug
     public static void LogError(object message)
     {
         UnityEngine.Debug.LogError(message);
-    }
-}
-
-namespace SG
-{
-    public class Debug : global::Debug
-    {
     }
 }

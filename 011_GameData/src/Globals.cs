@@ -11,7 +11,7 @@ public class Globals : Singleton<Globals>
 {
     private GameObject root_;
 
-    public GameMgr MGameMgr;
+    private GameMgr mGameMgr_;
     public UIS_Town UISTown;
 
     public LSNetManager MLSNetManager;
@@ -38,6 +38,21 @@ public class Globals : Singleton<Globals>
     public ArenaInfoManager mArenaInfoManager;
     public ShopDataManager mShopDataManager;
 
+    /// <summary>
+    /// The GameMgr of the boot scene.
+    /// </summary>
+    public GameMgr MGameMgr
+    {
+        get
+        {
+            if (mGameMgr_ == null)
+            {
+                mGameMgr_ = UnityEngine.Object.FindObjectOfType<GameMgr>();
+            }
+            return mGameMgr_;
+        }
+    }
+
     public void Awake()
     {
         if (root_ != null)
@@ -47,10 +62,6 @@ public class Globals : Singleton<Globals>
         root_ = new GameObject("Globals");
         UnityEngine.Object.DontDestroyOnLoad(root_);
 
-        if (MGameMgr == null)
-        {
-            MGameMgr = UnityEngine.Object.FindObjectOfType<GameMgr>();
-        }
         MLSNetManager = Create<LSNetManager>();
         MGSNetManager = Create<GSNetManager>();
         MGameDataManager = Create<GameDataManager>();

@@ -221,9 +221,17 @@ public abstract class NetManager : MonoBehaviour
 	
 	private void OnEndConnect(IAsyncResult ar)
 	{
-		if (m_socket != null)
+		try
 		{
-			m_socket.EndConnect(ar);
+			if (m_socket != null)
+			{
+				m_socket.EndConnect(ar);
+			}
+		}
+		catch (Exception e)
+		{
+			// A refused connection: StartConnect sees the socket unconnected and reports ConnectFailed.
+			Debug.LogWarning("m_socket.EndConnect Exception:" + e.Message);
 		}
 	}
 

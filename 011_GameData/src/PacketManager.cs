@@ -14,8 +14,8 @@ using ProtoBuf.Meta;
 public class PacketManager : Singleton<PacketManager>
 {
     /// <summary>
-    /// Requests that show the waiting spinner when sent (NetManager.SendPacket). The screens show
-    /// and hide it themselves, so no opcode is listed.
+    /// Requests that show the waiting spinner when sent (NetManager.SendPacket); it is hidden when
+    /// their reply is handled. The screens show and hide it themselves, so no opcode is listed.
     /// </summary>
     public static int[] ShowHideRadarOpcode = new int[0];
 
@@ -29,7 +29,7 @@ public class PacketManager : Singleton<PacketManager>
     private List<TypeModel> models_;
     private readonly Dictionary<Type, TypeModel> modelOfType_ = new Dictionary<Type, TypeModel>();
     private readonly Queue<Packet> received_ = new Queue<Packet>();
-    private readonly Dictionary<int, Packet> pendingRequests_ = new Dictionary<int, Packet>();
+    private readonly HashSet<int> pendingRadar_ = new HashSet<int>();
 
     private Dictionary<int, List<Handler>> Handlers
     {
@@ -127,7 +127,10 @@ public class PacketManager : Singleton<PacketManager>
     /// </summary>
     public void HandlePacket(Packet pak)
     {
-        pendingRequests_.Remove((int)pak.m_packetType);
+        if (pendingRadar_.Remove((int)pak.m_packetType))
+        {
+            UIWindowMgr.hideWaiting();
+        }
         List<Handler> list;
         if (!Handlers.TryGetValue((int)pak.m_packetType, out list))
         {
@@ -157,11 +160,14 @@ public class PacketManager : Singleton<PacketManager>
     }
 
     /// <summary>
-    /// Remembers a sent request until its reply (same opcode) is handled.
+    /// Remembers a sent request that showed the spinner until its reply (same opcode) is handled.
     /// </summary>
     public void RequestPacket(Packet pak)
     {
-        pendingRequests_[(int)pak.m_packetType] = pak;
+        if (Array.IndexOf(ShowHideRadarOpcode, (int)pak.m_packetType) != -1)
+        {
+            pendingRadar_.Add((int)pak.m_packetType);
+        }
     }
 
     public void Update()

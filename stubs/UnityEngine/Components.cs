@@ -11,7 +11,6 @@ namespace UnityEngine
     /// <summary>A data asset: Resources and the inspector fill hand out fresh instances.</summary>
     public class ScriptableObject : Object
     {
-        public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
         public static ScriptableObject CreateInstance(Type type) { return (ScriptableObject)Activator.CreateInstance(type); }
     }
 
@@ -38,7 +37,6 @@ namespace UnityEngine
         }
         public float fieldOfView { get; set; } = 60;
         public float nearClipPlane { get; set; } = 0.3f;
-        public float depth { get; set; }
         public RenderTexture targetTexture { get; set; }
         public Rect rect { get; set; } = new Rect(0, 0, 1, 1);
         public void Render() { }
@@ -68,11 +66,10 @@ namespace UnityEngine
     }
 
     /// <summary>Legacy animation: a clip "plays" for its length on the stand-in's clock.</summary>
-    public class Animation : Behaviour, IEnumerable
+    public class Animation : Behaviour
     {
         readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
         AnimationClip defaultClip;
-        public AnimationClip clip { get { return defaultClip; } set { defaultClip = value; if (value != null) AddClip(value, value.name ?? ""); } }
         public bool playAutomatically { get; set; } = true;
         public AnimationState this[string name] { get { AnimationState s; states.TryGetValue(name, out s); return s; } }
         public void AddClip(AnimationClip c, string newName)
@@ -81,7 +78,6 @@ namespace UnityEngine
             states[newName] = new AnimationState { name = newName, clip = c, wrapMode = c.wrapMode };
         }
         public bool Play() { return defaultClip != null && Play(defaultClip.name ?? ""); }
-        public bool Play(PlayMode mode) { return Play(); }
         public bool Play(string name)
         {
             AnimationState s;
@@ -90,11 +86,8 @@ namespace UnityEngine
             s.enabled = true; s.time = 0; s.startTime = Time.time;
             return true;
         }
-        public bool Play(string name, PlayMode mode) { return Play(name); }
-        public void Stop() { foreach (var s in states.Values) s.enabled = false; }
         public void Stop(string name) { AnimationState s; if (states.TryGetValue(name, out s)) s.enabled = false; }
         public void Sample() { }
-        public bool isPlaying { get { return states.Values.Any(IsRunning); } }
         public bool IsPlaying(string name) { AnimationState s; return states.TryGetValue(name, out s) && IsRunning(s); }
         bool IsRunning(AnimationState s)
         {
@@ -102,7 +95,6 @@ namespace UnityEngine
             if (s.wrapMode == WrapMode.Loop || s.wrapMode == WrapMode.PingPong || s.wrapMode == WrapMode.ClampForever) return true;
             return Time.time - s.startTime < s.length / Math.Max(Math.Abs(s.speed), 1e-3f);
         }
-        public IEnumerator GetEnumerator() { return states.Values.ToList().GetEnumerator(); }
     }
 
     public class RuntimeAnimatorController : Object
@@ -129,8 +121,6 @@ namespace UnityEngine
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public float speed { get; set; } = 1;
         public static int StringToHash(string name) { unchecked { int h = 17; foreach (char c in name ?? "") h = h * 31 + c; return h; } }
-        public void Play(string stateName) { Play(stateName, -1, 0f); }
-        public void Play(string stateName, int layer) { Play(stateName, layer, 0f); }
         public void Play(string stateName, int layer, float normalizedTime) { Play(StringToHash(stateName), layer, normalizedTime); }
         public void Play(int stateNameHash, int layer = -1, float normalizedTime = 0f) { stateHash = stateNameHash; stateStart = Time.time - normalizedTime; }
         public void SetInteger(string name, int value) { parameters[StringToHash(name)] = value; }
@@ -144,14 +134,11 @@ namespace UnityEngine
         /// <summary>No controller is loaded: only the base layer (0) is known.</summary>
         public int GetLayerIndex(string layerName) { return layerName == "Base Layer" ? 0 : -1; }
         public void SetLayerWeight(int layerIndex, float weight) { if (layerIndex >= 0 && layerIndex < layerWeights.Count) layerWeights[layerIndex] = weight; }
-        public void Update(float deltaTime) { }
     }
 
     public class Renderer : Component
     {
         Material[] mats = { new Material() };
-        public bool enabled { get; set; } = true;
-        public Material material { get { return mats.Length > 0 ? mats[0] : null; } set { mats = new[] { value }; } }
         public Material[] materials { get { return mats; } set { mats = value ?? new Material[0]; } }
         public Material[] sharedMaterials { get { return mats; } set { materials = value; } }
         public bool useLightProbes { get; set; }
@@ -169,7 +156,6 @@ namespace UnityEngine
     public class MeshFilter : Component
     {
         public Mesh mesh { get; set; } = new Mesh();
-        public Mesh sharedMesh { get { return mesh; } set { mesh = value; } }
     }
 
     /// <summary>A particle system that "plays" for its duration on the stand-in's clock.</summary>
@@ -178,21 +164,14 @@ namespace UnityEngine
         float startedAt = -1;
         public float duration { get; set; } = 1f;
         public bool loop { get; set; }
-        public bool playOnAwake { get; set; } = true;
         public float playbackSpeed { get; set; } = 1;
-        public bool isPlaying { get { return startedAt >= 0 && (loop || Time.time - startedAt < duration); } }
         public void Play() { Play(true); }
         public void Play(bool withChildren) { startedAt = Time.time; }
-        public void Stop() { Stop(true); }
         public void Stop(bool withChildren) { startedAt = -1; }
-        public void Pause() { }
-        public void Clear() { }
     }
 
     public class AudioListener : Behaviour
     {
-        public static float volume { get; set; } = 1;
-        public static bool pause { get; set; }
     }
 
     /// <summary>Keeps the clip and settings; "plays" for the clip's length on the stand-in's clock.</summary>
@@ -203,20 +182,14 @@ namespace UnityEngine
         public float volume { get; set; } = 1;
         public bool loop { get; set; }
         public bool playOnAwake { get; set; } = true;
-        public float time { get; set; }
         public bool isPlaying { get { return clip != null && startedAt >= 0 && (loop || Time.time - startedAt < clip.length); } }
         public void Play() { startedAt = Time.time; }
-        public void Play(ulong delay) { Play(); }
         public void PlayOneShot(AudioClip c) { }
         public void PlayOneShot(AudioClip c, float volumeScale) { }
         public void Stop() { startedAt = -1; }
         public void Pause() { startedAt = -1; }
     }
 
-    public class Light : Behaviour
-    {
-        public Color color { get; set; } = Color.white;
-    }
 
     public class Canvas : Behaviour
     {
@@ -240,14 +213,13 @@ namespace UnityEngine
         public void WakeUp() { sleeping = false; }
     }
 
-    public class Collider : Component { public bool enabled { get; set; } = true; }
+    public class Collider : Component { }
     public class BoxCollider : Collider { public bool isTrigger { get; set; } public Vector3 size { get; set; } = Vector3.one; public Vector3 center { get; set; } }
 
     /// <summary>No colliders are simulated: rays hit nothing.</summary>
     public static class Physics
     {
         public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance, int layerMask) { return false; }
-        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance) { return false; }
     }
 
     public struct LayerMask

@@ -16,7 +16,7 @@ namespace UnityEngine
     {
         static int nextId;
         readonly int id = ++nextId;
-        string objName;
+        string objName = "";
         internal bool destroyed;
         internal bool dontDestroyOnLoad;
 
@@ -64,9 +64,7 @@ namespace UnityEngine
             else EngineCore.timedDestroy.Add(new KeyValuePair<float, Object>(Time.time + t, obj));
         }
         public static void DestroyImmediate(Object obj) { EngineCore.DestroyNow(obj); }
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { EngineCore.DestroyNow(obj); }
         public static void DestroyObject(Object obj) { Destroy(obj); }
-        public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
         public static void DontDestroyOnLoad(Object target)
         {
             if (IsNull(target)) return;
@@ -249,14 +247,73 @@ namespace UnityEngine
             autoDepth++;
             try
             {
+                HashSet<FieldInfo> prefabs = PrefabFields(c.GetType());
                 foreach (FieldInfo f in SerializedFields(c.GetType()))
                 {
                     if (f.GetValue(c) != null) continue;
-                    object v = Blank(f.FieldType, f.Name, c);
+                    object v = prefabs.Contains(f) ? BlankPrefab(f.FieldType, f.Name) : Blank(f.FieldType, f.Name, c);
                     if (v != null) f.SetValue(c, v);
                 }
             }
             finally { autoDepth--; }
+        }
+
+        static readonly Dictionary<Type, HashSet<FieldInfo>> prefabFields = new Dictionary<Type, HashSet<FieldInfo>>();
+
+        /// <summary>
+        /// The fields the type's own methods hand to Object.Instantiate: they hold prefabs, which
+        /// stand outside the scene. Found by reading the methods' IL for a load of the field
+        /// followed closely by a call to Instantiate.
+        /// </summary>
+        static HashSet<FieldInfo> PrefabFields(Type type)
+        {
+            HashSet<FieldInfo> set;
+            if (prefabFields.TryGetValue(type, out set)) return set;
+            set = new HashSet<FieldInfo>();
+            for (Type t = type; t != null && !IsEngineType(t) && t != typeof(object); t = t.BaseType)
+                foreach (MethodBase m in t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Cast<MethodBase>()
+                             .Concat(t.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)))
+                {
+                    byte[] il;
+                    try { il = m.GetMethodBody() == null ? null : m.GetMethodBody().GetILAsByteArray(); } catch (Exception) { il = null; }
+                    if (il == null) continue;
+                    for (int i = 0; i + 5 <= il.Length; i++)
+                    {
+                        if (il[i] != 0x7B) continue; // ldfld
+                        FieldInfo f = Resolve(() => m.Module.ResolveField(BitConverter.ToInt32(il, i + 1), Generic(t), null));
+                        // A Transform (or a GameObject's .transform) handed to Instantiate is the parent, not the prefab.
+                        if (f == null || typeof(Transform).IsAssignableFrom(f.FieldType)) continue;
+                        bool asTransform = false;
+                        for (int j = i + 5; j + 5 <= il.Length && j <= i + 20; j++)
+                        {
+                            if (il[j] != 0x28 && il[j] != 0x6F) continue; // call, callvirt
+                            int at = j;
+                            MethodBase callee = Resolve(() => m.Module.ResolveMethod(BitConverter.ToInt32(il, at + 1), Generic(t), m.IsGenericMethod ? m.GetGenericArguments() : null));
+                            if (callee == null) continue;
+                            if (j == i + 5 && callee.Name == "get_transform") asTransform = true;
+                            if (callee.Name == "Instantiate" && callee.DeclaringType == typeof(Object))
+                            {
+                                if (!asTransform || !callee.GetParameters().Any(p => p.ParameterType == typeof(Transform))) set.Add(f);
+                                break;
+                            }
+                        }
+                    }
+                }
+            prefabFields[type] = set;
+            return set;
+        }
+        static Type[] Generic(Type t) { return t.IsGenericType ? t.GetGenericArguments() : null; }
+        static T Resolve<T>(Func<T> f) where T : class
+        {
+            try { return f(); } catch (Exception) { return null; }
+        }
+
+        /// <summary>A blank prefab for a field that holds one: outside the scene, with no life cycle until instantiated.</summary>
+        static object BlankPrefab(Type t, string fieldName)
+        {
+            if (t != typeof(GameObject) && (!typeof(Component).IsAssignableFrom(t) || t.IsAbstract)) return null;
+            var go = new GameObject(fieldName, true);
+            return t == typeof(GameObject) ? (object)go : t == typeof(Transform) || t == typeof(RectTransform) ? go.transform : go.AddComponent(t);
         }
 
         static object Blank(Type t, string fieldName, Component owner)
@@ -426,10 +483,6 @@ namespace UnityEngine
 
         public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, false) { }
-        public GameObject(string name, params Type[] components) : this(name, false)
-        {
-            foreach (Type t in components) AddComponent(t);
-        }
         internal GameObject(string name, bool asset)
         {
             this.name = name;
@@ -443,7 +496,6 @@ namespace UnityEngine
         public int layer { get; set; }
         public string tag { get; set; } = "Untagged";
         public bool activeSelf { get { return activeSelfValue; } }
-        public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
         public bool activeInHierarchy
         {
             get
@@ -453,7 +505,6 @@ namespace UnityEngine
                 return !destroyed;
             }
         }
-        public SceneManagement.Scene scene { get { return SceneManagement.SceneManager.GetActiveScene(); } }
 
         public void SetActive(bool value)
         {
@@ -621,29 +672,14 @@ namespace UnityEngine
             get { return gameObjectValue == null ? base.name : gameObjectValue.name; }
             set { if (gameObjectValue == null) base.name = value; else gameObjectValue.name = value; }
         }
-        public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
         public bool CompareTag(string tag) { return gameObject.tag == tag; }
 
-        public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
-        public Component GetComponent(string type) { return gameObject.GetComponent(type); }
         public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(); }
-        public T GetComponentInChildren<T>(bool includeInactive) { return gameObject.GetComponentInChildren<T>(includeInactive); }
-        public Component GetComponentInChildren(Type t) { return gameObject.GetComponentInChildren(t); }
         public T[] GetComponents<T>() { return gameObject.GetComponents<T>(); }
-        public Component[] GetComponents(Type t) { return gameObject.GetComponents(t); }
-        public void GetComponents<T>(List<T> results) { gameObject.GetComponents(results); }
         public T[] GetComponentsInChildren<T>() { return gameObject.GetComponentsInChildren<T>(); }
-        public T[] GetComponentsInChildren<T>(bool includeInactive) { return gameObject.GetComponentsInChildren<T>(includeInactive); }
-        public void GetComponentsInChildren<T>(bool includeInactive, List<T> result) { gameObject.GetComponentsInChildren(includeInactive, result); }
-        public Component[] GetComponentsInChildren(Type t, bool includeInactive = false) { return gameObject.GetComponentsInChildren(t, includeInactive); }
 
-        public void SendMessage(string methodName) { gameObject.SendMessage(methodName); }
         public void SendMessage(string methodName, object value) { gameObject.SendMessage(methodName, value); }
-        public void SendMessage(string methodName, SendMessageOptions options) { gameObject.SendMessage(methodName, options); }
-        public void SendMessage(string methodName, object value, SendMessageOptions options) { gameObject.SendMessage(methodName, value, options); }
-        public void BroadcastMessage(string methodName, object parameter) { gameObject.BroadcastMessage(methodName, parameter); }
-        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) { gameObject.BroadcastMessage(methodName, parameter, options); }
     }
 
     public class Behaviour : Component
@@ -696,11 +732,6 @@ namespace UnityEngine
             var co = StartCoroutine((IEnumerator)r);
             if (co != null) co.methodName = methodName;
             return co;
-        }
-        public void StopCoroutine(Coroutine routine) { if (routine != null) routine.Stop(); }
-        public void StopCoroutine(IEnumerator routine)
-        {
-            foreach (Coroutine co in coroutines.ToArray()) if (co.Root == routine) co.Stop();
         }
         public void StopCoroutine(string methodName)
         {

@@ -75,7 +75,6 @@ namespace UnityEngine
             }
         }
         public static void SetString(string key, string value) { Values[key] = value ?? ""; Save(); }
-        public static string GetString(string key) { return GetString(key, ""); }
         public static string GetString(string key, string defaultValue) { string v; return Values.TryGetValue(key, out v) ? v : defaultValue; }
         public static void Save() { File.WriteAllText(FilePath, System.Text.Json.JsonSerializer.Serialize(Values)); }
     }
@@ -87,7 +86,7 @@ namespace UnityEngine
         public static int sleepTimeout { get; set; } = -2;
     }
 
-    public static class SleepTimeout { public const int NeverSleep = -1; public const int SystemSetting = -2; }
+    public static class SleepTimeout { public const int NeverSleep = -1; }
 
     public static class SystemInfo
     {
@@ -215,8 +214,6 @@ namespace UnityEngine.SceneManagement
         internal int handle;
         internal string sceneName;
         public string name { get { return sceneName; } }
-        /// <summary>Every live root object (the Player walks the tree from these).</summary>
-        public GameObject[] GetRootGameObjects() { return EngineCore.objects.Where(g => !g.destroyed && g.transform.parent == null).ToArray(); }
     }
 
     /// <summary>

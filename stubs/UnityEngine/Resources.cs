@@ -35,8 +35,13 @@ namespace UnityEngine
             set { root = value; cache.Clear(); }
         }
 
-        // Folders whose assets are sounds: an untyped Load there hands out an AudioClip.
-        static readonly string[] audioFolders = { "Sound", "Music", "Audio" };
+        // What the folders the game loads from without naming a type hold (the asset files would say).
+        static readonly Dictionary<string, Type> folderKinds = new Dictionary<string, Type>
+        {
+            { "Sound/", typeof(AudioClip) }, { "Music/", typeof(AudioClip) },
+            { "Character/Controll/", typeof(RuntimeAnimatorController) },
+            { "Character/Animation/", typeof(AnimationClip) }, { "CameraAnimation/", typeof(AnimationClip) },
+        };
 
         public static Object Load(string path) { return Load(path, null); }
         public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
@@ -47,8 +52,7 @@ namespace UnityEngine
             if (type == null || type == typeof(Object))
             {
                 if (file != null) type = typeof(TextAsset);
-                else if (audioFolders.Contains(path.Split('/')[0])) type = typeof(AudioClip);
-                else type = typeof(GameObject);
+                else type = folderKinds.Where(k => path.StartsWith(k.Key)).Select(k => k.Value).FirstOrDefault() ?? typeof(GameObject);
             }
             string key = type.FullName + ":" + path;
             Object o;
@@ -142,10 +146,8 @@ namespace UnityEngine
         public TextureFormat format { get; private set; } = TextureFormat.RGBA32;
         public bool Resize(int w, int h) { width = w; height = h; pixels = new Color[Math.Max(0, w * h)]; return true; }
         public void ReadPixels(Rect source, int destX, int destY) { }
-        public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps) { }
         public void Compress(bool highQuality) { }
         public void Apply() { }
-        public void Apply(bool updateMipmaps) { }
         /// <summary>Keeps the bytes; nothing is decoded, the size stays.</summary>
         public bool LoadImage(byte[] data) { encoded = data; return data != null && data.Length > 0; }
         public byte[] EncodeToPNG() { return encoded ?? new byte[0]; }
@@ -154,10 +156,8 @@ namespace UnityEngine
     public class RenderTexture : Texture
     {
         public RenderTexture(int width, int height, int depth) { this.width = width; this.height = height; this.depth = depth; }
-        public RenderTexture(int width, int height, int depth, RenderTextureFormat format) : this(width, height, depth) { }
         public int depth { get; set; }
         public static RenderTexture active { get; set; }
-        public bool Create() { return true; }
     }
 
     public class Sprite : Object
@@ -168,12 +168,6 @@ namespace UnityEngine
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
         {
             return new Sprite { texture = texture, rect = rect, name = texture != null ? texture.name : "" };
-        }
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
-        {
-            Sprite s = Create(texture, rect, pivot);
-            s.pixelsPerUnit = pixelsPerUnit;
-            return s;
         }
     }
 
@@ -186,7 +180,6 @@ namespace UnityEngine
     {
         readonly Dictionary<string, object> props = new Dictionary<string, object>();
         public Material(Shader shader) { this.shader = shader; }
-        public Material(Material source) { shader = source.shader; color = source.color; foreach (var p in source.props) props[p.Key] = p.Value; }
         public Material() : this((Shader)null) { }
         public Shader shader { get; set; }
         public Color color { get; set; } = Color.white;
@@ -199,7 +192,6 @@ namespace UnityEngine
         public Vector3[] vertices { get; set; } = new Vector3[0];
         public int[] triangles { get; set; } = new int[0];
         public Vector2[] uv { get; set; } = new Vector2[0];
-        public void Clear() { vertices = new Vector3[0]; triangles = new int[0]; uv = new Vector2[0]; }
     }
 
     public class Font : Object { }
@@ -207,6 +199,5 @@ namespace UnityEngine
     public class AudioClip : Object
     {
         public float length { get { return 1f; } }
-        public int channels { get { return 2; } }
     }
 }

@@ -15,7 +15,6 @@ namespace UnityEngine.UI
         public virtual Color color { get { return colorValue; } set { colorValue = value; } }
         public virtual Material material { get; set; }
         public RectTransform rectTransform { get { return (RectTransform)transform; } }
-        public Canvas canvas { get { return gameObject.GetComponentInParent<Canvas>(); } }
         public virtual void SetNativeSize() { }
         readonly List<UnityAction> dirtyVertices = new List<UnityAction>();
         public void RegisterDirtyVerticesCallback(UnityAction action) { dirtyVertices.Add(action); }
@@ -45,7 +44,6 @@ namespace UnityEngine.UI
     {
         public enum Type { Simple, Sliced, Tiled, Filled }
         public Sprite sprite { get; set; }
-        public Type type { get; set; }
         public float fillAmount { get { return fill; } set { fill = Mathf.Clamp01(value); } }
         float fill = 1;
         public virtual bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera) { return true; }
@@ -64,15 +62,13 @@ namespace UnityEngine.UI
         }
     }
 
-    public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler
+    public class Selectable : UIBehaviour
     {
         bool interactableValue = true;
         public bool interactable { get { return interactableValue; } set { interactableValue = value; } }
         Graphic target;
         /// <summary>Unset, it is the Graphic on the same object, as the editor wires it.</summary>
         public Graphic targetGraphic { get { return target ?? (target = gameObject.GetComponentRaw(typeof(Graphic)) as Graphic); } set { target = value; } }
-        public Image image { get { return targetGraphic as Image ?? (Image)(targetGraphic = GetComponent<Image>()); } set { targetGraphic = value; } }
-        public Navigation navigation { get; set; }
         /// <summary>Interactable unless switched off here or by a CanvasGroup above it.</summary>
         public virtual bool IsInteractable()
         {
@@ -85,15 +81,11 @@ namespace UnityEngine.UI
                 }
             return true;
         }
-        public virtual void Select() { if (EventSystem.current != null) EventSystem.current.SetSelectedGameObject(gameObject); }
-        public virtual void OnPointerDown(PointerEventData eventData) { }
-        public virtual void OnPointerUp(PointerEventData eventData) { }
     }
 
     public struct Navigation
     {
         public enum Mode { None = 0, Horizontal = 1, Vertical = 2, Automatic = 3, Explicit = 4 }
-        public Mode mode { get; set; }
     }
 
     public class Button : Selectable, IPointerClickHandler
@@ -112,7 +104,6 @@ namespace UnityEngine.UI
     {
         [Serializable] public class ToggleEvent : UnityEvent<bool> { }
         public ToggleEvent onValueChanged { get; set; } = new ToggleEvent();
-        public Graphic graphic { get; set; }
         bool isOnValue;
         ToggleGroup groupValue;
 
@@ -179,7 +170,6 @@ namespace UnityEngine.UI
         public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
         public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
         public Text textComponent { get; set; }
-        public Graphic placeholder { get; set; }
         public ContentType contentType { get; set; }
         public bool isFocused { get; private set; }
         public int characterLimit { get; set; }
@@ -208,7 +198,6 @@ namespace UnityEngine.UI
         public enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
         [Serializable] public class SliderEvent : UnityEvent<float> { }
         public SliderEvent onValueChanged { get; set; } = new SliderEvent();
-        public Direction direction { get; set; }
         float minV, maxV = 1, val;
         public float minValue { get { return minV; } set { minV = value; Set(val, true); } }
         public float maxValue { get { return maxV; } set { maxV = value; Set(val, true); } }
@@ -227,7 +216,6 @@ namespace UnityEngine.UI
         public enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
         [Serializable] public class ScrollEvent : UnityEvent<float> { }
         public ScrollEvent onValueChanged { get; set; } = new ScrollEvent();
-        public Direction direction { get; set; }
         public int numberOfSteps { get; set; }
         float val, sizeValue = 0.2f;
         public float size { get { return sizeValue; } set { sizeValue = Mathf.Clamp01(value); } }
@@ -256,8 +244,6 @@ namespace UnityEngine.UI
         RectTransform contentValue;
         /// <summary>Unset, it is a child named "Content", as the prefab would have held it.</summary>
         public RectTransform content { get { return contentValue ?? (contentValue = transform.Find("Content") as RectTransform); } set { contentValue = value; } }
-        public RectTransform viewport { get; set; }
-        public bool horizontal { get; set; } = true;
         public bool vertical { get; set; } = true;
         public Scrollbar horizontalScrollbar { get; set; }
         public Scrollbar verticalScrollbar { get; set; }
@@ -289,7 +275,6 @@ namespace UnityEngine.UI
     public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
     public class GridLayoutGroup : LayoutGroup
     {
-        public enum Axis { Horizontal, Vertical }
         public Vector2 cellSize { get; set; } = new Vector2(100, 100);
         public Vector2 spacing { get; set; }
     }
@@ -302,7 +287,6 @@ namespace UnityEngine.UI
 
     public abstract class BaseMeshEffect : UIBehaviour
     {
-        public Graphic graphic { get { return gameObject.GetComponentRaw(typeof(Graphic)) as Graphic; } }
     }
     public class Shadow : BaseMeshEffect
     {
@@ -330,7 +314,5 @@ namespace UnityEngine
         public int right { get; set; }
         public int top { get; set; }
         public int bottom { get; set; }
-        public int horizontal { get { return left + right; } }
-        public int vertical { get { return top + bottom; } }
     }
 }

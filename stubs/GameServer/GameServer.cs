@@ -1,0 +1,144 @@
+// Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
+// server for running the client. Not the real servers' code. This file: the game server (enter
+// game, create role, load game data, heartbeat, reconnect); every other request gets the generic
+// answer: the response type NetReceiver registers for the opcode, success code, fields filled from
+// the request where names and types match.
+using System;
+using rennotia;
+
+namespace GameServerStandIn
+{
+    public sealed class GameServer
+    {
+        readonly Accounts accounts;
+
+        public GameServer(Accounts accounts)
+        {
+            this.accounts = accounts;
+        }
+
+        public void Serve(Connection c)
+        {
+            Account account = null;
+            int opcode;
+            byte[] body;
+            while (c.Read(out opcode, out body))
+            {
+                Log.Request("game", c, opcode);
+                switch ((PacketOpcode)opcode)
+                {
+                    case PacketOpcode.C2GS_LOGIN_GAME_SERVER_REQ:
+                    {
+                        var req = (Enter_Game_Req)Codec.Deserialize(typeof(Enter_Game_Req), body);
+                        account = LoggedIn(req.roleId);
+                        if (account == null)
+                        {
+                            // The client starts its header cipher on any reply to this request; without
+                            // a session there is no key, so the link ends here.
+                            c.Send(opcode, new Enter_Game_Res { errorCode = Errors.NotLoggedIn });
+                            return;
+                        }
+                        var res = new Enter_Game_Res { errorCode = Codec.Success, isFirst = account.Role == null };
+                        if (account.Role != null)
+                            res.playerRole = PlayerRole(account);
+                        c.Send(opcode, res);
+                        // From here on the headers are ciphered with the key the login server derived.
+                        c.StartCrypt(accounts.GetSession(account.Id).Key);
+                        Console.WriteLine("[game] " + account.Name + " entered" + (res.isFirst ? " (no role yet)" : ""));
+                        break;
+                    }
+                    case PacketOpcode.C2GS_RECONNECT_REQ:
+                    {
+                        var req = (C2GS_Reconnection_Req)Codec.Deserialize(typeof(C2GS_Reconnection_Req), body);
+                        account = LoggedIn(req.roleId);
+                        c.Send(opcode, new GS2C_Reconnection_Res { errorCode = account != null ? Codec.Success : Errors.NotLoggedIn });
+                        if (account == null)
+                            return;
+                        c.StartCrypt(accounts.GetSession(account.Id).Key);
+                        break;
+                    }
+                    case PacketOpcode.C2GS_CREATE_ROLE_REQ:
+                    {
+                        var req = (Create_Player_Req)Codec.Deserialize(typeof(Create_Player_Req), body);
+                        if (account == null)
+                        {
+                            c.Send(opcode, new Create_Player_Res { errorCode = Errors.NotLoggedIn });
+                            break;
+                        }
+                        account.Role = new Role { Name = req.admiralName, Avatar = req.admiralAvatar, CountryId = req.countryId, Gender = req.generalSex, WarshipId = req.warshipID };
+                        accounts.Save();
+                        Console.WriteLine("[game] " + account.Name + " created role " + req.admiralName);
+                        c.Send(opcode, new Create_Player_Res { errorCode = Codec.Success, playerRole = PlayerRole(account) });
+                        break;
+                    }
+                    case PacketOpcode.C2GS_GAME_DATA_REQ:
+                        c.Send(opcode, new Load_Game_Res { errorCode = account != null && account.Role != null ? Codec.Success : Errors.NotLoggedIn });
+                        break;
+                    default:
+                        Generic.Answer(c, opcode, body);
+                        break;
+                }
+            }
+        }
+
+        /// <summary>The account whose login has been confirmed; the role id is the account id.</summary>
+        Account LoggedIn(long roleId)
+        {
+            Session session = accounts.GetSession(roleId);
+            return session != null && session.Confirmed ? accounts.Find(roleId) : null;
+        }
+
+        static Player_Role PlayerRole(Account account)
+        {
+            Role r = account.Role;
+            return new Player_Role
+            {
+                roleId = account.Id,
+                playerRoleBase = new Player_Role.Player_Role_Base
+                {
+                    countryId = r.CountryId,
+                    admiralName = r.Name ?? string.Empty,
+                    admiralAvatar = r.Avatar ?? string.Empty,
+                    admiralGender = r.Gender,
+                    roleName = r.Name ?? string.Empty,
+                    cyUserId = string.Empty,
+                },
+                playerRoleWealth = new Player_Role.Player_Role_Wealth(),
+                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = 1 },
+                playerRoleVip = new Player_Role.Player_Role_Vip(),
+                playerRoleRank = new Player_Role.Player_Role_Rank(),
+            };
+        }
+    }
+
+    /// <summary>The answer to any request the servers do not handle themselves.</summary>
+    public static class Generic
+    {
+        public static void Answer(Connection c, int opcode, byte[] body)
+        {
+            Type responseType;
+            if (!Codec.ResponseTypes.TryGetValue(opcode, out responseType))
+            {
+                Console.WriteLine("[server] no handler registered for opcode 0x" + opcode.ToString("X4") + "; not answered");
+                return;
+            }
+            Type requestType = Codec.RequestTypeFor(responseType);
+            object request = null;
+            if (requestType != null)
+            {
+                try { request = Codec.Deserialize(requestType, body); }
+                catch (Exception e) { Console.WriteLine("[server] " + requestType.Name + " unreadable: " + e.GetBaseException().Message); }
+            }
+            c.Send(opcode, Codec.Answer(responseType, request));
+        }
+    }
+
+    static class Log
+    {
+        public static void Request(string server, Connection c, int opcode)
+        {
+            if (opcode != (int)PacketOpcode.C2GS_HEARTBEAT_REQ)
+                Console.WriteLine("[" + server + "] " + c.Name + " 0x" + opcode.ToString("X4") + " " + Enum.GetName(typeof(PacketOpcode), opcode));
+        }
+    }
+}

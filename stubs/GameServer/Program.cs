@@ -1,0 +1,105 @@
+// Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
+// server for running the client. Not the real servers' code. Both listen on 127.0.0.1 only, in one
+// process that shares the accounts and the login sessions:
+//   dotnet run --project stubs/GameServer -- [--login-port 7001] [--game-port 7002] [--data DIR]
+// The accounts are kept in DIR/accounts.json (default: beside the program).
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace GameServerStandIn
+{
+    public static class Program
+    {
+        public const int DefaultLoginPort = 7001;
+        public const int DefaultGamePort = 7002;
+
+        public static int Main(string[] args)
+        {
+            int loginPort = DefaultLoginPort, gamePort = DefaultGamePort;
+            string data = AppContext.BaseDirectory;
+            for (int i = 0; i < args.Length; i += 2)
+            {
+                switch (i + 1 < args.Length ? args[i] : "")
+                {
+                    case "--login-port": loginPort = int.Parse(args[i + 1]); break;
+                    case "--game-port": gamePort = int.Parse(args[i + 1]); break;
+                    case "--data": data = args[i + 1]; break;
+                    default:
+                        Console.Error.WriteLine("usage: GameServer [--login-port N] [--game-port N] [--data DIR]");
+                        return 2;
+                }
+            }
+            var servers = Start(loginPort, gamePort, Path.Combine(data, "accounts.json"));
+            Console.WriteLine("login server on 127.0.0.1:" + servers.LoginPort + ", game server on 127.0.0.1:" + servers.GamePort + " (Ctrl+C stops)");
+            var stop = new ManualResetEvent(false);
+            Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
+            stop.WaitOne();
+            servers.Stop();
+            return 0;
+        }
+
+        /// <summary>Starts both servers; port 0 takes a free port (see LoginPort/GamePort).</summary>
+        public static Running Start(int loginPort, int gamePort, string accountsFile)
+        {
+            var accounts = new Accounts(accountsFile);
+            var game = new TcpListener(IPAddress.Loopback, gamePort);
+            game.Start();
+            gamePort = ((IPEndPoint)game.LocalEndpoint).Port;
+            var login = new TcpListener(IPAddress.Loopback, loginPort);
+            login.Start();
+            var gameServer = new GameServer(accounts);
+            var loginServer = new LoginServer(accounts, gamePort);
+            Accept(login, "login", loginServer.Serve);
+            Accept(game, "game", gameServer.Serve);
+            return new Running(login, game);
+        }
+
+        static void Accept(TcpListener listener, string name, Action<Connection> serve)
+        {
+            Task.Run(() =>
+            {
+                while (true)
+                {
+                    Socket socket;
+                    try { socket = listener.AcceptSocket(); }
+                    catch (Exception) { return; }
+                    Task.Run(() =>
+                    {
+                        using (var c = new Connection(socket))
+                        {
+                            Console.WriteLine("[" + name + "] " + c.Name + " connected");
+                            try { serve(c); }
+                            catch (Exception e) when (e is IOException || e is InvalidDataException || e is SocketException || e is ObjectDisposedException) { Console.WriteLine("[" + name + "] " + c.Name + ": " + e.Message); }
+                            catch (Exception e) { Console.WriteLine("[" + name + "] " + c.Name + ": " + e); }
+                            Console.WriteLine("[" + name + "] " + c.Name + " closed");
+                        }
+                    });
+                }
+            });
+        }
+
+        public sealed class Running
+        {
+            readonly TcpListener login, game;
+
+            public Running(TcpListener login, TcpListener game)
+            {
+                this.login = login;
+                this.game = game;
+            }
+
+            public int LoginPort { get { return ((IPEndPoint)login.LocalEndpoint).Port; } }
+            public int GamePort { get { return ((IPEndPoint)game.LocalEndpoint).Port; } }
+
+            public void Stop()
+            {
+                login.Stop();
+                game.Stop();
+            }
+        }
+    }
+}

@@ -1,0 +1,323 @@
+// Stand-in for the Unity player (not Unity's code): the short program that does the player's part
+// and no more. It reads the settings from its command line, builds the boot scene in a few lines
+// (the scene file is not written), runs frames and feeds the player's input as typed commands, one
+// a line on stdin, each followed by frames until the game is idle:
+//   show [PATH]               the active UI tree (under PATH): paths, Text contents, toggles, input fields
+//   click PATH                a pointer click on the object at PATH (Button.onClick and the like)
+//   type PATH TEXT            InputField text (the rest of the line), then onEndEdit
+//   toggle PATH               flips a Toggle
+//   call PATH METHOD [ARG..]  a public method of a component on PATH, as a prefab's listener would
+//   wait N                    N frames
+//   quit                      (or the end of the input)
+// PlayerShell holds the scene building and the commands, so that tests can drive them too.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Object = UnityEngine.Object;
+
+public class PlayerSettings
+{
+    public string LoginHost = "127.0.0.1";
+    public int LoginPort = 7001;
+    public string ResourcesRoot;   // null: 011_GameData/Resources, found walking up
+    public bool Editor;            // Application.isEditor
+    public string DataDir;         // Application.persistentDataPath (PlayerPrefs, saved settings)
+    public string Channel;         // an OutputVersionDefs name; null keeps GameMgr's own
+
+    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--channel Android_Oppo]";
+
+    public static PlayerSettings Parse(string[] args)
+    {
+        var s = new PlayerSettings();
+        for (int i = 0; i < args.Length; i++)
+        {
+            Func<string> value = () => ++i < args.Length ? args[i] : throw new ArgumentException(args[i - 1] + " needs a value");
+            switch (args[i])
+            {
+                case "--host": s.LoginHost = value(); break;
+                case "--port": s.LoginPort = int.Parse(value(), CultureInfo.InvariantCulture); break;
+                case "--resources": s.ResourcesRoot = Path.GetFullPath(value()); break;
+                case "--data": s.DataDir = Path.GetFullPath(value()); break;
+                case "--editor": s.Editor = true; break;
+                case "--channel": s.Channel = Enum.Parse(typeof(OutputVersionDefs), value(), true).ToString(); break;
+                default: throw new ArgumentException("unknown option " + args[i]);
+            }
+        }
+        return s;
+    }
+}
+
+public static class PlayerShell
+{
+    /// <summary>The game is idle after this many frames with no log output and no waiting panel
+    /// (the panel counts for WaitingFrames at most),</summary>
+    public static int QuietFrames = 90, WaitingFrames = 300;
+    /// <summary>or after this many frames in all.</summary>
+    public static int MaxFrames = 3000;
+    /// <summary>Real milliseconds each of those frames lasts, so that the servers' answers come in
+    /// a few frames as they would in real ones (wait N pauses 1 ms a frame).</summary>
+    public static int FrameMillis = 5;
+
+    /// <summary>Applies the settings and makes the boot scene's objects, as the scene file would hold them.</summary>
+    public static void BuildBootScene(PlayerSettings s)
+    {
+        ActivityWriter.Install();
+        Application.isEditor = s.Editor;
+        if (s.DataDir != null) Application.persistentDataPath = s.DataDir;
+        Resources.Root = s.ResourcesRoot ?? FindResources();
+        GameDefines.LOGIN_SERVER_IP = s.LoginHost;
+        GameDefines.LOGIN_SERVER_PORT = s.LoginPort;
+
+        // Each object is made inactive, given its inspector values, then woken in the scene's order.
+        var game = Inactive("GameMgr").AddComponent<GameMgr>();
+        game.GatewayServer = true;   // keeps the configured login address, not GameMgr's own list
+        game.IsOpenDebug = true;     // Debug.Log output goes to the console
+        if (s.Channel != null) game.MOutputVersionDefs = (OutputVersionDefs)Enum.Parse(typeof(OutputVersionDefs), s.Channel);
+        if (s.Channel != null) ChannelSdk.Channel.Id = s.Channel;   // the SDKs' side of that channel's build
+        var ui = Inactive("UIWindowMgr");
+        ui.AddComponent<Canvas>();
+        ui.AddComponent<CanvasScaler>();
+        var windows = ui.AddComponent<UIWindowMgr>();
+        foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black }) if (hidden != null) hidden.SetActive(false);
+        // The town scene: a template under Scenes that UIWindowMgr.openScene("UIS_Town") clones once
+        // the server list is in; its window layer "UIWindows" is where UIWindowMgr opens windows.
+        var town = Inactive("UIS_Town").AddComponent<UIS_Town>();
+        town.transform.SetParent(windows.Scenes, false);
+        town.UIWindow.name = "UIWindows";
+        if (town.UIDormitory != null) Object.DestroyImmediate(town.UIDormitory.gameObject);   // a prefab, not a child
+        town.UIDormitory = Resources.Load<GameObject>("UI_Dormitory").GetComponent<UI_Dormitory>();
+        var pool = Inactive("PoolManager").AddComponent<PoolManager>();
+        var events = Inactive("EventSystem").AddComponent<EventSystem>();
+        var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name
+        foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
+    }
+
+    static GameObject Inactive(string name) { var go = new GameObject(name); go.SetActive(false); return go; }
+
+    static string FindResources()
+    {
+        foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+            for (var d = new DirectoryInfo(start); d != null; d = d.Parent)
+                if (Directory.Exists(Path.Combine(d.FullName, "011_GameData", "Resources"))) return Path.Combine(d.FullName, "011_GameData", "Resources");
+        return Resources.Root;
+    }
+
+    /// <summary>Runs frames until the game is idle (see QuietFrames, MaxFrames); returns the frames run.</summary>
+    public static int RunUntilIdle()
+    {
+        int frames = 0, quiet = 0;
+        long seen = ActivityWriter.Count;
+        while (frames < MaxFrames && quiet < QuietFrames)
+        {
+            Frame(FrameMillis);
+            frames++;
+            bool waiting = frames < WaitingFrames && UIWindowMgr._inst != null && UIWindowMgr._inst.Waiting != null && UIWindowMgr._inst.Waiting.activeInHierarchy;
+            quiet = seen != ActivityWriter.Count || waiting ? 0 : quiet + 1;
+            seen = ActivityWriter.Count;
+        }
+        return frames;
+    }
+
+    /// <summary>One frame, then a pause of the given real milliseconds.</summary>
+    public static void Frame(int millis = 0) { PlayerLoop.Tick(); if (millis > 0) Thread.Sleep(millis); }
+
+    /// <summary>Runs one command line, writing what it has to say to output; false when it is quit.</summary>
+    public static bool Execute(string line, TextWriter output)
+    {
+        string rest = line.Trim(), cmd = Token(ref rest), path = null;
+        int n;
+        if (cmd.Length == 0 || cmd.StartsWith("#")) return true;
+        if (cmd == "quit") { Quit(); return false; }
+        if (cmd == "show" && rest.Length == 0) { Show(output); return true; }
+        if (cmd == "wait" && int.TryParse(rest, out n)) { for (int i = 0; i < n; i++) Frame(1); return true; }
+        if (cmd != "show" && cmd != "click" && cmd != "type" && cmd != "toggle" && cmd != "call")
+        {
+            output.WriteLine("commands: show [PATH], click PATH, type PATH TEXT, toggle PATH, call PATH METHOD [ARG..], wait N, quit");
+            return true;
+        }
+        GameObject go = Find(path = Token(ref rest));
+        if (go == null) { output.WriteLine("no active object at " + path); return true; }
+        bool done = true;
+        try
+        {
+            InputField input = go.GetComponents<InputField>().FirstOrDefault();
+            Toggle toggle = go.GetComponents<Toggle>().FirstOrDefault();
+            if (cmd == "show") { Show(output, go); return true; }
+            if (cmd == "click") done = Click(go);
+            else if (cmd == "type" && input != null) { input.text = rest; input.onEndEdit.Invoke(input.text); }
+            else if (cmd == "toggle" && toggle != null && toggle.IsActive() && toggle.IsInteractable()) toggle.isOn = !toggle.isOn;
+            else if (cmd == "call") Call(go, Token(ref rest), rest, output);
+            else done = false;
+        }
+        catch (Exception e) { UnityEngine.Debug.LogException(e is TargetInvocationException && e.InnerException != null ? e.InnerException : e); }
+        if (!done) output.WriteLine(cmd + ": nothing at " + path + " takes it");
+        RunUntilIdle();
+        return true;
+    }
+
+    /// <summary>Pointer down, up and click on the object, as the event system sends them.</summary>
+    static bool Click(GameObject go)
+    {
+        var data = Pointer(go);
+        ExecuteEvents.Execute(go, data, ExecuteEvents.pointerDownHandler);
+        ExecuteEvents.Execute(go, data, ExecuteEvents.pointerUpHandler);
+        return ExecuteEvents.Execute(go, data, ExecuteEvents.pointerClickHandler);
+    }
+
+    static PointerEventData Pointer(GameObject go) { return new PointerEventData(EventSystem.current) { pointerPress = go, rawPointerPress = go, pointerEnter = go }; }
+
+    static void Call(GameObject go, string method, string argText, TextWriter output)
+    {
+        var args = new List<string>();
+        while (argText.Length > 0) args.Add(Token(ref argText));
+        foreach (Component c in go.GetComponents<Component>())
+        {
+            MethodInfo m = c.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance).FirstOrDefault(x => x.Name == method
+                && x.GetParameters().Length >= args.Count && x.GetParameters().Count(p => !p.IsOptional) <= args.Count);
+            if (m == null) continue;
+            ParameterInfo[] ps = m.GetParameters();
+            var values = new object[ps.Length];
+            for (int i = 0; i < ps.Length; i++) values[i] = i < args.Count ? Convert(args[i], ps[i].ParameterType, go) : ps[i].DefaultValue;
+            m.Invoke(c, values);
+            return;
+        }
+        output.WriteLine("no component on " + PathOf(go.transform) + " has a public " + method + " taking " + args.Count + " argument(s)");
+    }
+
+    static object Convert(string s, Type t, GameObject target)
+    {
+        if (t == typeof(string)) return s;
+        if (t.IsEnum) return Enum.Parse(t, s, true);
+        if (t == typeof(GameObject)) return Find(s);
+        if (typeof(Component).IsAssignableFrom(t)) { GameObject go = Find(s); return go == null ? null : go.GetComponents(t).FirstOrDefault(); }
+        if (typeof(BaseEventData).IsAssignableFrom(t)) return Pointer(target);
+        return System.Convert.ChangeType(s, Nullable.GetUnderlyingType(t) ?? t, CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>OnApplicationQuit to every active behaviour, as the player sends it on closing.</summary>
+    public static void Quit()
+    {
+        foreach (GameObject go in Object.FindObjectsOfType<GameObject>())
+            go.SendMessage("OnApplicationQuit", SendMessageOptions.DontRequireReceiver);
+    }
+
+    // ---- The UI tree. Paths run from a scene root; "Name#2" is the second active sibling of that name.
+
+    static IEnumerable<Transform> Children(Transform parent)
+    {
+        if (parent == null) return Object.FindObjectsOfType<GameObject>().Where(g => g.transform.parent == null).Select(g => g.transform);
+        var list = new List<Transform>();
+        for (int i = 0; i < parent.childCount; i++) if (parent.GetChild(i).gameObject.activeSelf) list.Add(parent.GetChild(i));
+        return list;
+    }
+
+    public static string PathOf(Transform t)
+    {
+        int k = 0;
+        foreach (Transform s in Children(t.parent)) { if (s.name == t.name) k++; if (s == t) break; }
+        string label = k > 1 ? t.name + "#" + k : t.name;
+        return t.parent == null ? label : PathOf(t.parent) + "/" + label;
+    }
+
+    /// <summary>The active object at a path from a root; else the first whose path ends with it.</summary>
+    public static GameObject Find(string path)
+    {
+        Transform t = null;
+        foreach (string part in path.Trim('/').Split('/'))
+        {
+            int hash = part.LastIndexOf('#'), k;
+            string name = part;
+            if (hash > 0 && int.TryParse(part.Substring(hash + 1), out k)) name = part.Substring(0, hash); else k = 1;
+            t = Children(t).Where(c => c.name == name).Skip(k - 1).FirstOrDefault();
+            if (t == null) break;
+        }
+        if (t != null) return t.gameObject;
+        return Object.FindObjectsOfType<GameObject>().FirstOrDefault(g => PathOf(g.transform).EndsWith("/" + path.Trim('/')));
+    }
+
+    /// <summary>Each active object (under from, if given) that carries components: its path, their
+    /// names, and the UI controls' state.</summary>
+    public static void Show(TextWriter output, GameObject from = null)
+    {
+        foreach (Transform root in from != null ? new[] { from.transform } : Children(null)) Show(root, output);
+    }
+
+    static void Show(Transform t, TextWriter output)
+    {
+        Component[] comps = t.GetComponents<Component>().Where(c => !(c is Transform)).ToArray();
+        if (comps.Length > 0)
+        {
+            string path = PathOf(t);
+            var line = new StringBuilder(path.Contains(" ") ? Quote(path) : path).Append("  [").Append(string.Join(", ", comps.Select(c => c.GetType().Name))).Append(']');
+            foreach (Component c in comps)
+            {
+                if (c is Text) line.Append(" text=").Append(Quote(((Text)c).text));
+                else if (c is InputField) line.Append(" input=").Append(Quote(((InputField)c).text));
+                else if (c is Toggle) line.Append(" isOn=").Append(((Toggle)c).isOn);
+                else if (c is Selectable && !((Selectable)c).IsInteractable()) line.Append(" not-interactable");
+            }
+            output.WriteLine(line);
+        }
+        foreach (Transform child in Children(t)) Show(child, output);
+    }
+
+    static string Quote(string s) { return "\"" + (s ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\n", "\\n") + "\""; }
+
+    /// <summary>The next word or "quoted phrase" of rest; rest keeps what follows.</summary>
+    static string Token(ref string rest)
+    {
+        rest = rest.TrimStart();
+        bool quoted = rest.StartsWith("\"");
+        int end = quoted ? rest.IndexOf('"', 1) : rest.IndexOf(' ');
+        if (end < 0) end = rest.Length;
+        string word = quoted ? rest.Substring(1, Math.Max(end - 1, 0)) : rest.Substring(0, end);
+        rest = end < rest.Length ? rest.Substring(end + 1).TrimStart() : "";
+        return word;
+    }
+
+    /// <summary>Counts what is written to the console: a frame with no output is a quiet one.</summary>
+    sealed class ActivityWriter : TextWriter
+    {
+        public static long Count;
+        readonly TextWriter inner;
+        ActivityWriter(TextWriter inner) { this.inner = inner; }
+        public static void Install() { if (!(Console.Out is ActivityWriter)) Console.SetOut(new ActivityWriter(Console.Out)); }
+        public override Encoding Encoding { get { return inner.Encoding; } }
+        public override void Write(char value) { Interlocked.Increment(ref Count); inner.Write(value); }
+        public override void Write(string value) { Interlocked.Increment(ref Count); inner.Write(value); }
+        public override void WriteLine(string value) { Interlocked.Increment(ref Count); inner.WriteLine(value); }
+        public override void Flush() { inner.Flush(); }
+    }
+}
+
+public static class Program
+{
+    public static int Main(string[] args)
+    {
+        PlayerSettings settings;
+        try { settings = PlayerSettings.Parse(args); }
+        catch (Exception e) when (e is ArgumentException || e is FormatException)
+        {
+            Console.Error.WriteLine(e.Message + "\nusage: " + PlayerSettings.Usage);
+            return 2;
+        }
+        PlayerShell.BuildBootScene(settings);
+        PlayerShell.RunUntilIdle();
+        string line;
+        while ((line = Console.ReadLine()) != null)
+        {
+            if (Console.IsInputRedirected) Console.WriteLine("> " + line);
+            if (!PlayerShell.Execute(line, Console.Out)) return 0;
+        }
+        PlayerShell.Quit();
+        return 0;
+    }
+}
