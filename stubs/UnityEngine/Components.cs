@@ -9,10 +9,7 @@ using System.Linq;
 namespace UnityEngine
 {
     /// <summary>A data asset: Resources and the inspector fill hand out fresh instances.</summary>
-    public class ScriptableObject : Object
-    {
-        public static ScriptableObject CreateInstance(Type type) { return (ScriptableObject)Activator.CreateInstance(type); }
-    }
+    public class ScriptableObject : Object { }
 
     public interface ICanvasRaycastFilter { bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera); }
 
@@ -43,7 +40,6 @@ namespace UnityEngine
     }
 
     public enum WrapMode { Once = 1, Loop = 2, PingPong = 4, Default = 0, ClampForever = 8 }
-    public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
 
     public class AnimationClip : Object
     {
@@ -77,7 +73,6 @@ namespace UnityEngine
             if (c == null) return;
             states[newName] = new AnimationState { name = newName, clip = c, wrapMode = c.wrapMode };
         }
-        public bool Play() { return defaultClip != null && Play(defaultClip.name ?? ""); }
         public bool Play(string name)
         {
             AnimationState s;
@@ -97,9 +92,7 @@ namespace UnityEngine
         }
     }
 
-    public class RuntimeAnimatorController : Object
-    {
-    }
+    public class RuntimeAnimatorController : Object { }
 
     public struct AnimatorStateInfo
     {
@@ -162,17 +155,12 @@ namespace UnityEngine
     public class ParticleSystem : Component
     {
         float startedAt = -1;
-        public float duration { get; set; } = 1f;
-        public bool loop { get; set; }
         public float playbackSpeed { get; set; } = 1;
         public void Play() { Play(true); }
         public void Play(bool withChildren) { startedAt = Time.time; }
-        public void Stop(bool withChildren) { startedAt = -1; }
     }
 
-    public class AudioListener : Behaviour
-    {
-    }
+    public class AudioListener : Behaviour { }
 
     /// <summary>Keeps the clip and settings; "plays" for the clip's length on the stand-in's clock.</summary>
     public class AudioSource : Behaviour
@@ -190,7 +178,6 @@ namespace UnityEngine
         public void Pause() { startedAt = -1; }
     }
 
-
     public class Canvas : Behaviour
     {
         public static void ForceUpdateCanvases() { }
@@ -202,7 +189,6 @@ namespace UnityEngine
         public bool interactable { get; set; } = true;
         public bool ignoreParentGroups { get; set; }
     }
-
 
     public class Rigidbody : Component
     {

@@ -202,7 +202,6 @@ namespace UnityEngine
         public Texture2D texture { get { var t = new Texture2D(2, 2); t.LoadImage(bytes); return t; } }
         public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? ""); }
     }
-
 }
 
 namespace UnityEngine.SceneManagement
@@ -224,7 +223,6 @@ namespace UnityEngine.SceneManagement
     {
         internal static readonly List<Scene> loaded = new List<Scene> { new Scene { handle = 1, sceneName = "Boot" } };
         static int nextHandle = 2;
-        public static Scene GetActiveScene() { return loaded[0]; }
         public static AsyncOperation LoadSceneAsync(string name, LoadSceneMode mode)
         {
             if (mode == LoadSceneMode.Single)

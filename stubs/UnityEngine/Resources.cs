@@ -127,7 +127,6 @@ namespace UnityEngine
     }
 
     public enum TextureFormat { RGB24 = 3, RGBA32 = 4 }
-    public enum RenderTextureFormat { ARGB32 = 0, Depth = 1, Default = 7 }
 
     public class Texture : Object
     {
@@ -162,13 +161,7 @@ namespace UnityEngine
 
     public class Sprite : Object
     {
-        public Texture2D texture { get; private set; } = new Texture2D(2, 2);
         public Rect rect { get; private set; } = new Rect(0, 0, 2, 2);
-        public float pixelsPerUnit { get; private set; } = 100;
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
-        {
-            return new Sprite { texture = texture, rect = rect, name = texture != null ? texture.name : "" };
-        }
     }
 
     public class Shader : Object
@@ -182,17 +175,11 @@ namespace UnityEngine
         public Material(Shader shader) { this.shader = shader; }
         public Material() : this((Shader)null) { }
         public Shader shader { get; set; }
-        public Color color { get; set; } = Color.white;
         public void SetColor(string name, Color c) { props[name] = c; }
         public void SetTexture(string name, Texture t) { props[name] = t; }
     }
 
-    public class Mesh : Object
-    {
-        public Vector3[] vertices { get; set; } = new Vector3[0];
-        public int[] triangles { get; set; } = new int[0];
-        public Vector2[] uv { get; set; } = new Vector2[0];
-    }
+    public class Mesh : Object { }
 
     public class Font : Object { }
 

@@ -42,7 +42,6 @@ namespace UnityEngine.UI
 
     public class Image : MaskableGraphic
     {
-        public enum Type { Simple, Sliced, Tiled, Filled }
         public Sprite sprite { get; set; }
         public float fillAmount { get { return fill; } set { fill = Mathf.Clamp01(value); } }
         float fill = 1;
@@ -81,11 +80,6 @@ namespace UnityEngine.UI
                 }
             return true;
         }
-    }
-
-    public struct Navigation
-    {
-        public enum Mode { None = 0, Horizontal = 1, Vertical = 2, Automatic = 3, Explicit = 4 }
     }
 
     public class Button : Selectable, IPointerClickHandler
@@ -195,7 +189,6 @@ namespace UnityEngine.UI
 
     public class Slider : Selectable
     {
-        public enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
         [Serializable] public class SliderEvent : UnityEvent<float> { }
         public SliderEvent onValueChanged { get; set; } = new SliderEvent();
         float minV, maxV = 1, val;
@@ -213,7 +206,6 @@ namespace UnityEngine.UI
 
     public class Scrollbar : Selectable
     {
-        public enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
         [Serializable] public class ScrollEvent : UnityEvent<float> { }
         public ScrollEvent onValueChanged { get; set; } = new ScrollEvent();
         public int numberOfSteps { get; set; }
@@ -285,9 +277,7 @@ namespace UnityEngine.UI
         public float matchWidthOrHeight { get; set; }
     }
 
-    public abstract class BaseMeshEffect : UIBehaviour
-    {
-    }
+    public abstract class BaseMeshEffect : UIBehaviour { }
     public class Shadow : BaseMeshEffect
     {
         public Color effectColor { get; set; } = new Color(0, 0, 0, 0.5f);
