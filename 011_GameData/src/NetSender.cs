@@ -335,7 +335,7 @@ public class NetSender : Singleton<NetSender>
     }
 
     /// <summary>
-    /// The request has no fields: the server refills every role.
+    /// C2GS_Add_Role_Current_Life_Req has no fields, so the argument is not sent.
     /// </summary>
     public void RequestAddShipBlood(int roleWarShipId)
     {
@@ -726,7 +726,7 @@ public class NetSender : Singleton<NetSender>
     }
 
     /// <summary>
-    /// The session key stays with the client; the login server has confirmed the account to the game server.
+    /// Enter_Game_Req has no field for the session key; the login server has confirmed the account to the game server (CONFORM_SERVER).
     /// </summary>
     public void RequestEnterGameServer(long roleId, string sessionKey)
     {
