@@ -1319,4 +1319,52 @@ public class NetSender : Singleton<NetSender>
         req.mapType = mapType;
         Send(PacketOpcode.BATTLE_RESULT_REQ, req);
     }
+
+    public void RequestSellItem(ItemSlotData item, int itemNum)
+    {
+        rennotia.Pack_Sell_Item_Req req = new rennotia.Pack_Sell_Item_Req();
+        req.itemPack = item.InstantiateToServer();
+        req.itemNum = itemNum;
+        Send(PacketOpcode.C2GS_SELL_ITEM, req);
+    }
+
+    public void RequestOpenItemPackage(ItemSlotData item)
+    {
+        rennotia.Open_ItemPackage_Req req = new rennotia.Open_ItemPackage_Req();
+        req.itemPack = item.InstantiateToServer();
+        Send(PacketOpcode.OPEN_ITEMPACKAGE_REQ, req);
+    }
+
+    public void RequestMergeItem(ItemSlotData formula)
+    {
+        rennotia.C2GS_Combines_Item_Req req = new rennotia.C2GS_Combines_Item_Req();
+        req.itemPack = formula.InstantiateToServer();
+        Send(PacketOpcode.COMBINES_ITEM_REQ, req);
+    }
+
+    public void RequestDecomposeMagic(int magicId)
+    {
+        rennotia.C2GS_Decompose_Magic_Req req = new rennotia.C2GS_Decompose_Magic_Req();
+        req.magicId = magicId;
+        Send(PacketOpcode.DECOMPOSE_MAGIC_REQ, req);
+    }
+
+    public void RequestSaveMagic(List<rennotia.Magic_Slot> slots, int mapType)
+    {
+        rennotia.C2GS_Save_Magic_Slot_Req req = new rennotia.C2GS_Save_Magic_Slot_Req();
+        req.magicSlot.AddRange(slots);
+        req.mapType = mapType;
+        Send(PacketOpcode.SAVE_MAGIC_SLOT_REQ, req);
+    }
+
+    public void C2GSRequestStudy(int subjectId, long buddyId, int buddyType, int buddyReward, int rewardType)
+    {
+        rennotia.C2GS_Subject_Study_Req req = new rennotia.C2GS_Subject_Study_Req();
+        req.subjectId = subjectId;
+        req.inviteBuddyId = buddyId;
+        req.inviteBuddyType = buddyType;
+        req.buddyReward = buddyReward;
+        req.rewardType = rewardType;
+        Send(PacketOpcode.C2GS_SUBJECT_STUDY_REQ, req);
+    }
 }

@@ -85,8 +85,8 @@ public class UI_MagicList : MonoBehaviour
     }
 
     /// <summary>
-    /// Decomposing the current magic is the decompose request (DECOMPOSE_MAGIC_REQ: the magic id),
-    /// which NetSender does not offer yet; its reply comes back through UI_Magic.DecomposeMagicUpdate.
+    /// Decomposing the current magic is the decompose request (DECOMPOSE_MAGIC_REQ: the magic id);
+    /// its reply comes back through UI_Magic.DecomposeMagicUpdate.
     /// </summary>
     public void OnClickDecomposeBtn()
     {
@@ -95,7 +95,7 @@ public class UI_MagicList : MonoBehaviour
             UIWindowMgr.showTips("10056", true);
             return;
         }
-        Debug.LogWarning("UI_MagicList: no NetSender request for decomposing magic " + uiMagic_.currentMagicId);
+        NetSender.Instance.RequestDecomposeMagic(uiMagic_.currentMagicId);
     }
 
     /// <summary>

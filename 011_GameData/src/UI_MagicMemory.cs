@@ -91,8 +91,8 @@ public class UI_MagicMemory : MonoBehaviour
     }
 
     /// <summary>
-    /// Saving is the slot-save request (SAVE_MAGIC_SLOT_REQ: the slots and MapType), which
-    /// NetSender does not offer yet; its reply updates PlayerMagicManager and redraws the screen.
+    /// Saving is the slot-save request (SAVE_MAGIC_SLOT_REQ: the slots and MapType); its
+    /// reply updates PlayerMagicManager and redraws the screen.
     /// </summary>
     public void OnClickSaveMagic()
     {
@@ -104,6 +104,6 @@ public class UI_MagicMemory : MonoBehaviour
                 slots.Add(new rennotia.Magic_Slot() { slotId = slot.SlotId, magicId = slot.MagicId });
             }
         }
-        Debug.LogWarning("UI_MagicMemory: no NetSender request for saving " + slots.Count + " magic slots of bar " + MapType);
+        NetSender.Instance.RequestSaveMagic(slots, MapType);
     }
 }

@@ -67,8 +67,7 @@ public class UI_ShipBag_ShowItem : MonoBehaviour
     }
 
     /// <summary>
-    /// Selling is the sell request (C2GS_SELL_ITEM: the slot and the count), which NetSender does
-    /// not offer yet; its reply refreshes the bag through UI_ShipBag.SellRefreshShipBag.
+    /// Selling is the sell request (C2GS_SELL_ITEM: the slot and the count); its reply refreshes the bag through UI_ShipBag.SellRefreshShipBag.
     /// </summary>
     public void OnClickSellBtn()
     {
@@ -76,11 +75,11 @@ public class UI_ShipBag_ShowItem : MonoBehaviour
         {
             return;
         }
-        Debug.LogWarning("UI_ShipBag_ShowItem: no NetSender request for selling item " + mData.MItemData.BasicData.LogicID);
+        NetSender.Instance.RequestSellItem(mData, 1);
     }
 
     /// <summary>
-    /// A gift pack is opened (OPEN_ITEMPACKAGE_REQ, which NetSender does not offer yet); any other
+    /// A gift pack is opened (OPEN_ITEMPACKAGE_REQ); any other
     /// item is used once on the player.
     /// </summary>
     public void OnClickUseBtn()
@@ -92,7 +91,7 @@ public class UI_ShipBag_ShowItem : MonoBehaviour
         g_item item = GameMgr.inst.g_item_k[mData.MItemData.BasicData.LogicID];
         if (item.Item_Type == (int)ItemTypeEnum.Pack)
         {
-            Debug.LogWarning("UI_ShipBag_ShowItem: no NetSender request for opening pack " + item.Item_ID);
+            NetSender.Instance.RequestOpenItemPackage(mData);
             return;
         }
         UIWindowMgr.showWaiting();

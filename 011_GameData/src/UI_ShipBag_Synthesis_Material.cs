@@ -74,8 +74,7 @@ public class UI_ShipBag_Synthesis_Material : MonoBehaviour
     }
 
     /// <summary>
-    /// Crafting is the combine request (COMBINES_ITEM_REQ: the recipe's slot), which NetSender does
-    /// not offer yet; its reply shows the result through UI_ShipBag.ShowSynthesisSuccess.
+    /// Crafting is the combine request (COMBINES_ITEM_REQ: the recipe's slot); its reply shows the result through UI_ShipBag.ShowSynthesisSuccess.
     /// </summary>
     public void OnClickSynthesisBtn()
     {
@@ -83,6 +82,6 @@ public class UI_ShipBag_Synthesis_Material : MonoBehaviour
         {
             return;
         }
-        Debug.LogWarning("UI_ShipBag_Synthesis_Material: no NetSender request for crafting recipe " + mFormula.MItemData.BasicData.LogicID);
+        NetSender.Instance.RequestMergeItem(mFormula);
     }
 }

@@ -140,8 +140,7 @@ public class UI_Study : MonoBehaviour
 
     /// <summary>
     /// Studying the selected subject with this friend is the study request (C2GS_SUBJECT_STUDY_REQ:
-    /// subject, friend id and type, friend reward and reward type), which NetSender does not offer
-    /// yet.
+    /// subject, friend id and type, friend reward and reward type).
     /// </summary>
     void OnInviteFriend(GS2C_Subject_Get_Buddy_Res.Buddy buddy)
     {
@@ -149,7 +148,7 @@ public class UI_Study : MonoBehaviour
         {
             return;
         }
-        Debug.LogWarning("UI_Study: no NetSender request for studying subject " + currentStudyItem.subjectID + " with " + buddy.buddyId);
+        UIWindowMgr.showWaiting(); NetSender.Instance.C2GSRequestStudy(currentStudyItem.subjectID, buddy.buddyId, buddy.buddyType, buddy.rewardParam, buddy.rewardType);
     }
 
     /// <summary>
