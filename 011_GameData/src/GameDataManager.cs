@@ -19,7 +19,8 @@ public class GameDataManager : MonoBehaviour
     }
 
     public PlayerData MPlayerData = new PlayerData();
-    public PortData MCurrentPortData = new PortData();
+    /// <summary>The current sea area's port: Enter_Port fills it through MCurrentSeaAreaData.</summary>
+    public PortData MCurrentPortData { get { return MCurrentSeaAreaData.MPortData; } }
     public SeaAreaData MCurrentSeaAreaData = new SeaAreaData();
 
     /// <summary>LogicID of the girl on a date, -1 for none.</summary>

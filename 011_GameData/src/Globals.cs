@@ -128,9 +128,14 @@ public class Globals : Singleton<Globals>
             UnityEngine.Object.Destroy(root_);
             root_ = null;
         }
+        // As a reload of the boot scene would, the town scene goes with its windows, and the
+        // tables are read anew when it opens again.
+        UIWindowMgr.Reset();
         Awake();
         if (MGameMgr != null)
         {
+            foreach (System.Reflection.FieldInfo table in typeof(GameMgr).GetFields())
+                if (table.Name.EndsWith("_k")) ((System.Collections.IDictionary)table.GetValue(MGameMgr)).Clear();
             MGameMgr.LoadGameInfo();
         }
     }

@@ -139,6 +139,7 @@ public abstract class NetManager : MonoBehaviour
         // 将当前状态置为'正在联系'
         m_state = ConnectionState.Connecting;
         Singleton<Globals>.Instance.PopupNetworkProblemDlg("6");
+        StartCoroutine(DoConnect(ReconnectDoneProc));
     }
 
 

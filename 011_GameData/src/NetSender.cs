@@ -1095,6 +1095,8 @@ public class NetSender : Singleton<NetSender>
 
     public void RequestPayAddOrder(CommodityData commodity, string channel, string publishChannel)
     {
+        // The commodity being bought: the order's reply and its delivery read it.
+        ShopDataManager.PayCommodityData = commodity;
         rennotia.C2GS_Pay_Add_Order_Req req = new rennotia.C2GS_Pay_Add_Order_Req();
         req.goodId = commodity.ItemID;
         req.channel = channel;

@@ -140,8 +140,8 @@ namespace GameServerStandIn
         }
 
         /// <summary>
-        /// A response of the given type: success code, members filled from the request where name and
-        /// type match, and no null strings (the contracts mark most strings required).
+        /// A response of the given type: success code, members filled from the request where name (or
+        /// its letters, case and underscores aside) and type match, no null strings (the contracts mark most strings required) and no null nested messages.
         /// </summary>
         public static object Answer(Type responseType, object request)
         {
@@ -149,18 +149,41 @@ namespace GameServerStandIn
             if (request != null)
                 foreach (MemberInfo from in Members(request.GetType()))
                 {
-                    MemberInfo to = Members(responseType).FirstOrDefault(m => m.Name == from.Name && MemberType(m) == MemberType(from));
+                    // The same name, else the same letters (email_Id answers as emailId).
+                    MemberInfo to = Members(responseType).Where(m => MemberType(m) == MemberType(from))
+                        .OrderBy(m => m.Name == from.Name ? 0 : 1).FirstOrDefault(m => Letters(m.Name) == Letters(from.Name));
                     if (to != null && CanWrite(to))
                         Set(to, res, Get(from, request));
+                    else if (to != null && Get(to, res) is System.Collections.IList list && Get(from, request) is System.Collections.IList items)
+                        foreach (object item in items) list.Add(item);   // a repeated field: its items
                 }
             foreach (MemberInfo m in Members(responseType))
             {
                 if (m.Name == "errorCode" && MemberType(m) == typeof(int) && CanWrite(m))
                     Set(m, res, Success);
-                else if (MemberType(m) == typeof(string) && CanWrite(m) && Get(m, res) == null)
-                    Set(m, res, string.Empty);
             }
+            Fill(res, 2);
             return res;
+        }
+
+        /// <summary>No null strings, and a nested message left null is an empty one, filled the same
+        /// way a few levels deep, as a server that holds the data sends it.</summary>
+        static void Fill(object message, int depth)
+        {
+            foreach (MemberInfo m in Members(message.GetType()))
+            {
+                Type t = MemberType(m);
+                if (!CanWrite(m) || Get(m, message) != null)
+                    continue;
+                if (t == typeof(string))
+                    Set(m, message, string.Empty);
+                else if (depth > 0 && t.IsClass && t.Assembly == Game && t.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    object nested = Activator.CreateInstance(t);
+                    Fill(nested, depth - 1);
+                    Set(m, message, nested);
+                }
+            }
         }
 
         static IEnumerable<MemberInfo> Members(Type t)
@@ -172,6 +195,7 @@ namespace GameServerStandIn
                 yield return f;
         }
 
+        static string Letters(string name) { return name.Replace("_", "").ToLowerInvariant(); }
         static Type MemberType(MemberInfo m) { return m is PropertyInfo ? ((PropertyInfo)m).PropertyType : ((FieldInfo)m).FieldType; }
         static bool CanWrite(MemberInfo m) { return m is FieldInfo || (((PropertyInfo)m).CanWrite && ((PropertyInfo)m).GetSetMethod() != null); }
         static object Get(MemberInfo m, object o) { return m is PropertyInfo ? ((PropertyInfo)m).GetValue(o) : ((FieldInfo)m).GetValue(o); }

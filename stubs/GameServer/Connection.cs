@@ -77,12 +77,15 @@ namespace GameServerStandIn
             frame[1] = (byte)(size >> 8);
             frame[2] = (byte)opcode;
             frame[3] = (byte)(opcode >> 8);
-            // The client decrypts the headers it receives; the server encrypts them.
-            if (crypt != null)
-                crypt.Encrypt(frame, 0, 4);
             Buffer.BlockCopy(body, 0, frame, 4, body.Length);
+            // The client decrypts the headers it receives; the server encrypts them, in the order
+            // they are written (chat pushes come from other clients' threads).
             lock (stream)
+            {
+                if (crypt != null)
+                    crypt.Encrypt(frame, 0, 4);
                 stream.Write(frame, 0, frame.Length);
+            }
         }
 
         public void Dispose()

@@ -4,6 +4,7 @@
 // answer: the response type NetReceiver registers for the opcode, success code, fields filled from
 // the request where names and types match.
 using System;
+using System.Collections.Generic;
 using rennotia;
 
 namespace GameServerStandIn
@@ -11,13 +12,32 @@ namespace GameServerStandIn
     public sealed class GameServer
     {
         readonly Accounts accounts;
+        readonly Social social = new Social();
+        readonly Battles battles = new Battles();
 
         public GameServer(Accounts accounts)
         {
             this.accounts = accounts;
         }
 
+        readonly HashSet<Connection> links = new HashSet<Connection>();
+
         public void Serve(Connection c)
+        {
+            lock (links) links.Add(c);
+            try { Play(c); }
+            finally { lock (links) links.Remove(c); }
+        }
+
+        /// <summary>Closes every client's link, as a network fault would (the "drop" command; tests).</summary>
+        public void DropAll()
+        {
+            lock (links)
+                foreach (Connection c in links)
+                    c.Dispose();
+        }
+
+        void Play(Connection c)
         {
             Account account = null;
             int opcode;
@@ -72,10 +92,36 @@ namespace GameServerStandIn
                         break;
                     }
                     case PacketOpcode.C2GS_GAME_DATA_REQ:
-                        c.Send(opcode, new Load_Game_Res { errorCode = account != null && account.Role != null ? Codec.Success : Errors.NotLoggedIn });
+                    {
+                        bool loaded = account != null && account.Role != null;
+                        c.Send(opcode, new Load_Game_Res { errorCode = loaded ? Codec.Success : Errors.NotLoggedIn });
+                        // Once the data is in, the server pushes the player's rooms and puts the player
+                        // in the home port (sea 1 of the g_sea table), which brings the client to the
+                        // dormitory.
+                        if (loaded)
+                        {
+                            var rooms = new GS2C_Room_Info_Res { errorCode = Codec.Success };
+                            rooms.roleRoom.Add(new GS2C_Room_Info_Res.Role_Room { apartmentId = HomeApartment, roomId = 1 });
+                            c.Send((int)PacketOpcode.ROOM_INFO_RES, rooms);
+                            c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls(account));
+                            Battles.Loaded(c);
+                            PayShop.Push(c);
+                            c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
+                        }
                         break;
+                    }
+                    case PacketOpcode.C2GS_GIRL_DATING_LIST_REQ:
+                    {
+                        // The places a girl can be dated at: place 1 of her g_dating_place rows, open, three dates left.
+                        var req = (C2GS_Girl_Dating_List_Req)Codec.Deserialize(typeof(C2GS_Girl_Dating_List_Req), body);
+                        var res = new GS2C_Girl_Dating_List_Res { errorCode = Codec.Success };
+                        res.places.Add(new GS2C_Girl_Dating_List_Res.Dating_Place { PlaceId = 1, DatingCount = 3, isExpLock = req.isExpLock, isOpen = true, index = 1 });
+                        c.Send(opcode, res);
+                        break;
+                    }
                     default:
-                        Generic.Answer(c, opcode, body);
+                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                            Generic.Answer(c, opcode, body);
                         break;
                 }
             }
@@ -88,12 +134,44 @@ namespace GameServerStandIn
             return session != null && session.Confirmed ? accounts.Find(roleId) : null;
         }
 
+        /// <summary>The role's girls: the one chosen at role creation (its g_war_ship id), met, not dating.</summary>
+        static Girl_Info_Res Girls(Account account)
+        {
+            var res = new Girl_Info_Res { errorCode = Codec.Success };
+            res.roleGirl.Add(new Role_Girl
+            {
+                roleGirlId = 1,
+                roleGirlBase = new Role_Girl.Role_Girl_Base { GirlId = account.Role.WarshipId, GirlName = string.Empty, GirlRank = 1, GirlMaxRank = 10, girlStatus = true },
+                roleGirlProperty = new Role_Girl.Role_Girl_Property(),
+                roleGirlDating = new Role_Girl.Role_Girl_Dating(),
+                roleGirlFlower = new Role_Girl.Role_Girl_Flower(),
+                // No dream yet (an empty one): the shop and the bag read every girl's dream list.
+                dreamInfo = new Role_Girl.Role_Girl_Dream(),
+            });
+            return res;
+        }
+
+        /// <summary>The apartment every role lives in (a room of level 1).</summary>
+        const int HomeApartment = 1;
+
+        static Sea_Port HomePort()
+        {
+            return new Sea_Port
+            {
+                seaId = 1,
+                seaPortBase = new Sea_Port.Sea_Port_Base { seaName = "Town", portName = "Town" },
+                seaPortFlourish = new Sea_Port.Sea_Port_Flourish { flourishLevel = 1 },
+            };
+        }
+
         static Player_Role PlayerRole(Account account)
         {
             Role r = account.Role;
             return new Player_Role
             {
                 roleId = account.Id,
+                roomId = HomeApartment,
+                playerRoleGirl = new Player_Role.Player_Role_Girl { School_Name = string.Empty },
                 playerRoleBase = new Player_Role.Player_Role_Base
                 {
                     countryId = r.CountryId,

@@ -34,8 +34,9 @@ namespace GameServerStandIn
         sealed class Attempt
         {
             public Account Account;
-            public bool PasswordMatches;
             public Srp6Server Srp;
+            /// <summary>A channel SDK's sign-in was verified on this connection.</summary>
+            public bool ChannelVerified;
         }
 
         public void Serve(Connection c)
@@ -85,6 +86,8 @@ namespace GameServerStandIn
                         break;
                     default:
                         Generic.Answer(c, opcode, body);
+                        // A channel's sign-in is taken as verified (there is no channel server to ask).
+                        attempt.ChannelVerified |= IsChannelVerify(opcode);
                         break;
                 }
             }
@@ -100,26 +103,27 @@ namespace GameServerStandIn
         /// <summary>
         /// The SRP identity is the account name upper-cased and the SRP password the MD5 of the
         /// device string (LSNetManager.RequestLoginChallenge); the plain password travels beside it
-        /// and must be the account's. A guest (whose password is that device string) gets its
-        /// account made on its first login.
+        /// and must be the account's, else the challenge is refused (the client shows the error of a
+        /// refused challenge and stays on UI_Login). A guest (whose password is that device string),
+        /// or the user of a verified channel sign-in, gets its account made on its first login.
         /// </summary>
         void Challenge(Connection c, int opcode, C2LS_Login_Challenge_Req req, Attempt attempt)
         {
             string name = req.accountName ?? string.Empty;
             string device = DeviceString(req.deviceUniqueID ?? string.Empty);
             Account account = accounts.Find(name);
-            if (account == null && device != null && req.password == device && name.Length > 0)
+            if (account == null && device != null && (req.password == device || attempt.ChannelVerified) && name.Length > 0)
                 account = accounts.Register(name, req.password);
-            if (account == null || device == null)
+            bool known = account != null && device != null;
+            if (!known || account.Password != (req.password ?? string.Empty))
             {
-                Console.WriteLine("[login] challenge for unknown account " + name);
+                Console.WriteLine("[login] challenge for " + name + (known ? ": wrong password" : ": unknown account"));
                 attempt.Account = null;
                 attempt.Srp = null;
-                c.Send(opcode, new LS2C_Login_Challenge_Res { errorCode = Errors.AccountUnknown });
+                c.Send(opcode, new LS2C_Login_Challenge_Res { errorCode = known ? Errors.PasswordWrong : Errors.AccountUnknown });
                 return;
             }
             attempt.Account = account;
-            attempt.PasswordMatches = account.Password == (req.password ?? string.Empty);
             attempt.Srp = new Srp6Server(name.ToUpper(), HashUtilities.CalculateMD5Hash(device), Convert.FromHexString(account.Salt));
             c.Send(opcode, new LS2C_Login_Challenge_Res { errorCode = Codec.Success, salt = attempt.Srp.SaltBytes, b = attempt.Srp.BBytes });
         }
@@ -129,8 +133,6 @@ namespace GameServerStandIn
             var res = new LS2C_Login_Proof_New_Res();
             if (attempt.Srp == null || !attempt.Srp.Verify(req.a, req.m1))
                 res.errorCode = Errors.ProofFailed;
-            else if (!attempt.PasswordMatches)
-                res.errorCode = Errors.PasswordWrong;
             else
             {
                 res.errorCode = Codec.Success;
@@ -141,6 +143,14 @@ namespace GameServerStandIn
             Console.WriteLine("[login] proof for " + (attempt.Account != null ? attempt.Account.Name : "?") + ": " + res.errorCode);
             attempt.Srp = null;
             c.Send(opcode, res);
+        }
+
+        static bool IsChannelVerify(int opcode)
+        {
+            foreach (string n in Enum.GetNames(typeof(PacketOpcode)))
+                if (n.StartsWith("CHANNEL_") && n.EndsWith("_VERIFY_REQ") && (int)Enum.Parse(typeof(PacketOpcode), n) == opcode)
+                    return true;
+            return false;
         }
 
         /// <summary>

@@ -2,7 +2,8 @@
 // server for running the client. Not the real servers' code. Both listen on 127.0.0.1 only, in one
 // process that shares the accounts and the login sessions:
 //   dotnet run --project stubs/GameServer -- [--login-port 7001] [--game-port 7002] [--data DIR]
-// The accounts are kept in DIR/accounts.json (default: beside the program).
+// The accounts are kept in DIR/accounts.json (default: beside the program). The line "drop" on
+// stdin closes every game client's link, as a network fault would.
 using System;
 using System.IO;
 using System.Net;
@@ -35,6 +36,11 @@ namespace GameServerStandIn
             }
             var servers = Start(loginPort, gamePort, Path.Combine(data, "accounts.json"));
             Console.WriteLine("login server on 127.0.0.1:" + servers.LoginPort + ", game server on 127.0.0.1:" + servers.GamePort + " (Ctrl+C stops)");
+            Task.Run(() =>
+            {
+                for (string line; (line = Console.ReadLine()) != null;)
+                    if (line.Trim() == "drop") servers.Game.DropAll();
+            });
             var stop = new ManualResetEvent(false);
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
             stop.WaitOne();
@@ -55,7 +61,7 @@ namespace GameServerStandIn
             var loginServer = new LoginServer(accounts, gamePort);
             Accept(login, "login", loginServer.Serve);
             Accept(game, "game", gameServer.Serve);
-            return new Running(login, game);
+            return new Running(login, game) { Game = gameServer };
         }
 
         static void Accept(TcpListener listener, string name, Action<Connection> serve)
@@ -91,6 +97,8 @@ namespace GameServerStandIn
                 this.login = login;
                 this.game = game;
             }
+
+            public GameServer Game { get; init; }
 
             public int LoginPort { get { return ((IPEndPoint)login.LocalEndpoint).Port; } }
             public int GamePort { get { return ((IPEndPoint)game.LocalEndpoint).Port; } }

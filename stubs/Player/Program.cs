@@ -94,6 +94,19 @@ public static class PlayerShell
         town.UIWindow.name = "UIWindows";
         if (town.UIDormitory != null) Object.DestroyImmediate(town.UIDormitory.gameObject);   // a prefab, not a child
         town.UIDormitory = Resources.Load<GameObject>("UI_Dormitory").GetComponent<UI_Dormitory>();
+        // That prefab's inspector values: a function button of each type, and plain (untranslated)
+        // labels for the player's name, level and experience.
+        foreach (UI_Dormitory.EFunctionButtonType type in Enum.GetValues(typeof(UI_Dormitory.EFunctionButtonType)))
+        {
+            if (type.ToString().EndsWith("Begin") || type.ToString().EndsWith("End")) continue;   // range marks, not buttons
+            var button = town.UIDormitory.transform.Find(type.ToString()).gameObject.AddComponent<MainFunctionBtn>();
+            button.BtnType = type;
+            town.UIDormitory.FunctionBtn.Add(button);
+        }
+        town.UIDormitory.uitextName.translate = town.UIDormitory.uitextLevel.translate = town.UIDormitory.percent.translate = false;
+        // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
+        foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
+            Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name

@@ -250,6 +250,11 @@ namespace UnityEngine
                 HashSet<FieldInfo> prefabs = PrefabFields(c.GetType());
                 foreach (FieldInfo f in SerializedFields(c.GetType()))
                 {
+                    Array sized = f.GetValue(c) as Array;
+                    // An array the code sizes itself holds as many parts in the prefab.
+                    if (sized != null && sized.Rank == 1 && IsUnityObjectType(f.FieldType.GetElementType()))
+                        for (int i = 0; i < sized.Length; i++)
+                            if (sized.GetValue(i) == null) sized.SetValue(Blank(f.FieldType.GetElementType(), f.Name + i, c), i);
                     if (f.GetValue(c) != null) continue;
                     object v = prefabs.Contains(f) ? BlankPrefab(f.FieldType, f.Name) : Blank(f.FieldType, f.Name, c);
                     if (v != null) f.SetValue(c, v);
@@ -331,6 +336,9 @@ namespace UnityEngine
                     // A scene-level manager that already stands as a root is what the scene would have referenced.
                     MonoBehaviour found = behaviours.FirstOrDefault(b => b.GetType() == t && !b.destroyed && !b.gameObject.isAsset && b.transform.parent == null);
                     if (found != null) return found;
+                    // A reference to the window or panel that holds this part is wired to that holder.
+                    for (Transform up = owner.transform.parent; up != null; up = up.parent)
+                        if (up.gameObject.GetComponentRaw(t) != null) return up.gameObject.GetComponentRaw(t);
                 }
                 return NewChild(owner, fieldName).gameObject.AddComponent(t);
             }
@@ -392,6 +400,8 @@ namespace UnityEngine
             clone.transform.localRotation = srcGo.transform.localRotation;
             clone.transform.localScale = srcGo.transform.localScale;
             if (parent != null) clone.transform.SetParent(parent, worldPositionStays);
+            // Fields the bound left null in the template are wired in the copy, as the prefab would hold them.
+            foreach (Object o in map.Values.ToArray()) if (o is MonoBehaviour) FillFields((Component)o);
             SetAsset(clone, false);
             Activate(clone);
             return map[original];

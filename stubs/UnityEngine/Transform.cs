@@ -45,7 +45,12 @@ namespace UnityEngine
         }
         static float Div(float a, float b) { return b == 0 ? a : a / b; }
 
-        public Transform GetChild(int index) { return children[index]; }
+        /// <summary>A missing child is created blank, as the prefab would have held it.</summary>
+        public Transform GetChild(int index)
+        {
+            while (index >= children.Count && index < 16) new GameObject(name + "_" + children.Count, gameObject.isAsset).transform.SetParent(this, false);
+            return children[index];
+        }
         public void SetSiblingIndex(int index)
         {
             if (parentValue == null) return;

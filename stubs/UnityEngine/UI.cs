@@ -66,8 +66,8 @@ namespace UnityEngine.UI
         bool interactableValue = true;
         public bool interactable { get { return interactableValue; } set { interactableValue = value; } }
         Graphic target;
-        /// <summary>Unset, it is the Graphic on the same object, as the editor wires it.</summary>
-        public Graphic targetGraphic { get { return target ?? (target = gameObject.GetComponentRaw(typeof(Graphic)) as Graphic); } set { target = value; } }
+        /// <summary>Unset, it is the Graphic on the same object (an Image if none), as the editor wires it.</summary>
+        public Graphic targetGraphic { get { return target ?? (target = gameObject.GetComponentRaw(typeof(Graphic)) as Graphic ?? gameObject.AddComponent<Image>()); } set { target = value; } }
         /// <summary>Interactable unless switched off here or by a CanvasGroup above it.</summary>
         public virtual bool IsInteractable()
         {

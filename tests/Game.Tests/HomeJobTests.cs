@@ -1,0 +1,81 @@
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+/// <summary>Jobs 4–6 of issue 8 against the server stand-in: first login to the home screen,
+/// staying connected, a channel build's login.</summary>
+[Collection("Game")]
+public class HomeJobTests
+{
+    readonly GameFixture game;
+    public HomeJobTests(GameFixture game) { this.game = game; }
+
+    static bool Open<T>() where T : MonoBehaviour
+    {
+        T window = UIWindowMgr.GetUIWindow<T>();
+        return window != null && window.gameObject.activeInHierarchy;
+    }
+
+    [Fact]
+    public void FirstLoginCreatesTheRoleAndShowsHome()
+    {
+        GameFixture.ToLogin();
+        game.FirstLogin("Alice");
+
+        UI_Dormitory home = Globals.Instance.UISTown.MUIDormitory;
+        Assert.True(home.gameObject.activeInHierarchy);
+        Assert.False(Open<UI_CreatRole>());
+        Assert.False(Open<UI_Login>());
+        Assert.Equal("Alice", home.uitextName.textComp.text);
+        Assert.Equal("1", home.uitextLevel.textComp.text);
+        Assert.Equal(1, Globals.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID);
+    }
+
+    /// <summary>The heartbeat finds the dropped link; the client connects again, enters with its
+    /// session and reloads its data, and the heartbeat then keeps the new link.</summary>
+    [Fact]
+    public void DroppedLinkReconnectsAndReloads()
+    {
+        game.AtHome();
+        GSNetManager gs = Globals.Instance.MGSNetManager;
+        var rooms = Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic;
+        rooms.Clear();
+        GameDefines.gReconnectEnterGame = false;
+
+        game.Servers.Game.DropAll();
+        GameFixture.Frames(1500, () => rooms.Count > 0);
+        Assert.True(GameDefines.gReconnectEnterGame);
+        Assert.NotEmpty(rooms);
+
+        GameDefines.gReconnectEnterGame = false;
+        GameFixture.Frames(1000);
+        Assert.False(GameDefines.gReconnectEnterGame);
+        Assert.True(gs.Connected && gs.HasEnterGS);
+    }
+
+    /// <summary>An Oppo build: the SDK's sign-in, the channel verify at the login server, then the
+    /// login goes on to the game server, where the new channel user creates a role.</summary>
+    [Fact]
+    public void ChannelBuildLogsInThroughTheSdk()
+    {
+        OutputVersionDefs build = GameDefines.OutputVerDefs;
+        string channel = ChannelSdk.Channel.Id;
+        try
+        {
+            GameDefines.OutputVerDefs = OutputVersionDefs.Android_Oppo;
+            ChannelSdk.Channel.Id = "Android_Oppo";
+            GameFixture.ToLogin(restart: true);
+            GameFixture.Run("click UIWindows/UI_Login/ChannelLoginBtn");
+
+            Assert.Equal(ChannelSdk.Channel.TestUser, Globals.Instance.MGameDataManager.MPlayerData.OppoSsoid);
+            Assert.True(Globals.Instance.MGSNetManager.HasEnterGS);
+            Assert.True(Open<UI_CreatRole>());
+        }
+        finally
+        {
+            GameDefines.OutputVerDefs = build;
+            ChannelSdk.Channel.Id = channel;
+        }
+    }
+}

@@ -1,0 +1,203 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests;
+
+/// <summary>The home hub's and the girls' jobs (sections B and C of the jobs list) against the
+/// server stand-in, from the home screen of a logged-in player.</summary>
+[Collection("Game")]
+public class HubGirlJobTests
+{
+    readonly GameFixture game;
+    public HubGirlJobTests(GameFixture game) { this.game = game; }
+
+    /// <summary>The girl the role was created with (UI_CreatRole's choice).</summary>
+    const int FirstGirl = 1217001000;
+
+    static T Window<T>() where T : MonoBehaviour
+    {
+        T window = UIWindowMgr.GetUIWindow<T>();
+        return window != null && window.gameObject.activeInHierarchy ? window : null;
+    }
+
+    /// <summary>Yes on the confirmation box, when it is showing.</summary>
+    static void Confirm()
+    {
+        if (UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.activeSelf)
+            GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes");
+    }
+
+    /// <summary>The home screen with no window over it.</summary>
+    UI_Dormitory Home()
+    {
+        foreach (MonoBehaviour w in new MonoBehaviour[] { Window<UI_Girl>(), Window<UI_DormitoryChoose>(), Window<UI_Pot>(),
+                     Window<UI_DormitoryChangeGirl>(), Window<UI_PlayerTipsCg>(), Window<UI_PowerLove>() })
+            if (w != null) UIWindowMgr.close(w, true);
+        UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.SetActive(false);
+        PlayerShell.RunUntilIdle();
+        Globals.Instance.MGameDataManager.mCurDatingGirlID = -1;
+        return game.AtHome();
+    }
+
+    /// <summary>Job 11: a function button opens its window over the home screen, which hides; the
+    /// window's exit shows home again.</summary>
+    [Fact]
+    public void HomeHidesUnderAWindowAndComesBackWhenItCloses()
+    {
+        UI_Dormitory home = Home();
+        GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn");
+        Assert.NotNull(Window<UI_Girl>());
+        Assert.False(home.gameObject.activeSelf);
+
+        GameFixture.Run("click UIWindows/UI_Girl/buttonExit");
+        Assert.Null(Window<UI_Girl>());
+        Assert.True(home.gameObject.activeSelf);
+    }
+
+    /// <summary>Job 20: the girls' list holds the role's girl from the server, selected, with her intimacy bar.</summary>
+    [Fact]
+    public void GirlListSelectsTheRolesGirl()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn");
+        UI_Girl girls = Window<UI_Girl>();
+        GirlItem item = Assert.Single(girls.girlGrid.GetComponentsInChildren<GirlItem>());
+        Assert.Equal(FirstGirl, item.girldata.BasicData.LogicID);
+        Assert.True(item.toggle.isOn);
+        Assert.Equal(FirstGirl, girls.CurrentGirlId);
+        Assert.Contains("/ 100", girls.textInitmacyMax.text);
+    }
+
+    /// <summary>Job 21: the date button lists the girl's places; choosing one and confirming dials
+    /// her, and the server's answer marks her as the girl being dated.</summary>
+    [Fact]
+    public void DatingListsThePlacesAndDialsTheGirl()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn", "click UIWindows/UI_Girl/buttonDate");
+        GirlDate date = Window<UI_Girl>().MGirlDate;
+        Assert.True(date.gameObject.activeInHierarchy);
+        DatePlaceItem place = Assert.Single(date.GetComponentsInChildren<DatePlaceItem>());
+
+        place.Btn.onClick.Invoke();
+        Confirm();
+        Assert.Equal(FirstGirl, Globals.Instance.MGameDataManager.mCurDatingGirlID);
+    }
+
+    /// <summary>Job 13: the activity button asks for the activity list; the answer opens the activity panel.</summary>
+    [Fact]
+    public void ActivityButtonOpensTheActivityList()
+    {
+        UI_Dormitory home = Home();
+        home.CloseActivtyInfo();
+        GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn");
+        Assert.True(home.ActivityInfo.activeSelf);
+    }
+
+    /// <summary>Job 14: the daily tasks and the liveness rewards; the reward the liveness reaches is lit and claimed.</summary>
+    [Fact]
+    public void DailyTasksShowAndClaimAReachedReward()
+    {
+        UI_Dormitory home = Home();
+        GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/DailyRewardBtn");
+        UI_DailyTask daily = home.DailyRewardInfo;
+        Assert.True(daily.gameObject.activeInHierarchy);
+        Assert.Single(daily.grid.GetComponentsInChildren<DailyTaskItem>());
+        Assert.True(daily.item1.light.gameObject.activeSelf);
+
+        daily.item1.OnclickIcon();
+        PlayerShell.RunUntilIdle();
+        Assert.False(daily.item1.light.gameObject.activeSelf);
+    }
+
+    /// <summary>A place with no dates left is refused on the client: no dial is sent.</summary>
+    [Fact]
+    public void DatingPlaceWithNoDatesLeftIsNotDialled()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn", "click UIWindows/UI_Girl/buttonDate");
+        DatePlaceItem place = Assert.Single(Window<UI_Girl>().MGirlDate.GetComponentsInChildren<DatePlaceItem>());
+        place.countLeft = 0;
+
+        place.Btn.onClick.Invoke();
+        Confirm();
+        Assert.Equal(-1, Globals.Instance.MGameDataManager.mCurDatingGirlID);
+    }
+
+    /// <summary>Job 15: the apartments screen lists the player's apartment, selected; moving there
+    /// saves it as home and the server's answer closes the screen.</summary>
+    [Fact]
+    public void ApartmentsListTheHomeAndMoveBackToIt()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/ButtonChangeHouse/Btn");
+        UI_DormitoryChoose choose = Window<UI_DormitoryChoose>();
+        HouseItem house = Assert.Single(choose.HouseItenGrid.GetComponentsInChildren<HouseItem>());
+        Assert.True(house.ChoiceTog.isOn);
+        Assert.True(house.Purchased.gameObject.activeSelf);
+
+        GameFixture.Run("click UIWindows/UI_DormitoryChoose/ButtonGoto");
+        Assert.Null(Window<UI_DormitoryChoose>());
+        Assert.Equal(house.ApartmentId, Globals.Instance.MGameDataManager.MPlayerData.CurrentApartId);
+    }
+
+    /// <summary>Job 18: the pots screen asks for the pot list and builds a pot for each apartment.</summary>
+    [Fact]
+    public void PotsListAPotForEachApartment()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/ButtonPot/Btn");
+        UI_Pot pots = Window<UI_Pot>();
+        Assert.Equal(GameMgr.inst.g_room_k.Count, pots.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>().Length);
+    }
+
+    /// <summary>Job 16: the invite screen lists the girls; inviting takes an invitation from the bag
+    /// and intimacy level 2, so a new role's invite is refused before any request and the screen stays open.</summary>
+    [Fact]
+    public void InviteListsTheGirlsAndNeedsAnInvitation()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/ButtonInvite/Btn");
+        UI_DormitoryChangeGirl invite = Window<UI_DormitoryChangeGirl>();
+        InviteGirlItem girl = Assert.Single(invite.GetComponentsInChildren<InviteGirlItem>());
+        Assert.True(girl.toggle.isOn);
+
+        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonInvite");
+        Confirm();
+        Assert.NotNull(Window<UI_DormitoryChangeGirl>());
+    }
+
+    /// <summary>Job 19: the phone opens on the tips the server has pushed, here none.</summary>
+    [Fact]
+    public void PhoneOpensOnTheTips()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn");
+        UI_PlayerTipsCg phone = Window<UI_PlayerTipsCg>();
+        Assert.True(phone.TaskTipsInfo.activeSelf);
+        Assert.True(phone.NoInfo.activeSelf);
+        Assert.False(phone.TaskBtns.activeSelf);
+    }
+
+    /// <summary>Job 23: the power-love screen lists the girls.</summary>
+    [Fact]
+    public void PowerLoveListsTheGirls()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn", "click UIWindows/UI_Girl/PowerLoveBtn");
+        UI_PowerLove love = Window<UI_PowerLove>();
+        Assert.Single(love.GirlGroup.GetComponentsInChildren<Toggle>());
+    }
+
+    /// <summary>Job 25: the story button asks for the seen CGs; the answer opens the story gallery.</summary>
+    [Fact]
+    public void StoryButtonOpensTheGallery()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn", "click UIWindows/UI_Girl/StoryBtn");
+        UI_GirlStory story = Window<UI_Girl>().MUIGirlStory;
+        Assert.True(story.gameObject.activeSelf);
+        Assert.NotEmpty(story.GirlGridTrans.GetComponentsInChildren<GirlStoryPrefab>());
+    }
+}

@@ -1,0 +1,75 @@
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+/// <summary>Jobs 1–3 of issue 8 (boot, register and log in, guest login) and issue 7's login →
+/// enter game sequence, from UI_Login against the server stand-in.</summary>
+[Collection("Game")]
+public class LoginJobTests
+{
+    const string Login = "UIWindows/UI_Login/";
+
+    static bool Open<T>() where T : MonoBehaviour
+    {
+        T window = UIWindowMgr.GetUIWindow<T>();
+        return window != null && window.gameObject.activeInHierarchy;
+    }
+
+    /// <summary>Player command lines; none may miss its control.</summary>
+    static void Run(params string[] lines) => Assert.Equal("", GameFixture.Run(lines));
+
+    static void LogIn(string account, string password) =>
+        Run("click " + Login + "LoginInfoBtn", "type " + Login + "LoginAccount " + account, "type " + Login + "LoginPassWord " + password, "click " + Login + "StartGameBtn");
+
+    static void Register(string account, string password) =>
+        Run("click " + Login + "RegisterInfoBtn", "type " + Login + "RegisterAccount " + account, "type " + Login + "RegisterPassWord " + password,
+            "type " + Login + "ConfirmPassWord " + password, "click " + Login + "RegisterBtn");
+
+    static string Error(int code) => Localization.findErrorCode(code.ToString());
+
+    [Fact]
+    public void BootOpensLoginWithTheServersListAndNotices()
+    {
+        GameFixture.ToLogin();
+        UI_Login login = UIWindowMgr.GetUIWindow<UI_Login>();
+        Assert.Equal("Local", login.selectServerBtnName.text);
+        Assert.True(login.NoticeInfo.activeInHierarchy);
+        Assert.Contains("stand-in login server", login.NoticeContect.text);
+    }
+
+    [Fact]
+    public void RegisteredAccountLogsInAndBadInputIsRefused()
+    {
+        GameFixture.ToLogin();
+        Register("login1", "secret1");
+        Assert.True(Globals.Instance.MGSNetManager.HasEnterGS);
+        Assert.True(Open<UI_CreatRole>());
+
+        GameFixture.ToLogin();
+        Run("click " + Login + "SelectServerBtn", "click " + Login + "ServerScrollListGrid/ServerBtn1/buttonServer");
+        UIText tip = UIWindowMgr._inst.Tips.ErrorTips.content;
+        Register("login1", "other12");
+        Assert.Equal(Error(GameServerStandIn.Errors.AccountTaken), tip.text);
+        LogIn("", "secret1");
+        Assert.Equal("21014", tip.text);
+        LogIn("login1", "wrong12");
+        Assert.Equal(Error(GameServerStandIn.Errors.PasswordWrong), tip.text);
+        Assert.True(Open<UI_Login>());
+        Assert.False(Globals.Instance.MGSNetManager.HasEnterGS);
+
+        LogIn("login1", "secret1");
+        GSNetManager gs = Globals.Instance.MGSNetManager;
+        Assert.True(gs.Connected && gs.HasEnterGS);
+        Assert.True(Open<UI_CreatRole>());
+    }
+
+    [Fact]
+    public void GuestLogsInWithItsDeviceAccount()
+    {
+        GameFixture.ToLogin();
+        Run("click " + Login + "VisitorBtn");
+        GSNetManager gs = Globals.Instance.MGSNetManager;
+        Assert.True(gs.Connected && gs.HasEnterGS);
+    }
+}
