@@ -1,13 +1,13 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
-// server for running the client. Not the real servers' code. This file: the fights, which the
-// generic answer cannot play (the client only replays the steps the server sends): a stage fight
-// or an arena challenge is a plain exchange of blows, the role striking first, until one side falls;
-// the arena ranking is the role and three rivals ranked just above it; each challenge is logged and
-// can be played back. A role has one stage open,
-// building 101 (map 1) of the g_building table, whose map is a start, a fight with monster 1001 of
-// g_battle_npc and an end; its base attributes and VIP state are pushed with the game data. Spells:
-// synthesising one the role lacks gives it at level 1 rank 1; advancing raises its level, upgrading
-// its rank.
+// server for running the client. Not the real servers' code. This file: the fights and spells, which
+// the generic answer cannot play (the client only replays the steps the server sends). A stage fight
+// or an arena challenge is a plain exchange of blows, the role striking first, until one side falls.
+// The arena ranking is the role and three rivals ranked just above it; each challenge is logged and
+// can be played back. A role has one stage open, building 101 (map 1) of the g_building table, whose
+// map is a start, a fight with monster 1001 of g_battle_npc and an end, and one cleared (102, which
+// can be swept); its base attributes and VIP
+// state are pushed with the game data. Synthesising a spell the role lacks gives it at level 1 rank
+// 1; advancing raises its level, upgrading its rank.
 using System;
 using System.Collections.Generic;
 using rennotia;
@@ -16,7 +16,7 @@ namespace GameServerStandIn
 {
     public sealed class Battles
     {
-        const int RoleHp = 120, RoleMp = 60, RoleBlow = 25, FreeChallenges = 5, Stage = 101, Monster = 1001, NotAllowed = 10001;
+        const int RoleHp = 120, RoleMp = 60, RoleBlow = 25, FreeChallenges = 5, Stage = 101, ClearedStage = 102, Monster = 1001, NotAllowed = 10001;
 
         /// <summary>Each role's arena rank (a new role starts at 11).</summary>
         readonly Dictionary<long, int> ranks = new Dictionary<long, int>();
@@ -62,6 +62,14 @@ namespace GameServerStandIn
                             spell = null;
                         c.Send(opcode, spell == null ? new GS2C_Combines_Magic_Res { errorCode = NotAllowed, magicId = req.magicId, reqType = req.reqType }
                             : new GS2C_Combines_Magic_Res { errorCode = Codec.Success, magicId = req.magicId, magicLv = spell[0], magicRank = spell[1], reqType = req.reqType });
+                        return true;
+                    }
+                    case PacketOpcode.CHEST_OPEN_REQ:
+                    {
+                        // The chest's kind comes back as the reply's source (5: a stage's or a sweep's
+                        // last chest), which tells the client whose chest it is; it holds nothing.
+                        var req = (C2GS_Chest_Open_Req)Codec.Deserialize(typeof(C2GS_Chest_Open_Req), body);
+                        c.Send(opcode, new GS2C_Chest_Open_Res { errorCode = Codec.Success, fromType = req.chestType });
                         return true;
                     }
                     case PacketOpcode.C2GS_BATTLE_REQ:
@@ -121,6 +129,7 @@ namespace GameServerStandIn
             c.Send((int)PacketOpcode.VIP_GET_PLAYER_INFO_REQ, new GS2C_Vip_Get_Player_Res { errorCode = Codec.Success });
             var stages = new GS2C_Building_Position_Res { errorCode = Codec.Success };
             stages.buildingPosition.Add(new GS2C_Building_Position_Res.Building_Position { buildingId = Stage, currentMapid = 1, showMapid = 1 });
+            stages.buildingPosition.Add(new GS2C_Building_Position_Res.Building_Position { buildingId = ClearedStage, currentMapid = 0, showMapid = 1 });
             c.Send((int)PacketOpcode.BUILDING_POSITION_REQ, stages);
             var attributes = new GS2C_Magic_Attribute_Info_Res.Magic_Attritube { att = RoleBlow, spe = 20, hp = RoleHp, mp = RoleMp };
             c.Send((int)PacketOpcode.MAGIC_ATTRIBUTE_RES, new GS2C_Magic_Attribute_Info_Res { errorCode = Codec.Success, type = 1, Attribute = attributes });
