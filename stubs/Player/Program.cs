@@ -104,6 +104,11 @@ public static class PlayerShell
             town.UIDormitory.FunctionBtn.Add(button);
         }
         town.UIDormitory.uitextName.translate = town.UIDormitory.uitextLevel.translate = town.UIDormitory.percent.translate = false;
+        // Labels the code fills with finished text are plain (untranslated) in their prefabs too.
+        var login = Resources.Load<GameObject>("Scenes/UI_Login").GetComponent<UI_Login>();
+        login.AccountText.translate = login.NoticeContect.translate = login.MNoticeItem.TileText.translate = false;
+        Resources.Load<GameObject>("Scenes/UI_CreatRole").GetComponent<UI_CreatRole>().title.translate = false;
+        foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);
