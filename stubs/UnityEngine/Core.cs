@@ -225,6 +225,9 @@ namespace UnityEngine
         static bool IsSerialized(FieldInfo f)
         {
             if (f.IsStatic || f.IsInitOnly || f.IsLiteral || f.IsDefined(typeof(NonSerializedAttribute), false)) return false;
+            // Unity serializes no dictionaries, sets or other generic collections but List<T>: a copy
+            // keeps its own, as its field initializer made it.
+            if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() != typeof(List<>)) return false;
             return f.IsPublic || f.IsDefined(typeof(SerializeField), true);
         }
 

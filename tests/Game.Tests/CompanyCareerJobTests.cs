@@ -1,0 +1,154 @@
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+/// <summary>The company jobs and the career and competitive activities (sections H and I of the
+/// jobs list) from the home screen of a logged-in player, against the server stand-in.</summary>
+[Collection("Game")]
+public class CompanyCareerJobTests
+{
+    readonly GameFixture game;
+    public CompanyCareerJobTests(GameFixture game) { this.game = game; }
+
+    static T Open<T>() where T : MonoBehaviour
+    {
+        T window = UIWindowMgr.GetUIWindow<T>();
+        return window != null && window.gameObject.activeInHierarchy ? window : null;
+    }
+
+    /// <summary>Frames until the window is open (bounded); the exceptions the frames raised.</summary>
+    static T Await<T>() where T : MonoBehaviour
+    {
+        int before = PlayerLoop.Exceptions.Count;
+        GameFixture.Frames(1500, () => Open<T>() != null);
+        GameFixture.Frames(30);
+        Assert.True(PlayerLoop.Exceptions.Count == before, string.Join("\n", PlayerLoop.Exceptions.Skip(before)));
+        T window = Open<T>();
+        Assert.True(window != null, typeof(T).Name + " is not open");
+        return window;
+    }
+
+    /// <summary>The home screen with none of these jobs' windows over it.</summary>
+    void Home()
+    {
+        foreach (MonoBehaviour w in new MonoBehaviour[] { Open<UI_Company>(), Open<UI_CompanyRank>(), Open<UI_Work>(), Open<UI_Study>(),
+                     Open<UI_FlowerShop>(), Open<UI_Stage>(), Open<UI_PageantAudition>() })
+            if (w != null) UIWindowMgr.close(w, true);
+        GameFixture.Frames(10);
+        game.AtHome();
+    }
+
+    /// <summary>What the tip on screen (the ErrorTips notice) was given: a text, or a key it translates.</summary>
+    static string Tip() => UIWindowMgr._inst.Tips.ErrorTips.content.text;
+
+    [Fact]
+    public void CompanyOffersTheJoinViewToAPlayerWithoutOneAndListsCompanies()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/BottomGongsi/Btn");
+        UI_Company company = Await<UI_Company>();
+        Assert.True(company.Join.gameObject.activeSelf);
+        Assert.False(company.CompanyDetail.activeSelf);
+
+        company.Join.OnclickJoinCompanyBtn();
+        GameFixture.Frames(1500, () => company.Join.JoinCompany.activeSelf);
+        Assert.True(company.Join.JoinCompany.activeSelf);
+    }
+
+    /// <summary>A company needs a name and the diamonds it costs (system property 62, 100) before
+    /// the player is asked to confirm; the server's success brings tip 26707.</summary>
+    [Fact]
+    public void CreatingACompanyNeedsANameAndItsCostInDiamonds()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/BottomGongsi/Btn");
+        UI_CompanyJoin join = Await<UI_Company>().Join;
+        GameObject confirm = UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon;
+        confirm.SetActive(false);
+        ref int diamonds = ref Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond;
+
+        join.InputCompanyName.text = "";
+        join.CreateCompanyBtn();
+        Assert.Equal(Localization.findLocText("26673"), Tip());
+
+        join.InputCompanyName.text = "Acme";
+        diamonds = 99;
+        join.CreateCompanyBtn();
+        Assert.Equal(Localization.findErrorCode("50004"), Tip());
+        Assert.False(confirm.activeSelf);
+
+        diamonds = 100;
+        join.CreateCompanyBtn();
+        Assert.True(confirm.activeSelf);
+        GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes");
+        Assert.Equal("26707", Tip());
+    }
+
+    [Fact]
+    public void CompanyRankingOpensOnTheServersAnswer()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/BottomGongsi/Btn");
+        Await<UI_Company>().CompanyMain.OnclickCompanyRank();
+        Await<UI_CompanyRank>();
+    }
+
+    [Fact]
+    public void WorkOpensOnTheServersJobsAndCompanyJobsNeedACompany()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/ButtonWork/Btn");
+        UI_Work work = Await<UI_Work>();
+
+        work.OnclickCompanyWork();
+        Assert.Equal("26729", Tip());
+    }
+
+    [Fact]
+    public void StudyOpensOnTheServersSubjects()
+    {
+        Home();
+        PlayerData player = Globals.Instance.MGameDataManager.MPlayerData;
+        player.playerSubjectList = null;
+        GameFixture.Run("click UI_Dormitory/ButtonStudy/Btn");
+        Await<UI_Study>();
+        Assert.NotNull(player.playerSubjectList);
+    }
+
+    [Fact]
+    public void FlowerShopShowsItsRankAndOrders()
+    {
+        Home();
+        GameFixture.Run("click UI_Dormitory/BottomGongsi/Btn");
+        Await<UI_Company>().OpenFlowerShop();
+        UI_FlowerShop shop = Await<UI_FlowerShop>();
+        Assert.Equal("1", shop.GradeText.text);
+        Assert.True(shop.AllCompletedObj.activeSelf);
+    }
+
+    [Fact]
+    public void ModelRoundShowsTheThemeAndTheAuditionsLeft()
+    {
+        Home();
+        NetSender.Instance.RequestModelRoundList();
+        UI_Stage_Start start = Await<UI_Stage>().Startpanel;
+        Assert.True(start.gameObject.activeSelf);
+        Assert.Equal("Spring", start.ThemeName.text);
+        Assert.Equal("3/3", start.RemainingNum.text);
+    }
+
+    [Fact]
+    public void PageantOpensOnItsStageAndJoinsTheAuditions()
+    {
+        Home();
+        NetSender.Instance.RequestPageant();
+        UI_PageantAudition pageant = Await<UI_PageantAudition>();
+        Assert.True(pageant.StartShow.activeSelf);
+        Assert.False(pageant.ChooseGirl.activeSelf);
+
+        pageant.OnClickButtonJoin();
+        GameFixture.Frames(1500, () => pageant.ChooseGirl.activeSelf);
+        Assert.True(pageant.ChooseGirl.activeSelf);
+    }
+}
