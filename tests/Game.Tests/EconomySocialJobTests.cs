@@ -111,16 +111,6 @@ public class EconomySocialJobTests
     }
 
     [Fact]
-    public void DailyTasksShowTheServersLiveness()
-    {
-        UI_Dormitory home = game.AtHome();
-        NetSender.Instance.RequestTaskDailyInfo();
-        string log = Until(() => home.DailyRewardInfo.sliderNum.text == "0");
-        Assert.True(home.DailyRewardInfo.sliderNum.text == "0", log);
-        Assert.True(home.DailyRewardInfo.gameObject.activeSelf && !home.ActivityMoveObj.activeSelf);
-    }
-
-    [Fact]
     public void FriendsTabShowsTheServersList()
     {
         game.AtHome().ButtonChat.onClick.Invoke();

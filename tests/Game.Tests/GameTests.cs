@@ -25,6 +25,12 @@ public class GameTests
         var empty = new[] { "g_loc_text", "g_error_code", "g_identity", "g_item", "g_task" }
             .Where(t => ((System.Collections.IDictionary)typeof(GameMgr).GetField(t + "_k").GetValue(GameMgr.inst)).Count == 0);
         Assert.Empty(empty);
+        // Job 1's end: UI_Login holds the login server's list and its notices.
+        GameFixture.ToLogin();
+        UI_Login login = UIWindowMgr.GetUIWindow<UI_Login>();
+        Assert.Equal("Local", login.selectServerBtnName.text);
+        Assert.True(login.NoticeInfo.activeInHierarchy);
+        Assert.Contains("stand-in login server", login.NoticeContect.text);
     }
 
     [Fact]

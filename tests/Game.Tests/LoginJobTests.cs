@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-/// <summary>Jobs 1–3 of issue 8 (boot, register and log in, guest login) and issue 7's login →
+/// <summary>Jobs 2–3 of issue 8 (register and log in, guest login; job 1, boot, is in GameTests) and issue 7's login →
 /// enter game sequence, from UI_Login against the server stand-in.</summary>
 [Collection("Game")]
 public class LoginJobTests
@@ -27,16 +27,6 @@ public class LoginJobTests
             "type " + Login + "ConfirmPassWord " + password, "click " + Login + "RegisterBtn");
 
     static string Error(int code) => Localization.findErrorCode(code.ToString());
-
-    [Fact]
-    public void BootOpensLoginWithTheServersListAndNotices()
-    {
-        GameFixture.ToLogin();
-        UI_Login login = UIWindowMgr.GetUIWindow<UI_Login>();
-        Assert.Equal("Local", login.selectServerBtnName.text);
-        Assert.True(login.NoticeInfo.activeInHierarchy);
-        Assert.Contains("stand-in login server", login.NoticeContect.text);
-    }
 
     [Fact]
     public void RegisteredAccountLogsInAndBadInputIsRefused()
