@@ -31,8 +31,9 @@ public class PlayerSettings
     public bool Editor;            // Application.isEditor
     public string DataDir;         // Application.persistentDataPath (PlayerPrefs, saved settings)
     public string Channel;         // an OutputVersionDefs name; null keeps GameMgr's own
+    public string DbHost;          // the editor's table database host (GameDefines.ConfigDbHost)
 
-    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--channel Android_Oppo]";
+    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo]";
 
     public static PlayerSettings Parse(string[] args)
     {
@@ -47,6 +48,7 @@ public class PlayerSettings
                 case "--resources": s.ResourcesRoot = Path.GetFullPath(value()); break;
                 case "--data": s.DataDir = Path.GetFullPath(value()); break;
                 case "--editor": s.Editor = true; break;
+                case "--db-host": s.DbHost = value(); break;
                 case "--channel": s.Channel = Enum.Parse(typeof(OutputVersionDefs), value(), true).ToString(); break;
                 default: throw new ArgumentException("unknown option " + args[i]);
             }
@@ -75,6 +77,7 @@ public static class PlayerShell
         Resources.Root = s.ResourcesRoot ?? FindResources();
         GameDefines.LOGIN_SERVER_IP = s.LoginHost;
         GameDefines.LOGIN_SERVER_PORT = s.LoginPort;
+        if (s.DbHost != null) GameDefines.ConfigDbHost = s.DbHost;
 
         // Each object is made inactive, given its inspector values, then woken in the scene's order.
         var game = Inactive("GameMgr").AddComponent<GameMgr>();
