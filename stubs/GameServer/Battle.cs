@@ -5,8 +5,8 @@
 // The arena ranking is the role and three rivals ranked just above it; each challenge is logged and
 // can be played back. A role has one stage open, building 101 (map 1) of the g_building table, whose
 // map is a start, a fight with monster 1001 of g_battle_npc and an end, and one cleared (102, which
-// can be swept); its base attributes and VIP
-// state are pushed with the game data. Synthesising a spell the role lacks gives it at level 1 rank
+// can be swept); its base attributes are pushed with the game data (the VIP state the stage dialog
+// reads comes with PayShop's push). Synthesising a spell the role lacks gives it at level 1 rank
 // 1; advancing raises its level, upgrading its rank.
 using System;
 using System.Collections.Generic;
@@ -122,11 +122,9 @@ namespace GameServerStandIn
             }
         }
 
-        /// <summary>What the server pushes with the game data: the role's open stage, base attributes and
-        /// VIP state (no month card), which the stage dialog reads.</summary>
+        /// <summary>What the server pushes with the game data: the role's open stages and base attributes.</summary>
         public static void Loaded(Connection c)
         {
-            c.Send((int)PacketOpcode.VIP_GET_PLAYER_INFO_REQ, new GS2C_Vip_Get_Player_Res { errorCode = Codec.Success });
             var stages = new GS2C_Building_Position_Res { errorCode = Codec.Success };
             stages.buildingPosition.Add(new GS2C_Building_Position_Res.Building_Position { buildingId = Stage, currentMapid = 1, showMapid = 1 });
             stages.buildingPosition.Add(new GS2C_Building_Position_Res.Building_Position { buildingId = ClearedStage, currentMapid = 0, showMapid = 1 });
