@@ -1,5 +1,6 @@
 using UnityEngine;
 using Xunit;
+using static Game.Tests.GameFixture;
 
 namespace Game.Tests;
 
@@ -12,29 +13,6 @@ public class BattleMagicJobTests
     public BattleMagicJobTests(GameFixture game) { this.game = game; }
 
     /// <summary>Frames until the condition holds (bounded); what the game logged meanwhile.</summary>
-    static string Until(Func<bool> done, int frames = 1500)
-    {
-        TextWriter console = Console.Out;
-        var log = new StringWriter();
-        Console.SetOut(log);
-        try { GameFixture.Frames(frames, done); }
-        finally { Console.SetOut(console); }
-        return log.ToString();
-    }
-
-    static T Open<T>() where T : MonoBehaviour
-    {
-        T window = UIWindowMgr.GetUIWindow<T>();
-        return window != null && window.gameObject.activeInHierarchy ? window : null;
-    }
-
-    static void Close<T>() where T : MonoBehaviour
-    {
-        T window = UIWindowMgr.GetUIWindow<T>();
-        if (window != null) UIWindowMgr.close(window, true);
-        GameFixture.Frames(5);
-    }
-
     /// <summary>The speed button, pressed up to its fastest setting (x3).</summary>
     static void Fastest(UI_Battle_Detail battle)
     {

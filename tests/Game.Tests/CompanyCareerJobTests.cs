@@ -1,5 +1,6 @@
 using UnityEngine;
 using Xunit;
+using static Game.Tests.GameFixture;
 
 namespace Game.Tests;
 
@@ -10,12 +11,6 @@ public class CompanyCareerJobTests
 {
     readonly GameFixture game;
     public CompanyCareerJobTests(GameFixture game) { this.game = game; }
-
-    static T Open<T>() where T : MonoBehaviour
-    {
-        T window = UIWindowMgr.GetUIWindow<T>();
-        return window != null && window.gameObject.activeInHierarchy ? window : null;
-    }
 
     /// <summary>Frames until the window is open (bounded); the exceptions the frames raised.</summary>
     static T Await<T>() where T : MonoBehaviour

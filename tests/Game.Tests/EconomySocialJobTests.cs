@@ -1,5 +1,6 @@
 using UnityEngine;
 using Xunit;
+using static Game.Tests.GameFixture;
 
 namespace Game.Tests;
 
@@ -12,31 +13,6 @@ public class EconomySocialJobTests
     public EconomySocialJobTests(GameFixture game) { this.game = game; }
 
     /// <summary>What the game logs while Until runs.</summary>
-    static StringWriter log;
-
-    /// <summary>Frames until the condition holds (bounded); what the game logged meanwhile.</summary>
-    static string Until(Func<bool> done)
-    {
-        TextWriter console = Console.Out;
-        Console.SetOut(log = new StringWriter());
-        try { GameFixture.Frames(1500, done); }
-        finally { Console.SetOut(console); }
-        return log.ToString();
-    }
-
-    static T Open<T>() where T : MonoBehaviour
-    {
-        T window = UIWindowMgr.GetUIWindow<T>();
-        return window != null && window.gameObject.activeInHierarchy ? window : null;
-    }
-
-    static void Close<T>() where T : MonoBehaviour
-    {
-        T window = UIWindowMgr.GetUIWindow<T>();
-        if (window != null) UIWindowMgr.close(window, true);
-        GameFixture.Frames(5);
-    }
-
     static List<string> Texts(Transform under) => under.GetComponentsInChildren<UIText>().Select(t => t.text).ToList();
 
     [Fact]
@@ -160,7 +136,7 @@ public class EconomySocialJobTests
         try
         {
             pack.BuyBtn.onClick.Invoke();
-            string text = Until(() => log.ToString().Contains(ChannelSdk.Channel.PurchaseCancelled));
+            string text = Until(() => Log.ToString().Contains(ChannelSdk.Channel.PurchaseCancelled));
             Assert.Same(pack.MCommodityData, ShopDataManager.PayCommodityData);
             Assert.Contains(ChannelSdk.Channel.PurchaseCancelled, text);
             Assert.Equal(0, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond);

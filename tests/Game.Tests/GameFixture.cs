@@ -36,6 +36,33 @@ public sealed class GameFixture : IDisposable
         }
     }
 
+    /// <summary>What the game has logged during the Until that is running.</summary>
+    public static StringWriter Log { get; private set; }
+
+    /// <summary>Frames until the condition holds (bounded); what the game logged meanwhile.</summary>
+    public static string Until(Func<bool> done, int frames = 1500)
+    {
+        TextWriter console = Console.Out;
+        Console.SetOut(Log = new StringWriter());
+        try { Frames(frames, done); }
+        finally { Console.SetOut(console); }
+        return Log.ToString();
+    }
+
+    /// <summary>The window of that type when it is open and shown, else null.</summary>
+    public static T Open<T>() where T : MonoBehaviour
+    {
+        T window = UIWindowMgr.GetUIWindow<T>();
+        return window != null && window.gameObject.activeInHierarchy ? window : null;
+    }
+
+    public static void Close<T>() where T : MonoBehaviour
+    {
+        T window = UIWindowMgr.GetUIWindow<T>();
+        if (window != null) UIWindowMgr.close(window, true);
+        Frames(5);
+    }
+
     /// <summary>The stand-in servers (Servers.Game.DropAll closes the game server's links).</summary>
     public GameServerStandIn.Program.Running Servers => servers;
 
