@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_activity`;
+CREATE TABLE `g_activity` (`Activity_ID` INT NOT NULL, `Activity_Desc` TEXT NOT NULL, `Activity_Type` INT NOT NULL, `Active_Days` TEXT NOT NULL, `TaskId` INT NOT NULL, `Limit_Role_LV` INT NOT NULL, `Limit_Girl_LV` INT NOT NULL, `Limit_Count` INT NOT NULL, `Rewrad_Intimacy` INT NOT NULL, `Is_Available` TINYINT NOT NULL, `Sort_ID` INT NOT NULL, `CollectionId` INT NOT NULL, `ActivityOpenDec` TEXT NOT NULL, `Activity_Icon` TEXT NOT NULL, `Activity_Name` TEXT NOT NULL, `OpenDec` TEXT NOT NULL);

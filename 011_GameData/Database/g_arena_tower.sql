@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_arena_tower`;
+CREATE TABLE `g_arena_tower` (`towerId` INT NOT NULL, `name` TEXT NOT NULL, `treasureChestRewardId` INT NOT NULL, `treasureChestNumMin` SMALLINT NOT NULL, `treasureChestNumMax` SMALLINT NOT NULL, `playerNumMin` SMALLINT NOT NULL, `playerNumMax` SMALLINT NOT NULL, `exploreGroup` INT NOT NULL, `cellCount` SMALLINT NOT NULL, `getPlayerLevelDownward` INT NOT NULL, `getPlayerLevelUpward` INT NOT NULL, `towerScore` INT NOT NULL, `playerScore` INT NOT NULL, `mainTasks` TEXT NOT NULL, `addHPPercent` INT NOT NULL, `addMPPercent` INT NOT NULL);

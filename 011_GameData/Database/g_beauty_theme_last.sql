@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_beauty_theme_last`;
+CREATE TABLE `g_beauty_theme_last` (`Contest_Number` INT NOT NULL, `Theme_ID` INT NOT NULL, `Theme_Name` TEXT NOT NULL);

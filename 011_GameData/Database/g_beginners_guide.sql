@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_beginners_guide`;
+CREATE TABLE `g_beginners_guide` (`Guide_ID` INT NOT NULL, `Guide_Step` INT NOT NULL, `Type` INT NOT NULL, `BtnPosition` TEXT NOT NULL, `BtnSize` TEXT NOT NULL, `ArrowPositon` TEXT NOT NULL, `ArrowRotation` TEXT NOT NULL, `BtnPath` TEXT NOT NULL, `BtnName` TEXT NOT NULL, `BtnStatus` TINYINT NOT NULL, `SaveGuide` TINYINT NOT NULL, `SaveNextGuide` TINYINT NOT NULL, `NextGuide` INT NOT NULL, `OpenBtn` TEXT NOT NULL, `EndGuide` TINYINT NOT NULL);

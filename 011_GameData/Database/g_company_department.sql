@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_company_department`;
+CREATE TABLE `g_company_department` (`Department_ID` INT NOT NULL, `Department_Rank` INT NOT NULL, `Department_Type` INT NOT NULL, `Department_Name` TEXT NOT NULL, `Max_Staff` INT NOT NULL, `Max_Director` INT NOT NULL, `Max_Work_Rank` INT NOT NULL, `Max_Work` INT NOT NULL, `Max_Staff_Rank` INT NOT NULL, `Max_Goods_Num` INT NOT NULL, `Add_Company_Exp` INT NOT NULL, `Need_Company_Rank` INT NOT NULL, `Need_Company_Capital` INT NOT NULL, `OpenOrderSlot` TEXT NOT NULL);

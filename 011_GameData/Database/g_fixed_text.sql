@@ -1,0 +1,11 @@
+DROP TABLE IF EXISTS `g_fixed_text`;
+CREATE TABLE `g_fixed_text` (`id` TEXT NOT NULL, `english` TEXT NOT NULL, `chinese` TEXT NOT NULL);
+INSERT INTO `g_fixed_text` VALUES ('1','Update','更新');
+INSERT INTO `g_fixed_text` VALUES ('2','Cancel','取消');
+INSERT INTO `g_fixed_text` VALUES ('6','The network is unavailable. Please check the connection.','网络不可用，请检查网络连接。');
+INSERT INTO `g_fixed_text` VALUES ('7','Download failed: {0}','下载失败：{0}');
+INSERT INTO `g_fixed_text` VALUES ('8','Downloading {0}/{1}','正在下载 {0}/{1}');
+INSERT INTO `g_fixed_text` VALUES ('9','Quit the game?','确定退出游戏吗？');
+INSERT INTO `g_fixed_text` VALUES ('10','Loading game data...','正在加载游戏数据……');
+INSERT INTO `g_fixed_text` VALUES ('12','Entering the game...','正在进入游戏……');
+INSERT INTO `g_fixed_text` VALUES ('14','A new version is available. Please update.','有新版本，请更新。');

@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_flower_shop_reward`;
+CREATE TABLE `g_flower_shop_reward` (`ID` INT NOT NULL, `MinLevel` INT NOT NULL, `MaxLevel` INT NOT NULL, `Girl_Charm` INT NOT NULL, `Charm_Ratio` FLOAT NOT NULL, `Girl_Popularity` INT NOT NULL, `Popularity_Ratio` FLOAT NOT NULL);

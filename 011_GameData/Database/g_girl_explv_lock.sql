@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_girl_explv_lock`;
+CREATE TABLE `g_girl_explv_lock` (`Girl_ID` INT NOT NULL, `Girl_ExpLv` INT NOT NULL, `Need_Item_ID` INT NOT NULL, `Need_Item_Num` INT NOT NULL, `Dating_Place` INT NOT NULL, `Task_ID` INT NOT NULL);

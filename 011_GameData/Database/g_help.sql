@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_help`;
+CREATE TABLE `g_help` (`Id` INT NOT NULL, `Desc` TEXT NOT NULL, `LabelIds` TEXT NOT NULL);

@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_random_dialog`;
+CREATE TABLE `g_random_dialog` (`dialogId` INT NOT NULL, `content` TEXT NOT NULL, `scenseType` INT NOT NULL);

@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_rest_animation`;
+CREATE TABLE `g_rest_animation` (`Room_ID` INT NOT NULL, `Position_One` TEXT NOT NULL, `Rotation_One` TEXT NOT NULL, `Camera_Animation_One` TEXT NOT NULL, `Animator_One` TEXT NOT NULL, `AnimationOne_Time` FLOAT NOT NULL, `Position_Two` TEXT NOT NULL, `Rotation_Two` TEXT NOT NULL, `Camera_Animation_Two` TEXT NOT NULL, `Animator_Two` TEXT NOT NULL, `AnimationTwo_Time` FLOAT NOT NULL);

@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_rest_reward`;
+CREATE TABLE `g_rest_reward` (`ID` INT NOT NULL, `MinLevel` INT NOT NULL, `MaxLevel` INT NOT NULL, `Girl_Attr` INT NOT NULL, `Ratio` FLOAT NOT NULL);

@@ -1,0 +1,18 @@
+DROP TABLE IF EXISTS `g_system_property`;
+CREATE TABLE `g_system_property` (`ID` INT NOT NULL, `Conf_Name` TEXT NOT NULL, `Conf_Value` INT NOT NULL, `Msg` TEXT NOT NULL, `Check_Refresh` TINYINT NOT NULL);
+INSERT INTO `g_system_property` VALUES (28,'GIRL_DREAM_MAX_RANK',10,'',0);
+INSERT INTO `g_system_property` VALUES (56,'DECOMPOSE_MAGIC_COST',10,'',0);
+INSERT INTO `g_system_property` VALUES (58,'CHANGE_GIRL_KEY_ITEM',15002,'',0);
+INSERT INTO `g_system_property` VALUES (59,'TOWER_USE_ITEM',0,'',0);
+INSERT INTO `g_system_property` VALUES (62,'CREATE_COMPANY_COST',100,'',0);
+INSERT INTO `g_system_property` VALUES (63,'RENAME_COMPANY_COST',50,'',0);
+INSERT INTO `g_system_property` VALUES (70,'BEAUTY_THIRD_SUPPORT_YBAO',100,'',0);
+INSERT INTO `g_system_property` VALUES (71,'BEAUTY_THIRD_VOTE_YBAO',10,'',0);
+INSERT INTO `g_system_property` VALUES (72,'ARENA_WIN_REWARD',2,'',0);
+INSERT INTO `g_system_property` VALUES (73,'ARENA_FAIL_REWARD',1,'',0);
+INSERT INTO `g_system_property` VALUES (74,'REST_MAX_RATIO',100,'',0);
+INSERT INTO `g_system_property` VALUES (77,'COMPANY_APPLY_MAX',5,'',0);
+INSERT INTO `g_system_property` VALUES (78,'ARENA_BUY_MAX_COST',100,'',0);
+INSERT INTO `g_system_property` VALUES (79,'ARENA_BUY_COST_STEP',10,'',0);
+INSERT INTO `g_system_property` VALUES (83,'PVE_REBORN_COST_STEP',10,'',0);
+INSERT INTO `g_system_property` VALUES (84,'PVP_REBORN_COST_STEP',10,'',0);

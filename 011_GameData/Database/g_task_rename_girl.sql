@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_task_rename_girl`;
+CREATE TABLE `g_task_rename_girl` (`TaskID` INT NOT NULL, `GrilID` INT NOT NULL);

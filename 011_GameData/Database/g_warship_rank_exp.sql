@@ -1,0 +1,13 @@
+DROP TABLE IF EXISTS `g_warship_rank_exp`;
+CREATE TABLE `g_warship_rank_exp` (`WarShip_Rank` INT NOT NULL, `Exp` INT NOT NULL, `Label` INT NOT NULL);
+INSERT INTO `g_warship_rank_exp` VALUES (0,0,0);
+INSERT INTO `g_warship_rank_exp` VALUES (1,100,0);
+INSERT INTO `g_warship_rank_exp` VALUES (2,200,0);
+INSERT INTO `g_warship_rank_exp` VALUES (3,300,0);
+INSERT INTO `g_warship_rank_exp` VALUES (4,400,0);
+INSERT INTO `g_warship_rank_exp` VALUES (5,500,0);
+INSERT INTO `g_warship_rank_exp` VALUES (6,600,0);
+INSERT INTO `g_warship_rank_exp` VALUES (7,700,0);
+INSERT INTO `g_warship_rank_exp` VALUES (8,800,0);
+INSERT INTO `g_warship_rank_exp` VALUES (9,900,0);
+INSERT INTO `g_warship_rank_exp` VALUES (10,1000,0);

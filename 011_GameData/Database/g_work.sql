@@ -1,0 +1,2 @@
+DROP TABLE IF EXISTS `g_work`;
+CREATE TABLE `g_work` (`Job_ID` INT NOT NULL, `Rarity_Level` INT NOT NULL, `Probability` INT NOT NULL, `Limit_Cont` INT NOT NULL, `Industry` INT NOT NULL, `Job_Name` TEXT NOT NULL, `Job_Describe` TEXT NOT NULL, `Job_Icon` TEXT NOT NULL, `Cost_Time` INT NOT NULL, `Need_RoleLv` INT NOT NULL, `Need_Staff` INT NOT NULL, `Need_Energy` INT NOT NULL, `Reward_Exp` INT NOT NULL, `Reward_Money` INT NOT NULL, `Reward_Company_Money` INT NOT NULL, `Reward_Company_Exp` INT NOT NULL, `Reward_Contribution` INT NOT NULL, `Reward_Liveness` INT NOT NULL);
