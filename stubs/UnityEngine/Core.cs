@@ -578,14 +578,20 @@ namespace UnityEngine
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
         public T GetComponentInChildren<T>() { return GetComponentInChildren<T>(false); }
         public T GetComponentInChildren<T>(bool includeInactive) { return (T)(object)GetComponentInChildren(typeof(T), includeInactive); }
+        /// <summary>None in the tree: one is made on this object, as GetComponent makes it (the prefab carried it).</summary>
         public Component GetComponentInChildren(Type type, bool includeInactive)
+        {
+            if (!includeInactive && !activeInHierarchy) return null;
+            return ComponentInChildrenRaw(type, includeInactive) ?? GetComponent(type);
+        }
+        Component ComponentInChildrenRaw(Type type, bool includeInactive)
         {
             if (!includeInactive && !activeInHierarchy) return null;
             Component c = GetComponentRaw(type);
             if (c != null) return c;
             foreach (Transform child in transform.children)
             {
-                c = child.gameObject.GetComponentInChildren(type, includeInactive);
+                c = child.gameObject.ComponentInChildrenRaw(type, includeInactive);
                 if (c != null) return c;
             }
             return null;
