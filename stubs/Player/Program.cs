@@ -9,6 +9,7 @@
 //   call PATH METHOD [ARG..]  a public method of a component on PATH, as a prefab's listener would
 //   wait N                    N frames
 //   quit                      (or the end of the input)
+// Each tip that shows is written as "tip: TEXT" (it fades before the game is idle).
 // PlayerShell holds the scene building and the commands, so that tests can drive them too.
 using System;
 using System.Collections.Generic;
@@ -131,20 +132,34 @@ public static class PlayerShell
         return Resources.Root;
     }
 
-    /// <summary>Runs frames until the game is idle (see QuietFrames, MaxFrames); returns the frames run.</summary>
-    public static int RunUntilIdle()
+    /// <summary>Runs frames until the game is idle (see QuietFrames, MaxFrames); returns the frames run.
+    /// Each tip that shows meanwhile is written to output (see Tips).</summary>
+    public static int RunUntilIdle(TextWriter output = null)
     {
         int frames = 0, quiet = 0;
         long seen = ActivityWriter.Count;
         while (frames < MaxFrames && quiet < QuietFrames)
         {
             Frame(FrameMillis);
+            Tips(output ?? Console.Out);
             frames++;
             bool waiting = frames < WaitingFrames && UIWindowMgr._inst != null && UIWindowMgr._inst.Waiting != null && UIWindowMgr._inst.Waiting.activeInHierarchy;
             quiet = seen != ActivityWriter.Count || waiting ? 0 : quiet + 1;
             seen = ActivityWriter.Count;
         }
         return frames;
+    }
+
+    static string tipShown;
+
+    /// <summary>A tip (UIWindowMgr's ErrorTips, which every error and centre tip uses) fades before
+    /// the game is idle: its text is written as "tip: TEXT" when it appears or changes.</summary>
+    static void Tips(TextWriter output)
+    {
+        ErrorTips tips = UIWindowMgr._inst == null || UIWindowMgr._inst.Tips == null ? null : UIWindowMgr._inst.Tips.ErrorTips;
+        string text = tips != null && tips.gameObject.activeInHierarchy && tips.content != null ? tips.content.textComp.text : null;
+        if (text != null && text != tipShown) output.WriteLine("tip: " + text);
+        tipShown = text;
     }
 
     /// <summary>One frame, then a pause of the given real milliseconds.</summary>
@@ -158,7 +173,7 @@ public static class PlayerShell
         if (cmd.Length == 0 || cmd.StartsWith("#")) return true;
         if (cmd == "quit") { Quit(); return false; }
         if (cmd == "show" && rest.Length == 0) { Show(output); return true; }
-        if (cmd == "wait" && int.TryParse(rest, out n)) { for (int i = 0; i < n; i++) Frame(1); return true; }
+        if (cmd == "wait" && int.TryParse(rest, out n)) { for (int i = 0; i < n; i++) { Frame(1); Tips(output); } return true; }
         if (cmd != "show" && cmd != "click" && cmd != "type" && cmd != "toggle" && cmd != "call")
         {
             output.WriteLine("commands: show [PATH], click PATH, type PATH TEXT, toggle PATH, call PATH METHOD [ARG..], wait N, quit");
@@ -180,7 +195,7 @@ public static class PlayerShell
         }
         catch (Exception e) { UnityEngine.Debug.LogException(e is TargetInvocationException && e.InnerException != null ? e.InnerException : e); }
         if (!done) output.WriteLine(cmd + ": nothing at " + path + " takes it");
-        RunUntilIdle();
+        RunUntilIdle(output);
         return true;
     }
 
