@@ -250,7 +250,6 @@ namespace UnityEngine
             autoDepth++;
             try
             {
-                HashSet<FieldInfo> prefabs = PrefabFields(c.GetType());
                 foreach (FieldInfo f in SerializedFields(c.GetType()))
                 {
                     Array sized = f.GetValue(c) as Array;
@@ -259,25 +258,51 @@ namespace UnityEngine
                         for (int i = 0; i < sized.Length; i++)
                             if (sized.GetValue(i) == null) sized.SetValue(Blank(f.FieldType.GetElementType(), f.Name + i, c), i);
                     if (f.GetValue(c) != null) continue;
-                    object v = prefabs.Contains(f) ? BlankPrefab(f.FieldType, f.Name) : Blank(f.FieldType, f.Name, c);
+                    FieldUse use = UseOf(c.GetType(), f);
+                    object v = (use & FieldUse.Prefab) != 0 ? BlankPrefab(f.FieldType, f.Name) : Blank(f.FieldType, f.Name, c, use);
                     if (v != null) f.SetValue(c, v);
                 }
             }
             finally { autoDepth--; }
         }
 
-        static readonly Dictionary<Type, HashSet<FieldInfo>> prefabFields = new Dictionary<Type, HashSet<FieldInfo>>();
+        /// <summary>What a type's own methods do with one of its fields, read from their IL.</summary>
+        [Flags]
+        internal enum FieldUse
+        {
+            None = 0,
+            Prefab = 1,        // handed to Object.Instantiate: it holds a prefab, outside the scene
+            NullChecked = 2,   // compared to null
+            Stored = 4,        // assigned
+            Shown = 8,         // field(.gameObject).SetActive(true or a parameter)
+            Parent = 16,       // field(.transform).parent read
+            Grandparent = 32,  // field(.transform).parent.parent read
+        }
+
+        sealed class TypeUses
+        {
+            internal readonly Dictionary<FieldInfo, FieldUse> fields = new Dictionary<FieldInfo, FieldUse>();
+            internal bool showsItself;   // gameObject.SetActive(true) outside Awake/OnEnable/Start
+        }
+
+        static readonly Dictionary<Type, TypeUses> typeUses = new Dictionary<Type, TypeUses>();
+
+        internal static FieldUse UseOf(Type type, FieldInfo f)
+        {
+            FieldUse u;
+            return Uses(type).fields.TryGetValue(f, out u) ? u : FieldUse.None;
+        }
 
         /// <summary>
-        /// The fields the type's own methods hand to Object.Instantiate: they hold prefabs, which
-        /// stand outside the scene. Found by reading the methods' IL for a load of the field
-        /// followed closely by a call to Instantiate.
+        /// Reads the IL of the type's own methods (and its base types' up to the engine's) for the
+        /// uses of its fields that a prefab's layout answers: a load of the field followed closely by
+        /// a call to Instantiate, a null check, a store, SetActive, .parent.
         /// </summary>
-        static HashSet<FieldInfo> PrefabFields(Type type)
+        static TypeUses Uses(Type type)
         {
-            HashSet<FieldInfo> set;
-            if (prefabFields.TryGetValue(type, out set)) return set;
-            set = new HashSet<FieldInfo>();
+            TypeUses uses;
+            if (typeUses.TryGetValue(type, out uses)) return uses;
+            uses = new TypeUses();
             for (Type t = type; t != null && !IsEngineType(t) && t != typeof(object); t = t.BaseType)
                 foreach (MethodBase m in t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Cast<MethodBase>()
                              .Concat(t.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)))
@@ -285,31 +310,65 @@ namespace UnityEngine
                     byte[] il;
                     try { il = m.GetMethodBody() == null ? null : m.GetMethodBody().GetILAsByteArray(); } catch (Exception) { il = null; }
                     if (il == null) continue;
+                    Type[] generic = Generic(t), methodGeneric = m.IsGenericMethod ? m.GetGenericArguments() : null;
+                    Func<int, string> call = at => at + 5 <= il.Length && (il[at] == 0x28 || il[at] == 0x6F)
+                        ? (Resolve(() => m.Module.ResolveMethod(BitConverter.ToInt32(il, at + 1), generic, methodGeneric)) ?? (MethodBase)typeof(object).GetMethod("GetType")).Name : null;
+                    bool lifeCycle = m.Name == "Awake" || m.Name == "OnEnable" || m.Name == "Start";
                     for (int i = 0; i + 5 <= il.Length; i++)
                     {
-                        if (il[i] != 0x7B) continue; // ldfld
-                        FieldInfo f = Resolve(() => m.Module.ResolveField(BitConverter.ToInt32(il, i + 1), Generic(t), null));
+                        // this.gameObject.SetActive(true)
+                        if (il[i] == 0x02 && !lifeCycle && call(i + 1) == "get_gameObject" && i + 7 <= il.Length && il[i + 6] == 0x17 && call(i + 7) == "SetActive")
+                            uses.showsItself = true;
+                        if (il[i] != 0x7B && il[i] != 0x7D) continue; // ldfld, stfld
+                        FieldInfo f = Resolve(() => m.Module.ResolveField(BitConverter.ToInt32(il, i + 1), generic, null));
+                        if (f == null) continue;
+                        FieldUse u = il[i] == 0x7D ? FieldUse.Stored : Use(il, i + 5, call, f);
                         // A Transform (or a GameObject's .transform) handed to Instantiate is the parent, not the prefab.
-                        if (f == null || typeof(Transform).IsAssignableFrom(f.FieldType)) continue;
-                        bool asTransform = false;
-                        for (int j = i + 5; j + 5 <= il.Length && j <= i + 20; j++)
+                        if (!typeof(Transform).IsAssignableFrom(f.FieldType))
                         {
-                            if (il[j] != 0x28 && il[j] != 0x6F) continue; // call, callvirt
-                            int at = j;
-                            MethodBase callee = Resolve(() => m.Module.ResolveMethod(BitConverter.ToInt32(il, at + 1), Generic(t), m.IsGenericMethod ? m.GetGenericArguments() : null));
-                            if (callee == null) continue;
-                            if (j == i + 5 && callee.Name == "get_transform") asTransform = true;
-                            if (callee.Name == "Instantiate" && callee.DeclaringType == typeof(Object))
+                            bool asTransform = false;
+                            for (int j = i + 5; il[i] == 0x7B && j + 5 <= il.Length && j <= i + 20; j++)
                             {
-                                if (!asTransform || !callee.GetParameters().Any(p => p.ParameterType == typeof(Transform))) set.Add(f);
-                                break;
+                                string name = call(j);
+                                if (name == null) continue;
+                                if (j == i + 5 && name == "get_transform") asTransform = true;
+                                MethodBase callee = name != "Instantiate" ? null : Resolve(() => m.Module.ResolveMethod(BitConverter.ToInt32(il, j + 1), generic, methodGeneric));
+                                if (callee != null && callee.DeclaringType == typeof(Object))
+                                {
+                                    if (!asTransform || !callee.GetParameters().Any(p => p.ParameterType == typeof(Transform))) u |= FieldUse.Prefab;
+                                    break;
+                                }
                             }
                         }
+                        FieldUse had;
+                        uses.fields.TryGetValue(f, out had);
+                        if ((had | u) != had) uses.fields[f] = had | u;
                     }
                 }
-            prefabFields[type] = set;
-            return set;
+            typeUses[type] = uses;
+            return uses;
         }
+
+        /// <summary>What the IL right after a load of the field (at i) does with it.</summary>
+        static FieldUse Use(byte[] il, int i, Func<int, string> call, FieldInfo f)
+        {
+            int n = il.Length;
+            if (i >= n) return FieldUse.None;
+            if (il[i] == 0x2C || il[i] == 0x2D || il[i] == 0x39 || il[i] == 0x3A || call(i) == "op_Implicit"
+                || (il[i] == 0x14 && (call(i + 1) == "op_Equality" || call(i + 1) == "op_Inequality")))
+                return FieldUse.NullChecked;
+            int parents = 0;
+            for (string name; (name = call(i)) == "get_transform" || name == "get_gameObject" || name == "get_parent"; i += 5)
+                if (name == "get_parent") parents++;
+            if (parents > 0) return parents > 1 ? FieldUse.Parent | FieldUse.Grandparent : FieldUse.Parent;
+            if (i >= n) return FieldUse.None;
+            // SetActive(true) or SetActive(a parameter), as a toggle's handler passes it on.
+            bool arg = il[i] == 0x17 || (il[i] >= 0x03 && il[i] <= 0x05);
+            if (arg && call(i + 1) == "SetActive") return FieldUse.Shown;
+            if (i + 1 < n && il[i] == 0x0E && call(i + 2) == "SetActive") return FieldUse.Shown;   // ldarg.s
+            return FieldUse.None;
+        }
+
         static Type[] Generic(Type t) { return t.IsGenericType ? t.GetGenericArguments() : null; }
         static T Resolve<T>(Func<T> f) where T : class
         {
@@ -324,13 +383,13 @@ namespace UnityEngine
             return t == typeof(GameObject) ? (object)go : t == typeof(Transform) || t == typeof(RectTransform) ? go.transform : go.AddComponent(t);
         }
 
-        static object Blank(Type t, string fieldName, Component owner)
+        static object Blank(Type t, string fieldName, Component owner, FieldUse use = FieldUse.None)
         {
             if (t == typeof(string)) return "";
             if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
             if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return Activator.CreateInstance(t);
-            if (t == typeof(GameObject)) return NewChild(owner, fieldName).gameObject;
-            if (t == typeof(Transform) || t == typeof(RectTransform)) return NewChild(owner, fieldName);
+            if (t == typeof(GameObject)) return NewChild(owner, fieldName, use).gameObject;
+            if (t == typeof(Transform) || t == typeof(RectTransform)) return NewChild(owner, fieldName, use);
             if (typeof(Component).IsAssignableFrom(t))
             {
                 if (t.IsAbstract || t.IsInterface) return null;
@@ -343,7 +402,7 @@ namespace UnityEngine
                     for (Transform up = owner.transform.parent; up != null; up = up.parent)
                         if (up.gameObject.GetComponentRaw(t) != null) return up.gameObject.GetComponentRaw(t);
                 }
-                return NewChild(owner, fieldName).gameObject.AddComponent(t);
+                return NewChild(owner, fieldName, use).gameObject.AddComponent(t);
             }
             if (typeof(Object).IsAssignableFrom(t))
             {
@@ -374,10 +433,19 @@ namespace UnityEngine
             return go;
         }
 
-        static Transform NewChild(Component owner, string name)
+        /// <summary>A blank child named after the field; one whose .parent (or .parent.parent) the code
+        /// reads stands in holders of its own (NameHolder, NameHolder2), as a prefab's layout has it.</summary>
+        static Transform NewChild(Component owner, string name, FieldUse use = FieldUse.None)
         {
-            var go = new GameObject(name, owner.gameObject.isAsset);
-            go.transform.SetParent(owner.transform, false);
+            Transform parent = owner.transform;
+            for (int h = (use & FieldUse.Grandparent) != 0 ? 2 : (use & FieldUse.Parent) != 0 ? 1 : 0; h > 0; h--)
+                parent = NewChild(parent, name + "Holder" + (h > 1 ? h.ToString() : ""));
+            return NewChild(parent, name);
+        }
+        static Transform NewChild(Transform parent, string name)
+        {
+            var go = new GameObject(name, parent.gameObject.isAsset);
+            go.transform.SetParent(parent, false);
             return go.transform;
         }
 
