@@ -274,9 +274,10 @@ namespace UnityEngine
             Prefab = 1,        // handed to Object.Instantiate: it holds a prefab, outside the scene
             NullChecked = 2,   // compared to null
             Stored = 4,        // assigned
-            Shown = 8,         // field(.gameObject).SetActive(true or a parameter)
+            Shown = 8,         // field(.gameObject).SetActive(a parameter), or SetActive(true) where no other field is hidden (a tab switch)
             Parent = 16,       // field(.transform).parent read
             Grandparent = 32,  // field(.transform).parent.parent read
+            ShownTrue = 64, Hidden = 128,   // SetActive(true), SetActive(false): read per method
         }
 
         sealed class TypeUses
@@ -314,6 +315,8 @@ namespace UnityEngine
                     Func<int, string> call = at => at + 5 <= il.Length && (il[at] == 0x28 || il[at] == 0x6F)
                         ? (Resolve(() => m.Module.ResolveMethod(BitConverter.ToInt32(il, at + 1), generic, methodGeneric)) ?? (MethodBase)typeof(object).GetMethod("GetType")).Name : null;
                     bool lifeCycle = m.Name == "Awake" || m.Name == "OnEnable" || m.Name == "Start";
+                    var shownTrue = new HashSet<FieldInfo>();
+                    var hidden = new HashSet<FieldInfo>();
                     for (int i = 0; i + 5 <= il.Length; i++)
                     {
                         // this.gameObject.SetActive(true)
@@ -340,13 +343,22 @@ namespace UnityEngine
                                 }
                             }
                         }
-                        FieldUse had;
-                        uses.fields.TryGetValue(f, out had);
-                        if ((had | u) != had) uses.fields[f] = had | u;
+                        if ((u & FieldUse.ShownTrue) != 0) shownTrue.Add(f);
+                        if ((u & FieldUse.Hidden) != 0) hidden.Add(f);
+                        Add(uses, f, u & ~(FieldUse.ShownTrue | FieldUse.Hidden));
                     }
+                    foreach (FieldInfo f in shownTrue)
+                        if (!hidden.Any(h => h != f)) Add(uses, f, FieldUse.Shown);
                 }
             typeUses[type] = uses;
             return uses;
+        }
+
+        static void Add(TypeUses uses, FieldInfo f, FieldUse u)
+        {
+            FieldUse had;
+            uses.fields.TryGetValue(f, out had);
+            if ((had | u) != had) uses.fields[f] = had | u;
         }
 
         /// <summary>What the IL right after a load of the field (at i) does with it.</summary>
@@ -362,9 +374,10 @@ namespace UnityEngine
                 if (name == "get_parent") parents++;
             if (parents > 0) return parents > 1 ? FieldUse.Parent | FieldUse.Grandparent : FieldUse.Parent;
             if (i >= n) return FieldUse.None;
-            // SetActive(true) or SetActive(a parameter), as a toggle's handler passes it on.
-            bool arg = il[i] == 0x17 || (il[i] >= 0x03 && il[i] <= 0x05);
-            if (arg && call(i + 1) == "SetActive") return FieldUse.Shown;
+            // SetActive(true or false), or SetActive(a parameter), as a toggle's handler passes it on.
+            if (il[i] == 0x17 && call(i + 1) == "SetActive") return FieldUse.ShownTrue;
+            if (il[i] == 0x16 && call(i + 1) == "SetActive") return FieldUse.Hidden;
+            if (il[i] >= 0x03 && il[i] <= 0x05 && call(i + 1) == "SetActive") return FieldUse.Shown;
             if (i + 1 < n && il[i] == 0x0E && call(i + 2) == "SetActive") return FieldUse.Shown;   // ldarg.s
             return FieldUse.None;
         }
@@ -402,7 +415,10 @@ namespace UnityEngine
                     for (Transform up = owner.transform.parent; up != null; up = up.parent)
                         if (up.gameObject.GetComponentRaw(t) != null) return up.gameObject.GetComponentRaw(t);
                 }
-                return NewChild(owner, fieldName, use).gameObject.AddComponent(t);
+                GameObject go = NewChild(owner, fieldName, use).gameObject;
+                // A panel of the program's that the code shows itself (the owner's code, or its own) starts hidden.
+                if (typeof(MonoBehaviour).IsAssignableFrom(t) && !IsEngineType(t) && ((use & FieldUse.Shown) != 0 || Uses(t).showsItself)) go.activeSelfValue = false;
+                return go.AddComponent(t);
             }
             if (typeof(Object).IsAssignableFrom(t))
             {

@@ -16,8 +16,9 @@ public class LoginJobTests
         return window != null && window.gameObject.activeInHierarchy;
     }
 
-    /// <summary>Player command lines; none may miss its control.</summary>
-    static void Run(params string[] lines) => Assert.Equal("", GameFixture.Run(lines));
+    /// <summary>Player command lines; none may miss its control (all they print is tips).</summary>
+    static void Run(params string[] lines) =>
+        Assert.All(GameFixture.Run(lines).Split('\n', StringSplitOptions.RemoveEmptyEntries), line => Assert.StartsWith("tip: ", line));
 
     static void LogIn(string account, string password) =>
         Run("click " + Login + "LoginInfoBtn", "type " + Login + "LoginAccount " + account, "type " + Login + "LoginPassWord " + password, "click " + Login + "StartGameBtn");

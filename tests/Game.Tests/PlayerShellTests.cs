@@ -21,4 +21,16 @@ public class PlayerShellTests
         Close<UI_Magic>();
         Assert.Contains("tip: Choose a spell first.", output);
     }
+
+    /// <summary>Panels that the code shows itself start hidden: welfare shows its default tab alone.</summary>
+    [Fact]
+    public void WelfareShowsOneTab()
+    {
+        game.AtHome();
+        string output = Run("click UI_Dormitory/ButtonFuLi/Btn", "show UIWindows/UI_Welfare");
+        Close<UI_Welfare>();
+        Assert.Contains("UI_Welfare/uiDailyDraw  [UI_DailyDraw]", output);
+        Assert.DoesNotContain("uiWelfareGift", output);
+        Assert.DoesNotContain("uiBuyHouse", output);
+    }
 }
