@@ -241,7 +241,7 @@ namespace UnityEngine
         /// <summary>
         /// What a prefab would have wired: serialized fields of Unity object types that are still null
         /// get blank objects (a child named after the field carrying that component), arrays and lists
-        /// empty ones, strings "". Bounded by MaxAutoDepth.
+        /// empty ones, strings "", but for those the code fills itself. Bounded by MaxAutoDepth.
         /// </summary>
         internal static void FillFields(Component c)
         {
@@ -259,6 +259,8 @@ namespace UnityEngine
                             if (sized.GetValue(i) == null) sized.SetValue(Blank(f.FieldType.GetElementType(), f.Name + i, c), i);
                     if (f.GetValue(c) != null) continue;
                     FieldUse use = UseOf(c.GetType(), f);
+                    // A field the code compares to null and fills itself stays null, as the prefab left it.
+                    if ((use & (FieldUse.NullChecked | FieldUse.Stored)) == (FieldUse.NullChecked | FieldUse.Stored) && IsUnityObjectType(f.FieldType)) continue;
                     object v = (use & FieldUse.Prefab) != 0 ? BlankPrefab(f.FieldType, f.Name) : Blank(f.FieldType, f.Name, c, use);
                     if (v != null) f.SetValue(c, v);
                 }
