@@ -261,7 +261,7 @@ namespace UnityEngine
                     FieldUse use = UseOf(c.GetType(), f);
                     // A field the code compares to null and fills itself stays null, as the prefab left it.
                     if ((use & (FieldUse.NullChecked | FieldUse.Stored)) == (FieldUse.NullChecked | FieldUse.Stored) && IsUnityObjectType(f.FieldType)) continue;
-                    object v = (use & FieldUse.Prefab) != 0 ? BlankPrefab(f.FieldType, f.Name) : Blank(f.FieldType, f.Name, c, use);
+                    object v = (use & FieldUse.Prefab) != 0 ? BlankPrefab(f.FieldType, f.Name, c) : Blank(f.FieldType, f.Name, c, use);
                     if (v != null) f.SetValue(c, v);
                 }
             }
@@ -391,11 +391,36 @@ namespace UnityEngine
         }
 
         /// <summary>A blank prefab for a field that holds one: outside the scene, with no life cycle until instantiated.</summary>
-        static object BlankPrefab(Type t, string fieldName)
+        static object BlankPrefab(Type t, string fieldName, Component owner)
         {
             if (t != typeof(GameObject) && (!typeof(Component).IsAssignableFrom(t) || t.IsAbstract)) return null;
             var go = new GameObject(fieldName, true);
+            prefabOwners.Add(go, owner.transform);
             return t == typeof(GameObject) ? (object)go : t == typeof(Transform) || t == typeof(RectTransform) ? go.transform : go.AddComponent(t);
+        }
+
+        /// <summary>The object whose field holds a blank prefab (a template of that window's), and so its copies'.</summary>
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<GameObject, Transform> prefabOwners = new System.Runtime.CompilerServices.ConditionalWeakTable<GameObject, Transform>();
+
+        /// <summary>The parent; above a blank prefab, the object whose field holds it.</summary>
+        static Transform Up(Transform t)
+        {
+            Transform owner;
+            return t.parent ?? (prefabOwners.TryGetValue(t.gameObject, out owner) ? owner : null);
+        }
+
+        /// <summary>A part of type t in the tree under root, outside the parts of the owner's type and
+        /// those held.</summary>
+        static Component Part(Transform root, Type t, Type ownerType, HashSet<Object> held)
+        {
+            foreach (Transform child in root.children)
+            {
+                if (child.gameObject.GetComponentRaw(ownerType) != null) continue;
+                Component c = child.gameObject.GetComponentRaw(t);
+                if (c != null && !held.Contains(c)) return c;
+                if ((c = Part(child, t, ownerType, held)) != null) return c;
+            }
+            return null;
         }
 
         static object Blank(Type t, string fieldName, Component owner, FieldUse use = FieldUse.None)
@@ -414,8 +439,18 @@ namespace UnityEngine
                     MonoBehaviour found = behaviours.FirstOrDefault(b => b.GetType() == t && !b.destroyed && !b.gameObject.isAsset && b.transform.parent == null);
                     if (found != null) return found;
                     // A reference to the window or panel that holds this part is wired to that holder.
-                    for (Transform up = owner.transform.parent; up != null; up = up.parent)
+                    for (Transform up = Up(owner.transform); up != null; up = Up(up))
                         if (up.gameObject.GetComponentRaw(t) != null) return up.gameObject.GetComponentRaw(t);
+                    // A reference to another panel of the same prefab (a part with parts of its own) is
+                    // wired to that panel: the nearest, not one that another field of the owner holds
+                    // or that a part of the owner's own type holds (a sibling's own).
+                    var held = new HashSet<Object>(SerializedFields(owner.GetType()).Select(x => x.GetValue(owner) as Object).Where(x => !ReferenceEquals(x, null)));
+                    bool panel = SerializedFields(t).Any(x => x.FieldType == typeof(GameObject) || (typeof(Component).IsAssignableFrom(x.FieldType)));
+                    for (Transform up = owner.transform; panel && up != null; up = up.gameObject.prefabRoot ? null : Up(up))
+                    {
+                        Component part = Part(up, t, owner.GetType(), held);
+                        if (part != null) return part;
+                    }
                 }
                 GameObject go = NewChild(owner, fieldName, use).gameObject;
                 // A panel of the program's that the code shows itself (the owner's code, or its own) starts hidden.
@@ -481,7 +516,25 @@ namespace UnityEngine
             }
             var map = new Dictionary<Object, Object>();
             GameObject clone = CloneTree(srcGo, map);
+            // The blank prefabs that parts of the tree hold (the prefab's own templates) are copied with it.
+            for (bool more = true; more;)
+            {
+                more = false;
+                foreach (Object part in map.Keys.Where(k => k is MonoBehaviour).ToArray())
+                    foreach (FieldInfo f in SerializedFields(part.GetType()))
+                    {
+                        Object v = f.GetValue(part) as Object;
+                        GameObject template = v as GameObject ?? (v is Component ? ((Component)v).gameObject : null);
+                        Transform owner;
+                        if (template == null || map.ContainsKey(template) || !prefabOwners.TryGetValue(template, out owner) || !map.ContainsKey(owner)) continue;
+                        prefabOwners.Add(CloneTree(template, map), (Transform)map[owner]);
+                        more = true;
+                    }
+            }
             clone.name = srcGo.name + "(Clone)";
+            clone.prefabRoot = srcGo.prefabRoot;
+            Transform templateOwner;
+            if (prefabOwners.TryGetValue(srcGo, out templateOwner)) prefabOwners.Add(clone, templateOwner);
             foreach (var pair in map.ToArray())
                 if (pair.Key is MonoBehaviour) CopySerialized((Component)pair.Key, (Component)pair.Value, map);
                 else if (pair.Key is Component && !(pair.Key is Transform)) CopyAllFields(pair.Key, pair.Value, map);
@@ -578,6 +631,7 @@ namespace UnityEngine
         internal readonly List<Component> components = new List<Component>();
         internal bool activeSelfValue = true;
         internal bool isAsset;
+        internal bool prefabRoot;   // a prefab's root, or a copy of one: the bound of its parts' references
         Transform transformValue;
 
         public GameObject() : this("New Game Object") { }

@@ -86,7 +86,7 @@ namespace UnityEngine
         /// <summary>A blank prefab (not in the scene; Instantiate makes live copies).</summary>
         static Object Prefab(string name, Type type)
         {
-            var go = new GameObject(name, true);
+            var go = new GameObject(name, true) { prefabRoot = true };
             Type mb = BehaviourType(name);
             if (mb != null) go.AddComponent(mb);
             if (type != typeof(GameObject))
