@@ -33,4 +33,17 @@ public class PlayerShellTests
         Assert.DoesNotContain("uiWelfareGift", output);
         Assert.DoesNotContain("uiBuyHouse", output);
     }
+
+    /// <summary>A chat line's popup starts a private chat in the chat window's own private panel.</summary>
+    [Fact]
+    public void PrivateChatStartsFromAChatLine()
+    {
+        game.AtHome();
+        string output = Run("click UI_Dormitory/ButtonChat", "wait 160", "type UI_Chat/Talk/WorldPanel/Input hello all", "call UI_Chat/Talk/WorldPanel OnEnterBtn",
+            "call WorldPanel/Group/R_Perfab(Clone) OnClick", "call WorldPanel/Group/R_Perfab(Clone)/Tips OnMineTalkBtn",
+            "type UI_Chat/Talk/MineTalkPanel/Input hi me", "call UI_Chat/Talk/MineTalkPanel OnEnterBtn", "show UIWindows/UI_Chat/Talk/MineTalkPanel/Group");
+        Close<UI_Chat>();
+        Assert.Contains("TalkText  [Text, UIText] text=", output);
+        Assert.Contains("hi me", output);
+    }
 }
