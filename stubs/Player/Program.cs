@@ -113,6 +113,22 @@ public static class PlayerShell
         login.AccountText.translate = login.NoticeContect.translate = login.MNoticeItem.TileText.translate = false;
         Resources.Load<GameObject>("Scenes/UI_CreatRole").GetComponent<UI_CreatRole>().title.translate = false;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
+        // Lists and arrays that the prefabs fill, with as many parts as the code reads: the spell
+        // window's stone buttons (one per stone that g_combines_magic combines: 1, 2, 3) and the three
+        // slots they fill, the daily wheel's 8 slots (45 degrees each), the ten-draw's 10 cards.
+        UI_AddMagicPanel spells = Resources.Load<GameObject>("Scenes/UI_Magic").GetComponent<UI_Magic>().AddPanel;
+        foreach (int stone in new[] { 1, 2, 3 })
+        {
+            var button = Part<UI_Magic_AddMagicPerfab>(spells.MagicSynGemstoneBag, "Gemstone" + stone);
+            button.MagicItemId = stone;
+            button.MagicPanel = spells;
+            spells.MagicSynGemstoneBag.GemstoneLst.Add(button);
+            spells.MagicCombinesSlot.CombinesSlot.Add(Part<UI_Magic_Choice>(spells.MagicCombinesSlot, "Slot" + stone));
+        }
+        UI_DailyDraw wheel = Resources.Load<GameObject>("Scenes/UI_Welfare").GetComponent<UI_Welfare>().uiDailyDraw;
+        wheel.DailyItemDic = Enumerable.Range(1, 8).Select(i => Part<DailyItemInfo>(wheel, "DailyItem" + i)).ToArray();
+        UI_LuckyBox_GetLuck draw = Resources.Load<GameObject>("Scenes/UI_LuckyBox").GetComponent<UI_LuckyBox>().LuckPanel.LuckInfo;
+        draw.TenLuckItem.AddRange(Enumerable.Range(1, 10).Select(i => Part<UI_ItemPerfab>(draw, "TenLuckItem" + i)));
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);
@@ -121,6 +137,9 @@ public static class PlayerShell
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name
         foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
     }
+
+    /// <summary>A part of a prefab: a child of that name carrying T.</summary>
+    static T Part<T>(Component owner, string name) where T : Component { return owner.transform.Find(name).gameObject.AddComponent<T>(); }
 
     static GameObject Inactive(string name) { var go = new GameObject(name); go.SetActive(false); return go; }
 

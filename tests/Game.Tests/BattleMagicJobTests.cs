@@ -141,8 +141,6 @@ public class BattleMagicJobTests
         magic.AddMagicBtnClick();
         UI_AddMagicPanel panel = magic.AddPanel;
         Assert.True(panel.gameObject.activeSelf && !magic.ListPanel.activeSelf);
-        // The prefab's three stone slots.
-        for (int i = 0; i < 3; i++) panel.MagicCombinesSlot.CombinesSlot.Add(new GameObject("slot" + i).AddComponent<UI_Magic_Choice>());
         foreach (int stone in new[] { 3, 1, 2 }) panel.OnClickGemstone(stone, "");
         panel.OnSynthesisBtnClick();
         string log = Until(() => spells.ContainsKey(2001));
