@@ -91,6 +91,13 @@ public static class PlayerShell
         ui.AddComponent<CanvasScaler>();
         var windows = ui.AddComponent<UIWindowMgr>();
         foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black }) if (hidden != null) hidden.SetActive(false);
+        // The message box's panel holds its text and its Yes and No buttons (each with its label),
+        // and is hidden until the code shows it.
+        MessageBoxText box = windows.MUIDialogManage.MessageBox;
+        foreach (Component part in new Component[] { box.text, box.buttonYes, box.buttonNo }) part.transform.SetParent(box.messageBoxTwoIcon.transform, false);
+        box.textYes.transform.SetParent(box.buttonYes.transform, false);
+        box.textNo.transform.SetParent(box.buttonNo.transform, false);
+        box.messageBoxTwoIcon.SetActive(false);
         // The town scene: a template under Scenes that UIWindowMgr.openScene("UIS_Town") clones once
         // the server list is in; its window layer "UIWindows" is where UIWindowMgr opens windows.
         var town = Inactive("UIS_Town").AddComponent<UIS_Town>();

@@ -46,4 +46,17 @@ public class PlayerShellTests
         Assert.Contains("TalkText  [Text, UIText] text=", output);
         Assert.Contains("hi me", output);
     }
+
+    /// <summary>The message box's Yes and No stand in its panel: once it closes, neither is there to click.</summary>
+    [Fact]
+    public void MessageBoxClosesWithItsButtons()
+    {
+        ToLogin();
+        game.FirstLogin("Boxer");   // a new role's mailbox holds its welcome mail
+        string output = Run("click UI_Dormitory/ButtonMail", "call ListPanel/Group/MailPerfab(Clone) OnBtnClick",
+            "call MailPerfab(Clone)/InfoPanel OnDeleteMailBtnClick", "show UIWindowMgr/MUIDialogManage", "click messageBoxTwoIcon/buttonNo", "click messageBoxTwoIcon/buttonYes");
+        Close<UI_Mail>();
+        Assert.Contains("MessageBox/messageBoxTwoIcon/buttonYes  [Button]", output);
+        Assert.EndsWith("no active object at messageBoxTwoIcon/buttonYes\n", output);
+    }
 }
