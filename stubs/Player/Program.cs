@@ -33,8 +33,11 @@ public class PlayerSettings
     public string DataDir;         // Application.persistentDataPath (PlayerPrefs, saved settings)
     public string Channel;         // an OutputVersionDefs name; null keeps GameMgr's own
     public string DbHost;          // the editor's table database host (GameDefines.ConfigDbHost)
+    public bool DynamicChannel;    // GameMgr.IsDynamicChannelVersion: the channel id comes from the SDK
+    public string HotUpdateUrl;    // GameMgr.Enable_Hot_Update, from GameDefines.WebUrl (this machine)
+    public bool Teach;             // TeachManager.IsOpenTeach_: the new player's tutorial
 
-    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo]";
+    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo] [--dynamic-channel] [--hot-update http://127.0.0.1:PORT/] [--teach]";
 
     public static PlayerSettings Parse(string[] args)
     {
@@ -51,6 +54,9 @@ public class PlayerSettings
                 case "--editor": s.Editor = true; break;
                 case "--db-host": s.DbHost = value(); break;
                 case "--channel": s.Channel = Enum.Parse(typeof(OutputVersionDefs), value(), true).ToString(); break;
+                case "--dynamic-channel": s.DynamicChannel = true; break;
+                case "--hot-update": s.HotUpdateUrl = value(); break;
+                case "--teach": s.Teach = true; break;
                 default: throw new ArgumentException("unknown option " + args[i]);
             }
         }
@@ -86,6 +92,8 @@ public static class PlayerShell
         game.IsOpenDebug = true;     // Debug.Log output goes to the console
         if (s.Channel != null) game.MOutputVersionDefs = (OutputVersionDefs)Enum.Parse(typeof(OutputVersionDefs), s.Channel);
         if (s.Channel != null) ChannelSdk.Channel.Id = s.Channel;   // the SDKs' side of that channel's build
+        game.IsDynamicChannelVersion = s.DynamicChannel;
+        if (s.HotUpdateUrl != null) { game.Enable_Hot_Update = true; GameDefines.WebUrl = s.HotUpdateUrl; }
         var ui = Inactive("UIWindowMgr");
         ui.AddComponent<Canvas>();
         ui.AddComponent<CanvasScaler>();
@@ -143,6 +151,8 @@ public static class PlayerShell
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name
         foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
+        // The tutorial's switch, on the manager that GameMgr's Awake has made.
+        Globals.Instance.MTeachManager.IsOpenTeach_ = s.Teach;
     }
 
     /// <summary>A part of a prefab: a child of that name carrying T.</summary>
