@@ -18,6 +18,16 @@ namespace GameServerStandIn
         public int CountryId { get; set; }
         public int Gender { get; set; }
         public int WarshipId { get; set; }
+        /// <summary>The apartment the role lives in.</summary>
+        public int RoomId { get; set; } = 1;
+        public int Level { get; set; } = 1;
+        public int Exp { get; set; }
+        public int Money { get; set; }
+        public int Diamond { get; set; }
+        public int Energy { get; set; }
+        public int MaxEnergy { get; set; }
+        public List<BagSlot> Bag { get; set; } = new List<BagSlot>();
+        public long LastItemGuid { get; set; }
     }
 
     public sealed class Account

@@ -60,7 +60,7 @@ namespace GameServerStandIn
                         }
                         var res = new Enter_Game_Res { errorCode = Codec.Success, isFirst = account.Role == null };
                         if (account.Role != null)
-                            res.playerRole = PlayerRole(account);
+                            res.playerRole = RoleState.PlayerRole(account);
                         c.Send(opcode, res);
                         // From here on the headers are ciphered with the key the login server derived.
                         c.StartCrypt(accounts.GetSession(account.Id).Key);
@@ -86,9 +86,10 @@ namespace GameServerStandIn
                             break;
                         }
                         account.Role = new Role { Name = req.admiralName, Avatar = req.admiralAvatar, CountryId = req.countryId, Gender = req.generalSex, WarshipId = req.warshipID };
+                        RoleState.Start(account.Role);
                         accounts.Save();
                         Console.WriteLine("[game] " + account.Name + " created role " + req.admiralName);
-                        c.Send(opcode, new Create_Player_Res { errorCode = Codec.Success, playerRole = PlayerRole(account) });
+                        c.Send(opcode, new Create_Player_Res { errorCode = Codec.Success, playerRole = RoleState.PlayerRole(account) });
                         break;
                     }
                     case PacketOpcode.C2GS_GAME_DATA_REQ:
@@ -101,9 +102,10 @@ namespace GameServerStandIn
                         if (loaded)
                         {
                             var rooms = new GS2C_Room_Info_Res { errorCode = Codec.Success };
-                            rooms.roleRoom.Add(new GS2C_Room_Info_Res.Role_Room { apartmentId = HomeApartment, roomId = 1 });
+                            rooms.roleRoom.Add(new GS2C_Room_Info_Res.Role_Room { apartmentId = account.Role.RoomId, roomId = 1 });
                             c.Send((int)PacketOpcode.ROOM_INFO_RES, rooms);
                             c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls(account));
+                            RoleState.PushBag(c, account.Role);
                             Battles.Loaded(c);
                             PayShop.Push(c);
                             c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
@@ -151,9 +153,6 @@ namespace GameServerStandIn
             return res;
         }
 
-        /// <summary>The apartment every role lives in (a room of level 1).</summary>
-        const int HomeApartment = 1;
-
         static Sea_Port HomePort()
         {
             return new Sea_Port
@@ -161,30 +160,6 @@ namespace GameServerStandIn
                 seaId = 1,
                 seaPortBase = new Sea_Port.Sea_Port_Base { seaName = "Town", portName = "Town" },
                 seaPortFlourish = new Sea_Port.Sea_Port_Flourish { flourishLevel = 1 },
-            };
-        }
-
-        static Player_Role PlayerRole(Account account)
-        {
-            Role r = account.Role;
-            return new Player_Role
-            {
-                roleId = account.Id,
-                roomId = HomeApartment,
-                playerRoleGirl = new Player_Role.Player_Role_Girl { School_Name = string.Empty },
-                playerRoleBase = new Player_Role.Player_Role_Base
-                {
-                    countryId = r.CountryId,
-                    admiralName = r.Name ?? string.Empty,
-                    admiralAvatar = r.Avatar ?? string.Empty,
-                    admiralGender = r.Gender,
-                    roleName = r.Name ?? string.Empty,
-                    cyUserId = string.Empty,
-                },
-                playerRoleWealth = new Player_Role.Player_Role_Wealth(),
-                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = 1 },
-                playerRoleVip = new Player_Role.Player_Role_Vip(),
-                playerRoleRank = new Player_Role.Player_Role_Rank(),
             };
         }
     }

@@ -131,6 +131,7 @@ public class EconomySocialJobTests
         RechargeItem pack = Open<UI_IngotBuyMoneyOrEnergy>().GetComponentsInChildren<RechargeItem>().Single(r => r.MCommodityData.comType == CommodityType.Recharge);
         Assert.Equal("X60", pack.RewardNum.text);
 
+        int diamonds = Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond;
         OutputVersionDefs channel = GameDefines.OutputVerDefs;
         GameDefines.OutputVerDefs = OutputVersionDefs.Android_Oppo;
         try
@@ -139,7 +140,7 @@ public class EconomySocialJobTests
             string text = Until(() => Log.ToString().Contains(ChannelSdk.Channel.PurchaseCancelled));
             Assert.Same(pack.MCommodityData, ShopDataManager.PayCommodityData);
             Assert.Contains(ChannelSdk.Channel.PurchaseCancelled, text);
-            Assert.Equal(0, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond);
+            Assert.Equal(diamonds, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond);
         }
         finally { GameDefines.OutputVerDefs = channel; }
         Close<UI_IngotBuyMoneyOrEnergy>();

@@ -1,0 +1,219 @@
+// Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
+// server for running the client. Not the real servers' code. This file: a role's wealth and bag,
+// which every job spends from and gives to, and the pushes that tell the client of a change
+// (G2CS_SEND_PLAYER_ROLE for wealth and level, G2CS_SEND_ITEM_PACK for bag slots, the whole bag
+// after the game data). The server reads the item table (g_item) the client ships, to know where
+// an item goes: clothes (Item_Type 12) to the cloth bag, the rest to the item bag, unless a job's
+// own code puts it elsewhere (seeds, spell stones).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using rennotia;
+
+namespace GameServerStandIn
+{
+    /// <summary>One slot of a role's bag.</summary>
+    public sealed class BagSlot
+    {
+        public int PackType { get; set; }
+        public int Serial { get; set; }
+        public long Guid { get; set; }
+        public int ItemId { get; set; }
+        public int Count { get; set; }
+    }
+
+    public static class RoleState
+    {
+        /// <summary>The client's ItemSlotType values.</summary>
+        public const int ItemBag = 2, ClothBag = 3, MagicBag = 4, SeedBag = 5;
+        public const int NotEnoughMoney = 1010, NotEnoughDiamonds = 1011, NotEnoughItems = 55001;
+
+        /// <summary>What a new role starts with: some money, diamonds and energy, and a few items.</summary>
+        public static void Start(Role r)
+        {
+            r.Money = 5000;
+            r.Diamond = 150;
+            r.Energy = r.MaxEnergy = 60;
+            r.Level = 1;
+            Give(r, 13001, 2);
+            Give(r, 15001, 2);
+        }
+
+        public static Player_Role.Player_Role_Wealth Wealth(Role r)
+        {
+            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy };
+        }
+
+        /// <summary>Takes the amounts from the role if it has them all; false (nothing taken) otherwise.</summary>
+        public static bool Spend(Role r, int money, int diamond = 0, int energy = 0)
+        {
+            lock (r)
+            {
+                if (r.Money < money || r.Diamond < diamond || r.Energy < energy)
+                    return false;
+                r.Money -= money;
+                r.Diamond -= diamond;
+                r.Energy -= energy;
+                return true;
+            }
+        }
+
+        /// <summary>The role as the client reads it (enter game, create role, the role push).</summary>
+        public static Player_Role PlayerRole(Account account)
+        {
+            Role r = account.Role;
+            return new Player_Role
+            {
+                roleId = account.Id,
+                roomId = r.RoomId,
+                playerRoleGirl = new Player_Role.Player_Role_Girl { School_Name = string.Empty },
+                playerRoleBase = new Player_Role.Player_Role_Base
+                {
+                    countryId = r.CountryId,
+                    admiralName = r.Name ?? string.Empty,
+                    admiralAvatar = r.Avatar ?? string.Empty,
+                    admiralGender = r.Gender,
+                    roleName = r.Name ?? string.Empty,
+                    cyUserId = string.Empty,
+                },
+                playerRoleWealth = Wealth(r),
+                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = Math.Max(r.Level, 1), generalExp = r.Exp },
+                playerRoleVip = new Player_Role.Player_Role_Vip(),
+                playerRoleRank = new Player_Role.Player_Role_Rank(),
+            };
+        }
+
+        /// <summary>Tells the client the role's wealth and level after a change.</summary>
+        public static void PushRole(Connection c, Account account, int reason = 0)
+        {
+            c.Send((int)PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = reason, playerRole = PlayerRole(account) });
+        }
+
+        public static int Count(Role r, int itemId)
+        {
+            lock (r)
+                return r.Bag.Where(s => s.ItemId == itemId).Sum(s => s.Count);
+        }
+
+        /// <summary>Adds items to the role's bag (to the slot already holding them, else a new one); the changed slot.</summary>
+        public static Item_Pack Give(Role r, int itemId, int count, int packType = 0)
+        {
+            lock (r)
+            {
+                BagSlot slot = r.Bag.FirstOrDefault(s => s.ItemId == itemId);
+                if (slot == null)
+                {
+                    int pack = packType != 0 ? packType : PackOf(itemId);
+                    slot = new BagSlot { PackType = pack, ItemId = itemId, Guid = ++r.LastItemGuid, Serial = r.Bag.Where(s => s.PackType == pack).Select(s => s.Serial).DefaultIfEmpty(0).Max() + 1 };
+                    r.Bag.Add(slot);
+                }
+                slot.Count += count;
+                return Pack(slot);
+            }
+        }
+
+        /// <summary>Takes items from the role's bag; the changed slot (without an item once emptied), or null when it holds too few.</summary>
+        public static Item_Pack Take(Role r, int itemId, int count)
+        {
+            lock (r)
+            {
+                BagSlot slot = r.Bag.FirstOrDefault(s => s.ItemId == itemId);
+                if (slot == null || slot.Count < count)
+                    return null;
+                slot.Count -= count;
+                if (slot.Count == 0)
+                    r.Bag.Remove(slot);
+                return Pack(slot);
+            }
+        }
+
+        static Item_Pack Pack(BagSlot slot)
+        {
+            var pack = new Item_Pack { packType = slot.PackType, serialNumber = slot.Serial };
+            if (slot.Count > 0)
+                pack.playerItem = new Player_Item { Player_Item_ID = slot.Guid, playerItemBase = new Player_Item.Player_Item_Base { itemId = slot.ItemId, amount = slot.Count } };
+            return pack;
+        }
+
+        /// <summary>Tells the client of changed bag slots (a reason the client knows, or 0).</summary>
+        public static void PushItems(Connection c, IEnumerable<Item_Pack> slots, int reason = 0)
+        {
+            var res = new Send_Item_Pack { reasonCode = reason };
+            res.itemPackList.AddRange(slots.Where(s => s != null));
+            c.Send((int)PacketOpcode.G2CS_SEND_ITEM_PACK, res);
+        }
+
+        /// <summary>The whole bag, sent after the game data (the client never asks for it).</summary>
+        public static void PushBag(Connection c, Role r)
+        {
+            var res = new Pack_Get_All_Pack_Res { errorCode = Codec.Success };
+            lock (r)
+                res.itemPackList.AddRange(r.Bag.Select(Pack));
+            c.Send((int)PacketOpcode.C2GS_GET_BAG_INFO, res);
+        }
+
+        /// <summary>Clothes go to the cloth bag, everything else to the item bag.</summary>
+        public static int PackOf(int itemId)
+        {
+            g_item item = Tables.Item(itemId);
+            return item != null && item.Item_Type == 12 ? ClothBag : ItemBag;
+        }
+    }
+
+    /// <summary>The client's own tables (011_GameData/Resources/tables), read as the client reads them.</summary>
+    public static class Tables
+    {
+        static readonly Dictionary<string, IList> loaded = new Dictionary<string, IList>();
+
+        /// <summary>Every row of table g_X, e.g. Rows&lt;g_item&gt;().</summary>
+        public static List<T> Rows<T>()
+        {
+            string name = typeof(T).Name;
+            lock (loaded)
+            {
+                IList rows;
+                if (!loaded.TryGetValue(name, out rows))
+                {
+                    Type table = Codec.Game.GetType(name + "_table");
+                    object t = Activator.CreateInstance(table);
+                    table.GetMethod("deserialize").Invoke(t, new object[] { new Reader(File.ReadAllBytes(Path.Combine(Root, name + "_table.bytes"))) });
+                    loaded[name] = rows = (IList)table.GetField("records").GetValue(t);
+                }
+                return rows.Cast<T>().ToList();
+            }
+        }
+
+        public static g_item Item(int id)
+        {
+            return Rows<g_item>().FirstOrDefault(i => i.Item_ID == id);
+        }
+
+        /// <summary>The tables folder, found walking up from the working directory or the program.</summary>
+        public static string Root = Find();
+
+        static string Find()
+        {
+            foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+                for (var d = new DirectoryInfo(start); d != null; d = d.Parent)
+                    if (Directory.Exists(Path.Combine(d.FullName, "011_GameData", "Resources", "tables")))
+                        return Path.Combine(d.FullName, "011_GameData", "Resources", "tables");
+            return "tables";
+        }
+
+        sealed class Reader : bintalk.IReader
+        {
+            readonly byte[] bytes;
+            int at;
+            public Reader(byte[] bytes) { this.bytes = bytes; }
+            public bool read(uint size, out byte[] data, out int startId)
+            {
+                data = bytes;
+                startId = at;
+                at += (int)size;
+                return at <= bytes.Length;
+            }
+        }
+    }
+}
