@@ -517,3 +517,7 @@ INSERT INTO `g_loc_text` VALUES ('Date','Date','Date');
 INSERT INTO `g_loc_text` VALUES ('Date a girl','Date a girl','Date a girl');
 INSERT INTO `g_loc_text` VALUES ('Dormitory','Dormitory','Dormitory');
 INSERT INTO `g_loc_text` VALUES ('A school dormitory','A school dormitory','A school dormitory');
+INSERT INTO `g_loc_text` VALUES ('21010','The account must be 4 to 20 letters, digits, dots or @.','The account must be 4 to 20 letters, digits, dots or @.');
+INSERT INTO `g_loc_text` VALUES ('21011','The password must be 6 to 16 letters, digits, dots or @.','The password must be 6 to 16 letters, digits, dots or @.');
+INSERT INTO `g_loc_text` VALUES ('21012','The two passwords differ.','The two passwords differ.');
+INSERT INTO `g_loc_text` VALUES ('21014','Please enter an account.','Please enter an account.');

@@ -85,6 +85,11 @@ namespace GameServerStandIn
                             c.Send(opcode, new Create_Player_Res { errorCode = Errors.NotLoggedIn });
                             break;
                         }
+                        if (string.IsNullOrWhiteSpace(req.admiralName))
+                        {
+                            c.Send(opcode, new Create_Player_Res { errorCode = Errors.NameEmpty });
+                            break;
+                        }
                         account.Role = new Role { Name = req.admiralName, Avatar = req.admiralAvatar, CountryId = req.countryId, Gender = req.generalSex, WarshipId = req.warshipID };
                         accounts.Save();
                         Console.WriteLine("[game] " + account.Name + " created role " + req.admiralName);

@@ -1,7 +1,7 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. This file: the login server (version
 // check, notices, server list, check-can-enter, register, the SRP-6 challenge and proof, confirm
-// server); every other request gets the generic answer (see Codec.Answer).
+// server, the Qihoo and UC sign-in verify); every other request gets the generic answer (see Codec.Answer).
 using System;
 using System.Reflection;
 using Cryptography;
@@ -17,6 +17,8 @@ namespace GameServerStandIn
         public const int ProofFailed = 10103;
         public const int AccountTaken = 10104;
         public const int NotLoggedIn = 10105;
+        public const int TokenUnknown = 10106;
+        public const int NameEmpty = 10107;
     }
 
     public sealed class LoginServer
@@ -84,6 +86,20 @@ namespace GameServerStandIn
                         }
                         c.Send(opcode, new LS2C_Confirm_Server_Res { errorCode = session != null ? Codec.Success : Errors.NotLoggedIn, serverID = confirm.serverID, versionNum = string.Empty });
                         break;
+                    case PacketOpcode.CHANNEL_QIHOO_VERIFY_REQ:
+                    {
+                        string user = TokenUser(((C2LS_Channel_Verify_Qihoo_Req)Codec.Deserialize(typeof(C2LS_Channel_Verify_Qihoo_Req), body)).accesstoken);
+                        attempt.ChannelVerified = user != null;
+                        c.Send(opcode, new LS2C_Channel_Verify_Qihoo_Res { errorCode = user != null ? Codec.Success : Errors.TokenUnknown, qihooId = user ?? string.Empty });
+                        break;
+                    }
+                    case PacketOpcode.CHANNEL_UC_VERIFY_REQ:
+                    {
+                        string user = TokenUser(((C2LS_Channel_Verify_UC_Req)Codec.Deserialize(typeof(C2LS_Channel_Verify_UC_Req), body)).sid);
+                        attempt.ChannelVerified = user != null;
+                        c.Send(opcode, new LS2C_Channel_Verify_UC_Res { errorCode = user != null ? Codec.Success : Errors.TokenUnknown, accountId = user ?? string.Empty });
+                        break;
+                    }
                     default:
                         Generic.Answer(c, opcode, body);
                         // A channel's sign-in is taken as verified (there is no channel server to ask).
@@ -143,6 +159,17 @@ namespace GameServerStandIn
             Console.WriteLine("[login] proof for " + (attempt.Account != null ? attempt.Account.Name : "?") + ": " + res.errorCode);
             attempt.Srp = null;
             c.Send(opcode, res);
+        }
+
+        /// <summary>
+        /// The channel user a bare SDK token (Qihoo's access token, UC's sid) stands for: there is no
+        /// channel server to ask, so a token is taken in the form the channel-SDK stand-in hands out,
+        /// "token-" and the user; null for any other.
+        /// </summary>
+        static string TokenUser(string token)
+        {
+            const string prefix = "token-";
+            return token != null && token.StartsWith(prefix) && token.Length > prefix.Length ? token.Substring(prefix.Length) : null;
         }
 
         static bool IsChannelVerify(int opcode)

@@ -110,7 +110,13 @@ public static class PlayerShell
         // Labels the code fills with finished text are plain (untranslated) in their prefabs too.
         var login = Resources.Load<GameObject>("Scenes/UI_Login").GetComponent<UI_Login>();
         login.AccountText.translate = login.NoticeContect.translate = login.MNoticeItem.TileText.translate = false;
-        Resources.Load<GameObject>("Scenes/UI_CreatRole").GetComponent<UI_CreatRole>().title.translate = false;
+        var creatRole = Resources.Load<GameObject>("Scenes/UI_CreatRole").GetComponent<UI_CreatRole>();
+        creatRole.title.translate = false;
+        // The random-name lists the name prefabs hold (comma-separated text assets under Names/).
+        creatRole.SurName = Resources.Load<TextAsset>("Names/SurName");
+        creatRole.BoyName = Resources.Load<TextAsset>("Names/BoyName");
+        creatRole.GirlName = Resources.Load<TextAsset>("Names/GirlName");
+        Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>().Join.CompanyNameAsset = Resources.Load<TextAsset>("Names/CompanyName");
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
