@@ -521,6 +521,8 @@ public partial class NetReceiver:Singleton<NetReceiver>
             Globals.Instance.MTeachManager.m_bufferEnterGamePacket = null;
             Globals.Instance.MTeachManager.m_bufferCreatePlayerPacket = null;
             UIWindowMgr.hideWaiting();
+            // The link is back: the network-problem dialog of ReconnectServer goes.
+            UIWindowMgr._inst.ResourceUpdate.HideUpdateTips();
 
             NetSender.Instance.RequestPlayerBeginners();
             Globals.Instance.mArenaInfoManager.isEnteringGame = true; //重连game server设置为ture以免monoPausefo自动发送信息
@@ -709,7 +711,7 @@ public partial class NetReceiver:Singleton<NetReceiver>
         if (msg.errorCode == 10000)
         {
             // LogicID 0 means there is no current port yet, so this is the first entry and it
-            // switches the game to the port state. Otherwise only the sea area data is refreshed.
+            // switches the game to the port state. Otherwise the sea area data is refreshed.
             if (Globals.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID == 0)
             {
                 Globals.Instance.MGameDataManager.MCurrentSeaAreaData.UpdateFromServerData(msg.seaPort);
@@ -723,6 +725,9 @@ public partial class NetReceiver:Singleton<NetReceiver>
             else
             {
                 Globals.Instance.MGameDataManager.MCurrentSeaAreaData.UpdateFromServerData(msg.seaPort);
+                // A reconnect's reload ends here: its loading view goes, as the first entry's does.
+                if (GameDefines.gReconnectEnterGame)
+                    UIWindowMgr.HideLoading();
             }
         }
     }

@@ -1,8 +1,8 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. This file: the game server (enter
-// game, create role, load game data, heartbeat, reconnect); every other request gets the generic
-// answer: the response type NetReceiver registers for the opcode, success code, fields filled from
-// the request where names and types match.
+// game, create role, load game data, heartbeat, reconnect, multi-login and kick pushes); every
+// other request gets the generic answer: the response type NetReceiver registers for the opcode,
+// success code, fields filled from the request where names and types match.
 using System;
 using System.Collections.Generic;
 using rennotia;
@@ -21,12 +21,48 @@ namespace GameServerStandIn
         }
 
         readonly HashSet<Connection> links = new HashSet<Connection>();
+        /// <summary>Each account's link that last entered the game.</summary>
+        readonly Dictionary<long, Connection> entered = new Dictionary<long, Connection>();
 
         public void Serve(Connection c)
         {
             lock (links) links.Add(c);
             try { Play(c); }
-            finally { lock (links) links.Remove(c); }
+            finally
+            {
+                lock (links)
+                {
+                    links.Remove(c);
+                    foreach (var e in new List<KeyValuePair<long, Connection>>(entered))
+                        if (e.Value == c) entered.Remove(e.Key);
+                }
+            }
+        }
+
+        /// <summary>An account enters on link c; a first client still on another link is told of the
+        /// second login (GS2C_MULTIPLE_LOGIN), on which it leaves by itself.</summary>
+        void Enter(Account account, Connection c, bool reconnect)
+        {
+            Connection first;
+            lock (links)
+            {
+                entered.TryGetValue(account.Id, out first);
+                entered[account.Id] = c;
+            }
+            if (first == null || first == c || reconnect)
+                return;
+            Console.WriteLine("[game] " + account.Name + " logged in again: the first client is told");
+            try { first.Send((int)PacketOpcode.GS2C_MULTIPLE_LOGIN, new GS2C_Multiple_Login_Res { errorCode = Codec.Success }); }
+            catch (Exception) { }
+        }
+
+        /// <summary>Kicks every client out (the "kick" command): GS2C_MANAGER_KICK_OUT to each link.</summary>
+        public void KickAll()
+        {
+            lock (links)
+                foreach (Connection c in links)
+                    try { c.Send((int)PacketOpcode.GS2C_MANAGER_KICK_OUT, new GS2C_Manager_Kick_Out_Res { errorCode = Codec.Success }); }
+                    catch (Exception) { }
         }
 
         /// <summary>Closes every client's link, as a network fault would (the "drop" command; tests).</summary>
@@ -65,6 +101,7 @@ namespace GameServerStandIn
                         // From here on the headers are ciphered with the key the login server derived.
                         c.StartCrypt(accounts.GetSession(account.Id).Key);
                         Console.WriteLine("[game] " + account.Name + " entered" + (res.isFirst ? " (no role yet)" : ""));
+                        Enter(account, c, false);
                         break;
                     }
                     case PacketOpcode.C2GS_RECONNECT_REQ:
@@ -75,6 +112,7 @@ namespace GameServerStandIn
                         if (account == null)
                             return;
                         c.StartCrypt(accounts.GetSession(account.Id).Key);
+                        Enter(account, c, true);
                         break;
                     }
                     case PacketOpcode.C2GS_CREATE_ROLE_REQ:

@@ -118,6 +118,13 @@ public static class PlayerShell
         creatRole.GirlName = Resources.Load<TextAsset>("Names/GirlName");
         Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>().Join.CompanyNameAsset = Resources.Load<TextAsset>("Names/CompanyName");
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
+        // The resource-update screen's three panels hold their own texts and buttons.
+        ResourceUpdateManager update = windows.ResourceUpdate;
+        foreach (Component c in new Component[] { update.UpdateDialogText, update.UpdateDialogBtn, update.UpdateDialogBtnText, update.CloseBtn, update.CloseBtnText, update.CancelBtn, update.CancelBtnText })
+            c.transform.SetParent(update.UpdateDialog.transform, false);
+        foreach (Component c in new Component[] { update.UpdateProgressText, update.ProgressSlider }) c.transform.SetParent(update.UpdateProgress.transform, false);
+        foreach (Component c in new Component[] { update.TipsText, update.OkBtn, update.OkBtnText }) c.transform.SetParent(update.UpdateTips.transform, false);
+        windows.MUIDialogManage.MessageBox.text.translate = false;   // callers hand it finished text
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);
