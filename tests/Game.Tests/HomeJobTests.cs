@@ -4,7 +4,8 @@ using Xunit;
 namespace Game.Tests;
 
 /// <summary>Jobs 4–6 of issue 8 against the server stand-in: first login to the home screen,
-/// staying connected, a channel build's login.</summary>
+/// staying connected, a channel build's login; the home jobs of issue 13 (activity list, the girl
+/// in the room, apartments, invite, rest, pots, phone) from the home screen's own buttons.</summary>
 [Collection("Game")]
 public class HomeJobTests
 {
@@ -77,5 +78,21 @@ public class HomeJobTests
             GameDefines.OutputVerDefs = build;
             ChannelSdk.Channel.Id = channel;
         }
+    }
+
+    /// <summary>Job 13: the activity button lists every activity of g_activity, open; a tile's start button opens its job.</summary>
+    [Fact]
+    public void ActivityListShowsEveryActivityOpenAndATileOpensItsJob()
+    {
+        UI_Dormitory home = game.AtHome();
+        home.CloseActivtyInfo();
+        GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn");
+        Assert.True(home.ActivityInfo.activeSelf);
+        Assert.Equal(GameMgr.inst.g_activity_k.Count, home.ActivityGrid.GetComponentsInChildren<MainActivityItem>().Length);
+        Assert.All(home.ActiveDic.Values, a => Assert.True(a.activeStatus >= 0));
+
+        GameFixture.Run("click UI_Dormitory/ActivityGrid/ActivityTower/StartBtn");
+        Assert.NotNull(GameFixture.Open<UI_Tower>());
+        GameFixture.Close<UI_Tower>();
     }
 }

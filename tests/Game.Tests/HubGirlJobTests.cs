@@ -85,16 +85,6 @@ public class HubGirlJobTests
         Assert.Equal(FirstGirl, Globals.Instance.MGameDataManager.mCurDatingGirlID);
     }
 
-    /// <summary>Job 13: the activity button asks for the activity list; the answer opens the activity panel.</summary>
-    [Fact]
-    public void ActivityButtonOpensTheActivityList()
-    {
-        UI_Dormitory home = Home();
-        home.CloseActivtyInfo();
-        GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn");
-        Assert.True(home.ActivityInfo.activeSelf);
-    }
-
     /// <summary>Job 14: the daily tasks and the liveness rewards; the reward the liveness reaches is lit and claimed.</summary>
     [Fact]
     public void DailyTasksShowAndClaimAReachedReward()
