@@ -19,3 +19,8 @@ INSERT INTO `g_error_code` VALUES ('55001','Not enough items.','Not enough items
 INSERT INTO `g_error_code` VALUES ('10114','Not enough contribution.','Not enough contribution.');
 INSERT INTO `g_error_code` VALUES ('10117','Not allowed.','Not allowed.');
 INSERT INTO `g_error_code` VALUES ('20006','Not enough magic stones.','Not enough magic stones.');
+INSERT INTO `g_error_code` VALUES ('30001','No such order.','No such order.');
+INSERT INTO `g_error_code` VALUES ('30002','You do not hold this card.','You do not hold this card.');
+INSERT INTO `g_error_code` VALUES ('30003','Today''s card reward has already been taken.','Today''s card reward has already been taken.');
+INSERT INTO `g_error_code` VALUES ('1076','This gift code is not valid.','This gift code is not valid.');
+INSERT INTO `g_error_code` VALUES ('1077','This gift code has already been used.','This gift code has already been used.');

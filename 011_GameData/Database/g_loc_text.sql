@@ -521,3 +521,9 @@ INSERT INTO `g_loc_text` VALUES ('21010','The account must be 4 to 20 letters, d
 INSERT INTO `g_loc_text` VALUES ('21011','The password must be 6 to 16 letters, digits, dots or @.','The password must be 6 to 16 letters, digits, dots or @.');
 INSERT INTO `g_loc_text` VALUES ('21012','The two passwords differ.','The two passwords differ.');
 INSERT INTO `g_loc_text` VALUES ('21014','Please enter an account.','Please enter an account.');
+INSERT INTO `g_loc_text` VALUES ('22008','Today''s reward has already been taken.','Today''s reward has already been taken.');
+INSERT INTO `g_loc_text` VALUES ('22009','You already hold this card.','You already hold this card.');
+INSERT INTO `g_loc_text` VALUES ('91700001','VIP: 10 diamonds every day','VIP: 10 diamonds every day');
+INSERT INTO `g_loc_text` VALUES ('91700002','VIP: energy refills faster','VIP: energy refills faster');
+INSERT INTO `g_loc_text` VALUES ('91700003','Month card: 500 coins every day','Month card: 500 coins every day');
+INSERT INTO `g_loc_text` VALUES ('91700004','Month card: one more date a day','Month card: one more date a day');

@@ -14,6 +14,7 @@ namespace GameServerStandIn
         readonly Accounts accounts;
         readonly Social social = new Social();
         readonly Battles battles = new Battles();
+        readonly Welfare welfare = new Welfare();
 
         public GameServer(Accounts accounts)
         {
@@ -113,6 +114,7 @@ namespace GameServerStandIn
                             RoleState.PushBag(c, account.Role);
                             Battles.Loaded(c);
                             PayShop.Push(c);
+                            welfare.Loaded(c, account);
                             c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
                         }
                         break;
@@ -127,7 +129,7 @@ namespace GameServerStandIn
                         break;
                     }
                     default:
-                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                        if (!social.Answer(c, account, opcode, body) && !welfare.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;
                 }

@@ -1,27 +1,45 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. This file: what the server pushes of
 // the pay shop once the game data is loaded (the client never asks for it): the catalogue of
-// real-money goods (a diamond pack, the month VIP, the month card) and the role's cards, none owned.
-// Nothing is ever paid here: an order is only placed, and the billing stand-in cancels it.
+// real-money goods (a diamond pack, the month VIP, the month card, a gift pack). The role's cards
+// and orders are Welfare's.
 using rennotia;
 
 namespace GameServerStandIn
 {
     public static class PayShop
     {
-        /// <summary>CommodityType of the client: 0 recharge, 1 month VIP, 2 month card; a card's type is 1 or 2 likewise.</summary>
+        /// <summary>CommodityType of the client: 0 recharge, 1 month VIP, 2 month card; a card's type is 1 or 2 likewise.
+        /// The gift pack's payPoint (Preferential_Package_Res.packagePayPoint names it).</summary>
+        public const int GiftPack = 3, GiftPackId = 4;
+
+        static readonly GS2C_Pay_Get_Goods_Res.PayGoodInfo[] Goods =
+        {
+            Good(1, 0, "60 diamonds", "6", "2,2,60"),
+            Good(2, 1, "Month VIP", "30", string.Empty),
+            Good(3, 2, "Month card", "25", string.Empty),
+            Good(GiftPackId, GiftPack, "Starter pack", "12", "2,2,100|901,13001,2"),
+        };
+
         public static void Push(Connection c)
         {
             var goods = new GS2C_Pay_Get_Goods_Res { errorCode = Codec.Success };
-            goods.goods.Add(Good(1, 0, "60 diamonds", "6", "2,2,60"));
-            goods.goods.Add(Good(2, 1, "Month VIP", "30", string.Empty));
-            goods.goods.Add(Good(3, 2, "Month card", "25", string.Empty));
+            goods.goods.AddRange(Goods);
             c.Send((int)PacketOpcode.PAY_GET_GOODS_REQ, goods);
+        }
 
-            var cards = new GS2C_Vip_Get_Player_Res { errorCode = Codec.Success };
-            cards.monthCards.Add(new GS2C_Vip_Get_Player_Res.MonthCard { type = 1 });
-            cards.monthCards.Add(new GS2C_Vip_Get_Player_Res.MonthCard { type = 2 });
-            c.Send((int)PacketOpcode.VIP_GET_PLAYER_INFO_REQ, cards);
+        public static GS2C_Pay_Get_Goods_Res.PayGoodInfo Find(long id)
+        {
+            foreach (GS2C_Pay_Get_Goods_Res.PayGoodInfo good in Goods)
+                if (good.id == id)
+                    return good;
+            return null;
+        }
+
+        /// <summary>The store's product id of a good, which the order hands to the SDK.</summary>
+        public static string PaymentCode(long id)
+        {
+            return "goods_" + id;
         }
 
         static GS2C_Pay_Get_Goods_Res.PayGoodInfo Good(long id, int payPoint, string name, string price, string virtualCurrency)
