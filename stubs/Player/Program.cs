@@ -90,7 +90,7 @@ public static class PlayerShell
         ui.AddComponent<Canvas>();
         ui.AddComponent<CanvasScaler>();
         var windows = ui.AddComponent<UIWindowMgr>();
-        foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black }) if (hidden != null) hidden.SetActive(false);
+        foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black, windows.Tips.ErrorTips.gameObject }) if (hidden != null) hidden.SetActive(false);
         // The town scene: a template under Scenes that UIWindowMgr.openScene("UIS_Town") clones once
         // the server list is in; its window layer "UIWindows" is where UIWindowMgr opens windows.
         var town = Inactive("UIS_Town").AddComponent<UIS_Town>();
@@ -119,6 +119,9 @@ public static class PlayerShell
         creatRole.GirlName = Resources.Load<TextAsset>("Names/GirlName");
         Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>().Join.CompanyNameAsset = Resources.Load<TextAsset>("Names/CompanyName");
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
+        // The daily login wheel's eight slots (45 degrees each, as UI_DailyDraw turns it).
+        UI_DailyDraw wheel = Resources.Load<GameObject>("Scenes/UI_Welfare").GetComponent<UI_Welfare>().uiDailyDraw;
+        wheel.DailyItemDic = Enumerable.Range(1, 8).Select(i => wheel.transform.Find("DailyItem" + i).gameObject.AddComponent<DailyItemInfo>()).ToArray();
         // The resource-update screen's three panels hold their own texts and buttons.
         ResourceUpdateManager update = windows.ResourceUpdate;
         foreach (Component c in new Component[] { update.UpdateDialogText, update.UpdateDialogBtn, update.UpdateDialogBtnText, update.CloseBtn, update.CloseBtnText, update.CancelBtn, update.CancelBtnText })

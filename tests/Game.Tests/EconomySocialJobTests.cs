@@ -104,7 +104,7 @@ public class EconomySocialJobTests
         game.AtHome();
         UIWindowMgr.open<UI_Welfare>();
         UI_DailyDraw draw = UIWindowMgr.GetUIWindow<UI_Welfare>().uiDailyDraw;
-        string remaining = Localization.findLocText("19014") + "0";
+        string remaining = Localization.findLocText("19014") + "1";
         string log = Until(() => draw.RemainingText.text == remaining);
         Assert.True(draw.RemainingText.text == remaining, log);
         Close<UI_Welfare>();
