@@ -517,3 +517,8 @@ INSERT INTO `g_loc_text` VALUES ('Date','Date','Date');
 INSERT INTO `g_loc_text` VALUES ('Date a girl','Date a girl','Date a girl');
 INSERT INTO `g_loc_text` VALUES ('Dormitory','Dormitory','Dormitory');
 INSERT INTO `g_loc_text` VALUES ('A school dormitory','A school dormitory','A school dormitory');
+INSERT INTO `g_loc_text` VALUES ('1300201','Music box','Music box');
+INSERT INTO `g_loc_text` VALUES ('1300202','A gift she likes: much intimacy and a little charm.','A gift she likes: much intimacy and a little charm.');
+INSERT INTO `g_loc_text` VALUES ('1320101','Rose','Rose');
+INSERT INTO `g_loc_text` VALUES ('1320102','Her flower: enough of them open her next rank on a declare date.','Her flower: enough of them open her next rank on a declare date.');
+INSERT INTO `g_loc_text` VALUES ('13201','Rose','Rose');

@@ -28,6 +28,8 @@ namespace GameServerStandIn
         public int MaxEnergy { get; set; }
         public List<BagSlot> Bag { get; set; } = new List<BagSlot>();
         public long LastItemGuid { get; set; }
+        /// <summary>The role's girl (stubs/GameServer/Girls.cs).</summary>
+        public GirlState Girl { get; set; }
     }
 
     public sealed class Account

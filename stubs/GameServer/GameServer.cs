@@ -14,6 +14,7 @@ namespace GameServerStandIn
         readonly Accounts accounts;
         readonly Social social = new Social();
         readonly Battles battles = new Battles();
+        readonly Girls girls = new Girls();
 
         public GameServer(Accounts accounts)
         {
@@ -104,7 +105,8 @@ namespace GameServerStandIn
                             var rooms = new GS2C_Room_Info_Res { errorCode = Codec.Success };
                             rooms.roleRoom.Add(new GS2C_Room_Info_Res.Role_Room { apartmentId = account.Role.RoomId, roomId = 1 });
                             c.Send((int)PacketOpcode.ROOM_INFO_RES, rooms);
-                            c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls(account));
+                            c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls.List(account));
+                            Girls.PushPowerLove(c, account.Role);
                             RoleState.PushBag(c, account.Role);
                             Battles.Loaded(c);
                             PayShop.Push(c);
@@ -112,17 +114,8 @@ namespace GameServerStandIn
                         }
                         break;
                     }
-                    case PacketOpcode.C2GS_GIRL_DATING_LIST_REQ:
-                    {
-                        // The places a girl can be dated at: place 1 of her g_dating_place rows, open, three dates left.
-                        var req = (C2GS_Girl_Dating_List_Req)Codec.Deserialize(typeof(C2GS_Girl_Dating_List_Req), body);
-                        var res = new GS2C_Girl_Dating_List_Res { errorCode = Codec.Success };
-                        res.places.Add(new GS2C_Girl_Dating_List_Res.Dating_Place { PlaceId = 1, DatingCount = 3, isExpLock = req.isExpLock, isOpen = true, index = 1 });
-                        c.Send(opcode, res);
-                        break;
-                    }
                     default:
-                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                        if (!social.Answer(c, account, opcode, body) && !girls.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;
                 }
@@ -134,23 +127,6 @@ namespace GameServerStandIn
         {
             Session session = accounts.GetSession(roleId);
             return session != null && session.Confirmed ? accounts.Find(roleId) : null;
-        }
-
-        /// <summary>The role's girls: the one chosen at role creation (its g_war_ship id), met, not dating.</summary>
-        static Girl_Info_Res Girls(Account account)
-        {
-            var res = new Girl_Info_Res { errorCode = Codec.Success };
-            res.roleGirl.Add(new Role_Girl
-            {
-                roleGirlId = 1,
-                roleGirlBase = new Role_Girl.Role_Girl_Base { GirlId = account.Role.WarshipId, GirlName = string.Empty, GirlRank = 1, GirlMaxRank = 10, girlStatus = true },
-                roleGirlProperty = new Role_Girl.Role_Girl_Property(),
-                roleGirlDating = new Role_Girl.Role_Girl_Dating(),
-                roleGirlFlower = new Role_Girl.Role_Girl_Flower(),
-                // No dream yet (an empty one): the shop and the bag read every girl's dream list.
-                dreamInfo = new Role_Girl.Role_Girl_Dream(),
-            });
-            return res;
         }
 
         static Sea_Port HomePort()

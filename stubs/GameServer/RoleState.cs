@@ -39,6 +39,9 @@ namespace GameServerStandIn
             r.Level = 1;
             Give(r, 13001, 2);
             Give(r, 15001, 2);
+            // The girl's gifts and flowers (stubs/GameServer/Girls.cs).
+            Give(r, 13002, 2);
+            Give(r, 13201, 2);
         }
 
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
