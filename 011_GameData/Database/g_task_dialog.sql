@@ -4,3 +4,12 @@ INSERT INTO `g_task_dialog` VALUES (1001,1,3,'','',0,'',0,'',0,'Teacher','Welcom
 INSERT INTO `g_task_dialog` VALUES (1001,2,3,'','',0,'',0,'',0,'Teacher','Come and see me after class.','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (1002,1,3,'','',0,'',0,'',0,'Shopkeeper','Have a look around.','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (1003,1,3,'','',0,'',0,'',0,'Roommate','Let us tidy up.','','',0,0,'');
+INSERT INTO `g_task_dialog` VALUES (91401,1,3,'BG-Park','',0,'',0,'',0,'Girl One','What a fine day for the park.','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91401,2,4,'BG-Park','',0,'',0,'',91401,'','','','',0,1,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91401,3,3,'BG-Park','',0,'',0,'',0,'Girl One','Look, the lake! Shall we walk there, or take a boat?','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91402,1,3,'BG-Park','',0,'',0,'',0,'Girl One','A stray dog is barking at us!','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91402,2,6,'BG-Park','',0,'',0,'',0,'','','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91402,3,3,'BG-Park','',0,'',0,'',0,'Girl One','You chased it off. Thank you.','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91403,1,3,'BG-Park','',0,'',0,'',0,'Girl One','The boat rocks so gently.','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91404,1,3,'BG-Park','',0,'',0,'',0,'Girl One','The sun is setting. I had a lovely day.','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91411,1,3,'BG-Park','',0,'',0,'',0,'Girl One','Roses... for me? I feel the same way about you.','','',0,0,'BG-78');

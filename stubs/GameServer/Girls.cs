@@ -36,6 +36,10 @@ namespace GameServerStandIn
         /// <summary>Dream item id -> how many she has been given.</summary>
         public Dictionary<int, int> DreamGiven { get; set; } = new Dictionary<int, int>();
         public List<int> PowerLoveClaimed { get; set; } = new List<int>();
+        /// <summary>The task (g_task) the role is playing, 0 for none.</summary>
+        public int Task { get; set; }
+        /// <summary>The stories (g_task_play ids) seen to their end.</summary>
+        public List<int> Cgs { get; set; } = new List<int>();
     }
 
     public sealed class Girls
@@ -255,7 +259,7 @@ namespace GameServerStandIn
                         }
                         g_girl_explv_lock l = g.ExpLock ? Lock(r.WarshipId, g.Rank) : null;
                         bool declare = g.DatingDeclare && l != null && l.Dating_Place == p.Place_ID && g.Flowers >= l.Need_Item_Num;
-                        c.Send(opcode, new GS2C_Girl_Dating_Start_Res { errorCode = Codec.Success, taskId = declare ? l.Task_ID : p.QiaoDuan_ID });
+                        c.Send(opcode, new GS2C_Girl_Dating_Start_Res { errorCode = Codec.Success, taskId = g.Task = declare ? l.Task_ID : DateTask(p.QiaoDuan_ID) });
                         g.DatingStatus = 1;
                         if (declare)
                         {
@@ -325,9 +329,101 @@ namespace GameServerStandIn
                         c.Send(opcode, new GS2C_Power_Love_Receive_Res { errorCode = error, girlId = req.girlId, taskGirlID = req.taskGirlID });
                         return true;
                     }
+                    case PacketOpcode.C2GS_TASK_ACCEPT_REQ:
+                    {
+                        // A task offered (a date's, a choice's): what it asks of the role is taken.
+                        var req = (C2GS_Task_Accept_Req)Codec.Deserialize(typeof(C2GS_Task_Accept_Req), body);
+                        g_task t = Task(req.taskId);
+                        int error = t == null ? NotAllowed : Asks(t, 1) > r.Money ? RoleState.NotEnoughMoney : Asks(t, 2) > r.Diamond ? RoleState.NotEnoughDiamonds : Codec.Success;
+                        if (error == Codec.Success)
+                        {
+                            g.Task = t.Task_ID;
+                            if (RoleState.Spend(r, Asks(t, 1), Asks(t, 2)) && Asks(t, 1) + Asks(t, 2) > 0)
+                                RoleState.PushRole(c, account);
+                        }
+                        c.Send(opcode, new GS2C_Task_Accept_Res { errorCode = error, taskId = req.taskId });
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_TASK_GETCOMPLETE_REQ:
+                    {
+                        // The task played: its rewards, the story it ends, the next task of the
+                        // chain (played at once) or, for a branching task, its choices.
+                        var req = (C2GS_Task_Complete_Req)Codec.Deserialize(typeof(C2GS_Task_Complete_Req), body);
+                        g_task t = Task(req.taskId);
+                        if (t == null || g.Task != t.Task_ID)
+                        {
+                            c.Send(opcode, new GS2C_Task_Complete_Res { errorCode = NotAllowed, taskId = req.taskId });
+                            return true;
+                        }
+                        var res = new GS2C_Task_Complete_Res { errorCode = Codec.Success, taskId = t.Task_ID, Reward_Money = t.Reward_Money, Reward_Ingot = t.Reward_Ingot, Reward_Exp = t.Reward_Exp, Reward_Girl_ID = t.Reward_Girl_ID, Reward_Girl_Intimacy = t.Reward_Girl_Intimacy, nextTaskId = t.Next_Task_ID };
+                        r.Money += t.Reward_Money;
+                        r.Diamond += t.Reward_Ingot;
+                        r.Exp += t.Reward_Exp;
+                        var items = new List<Item_Pack>();
+                        foreach (var reward in new[] { new[] { t.Reward_Item_1_ID, t.Reward_Item_1_Num }, new[] { t.Reward_Item_2_ID, t.Reward_Item_2_Num } })
+                            if (reward[0] > 0 && reward[1] > 0)
+                            {
+                                Item_Pack pack = RoleState.Give(r, reward[0], reward[1]);
+                                items.Add(pack);
+                                res.rewardItems.Add(new GS2C_Task_Complete_Res.Reward_Item { packType = pack.packType, serialNumber = pack.serialNumber, itemId = reward[0], amount = reward[1] });
+                            }
+                        foreach (g_task_play play in Tables.Rows<g_task_play>().Where(x => x.SuccessTaskId == t.Task_ID && !g.Cgs.Contains(x.ID)))
+                        {
+                            g.Cgs.Add(play.ID);
+                            res.Reward_CG = play.ID;
+                        }
+                        g.Task = t.Next_Task_ID;
+                        RoleState.PushRole(c, account);
+                        if (items.Count > 0)
+                            RoleState.PushItems(c, items);
+                        if (t.Reward_Girl_ID == r.WarshipId && t.Reward_Girl_Intimacy > 0)
+                        {
+                            AddIntimacy(c, r, t.Reward_Girl_Intimacy);
+                            Push(c, r);
+                        }
+                        c.Send(opcode, res);
+                        if (t.Is_Branch == 1)
+                        {
+                            var labels = new GS2C_Task_GetLabels_Res { errorCode = Codec.Success };
+                            foreach (g_task choice in Tables.Rows<g_task>().Where(x => x.Before_Task_ID_1 == t.Task_ID))
+                                labels.tasks.Add(new GS2C_Task_GetLabels_Res.GetLabels_TaskItem { labelId = choice.Task_ID, title = choice.Name, roleRequireType1 = choice.Require_Type_1, roleRequireNum1 = choice.Require_Num_1, roleHaveNum1 = choice.Require_Type_1 == 2 ? r.Diamond : r.Money });
+                            c.Send((int)PacketOpcode.GS2C_TASK_GET_LABEL_RES, labels);
+                        }
+                        return true;
+                    }
+                    case PacketOpcode.SYSTEM_CG_REQ:
+                    {
+                        // The stories seen, which the gallery replays.
+                        var res = new GS2C_Cg_Get_Res { errorCode = Codec.Success };
+                        res.Cgs.AddRange(g.Cgs.Select(id => new GS2C_Cg_Get_Res.Cg { CgId = id }));
+                        c.Send(opcode, res);
+                        return true;
+                    }
                 }
             }
             return false;
+        }
+
+        static g_task Task(int taskId)
+        {
+            return Tables.Rows<g_task>().FirstOrDefault(t => t.Task_ID == taskId);
+        }
+
+        /// <summary>What a task asks of the role to be taken: money (type 1) or diamonds (2).</summary>
+        static int Asks(g_task t, int type)
+        {
+            return (t.Require_Type_1 == type ? t.Require_Num_1 : 0) + (t.Require_Type_2 == type ? t.Require_Num_2 : 0);
+        }
+
+        /// <summary>A date's task: one of its g_dating_task rows, picked by weight.</summary>
+        static int DateTask(int qiaoDuanId)
+        {
+            List<g_dating_task> rows = Tables.Rows<g_dating_task>().Where(x => x.QiaoDuan_ID == qiaoDuanId).ToList();
+            int pick = Random.Shared.Next(Math.Max(1, rows.Sum(x => x.Weight)));
+            foreach (g_dating_task row in rows)
+                if ((pick -= row.Weight) < 0)
+                    return row.Task_ID;
+            return 0;
         }
 
         static int DatesLeft(GirlState g, int placeId)

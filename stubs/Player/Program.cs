@@ -111,6 +111,11 @@ public static class PlayerShell
         var login = Resources.Load<GameObject>("Scenes/UI_Login").GetComponent<UI_Login>();
         login.AccountText.translate = login.NoticeContect.translate = login.MNoticeItem.TileText.translate = false;
         Resources.Load<GameObject>("Scenes/UI_CreatRole").GetComponent<UI_CreatRole>().title.translate = false;
+        // The task window's dialogue box is its "next" button (one object in that prefab).
+        var task = Resources.Load<GameObject>("Scenes/UI_Task").GetComponent<UI_Task>();
+        task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
+        Object.DestroyImmediate(task.character1.gameObject);   // a pooled model the code fetches, none in the prefab
+        task.character1 = null;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
