@@ -522,3 +522,7 @@ INSERT INTO `g_loc_text` VALUES ('1300202','A gift she likes: much intimacy and 
 INSERT INTO `g_loc_text` VALUES ('1320101','Rose','Rose');
 INSERT INTO `g_loc_text` VALUES ('1320102','Her flower: enough of them open her next rank on a declare date.','Her flower: enough of them open her next rank on a declare date.');
 INSERT INTO `g_loc_text` VALUES ('13201','Rose','Rose');
+INSERT INTO `g_loc_text` VALUES ('21010','The account must be 4 to 20 letters, digits, dots or @.','The account must be 4 to 20 letters, digits, dots or @.');
+INSERT INTO `g_loc_text` VALUES ('21011','The password must be 6 to 16 letters, digits, dots or @.','The password must be 6 to 16 letters, digits, dots or @.');
+INSERT INTO `g_loc_text` VALUES ('21012','The two passwords differ.','The two passwords differ.');
+INSERT INTO `g_loc_text` VALUES ('21014','Please enter an account.','Please enter an account.');
