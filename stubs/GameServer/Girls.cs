@@ -6,7 +6,9 @@
 // g_girl_explv_lock row is reached locked and opens on a declare date once she holds its flowers.
 // A place (g_dating_place) can be dated DatesPerPlace times; a date is dialled (energy
 // LovePoint_Sub), prepares for Prepare_Time seconds (or Ingot_Sub diamonds), then starts its task
-// (QiaoDuan_ID, or the lock row's Task_ID on a declare date).
+// (one of its g_dating_task rows, or the lock row's Task_ID on a declare date). A task (g_task) is
+// accepted, played by the client and completed: its rewards, the story (g_task_play) it ends, and
+// the next task of its chain, or for a branching task its choices (the tasks that follow it).
 using System;
 using System.Collections.Generic;
 using System.Linq;

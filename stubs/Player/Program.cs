@@ -121,8 +121,9 @@ public static class PlayerShell
         // The task window's dialogue box is its "next" button (one object in that prefab).
         var task = Resources.Load<GameObject>("Scenes/UI_Task").GetComponent<UI_Task>();
         task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
-        Object.DestroyImmediate(task.character1.gameObject);   // a pooled model the code fetches, none in the prefab
-        task.character1 = null;
+        task.TaskLabelGrid.SetParent(task.TaskLabelGameObject.transform, false);   // the choices sit in their panel
+        // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
+        Object.DestroyImmediate(task.character1.gameObject);
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
         // The resource-update screen's three panels hold their own texts and buttons.
         ResourceUpdateManager update = windows.ResourceUpdate;
