@@ -14,6 +14,8 @@ namespace GameServerStandIn
         readonly Accounts accounts;
         readonly Social social = new Social();
         readonly Battles battles = new Battles();
+        readonly Home home = new Home();
+        readonly Welfare welfare = new Welfare();
         readonly Girls girls = new Girls();
 
         public GameServer(Accounts accounts)
@@ -153,12 +155,19 @@ namespace GameServerStandIn
                             RoleState.PushBag(c, account.Role);
                             Battles.Loaded(c);
                             PayShop.Push(c);
+                            welfare.Loaded(c, account);
                             c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
                         }
                         break;
                     }
                     default:
-                        if (!social.Answer(c, account, opcode, body) && !girls.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                        // Each area answers the requests it plays, in turn; the rest get the generic answer.
+                        if (!social.Answer(c, account, opcode, body)
+                            && !home.Answer(c, account, opcode, body)
+                            && !girls.Answer(c, account, opcode, body)
+                            && !welfare.Answer(c, account, opcode, body)
+                            && !battles.Answer(c, account, opcode, body)
+                            && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;
                 }
