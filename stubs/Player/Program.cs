@@ -118,6 +118,12 @@ public static class PlayerShell
         creatRole.BoyName = Resources.Load<TextAsset>("Names/BoyName");
         creatRole.GirlName = Resources.Load<TextAsset>("Names/GirlName");
         Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>().Join.CompanyNameAsset = Resources.Load<TextAsset>("Names/CompanyName");
+        // The task window's dialogue box is its "next" button (one object in that prefab).
+        var task = Resources.Load<GameObject>("Scenes/UI_Task").GetComponent<UI_Task>();
+        task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
+        task.TaskLabelGrid.SetParent(task.TaskLabelGameObject.transform, false);   // the choices sit in their panel
+        // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
+        Object.DestroyImmediate(task.character1.gameObject);
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
         // The daily login wheel's eight slots (45 degrees each, as UI_DailyDraw turns it).
         UI_DailyDraw wheel = Resources.Load<GameObject>("Scenes/UI_Welfare").GetComponent<UI_Welfare>().uiDailyDraw;
