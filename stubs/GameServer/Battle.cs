@@ -1,13 +1,16 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. This file: the fights and spells, which
 // the generic answer cannot play (the client only replays the steps the server sends). A stage fight
-// or an arena challenge is a plain exchange of blows, the role striking first, until one side falls.
+// or an arena challenge is a plain exchange of blows, the role striking first, until one side falls;
+// the role fights with its level's g_role_rank_feat row, a monster with its g_battle_npc row. A lost
+// fight can be revived for diamonds; a won one gives experience (levelling the role up) and money.
 // The arena ranking is the role and three rivals ranked just above it; each challenge is logged and
-// can be played back. A role has one stage open, building 101 (map 1) of the g_building table, whose
-// map is a start, a fight with monster 1001 of g_battle_npc and an end, and one cleared (102, which
-// can be swept); its base attributes are pushed with the game data (the VIP state the stage dialog
-// reads comes with PayShop's push). Synthesising a spell the role lacks gives it at level 1 rank
-// 1; advancing raises its level, upgrading its rank.
+// can be played back. The world map's ports are the g_sea rows. A role has stages open (g_building:
+// 101 and 201 in progress, the elite 301, 102 cleared and so sweepable); a stage's map is a start,
+// a fight with its monster (or boss) and an end, and entering it costs its energy. Its base
+// attributes are pushed with the game data (the VIP state the stage dialog reads comes with
+// PayShop's push). Synthesising a spell the role lacks gives it at level 1 rank 1; advancing raises
+// its level, upgrading its rank.
 using System;
 using System.Collections.Generic;
 using rennotia;
@@ -16,12 +19,16 @@ namespace GameServerStandIn
 {
     public sealed class Battles
     {
-        const int RoleHp = 120, RoleMp = 60, RoleBlow = 25, FreeChallenges = 5, Stage = 101, ClearedStage = 102, Monster = 1001, NotAllowed = 10001;
+        const int FreeChallenges = 5, Stage = 101, ClearedStage = 102, NotAllowed = 10001;
 
         /// <summary>Each role's arena rank (a new role starts at 11).</summary>
         readonly Dictionary<long, int> ranks = new Dictionary<long, int>();
         /// <summary>Each role's arena challenges, the latest first, with their fights.</summary>
         readonly Dictionary<long, List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>> logs = new Dictionary<long, List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>>();
+        /// <summary>Each role's open stages: building -> the map it is on (0: cleared).</summary>
+        readonly Dictionary<long, Dictionary<int, int>> stages = new Dictionary<long, Dictionary<int, int>>();
+        /// <summary>Each role's last stage fight, until its reward is taken.</summary>
+        readonly Dictionary<long, GS2C_BattleNew_Res> fights = new Dictionary<long, GS2C_BattleNew_Res>();
         /// <summary>Each role's spells: id -> (level, rank).</summary>
         readonly Dictionary<long, Dictionary<int, int[]>> spells = new Dictionary<long, Dictionary<int, int[]>>();
 
@@ -34,16 +41,44 @@ namespace GameServerStandIn
             {
                 switch ((PacketOpcode)opcode)
                 {
+                    case PacketOpcode.C2GS_ENTER_PORT_REQ:
+                    {
+                        var req = (Enter_Port_Req)Codec.Deserialize(typeof(Enter_Port_Req), body);
+                        Sea_Port port = Port(req.seaId);
+                        c.Send(opcode, new Enter_Port_Res { errorCode = port != null ? Codec.Success : NotAllowed, seaPort = port });
+                        return true;
+                    }
                     case PacketOpcode.BATTLE_LEVEL_MAP_REQ:
                     {
+                        // A stage's map: its start, its fight and its end; entering it costs the
+                        // stage's energy (a stage the role has not opened is refused).
                         var req = (C2GS_BattleLevelMap_Req)Codec.Deserialize(typeof(C2GS_BattleLevelMap_Req), body);
                         var res = new GS2C_BattleLevelMap_Res { errorCode = Codec.Success, mapType = req.mapType, currentBuildingId = req.buildingId };
+                        g_building stage = Tables.Rows<g_building>().Find(b => b.buildId == req.buildingId);
+                        if (stage == null || !Stages(account).ContainsKey(stage.buildId) || !RoleState.Spend(account.Role, 0, 0, stage.consumeEnergy))
+                        {
+                            c.Send(opcode, new GS2C_BattleLevelMap_Res { errorCode = NotAllowed, mapType = req.mapType });
+                            return true;
+                        }
+                        RoleState.PushRole(c, account);
+                        bool boss = stage.bossGroupId > 0;
                         res.battleCellInfo.Add(new BattleCellInfo { cellNum = 1, isFirstCell = true, type = -1 });
-                        res.battleCellInfo.Add(new BattleCellInfo { cellNum = 2, type = 2, id = Monster });
+                        res.battleCellInfo.Add(new BattleCellInfo { cellNum = 2, type = boss ? 4 : 2, id = boss ? stage.bossGroupId : stage.monsterGroupId });
                         res.battleCellInfo.Add(new BattleCellInfo { cellNum = 3, isLastCell = true, type = 0 });
                         res.battleCellInfo[0].nextPositions.Add(2);
                         res.battleCellInfo[1].nextPositions.Add(3);
                         c.Send(opcode, res);
+                        return true;
+                    }
+                    case PacketOpcode.BATTLE_LEVEL_SUCCESS_REQ:
+                    {
+                        // The stage's end reached: it is cleared (its map 0), which opens its sweep.
+                        var req = (C2GS_Battle_Level_Success_Req)Codec.Deserialize(typeof(C2GS_Battle_Level_Success_Req), body);
+                        bool open = Stages(account).ContainsKey(req.buildingId);
+                        if (open)
+                            Stages(account)[req.buildingId] = 0;
+                        c.Send(opcode, new GS2C_Battle_Level_Success_Res { errorCode = open ? Codec.Success : NotAllowed, buildingId = req.buildingId, mapId = req.mapId, mapType = req.mapType });
+                        Positions(c, account);
                         return true;
                     }
                     case PacketOpcode.COMBINES_MAGIC_REQ:
@@ -74,10 +109,50 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.C2GS_BATTLE_REQ:
                     {
+                        // A fight with a g_battle_npc monster; a revive (battleType 1) of a lost
+                        // fight costs diamonds (20, then g_system_property 84/83 more a revive, at
+                        // most 100) and goes on from the hp the monster had left.
                         var req = (C2GS_BattleNew_Req)Codec.Deserialize(typeof(C2GS_BattleNew_Req), body);
-                        GS2C_BattleNew_Res res = Fight(Fighter(account), Npc(req.enemyID, "Slime", 60, 10));
+                        g_battle_npc npc = Tables.Rows<g_battle_npc>().Find(n => n.id == req.enemyID);
+                        GS2C_BattleNew_Res last;
+                        fights.TryGetValue(account.Id, out last);
+                        bool revive = req.battleType == 1;
+                        int cost = last == null ? 0 : Math.Min(100, 20 + last.rebornTimes * Tables.Rows<g_system_property>().Find(p => p.ID == (last.mapType == 0 ? 84 : 83)).Conf_Value);
+                        if (npc == null || revive && (last == null || last.result == 0 || last.enemyInfo.Id != req.enemyID))
+                        {
+                            c.Send(opcode, new GS2C_BattleNew_Res { errorCode = NotAllowed });
+                            return true;
+                        }
+                        if (revive && !RoleState.Spend(account.Role, 0, cost))
+                        {
+                            c.Send(opcode, new GS2C_BattleNew_Res { errorCode = RoleState.NotEnoughDiamonds });
+                            return true;
+                        }
+                        BattleBaseInfo monster = Npc(npc.id, npc.name, npc.HP, npc.attack);
+                        monster.level = npc.level;
+                        if (revive)
+                            monster.hp = last.finalOtherhp;
+                        GS2C_BattleNew_Res res = Fight(Fighter(account), monster);
                         res.mapType = req.mapType;
+                        res.rebornTimes = revive ? last.rebornTimes + 1 : 0;
+                        fights[account.Id] = res;
+                        if (revive)
+                            RoleState.PushRole(c, account);
                         c.Send(opcode, res);
+                        return true;
+                    }
+                    case PacketOpcode.BATTLE_RESULT_REQ:
+                    {
+                        // A won fight's reward, once: experience (half the monster's hp) and money
+                        // (20 a monster level).
+                        GS2C_BattleNew_Res won;
+                        if (!fights.TryGetValue(account.Id, out won) || won.result != 0)
+                        {
+                            c.Send(opcode, new GS2C_Battle_Result_Res { errorCode = NotAllowed });
+                            return true;
+                        }
+                        fights.Remove(account.Id);
+                        c.Send(opcode, Reward(c, account, won.enemyInfo, won.mapType));
                         return true;
                     }
                     case PacketOpcode.ARENA_MAGIC_RANKING_INFO_REQ:
@@ -123,14 +198,82 @@ namespace GameServerStandIn
         }
 
         /// <summary>What the server pushes with the game data: the role's open stages and base attributes.</summary>
-        public static void Loaded(Connection c)
+        public void Loaded(Connection c, Account account)
         {
-            var stages = new GS2C_Building_Position_Res { errorCode = Codec.Success };
-            stages.buildingPosition.Add(new GS2C_Building_Position_Res.Building_Position { buildingId = Stage, currentMapid = 1, showMapid = 1 });
-            stages.buildingPosition.Add(new GS2C_Building_Position_Res.Building_Position { buildingId = ClearedStage, currentMapid = 0, showMapid = 1 });
-            c.Send((int)PacketOpcode.BUILDING_POSITION_REQ, stages);
-            var attributes = new GS2C_Magic_Attribute_Info_Res.Magic_Attritube { att = RoleBlow, spe = 20, hp = RoleHp, mp = RoleMp };
+            lock (this)
+                Positions(c, account);
+            Attributes(c, account.Role);
+        }
+
+        /// <summary>A new role's stages: 101 and 201 (map 1) and the elite 301 (map 1) in progress, 102
+        /// cleared; 202 not opened.</summary>
+        Dictionary<int, int> Stages(Account account)
+        {
+            Dictionary<int, int> open;
+            if (!stages.TryGetValue(account.Id, out open))
+                stages[account.Id] = open = new Dictionary<int, int> { { Stage, 1 }, { ClearedStage, 0 }, { 201, 1 }, { 301, 1 } };
+            return open;
+        }
+
+        void Positions(Connection c, Account account)
+        {
+            var res = new GS2C_Building_Position_Res { errorCode = Codec.Success };
+            foreach (var stage in Stages(account))
+                res.buildingPosition.Add(new GS2C_Building_Position_Res.Building_Position { buildingId = stage.Key, currentMapid = stage.Value, showMapid = 1 });
+            c.Send((int)PacketOpcode.BUILDING_POSITION_REQ, res);
+        }
+
+        /// <summary>The role's base attributes: its level's row of g_role_rank_feat.</summary>
+        static void Attributes(Connection c, Role r)
+        {
+            g_role_rank_feat feat = Feat(r.Level);
+            var attributes = new GS2C_Magic_Attribute_Info_Res.Magic_Attritube { att = feat.Attack, spe = feat.Speed, hp = feat.HPMax, mp = feat.MPMax };
             c.Send((int)PacketOpcode.MAGIC_ATTRIBUTE_RES, new GS2C_Magic_Attribute_Info_Res { errorCode = Codec.Success, type = 1, Attribute = attributes });
+        }
+
+        static g_role_rank_feat Feat(int level)
+        {
+            return Tables.Rows<g_role_rank_feat>().Find(f => f.Role_Rank == level);
+        }
+
+        /// <summary>A port of g_sea, as the client enters it; null for a sea the table lacks.</summary>
+        public static Sea_Port Port(int seaId)
+        {
+            g_sea sea = Tables.Rows<g_sea>().Find(s => s.Sea_ID == seaId);
+            return sea == null ? null : new Sea_Port
+            {
+                seaId = sea.Sea_ID,
+                seaPortBase = new Sea_Port.Sea_Port_Base { seaName = sea.Sea_Name, portName = sea.Port_Name, levelRequire = sea.Level_Require, featRequire = sea.Feat_Require },
+                seaPortFlourish = new Sea_Port.Sea_Port_Flourish { flourishLevel = sea.Flourish_Level },
+            };
+        }
+
+        /// <summary>Gives the role a beaten monster's experience and money; past its level's g_role_rank_feat
+        /// Feat the role levels up (the level-up push, then its new attributes).</summary>
+        static GS2C_Battle_Result_Res Reward(Connection c, Account account, BattleBaseInfo monster, int mapType)
+        {
+            Role r = account.Role;
+            int exp = monster.hpMax / 2, money = 20 * monster.level, level = r.Level;
+            lock (r)
+            {
+                r.Money += money;
+                r.Exp += exp;
+                for (g_role_rank_feat feat = Feat(r.Level); feat != null && Feat(r.Level + 1) != null && r.Exp >= feat.Feat; feat = Feat(r.Level))
+                {
+                    r.Exp -= feat.Feat;
+                    r.Level++;
+                }
+            }
+            RoleState.PushRole(c, account);
+            if (r.Level > level)
+            {
+                c.Send((int)PacketOpcode.G2CS_SEND_ROLE_LEVEL_UP_RES, new GS2C_Role_Level_Up_Res { errorCode = Codec.Success, oldRoleRank = level, newRoleRank = r.Level, oldMostEnergy = r.MaxEnergy, newMostEnergy = r.MaxEnergy });
+                Attributes(c, r);
+            }
+            var res = new GS2C_Battle_Result_Res { errorCode = Codec.Success, mapType = mapType };
+            res.resourceReward.Add(new ResourceRewards { rewardType = 50, rewardCount = exp });
+            res.resourceReward.Add(new ResourceRewards { rewardType = 1, rewardCount = money });
+            return res;
         }
 
         List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>> Log(Account account)
@@ -149,7 +292,8 @@ namespace GameServerStandIn
 
         static BattleBaseInfo Fighter(Account account)
         {
-            return new BattleBaseInfo { Id = (int)account.Id, name = account.Role.Name ?? string.Empty, icon = account.Role.Avatar ?? string.Empty, level = 1, hp = RoleHp, hpMax = RoleHp, mp = RoleMp, mpMax = RoleMp, attack = RoleBlow, speed = 20 };
+            g_role_rank_feat feat = Feat(account.Role.Level);
+            return new BattleBaseInfo { Id = (int)account.Id, name = account.Role.Name ?? string.Empty, icon = account.Role.Avatar ?? string.Empty, level = account.Role.Level, hp = feat.HPMax, hpMax = feat.HPMax, mp = feat.MPMax, mpMax = feat.MPMax, attack = feat.Attack, speed = feat.Speed };
         }
 
         static BattleBaseInfo Npc(int id, string name, int hp, int attack)

@@ -106,7 +106,7 @@ namespace GameServerStandIn
                             c.Send((int)PacketOpcode.ROOM_INFO_RES, rooms);
                             c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls(account));
                             RoleState.PushBag(c, account.Role);
-                            Battles.Loaded(c);
+                            battles.Loaded(c, account);
                             PayShop.Push(c);
                             c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
                         }

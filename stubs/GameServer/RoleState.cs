@@ -79,7 +79,7 @@ namespace GameServerStandIn
                     cyUserId = string.Empty,
                 },
                 playerRoleWealth = Wealth(r),
-                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = Math.Max(r.Level, 1), generalExp = r.Exp },
+                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = Math.Max(r.Level, 1), generalExp = r.Exp, nextLevelExp = Tables.Rows<g_role_rank_feat>().Where(f => f.Role_Rank == Math.Max(r.Level, 1)).Select(f => f.Feat).FirstOrDefault() },
                 playerRoleVip = new Player_Role.Player_Role_Vip(),
                 playerRoleRank = new Player_Role.Player_Role_Rank(),
             };
