@@ -143,7 +143,7 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.BATTLE_RESULT_REQ:
                     {
-                        // A won fight's reward, once: experience (half the monster's hp) and money
+                        // A won fight's reward, once: experience (the monster's hp) and money
                         // (20 a monster level).
                         GS2C_BattleNew_Res won;
                         if (!fights.TryGetValue(account.Id, out won) || won.result != 0)
@@ -253,7 +253,7 @@ namespace GameServerStandIn
         static GS2C_Battle_Result_Res Reward(Connection c, Account account, BattleBaseInfo monster, int mapType)
         {
             Role r = account.Role;
-            int exp = monster.hpMax / 2, money = 20 * monster.level, level = r.Level;
+            int exp = monster.hpMax, money = 20 * monster.level, level = r.Level;
             lock (r)
             {
                 r.Money += money;

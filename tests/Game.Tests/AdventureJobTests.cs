@@ -12,6 +12,7 @@ public class AdventureJobTests
     readonly GameFixture game;
     public AdventureJobTests(GameFixture game) { this.game = game; }
 
+    static PlayerWealthData.WealthlyDetailData Wealth => Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData;
     static int Port => Globals.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID;
 
     static UI_Building WorldMap(UI_Dormitory home)
@@ -46,6 +47,80 @@ public class AdventureJobTests
         map.building_Dic[301].buttonGo.onClick.Invoke();
         Assert.True(map.eliteMessageBox.gameObject.activeSelf);
         Assert.Equal("10", map.eliteMessageBox.uitextNeedEngry.text);
+        Close<UI_Building>();
+    }
+
+    static BuildExploreCell Cell(UI_BuildExplore explore, int n) =>
+        explore.wht.nodeParent.GetComponentsInChildren<BuildExploreCell>().FirstOrDefault(c => c.cellNum == n && c.visible);
+
+    /// <summary>A stage's dialog (the map's messageBox, or the elite one) gone into: its map, whose fight
+    /// cell (2) is stepped on; the fight that opens, at its fastest speed, its panels hidden as in the prefab.</summary>
+    static UI_Battle_Detail FightOn(MessageBox stage)
+    {
+        stage.buttonGoTo.onClick.Invoke();
+        string log = Until(() => Open<UI_BuildExplore>() != null && Cell(Open<UI_BuildExplore>(), 2) != null);
+        Assert.True(Open<UI_BuildExplore>() != null, log);
+        Cell(Open<UI_BuildExplore>(), 2).btn.onClick.Invoke();
+        log = Until(() => Open<UI_BattleNew>() != null);
+        UI_Battle_Detail battle = Open<UI_BattleNew>()?.battleDetail;
+        Assert.True(battle != null, log);
+        battle.RelultPanel.gameObject.SetActive(false);
+        battle.ResurrectionPanel.SetActive(false);
+        while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
+        return battle;
+    }
+
+    /// <summary>A new role's fight with the golem of the Harbour's warehouse: skipping is refused below
+    /// level 5; the fight is lost, revived twice for diamonds (20, then 30) and won; its result grants
+    /// the golem's experience, which levels the role up to 5; the map's end cell then ends the stage. The elite boss's fight can then be
+    /// skipped to its end.</summary>
+    [Fact]
+    public void FightIsLostRevivedWonAndThenSkipped()
+    {
+        ToLogin();
+        game.FirstLogin("Fighter");
+        UI_Building map = WorldMap(game.AtHome());
+        map.chooseItemDic[2].OntToggleCity(true);
+        map.building_Dic[201].buttonGo.onClick.Invoke();
+        UI_Battle_Detail battle = FightOn(map.messageBox);
+        Assert.Equal(55, Wealth.Energy);
+        ErrorTips tips = UIWindowMgr._inst.Tips.ErrorTips;
+        battle.OnSkipBtnClick();
+        Assert.Equal("14035", tips.content.text);
+
+        foreach (int diamonds in new[] { 130, 100 })
+        {
+            string lost = Until(() => battle.ResurrectionPanel.activeSelf, 3000);
+            Assert.True(battle.ResurrectionPanel.activeSelf && battle.Mine.CHpNumber == 0, lost);
+            battle.Resurrection();
+            lost = Until(() => !battle.ResurrectionPanel.activeSelf && Wealth.Diamond == diamonds);
+            Assert.True(Wealth.Diamond == diamonds && battle.Mine.CHpNumber == battle.Mine.MaxHpNumber, lost);
+        }
+        string log = Until(() => battle.RelultPanel.gameObject.activeSelf && UIWindowMgr._inst.LevelUp.gameObject.activeSelf, 3000);
+        Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
+        Assert.Equal(0, battle.Enemy.CHpNumber);
+        Assert.Equal(5, Globals.Instance.MGameDataManager.MPlayerData.BasicData.Level);
+        Assert.True(UIWindowMgr._inst.LevelUp.gameObject.activeSelf);
+        Open<UI_BattleNew>().OnQuit();
+        Assert.Equal((int)battle.Mine.CHpNumber, Wealth.CurrentHP);   // the hp the fight left, carried back to the map
+        // The map's end cell ends the stage: its (empty) chest, the win box, and back to the map.
+        ResultBox result = UIWindowMgr._inst.ResultBox;
+        result.gameObject.SetActive(false);
+        Cell(Open<UI_BuildExplore>(), 3).btn.onClick.Invoke();
+        log = Until(() => result.gameObject.activeSelf);
+        Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
+        GameFixture.Frames(30);   // the box takes a click once it has opened
+        result.block.onClick.Invoke();
+        log = Until(() => Open<UI_Building>() != null);
+        Assert.True(Open<UI_Building>() == map && Open<UI_BuildExplore>() == null, log);
+        map.eliteBtn.onClick.Invoke();
+        map.building_Dic[301].buttonGo.onClick.Invoke();
+        battle = FightOn(map.eliteMessageBox);
+        battle.OnSkipBtnClick();
+        log = Until(() => battle.RelultPanel.gameObject.activeSelf || battle.ResurrectionPanel.activeSelf, 300);
+        Assert.True(battle.RelultPanel.gameObject.activeSelf || battle.ResurrectionPanel.activeSelf, log);
+        Open<UI_BattleNew>().OnQuit();
+        Close<UI_BuildExplore>();
         Close<UI_Building>();
     }
 }

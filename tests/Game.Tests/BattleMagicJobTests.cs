@@ -73,48 +73,6 @@ public class BattleMagicJobTests
         Close<UI_Arena>();
     }
 
-    static BuildExploreCell Cell(UI_BuildExplore explore, int n) =>
-        explore.wht.nodeParent.GetComponentsInChildren<BuildExploreCell>().FirstOrDefault(c => c.cellNum == n && c.visible);
-
-    /// <summary>The world map, a stage's dialog, its map, and the fight on its monster cell: the fight the
-    /// server sends is played to the end, the win reported, and the hp it left carried back to the map.</summary>
-    [Fact]
-    public void StageIsExploredAndItsFightWon()
-    {
-        UI_Dormitory home = game.AtHome();
-        int faults = PlayerLoop.Exceptions.Count;
-        home.FunctionBtn.Single(b => b.BtnType == UI_Dormitory.EFunctionButtonType.ButtonLeave).Btn.onClick.Invoke();
-        UI_Building map = Open<UI_Building>();
-        string log = Until(() => map.building_Dic.ContainsKey(101));
-        Assert.True(map.building_Dic.ContainsKey(101), log);
-        Assert.True(PlayerLoop.Exceptions.Count == faults, string.Join("\n", PlayerLoop.Exceptions.Skip(faults)));
-        map.building_Dic[101].buttonGo.onClick.Invoke();
-        map.messageBox.buttonGoTo.onClick.Invoke();
-        log = Until(() => Open<UI_BuildExplore>() != null && Cell(Open<UI_BuildExplore>(), 2) != null);
-        UI_BuildExplore explore = Open<UI_BuildExplore>();
-        Assert.True(explore != null && Cell(explore, 2) != null, log);
-        Assert.Null(Open<UI_Building>());
-
-        Cell(explore, 2).btn.onClick.Invoke();
-        log = Until(() => Open<UI_BattleNew>() != null);
-        UI_BattleNew battle = Open<UI_BattleNew>();
-        Assert.True(battle != null, log);
-        battle.battleDetail.RelultPanel.gameObject.SetActive(false);   // hidden in the prefab, until the result shows it
-        Fastest(battle.battleDetail);
-        log = Until(() => battle.battleDetail.RelultPanel.gameObject.activeSelf, 3000);
-        Assert.True(battle.battleDetail.RelultPanel.gameObject.activeSelf, log);
-        Assert.Equal(0, battle.battleDetail.Enemy.CHpNumber);
-
-        battle.OnQuit();
-        GameFixture.Frames(30);
-        Assert.Null(Open<UI_BattleNew>());
-        Assert.NotNull(Open<UI_BuildExplore>());
-        Assert.Equal((int)battle.battleDetail.Mine.CHpNumber, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.CurrentHP);
-        Assert.True(battle.battleDetail.Mine.CHpNumber < battle.battleDetail.Mine.MaxHpNumber);
-        Close<UI_BuildExplore>();
-        Close<UI_Building>();
-    }
-
     /// <summary>The magic screen from the home button. With no spell of the player's own, upgrading and
     /// advancing are refused. Three gem stones picked into the panel's slots name spell 2001 of
     /// g_combines_magic; the server makes it and the result box shows it. Upgraded, it gains a rank;
