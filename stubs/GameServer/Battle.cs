@@ -29,6 +29,8 @@ namespace GameServerStandIn
         readonly Dictionary<long, Dictionary<int, int>> stages = new Dictionary<long, Dictionary<int, int>>();
         /// <summary>Each role's last stage fight, until its reward is taken.</summary>
         readonly Dictionary<long, GS2C_BattleNew_Res> fights = new Dictionary<long, GS2C_BattleNew_Res>();
+        /// <summary>Each role's owed last chest: the stage and its runs.</summary>
+        readonly Dictionary<long, int[]> chests = new Dictionary<long, int[]>();
         /// <summary>Each role's spells: id -> (level, rank).</summary>
         readonly Dictionary<long, Dictionary<int, int[]>> spells = new Dictionary<long, Dictionary<int, int[]>>();
 
@@ -61,6 +63,7 @@ namespace GameServerStandIn
                             return true;
                         }
                         RoleState.PushRole(c, account);
+                        chests[account.Id] = new[] { stage.buildId, 1 };
                         bool boss = stage.bossGroupId > 0;
                         res.battleCellInfo.Add(new BattleCellInfo { cellNum = 1, isFirstCell = true, type = -1 });
                         res.battleCellInfo.Add(new BattleCellInfo { cellNum = 2, type = boss ? 4 : 2, id = boss ? stage.bossGroupId : stage.monsterGroupId });
@@ -102,9 +105,50 @@ namespace GameServerStandIn
                     case PacketOpcode.CHEST_OPEN_REQ:
                     {
                         // The chest's kind comes back as the reply's source (5: a stage's or a sweep's
-                        // last chest), which tells the client whose chest it is; it holds nothing.
+                        // last chest), which tells the client whose chest it is. The last chest of a
+                        // stage explored or swept holds its g_building chest item, a run.
                         var req = (C2GS_Chest_Open_Req)Codec.Deserialize(typeof(C2GS_Chest_Open_Req), body);
-                        c.Send(opcode, new GS2C_Chest_Open_Res { errorCode = Codec.Success, fromType = req.chestType });
+                        var res = new GS2C_Chest_Open_Res { errorCode = Codec.Success, fromType = req.chestType };
+                        int[] owed;
+                        g_building stage = Tables.Rows<g_building>().Find(b => b.buildId == req.buildingId);
+                        if (req.chestType == 5 && chests.TryGetValue(account.Id, out owed) && owed[0] == req.buildingId && stage.treasureChestRewardId > 0)
+                        {
+                            int count = owed[1] * stage.treasureChestNumMin;
+                            res.chestReward.Add(new GS2C_Chest_Open_Res.ChestReward { rewardType = 901, rewardItem = stage.treasureChestRewardId, rewardCount = count });
+                            RoleState.PushItems(c, new[] { RoleState.Give(account.Role, stage.treasureChestRewardId, count) });
+                        }
+                        if (req.chestType == 5)
+                            chests.Remove(account.Id);
+                        c.Send(opcode, res);
+                        return true;
+                    }
+                    case PacketOpcode.BATTLE_SWEEP_REQ:
+                    {
+                        // A cleared stage run again sweepTime times without playing: each run's fight
+                        // and its reward, its energy taken; its last chest is owed.
+                        var req = (C2GS_Battle_Sweep_Req)Codec.Deserialize(typeof(C2GS_Battle_Sweep_Req), body);
+                        g_building stage = Tables.Rows<g_building>().Find(b => b.buildId == req.buildingId);
+                        int map;
+                        if (stage == null || req.sweepTime < 1 || !Stages(account).TryGetValue(stage.buildId, out map) || map != 0
+                            || !RoleState.Spend(account.Role, 0, 0, stage.consumeEnergy * req.sweepTime))
+                        {
+                            c.Send(opcode, new GS2C_Battle_Sweep_Res { errorCode = NotAllowed, buildingId = req.buildingId, sweepType = req.sweepType });
+                            return true;
+                        }
+                        g_battle_npc npc = Tables.Rows<g_battle_npc>().Find(n => n.id == (stage.bossGroupId > 0 ? stage.bossGroupId : stage.monsterGroupId));
+                        var res = new GS2C_Battle_Sweep_Res { errorCode = Codec.Success, buildingId = req.buildingId, sweepType = req.sweepType };
+                        for (int run = 1; run <= req.sweepTime; run++)
+                        {
+                            var fight = new SweepInfo { type = npc.isBoss == 1 ? 4 : 2, id = npc.id };
+                            fight.sweepReward.Add(new SweepRewards { rewardType = 50, rewardCount = npc.HP });
+                            fight.sweepReward.Add(new SweepRewards { rewardType = 1, rewardCount = 20 * npc.level });
+                            var line = new SweepInfoLst { lstId = run };
+                            line.sweepInfo.Add(fight);
+                            res.sweepInfoLst.Add(line);
+                        }
+                        Gain(c, account, npc.HP * req.sweepTime, 20 * npc.level * req.sweepTime);
+                        chests[account.Id] = new[] { stage.buildId, req.sweepTime };
+                        c.Send(opcode, res);
                         return true;
                     }
                     case PacketOpcode.C2GS_BATTLE_REQ:
@@ -248,12 +292,22 @@ namespace GameServerStandIn
             };
         }
 
-        /// <summary>Gives the role a beaten monster's experience and money; past its level's g_role_rank_feat
-        /// Feat the role levels up (the level-up push, then its new attributes).</summary>
+        /// <summary>A beaten monster's reward: its hp in experience, 20 money a level.</summary>
         static GS2C_Battle_Result_Res Reward(Connection c, Account account, BattleBaseInfo monster, int mapType)
         {
+            var res = new GS2C_Battle_Result_Res { errorCode = Codec.Success, mapType = mapType };
+            res.resourceReward.Add(new ResourceRewards { rewardType = 50, rewardCount = monster.hpMax });
+            res.resourceReward.Add(new ResourceRewards { rewardType = 1, rewardCount = 20 * monster.level });
+            Gain(c, account, monster.hpMax, 20 * monster.level);
+            return res;
+        }
+
+        /// <summary>Gives the role experience and money; past its level's g_role_rank_feat Feat the role
+        /// levels up (the level-up push, then its new attributes).</summary>
+        static void Gain(Connection c, Account account, int exp, int money)
+        {
             Role r = account.Role;
-            int exp = monster.hpMax, money = 20 * monster.level, level = r.Level;
+            int level = r.Level;
             lock (r)
             {
                 r.Money += money;
@@ -270,10 +324,6 @@ namespace GameServerStandIn
                 c.Send((int)PacketOpcode.G2CS_SEND_ROLE_LEVEL_UP_RES, new GS2C_Role_Level_Up_Res { errorCode = Codec.Success, oldRoleRank = level, newRoleRank = r.Level, oldMostEnergy = r.MaxEnergy, newMostEnergy = r.MaxEnergy });
                 Attributes(c, r);
             }
-            var res = new GS2C_Battle_Result_Res { errorCode = Codec.Success, mapType = mapType };
-            res.resourceReward.Add(new ResourceRewards { rewardType = 50, rewardCount = exp });
-            res.resourceReward.Add(new ResourceRewards { rewardType = 1, rewardCount = money });
-            return res;
         }
 
         List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>> Log(Account account)

@@ -123,4 +123,40 @@ public class AdventureJobTests
         Close<UI_BuildExplore>();
         Close<UI_Building>();
     }
+
+    /// <summary>Sweep x1 of a cleared stage (102), confirmed: the server's run is shown line by line with
+    /// its rewards, its chest holds the stage's item, and it ends in the explore-win result box. A stage
+    /// in progress (101) can't be swept, and a second sweep is refused for want of energy (tip 90004).</summary>
+    [Fact]
+    public void ClearedStageIsSwept()
+    {
+        UI_Building map = WorldMap(game.AtHome());
+        map.building_Dic[101].buttonGo.onClick.Invoke();
+        Assert.False(map.messageBox.buttonSweep.IsInteractable());
+        map.building_Dic[102].buttonGo.onClick.Invoke();
+        Assert.True(map.messageBox.buttonSweep.IsInteractable());
+        int energy = Wealth.Energy;
+        map.messageBox.buttonSweep.onClick.Invoke();
+        MessageBoxText confirm = UIWindowMgr._inst.MUIDialogManage.MessageBox;
+        ResultBox result = UIWindowMgr._inst.ResultBox;
+        result.gameObject.SetActive(false);   // hidden until a result opens it
+        confirm.buttonYes.onClick.Invoke();
+        string log = Until(() => Open<UI_Sweep>()?.chest.grid.GetComponentsInChildren<ItemCommon>().Length > 0);
+        UI_Sweep sweep = Open<UI_Sweep>();
+        Assert.True(sweep?.chest.grid.GetComponentsInChildren<ItemCommon>().Length > 0, log);
+        Assert.Equal(3, sweep.gridDesc.GetComponentsInChildren<UI_SweepDescPrefab>().Length);   // start, the run's fight, end
+        Assert.Equal(2, sweep.gridItem.GetComponentsInChildren<ItemCommon>().Length);           // its experience and money
+        Assert.Single(sweep.chest.grid.GetComponentsInChildren<ItemCommon>());
+        Assert.Equal(energy - 40, Wealth.Energy);
+        sweep.chest.Close();
+        log = Until(() => result.gameObject.activeSelf);
+        Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
+        Close<UI_Sweep>();
+
+        map.building_Dic[102].buttonGo.onClick.Invoke();
+        map.messageBox.buttonSweep.onClick.Invoke();
+        confirm.buttonYes.onClick.Invoke();
+        Assert.Equal("90004", UIWindowMgr._inst.Tips.ErrorTips.content.text);
+        Close<UI_Building>();
+    }
 }

@@ -163,30 +163,4 @@ public class BattleMagicJobTests
         Assert.True(Open<UI_DarkSeed>() != null, log);
         Close<UI_DarkSeed>();
     }
-
-    /// <summary>A cleared stage (102) can be swept: confirmed, the server's sweep is shown line by line and
-    /// ends, after its chest, in the explore-win result box.</summary>
-    [Fact]
-    public void ClearedStageIsSwept()
-    {
-        UI_Dormitory home = game.AtHome();
-        home.FunctionBtn.Single(b => b.BtnType == UI_Dormitory.EFunctionButtonType.ButtonLeave).Btn.onClick.Invoke();
-        UI_Building map = Open<UI_Building>();
-        string log = Until(() => map.building_Dic.ContainsKey(102));
-        Assert.True(map.building_Dic.ContainsKey(102), log);
-        map.building_Dic[102].buttonGo.onClick.Invoke();
-        Assert.True(map.messageBox.buttonSweep.IsInteractable());
-        map.messageBox.buttonSweep.onClick.Invoke();
-        MessageBoxText confirm = UIWindowMgr._inst.MUIDialogManage.MessageBox;
-        Assert.True(confirm.messageBoxTwoIcon.activeSelf);
-        ResultBox result = UIWindowMgr._inst.ResultBox;
-        result.gameObject.SetActive(false);   // hidden until a result opens it
-        confirm.buttonYes.onClick.Invoke();
-        log = Until(() => Open<UI_Sweep>() != null);
-        Assert.True(Open<UI_Sweep>() != null, log);
-        log = Until(() => result.gameObject.activeSelf);
-        Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
-        Close<UI_Sweep>();
-        Close<UI_Building>();
-    }
 }
