@@ -522,6 +522,17 @@ INSERT INTO `g_loc_text` VALUES ('1300202','A gift she likes: much intimacy and 
 INSERT INTO `g_loc_text` VALUES ('1320101','Rose','Rose');
 INSERT INTO `g_loc_text` VALUES ('1320102','Her flower: enough of them open her next rank on a declare date.','Her flower: enough of them open her next rank on a declare date.');
 INSERT INTO `g_loc_text` VALUES ('13201','Rose','Rose');
+INSERT INTO `g_loc_text` VALUES ('91500001','Harbour','Harbour');
+INSERT INTO `g_loc_text` VALUES ('91500002','Harbour (elite)','Harbour (elite)');
+INSERT INTO `g_loc_text` VALUES ('91500003','Warehouse','Warehouse');
+INSERT INTO `g_loc_text` VALUES ('91500004','Lighthouse','Lighthouse');
+INSERT INTO `g_loc_text` VALUES ('91500005','Smuggler Den','Smuggler Den');
+INSERT INTO `g_loc_text` VALUES ('91500006','Loading Bay','Loading Bay');
+INSERT INTO `g_loc_text` VALUES ('91500007','A golem guards the crates.','A golem guards the crates.');
+INSERT INTO `g_loc_text` VALUES ('91500008','Hidden Cellar','Hidden Cellar');
+INSERT INTO `g_loc_text` VALUES ('91500009','The smuggler boss waits below.','The smuggler boss waits below.');
+INSERT INTO `g_loc_text` VALUES ('91500010','Golem','Golem');
+INSERT INTO `g_loc_text` VALUES ('91500011','Smuggler Boss','Smuggler Boss');
 INSERT INTO `g_loc_text` VALUES ('21010','The account must be 4 to 20 letters, digits, dots or @.','The account must be 4 to 20 letters, digits, dots or @.');
 INSERT INTO `g_loc_text` VALUES ('21011','The password must be 6 to 16 letters, digits, dots or @.','The password must be 6 to 16 letters, digits, dots or @.');
 INSERT INTO `g_loc_text` VALUES ('21012','The two passwords differ.','The two passwords differ.');

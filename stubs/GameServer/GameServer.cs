@@ -153,7 +153,7 @@ namespace GameServerStandIn
                             c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls.List(account));
                             Girls.PushPowerLove(c, account.Role);
                             RoleState.PushBag(c, account.Role);
-                            Battles.Loaded(c);
+                            battles.Loaded(c, account);
                             PayShop.Push(c);
                             welfare.Loaded(c, account);
                             c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
