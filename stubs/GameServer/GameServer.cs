@@ -14,6 +14,7 @@ namespace GameServerStandIn
         readonly Accounts accounts;
         readonly Social social = new Social();
         readonly Battles battles = new Battles();
+        readonly Shops shops = new Shops();
 
         public GameServer(Accounts accounts)
         {
@@ -122,7 +123,7 @@ namespace GameServerStandIn
                         break;
                     }
                     default:
-                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !shops.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;
                 }

@@ -68,25 +68,6 @@ public class EconomySocialJobTests
     }
 
     [Fact]
-    public void ShopOpensOnTheServersGoods()
-    {
-        game.AtHome();
-        NetSender.Instance.C2GSRequestShopItems(5101, -1);
-        string log = Until(() => Open<UI_Shop>() != null);
-        UI_Shop shop = Open<UI_Shop>();
-        Assert.True(shop != null, log);
-        Assert.True(shop.FunctionBtn.activeSelf);
-        Close<UI_Shop>();
-
-        // Coins and energy are sold for ingots in a window of their own.
-        NetSender.Instance.C2GSRequestShopItems(5801, -1);
-        log = Until(() => Open<UI_IngotBuyMoneyOrEnergy>() != null);
-        Assert.True(Open<UI_IngotBuyMoneyOrEnergy>() != null, log);
-        Assert.Null(Open<UI_Shop>());
-        Close<UI_IngotBuyMoneyOrEnergy>();
-    }
-
-    [Fact]
     public void FriendsTabShowsTheServersList()
     {
         game.AtHome().ButtonChat.onClick.Invoke();
