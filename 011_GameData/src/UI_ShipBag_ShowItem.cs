@@ -67,7 +67,7 @@ public class UI_ShipBag_ShowItem : MonoBehaviour
     }
 
     /// <summary>
-    /// Selling is the sell request (C2GS_SELL_ITEM: the slot and the count); its reply refreshes the bag through UI_ShipBag.SellRefreshShipBag.
+    /// The sell dialog chooses how many; its OK sends the sell request (C2GS_SELL_ITEM: the slot and the count), whose reply refreshes the bag through UI_ShipBag.SellRefreshShipBag.
     /// </summary>
     public void OnClickSellBtn()
     {
@@ -75,7 +75,7 @@ public class UI_ShipBag_ShowItem : MonoBehaviour
         {
             return;
         }
-        NetSender.Instance.RequestSellItem(mData, 1);
+        UIWindowMgr.ShowSellDialog(mData, (slot, num) => NetSender.Instance.RequestSellItem(slot, num));
     }
 
     /// <summary>

@@ -123,7 +123,7 @@ namespace GameServerStandIn
                         break;
                     }
                     default:
-                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !shops.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !shops.Answer(c, account, opcode, body) && !Items.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;
                 }

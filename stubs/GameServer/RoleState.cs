@@ -39,6 +39,9 @@ namespace GameServerStandIn
             r.Level = 1;
             Give(r, 13001, 2);
             Give(r, 15001, 2);
+            // The bag's and magic's jobs: a gift pack, a recipe with its materials, spell stones.
+            foreach (int itemId in new[] { 24001, 20001, 21001, 21001, 22001, 22001, 22002, 22002, 22003, 22003 })
+                Give(r, itemId, 1);
         }
 
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
@@ -154,11 +157,11 @@ namespace GameServerStandIn
             c.Send((int)PacketOpcode.C2GS_GET_BAG_INFO, res);
         }
 
-        /// <summary>Clothes go to the cloth bag, everything else to the item bag.</summary>
+        /// <summary>Clothes go to the cloth bag, spell stones (Item_Type 22) to the magic bag, everything else to the item bag.</summary>
         public static int PackOf(int itemId)
         {
             g_item item = Tables.Item(itemId);
-            return item != null && item.Item_Type == 12 ? ClothBag : ItemBag;
+            return item != null && item.Item_Type == 12 ? ClothBag : item != null && item.Item_Type == 22 ? MagicBag : ItemBag;
         }
     }
 
