@@ -546,3 +546,7 @@ INSERT INTO `g_loc_text` VALUES ('2200201','Wind stone','Wind stone');
 INSERT INTO `g_loc_text` VALUES ('2200202','A spell stone of wind.','A spell stone of wind.');
 INSERT INTO `g_loc_text` VALUES ('2200301','Water stone','Water stone');
 INSERT INTO `g_loc_text` VALUES ('2200302','A spell stone of water.','A spell stone of water.');
+INSERT INTO `g_loc_text` VALUES ('21010','The account must be 4 to 20 letters, digits, dots or @.','The account must be 4 to 20 letters, digits, dots or @.');
+INSERT INTO `g_loc_text` VALUES ('21011','The password must be 6 to 16 letters, digits, dots or @.','The password must be 6 to 16 letters, digits, dots or @.');
+INSERT INTO `g_loc_text` VALUES ('21012','The two passwords differ.','The two passwords differ.');
+INSERT INTO `g_loc_text` VALUES ('21014','Please enter an account.','Please enter an account.');
