@@ -550,3 +550,5 @@ INSERT INTO `g_loc_text` VALUES ('21010','The account must be 4 to 20 letters, d
 INSERT INTO `g_loc_text` VALUES ('21011','The password must be 6 to 16 letters, digits, dots or @.','The password must be 6 to 16 letters, digits, dots or @.');
 INSERT INTO `g_loc_text` VALUES ('21012','The two passwords differ.','The two passwords differ.');
 INSERT INTO `g_loc_text` VALUES ('21014','Please enter an account.','Please enter an account.');
+INSERT INTO `g_loc_text` VALUES ('1900301','Coin vault','Coin vault');
+INSERT INTO `g_loc_text` VALUES ('1900302','30000 coins.','30000 coins.');

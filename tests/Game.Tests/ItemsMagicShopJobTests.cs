@@ -31,10 +31,14 @@ public class ItemsMagicShopJobTests
         Assert.Contains("tip: Purchase successful.", log);
         Assert.Equal("Boutique", Open<UI_Shop>().shopName.text);
 
-        // All 99 energy drinks cost more than the role has: the server refuses, nothing changes.
+        // A second good, then more hairpins than the role can pay for: the server refuses, nothing changes.
         int drinks = Has(15001);
-        log = Run("call " + Shop + "/Group/ShopPerfab(Clone)#2 OnButtonClick", "call " + Shop + "/ShowPanel BuyBtnClick", "call " + BuyDialog + " OnClickMaxBtn", "call " + BuyDialog + " OnClickOkBtn", "wait 30");
-        Assert.True(Has(15001) == drinks && Wealth.Money == money - 200, log);
+        log = Run("call " + Shop + "/Group/ShopPerfab(Clone)#2 OnButtonClick", "call " + Shop + "/ShowPanel BuyBtnClick", "call " + BuyDialog + " OnClickOkBtn");
+        Assert.True(Has(15001) == drinks + 1 && Wealth.Money == money - 250, log);
+        log = Run("call " + Shop + "/Group/ShopPerfab(Clone) OnButtonClick", "call " + Shop + "/ShowPanel BuyBtnClick",
+            "type " + BuyDialog + "/BuyNumText " + (Wealth.Money / 100 + 1), "call " + BuyDialog + " OnClickOkBtn", "wait 30");
+        Assert.True(Has(13001) == hairpins + 2 && Wealth.Money == money - 250, log);
+        Assert.DoesNotContain("tip: Purchase successful.", log);
 
         int diamonds = Wealth.Diamond;
         log = Run("call " + Shop + " OnClickRefreshBtn", Yes, "wait 30");
@@ -45,5 +49,26 @@ public class ItemsMagicShopJobTests
         Assert.Equal("Magic stone", Open<UI_Shop>().ShowPanel.ItemName.textComp.text);
         Assert.Contains("tip: Not open yet.", log);
         Close<UI_Shop>();
+    }
+
+    [Fact]
+    public void IngotsBuyCoinsAndEnergyNotWithTooFewDiamonds()
+    {
+        game.AtHome();
+        const string Girl = Windows + "/UI_Girl/prefabPositon/WealthGroup", Ingot = Windows + "/UI_IngotBuyMoneyOrEnergy/Group/ShopPerfab(Clone)";
+        int money = Wealth.Money, energy = Wealth.Energy, diamonds = Wealth.Diamond;
+        string log = Run("click " + Home + "/ButtonGirl/Btn", "click " + Girl + "/buttonMoney", "call " + Ingot + " OnButtonClick", Yes);
+        Assert.True(Wealth.Money == money + 1000 && Wealth.Diamond == diamonds - 10, log);
+
+        // The coin vault costs more diamonds than the role has: refused before asking.
+        log = Run("call " + Ingot + "#3 OnButtonClick");
+        Assert.Contains("tip: Not enough diamonds.", log);
+        Close<UI_IngotBuyMoneyOrEnergy>();
+
+        log = Run("click " + Girl + "/buttonEnergy", "call " + Ingot + " OnButtonClick", Yes, "call " + Ingot + "#2 OnButtonClick", Yes);
+        Assert.True(Wealth.Energy == energy + 90 && Wealth.Diamond == diamonds - 38, log);
+        Assert.Equal("4", Open<UI_IngotBuyMoneyOrEnergy>().GetComponentInChildren<BuyMoneyOrEnergyItem>().leaveTimes.text);
+        Close<UI_IngotBuyMoneyOrEnergy>();
+        Close<UI_Girl>();
     }
 }
