@@ -118,6 +118,11 @@ public static class PlayerShell
         creatRole.BoyName = Resources.Load<TextAsset>("Names/BoyName");
         creatRole.GirlName = Resources.Load<TextAsset>("Names/GirlName");
         Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>().Join.CompanyNameAsset = Resources.Load<TextAsset>("Names/CompanyName");
+        // The bag's recipe cell is a template inside the bag's prefab, wired to the prefab's material panel.
+        UI_ShipBag_Synthesis synthesis = Resources.Load<GameObject>("Scenes/UI_ShipBag").GetComponent<UI_ShipBag>().SynthesisPanel;
+        synthesis.Formula.Perfab.transform.SetParent(synthesis.Formula.transform, false);
+        synthesis.Formula.Perfab.gameObject.SetActive(false);
+        synthesis.Formula.Perfab.MaterPanel = synthesis.MaterialPanel;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
         // The resource-update screen's three panels hold their own texts and buttons.
         ResourceUpdateManager update = windows.ResourceUpdate;

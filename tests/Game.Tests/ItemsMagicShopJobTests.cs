@@ -71,4 +71,28 @@ public class ItemsMagicShopJobTests
         Close<UI_IngotBuyMoneyOrEnergy>();
         Close<UI_Girl>();
     }
+
+    [Fact]
+    public void BagSellsTwoThroughTheDialogUsesOpensAPackAndMakesFromARecipe()
+    {
+        game.AtHome();
+        const string Bag = Windows + "/UI_ShipBag", Show = Bag + "/ItemPanel/ShowPanel", Sell = "UIWindowMgr/MUIDialogManage/MSellDialog",
+            Tabs = Bag + "/ItemPanel/TypeGroupHolder2/TypeGroupHolder/TypeGroup", Recipes = Bag + "/SynthesisPanel";
+        int hairpins = Has(13001), drinks = Has(15001), money = Wealth.Money, energy = Wealth.Energy;
+        string log = Run("click " + Home + "/ButtonBag/Btn", "call " + Bag + " OpenItemPanel", "toggle " + Bag + "/ItemPanel/GroupHolder/Group/goods13001/Btn",
+            "call " + Show + " OnClickSellBtn", "type " + Sell + "/SellNumText 2", "call " + Sell + " OnClickOkBtn");
+        Assert.True(Has(13001) == hairpins - 2 && Wealth.Money == money + 20, log);
+
+        // An energy drink is used; the gift pack opens into a hairpin and two drinks.
+        log = Run("toggle " + Tabs + "/Bag2/toggle", "toggle " + Bag + "/ItemPanel/GroupHolder/Group/goods15001/Btn", "call " + Show + " OnClickUseBtn");
+        Assert.True(Has(15001) == drinks - 1 && Wealth.Energy == energy + 10, log);
+        log = Run("toggle " + Tabs + "/Bag4/toggle", "call " + Show + " OnClickUseBtn");
+        Assert.True(Has(24001) == 0 && Has(13001) == hairpins - 1 && Has(15001) == drinks + 1, log);
+
+        // Two magic stones make a bracelet; the second recipe then lacks them and cannot be made.
+        log = Run("click " + Bag + "/SynthesisBtn", "call " + Recipes + "/Formula/Group/Perfab(Clone) OnBtnClick", "call " + Recipes + "/MaterialPanel OnClickSynthesisBtn");
+        Assert.True(Has(13002) == 1 && Has(21001) == 0 && Has(20001) == 1, log);
+        Assert.False(Open<UI_ShipBag>().SynthesisPanel.MaterialPanel.SynthesisBtn.interactable);
+        Close<UI_ShipBag>();
+    }
 }
