@@ -17,6 +17,7 @@ namespace GameServerStandIn
         readonly Home home = new Home();
         readonly Welfare welfare = new Welfare();
         readonly Girls girls = new Girls();
+        readonly Shops shops = new Shops();
 
         public GameServer(Accounts accounts)
         {
@@ -167,6 +168,8 @@ namespace GameServerStandIn
                             && !girls.Answer(c, account, opcode, body)
                             && !welfare.Answer(c, account, opcode, body)
                             && !battles.Answer(c, account, opcode, body)
+                            && !shops.Answer(c, account, opcode, body)
+                            && !Items.Answer(c, account, opcode, body)
                             && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;

@@ -124,6 +124,11 @@ public static class PlayerShell
         task.TaskLabelGrid.SetParent(task.TaskLabelGameObject.transform, false);   // the choices sit in their panel
         // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
         Object.DestroyImmediate(task.character1.gameObject);
+        // The bag's recipe cell is a template inside the bag's prefab, wired to the prefab's material panel.
+        UI_ShipBag_Synthesis synthesis = Resources.Load<GameObject>("Scenes/UI_ShipBag").GetComponent<UI_ShipBag>().SynthesisPanel;
+        synthesis.Formula.Perfab.transform.SetParent(synthesis.Formula.transform, false);
+        synthesis.Formula.Perfab.gameObject.SetActive(false);
+        synthesis.Formula.Perfab.MaterPanel = synthesis.MaterialPanel;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
         // The daily login wheel's eight slots (45 degrees each, as UI_DailyDraw turns it).
         UI_DailyDraw wheel = Resources.Load<GameObject>("Scenes/UI_Welfare").GetComponent<UI_Welfare>().uiDailyDraw;

@@ -1,0 +1,98 @@
+using UnityEngine;
+using Xunit;
+using static Game.Tests.GameFixture;
+
+namespace Game.Tests;
+
+/// <summary>The shops, the ingot exchange, the bag, magic and the dark seed from the home screen
+/// against the server stand-in, through the screens' own buttons.</summary>
+[Collection("Game")]
+public class ItemsMagicShopJobTests
+{
+    const string Home = "UIWindowMgr/Scenes/UIS_Town(Clone)/UI_Dormitory", Windows = "UIWindowMgr/Scenes/UIS_Town(Clone)/UIWindows",
+        Shop = Windows + "/UI_Shop", BuyDialog = "UIWindowMgr/MUIDialogManage/MBuyDialog", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+    readonly GameFixture game;
+    public ItemsMagicShopJobTests(GameFixture game) { this.game = game; }
+
+    static PlayerWealthData.WealthlyDetailData Wealth => Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData;
+
+    /// <summary>How many of an item the client's bags hold.</summary>
+    static int Has(int itemId) => new[] { ItemSlotType.GIFT_MASS_BAG, ItemSlotType.MAGIC_BAG, ItemSlotType.SEED_BAG }
+        .SelectMany(ItemDataManager.Instance.GetItemDataList).Where(s => s.MItemData.BasicData.LogicID == itemId).Sum(s => s.MItemData.BasicData.Count);
+
+    [Fact]
+    public void ShopSellsTwoGoodsRefusesWhatCannotBePaidAndRefreshes()
+    {
+        game.AtHome();
+        int hairpins = Has(13001), money = Wealth.Money;
+        string log = Run("click " + Home + "/ButtonShop/Btn", "call " + Shop + "/ShowPanel BuyBtnClick", "type " + BuyDialog + "/BuyNumText 2", "call " + BuyDialog + " OnClickOkBtn");
+        Assert.True(Has(13001) == hairpins + 2, log);
+        Assert.Equal(money - 200, Wealth.Money);
+        Assert.Contains("tip: Purchase successful.", log);
+        Assert.Equal("Boutique", Open<UI_Shop>().shopName.text);
+
+        // A second good, then more hairpins than the role can pay for: the server refuses, nothing changes.
+        int drinks = Has(15001);
+        log = Run("call " + Shop + "/Group/ShopPerfab(Clone)#2 OnButtonClick", "call " + Shop + "/ShowPanel BuyBtnClick", "call " + BuyDialog + " OnClickOkBtn");
+        Assert.True(Has(15001) == drinks + 1 && Wealth.Money == money - 250, log);
+        log = Run("call " + Shop + "/Group/ShopPerfab(Clone) OnButtonClick", "call " + Shop + "/ShowPanel BuyBtnClick",
+            "type " + BuyDialog + "/BuyNumText " + (Wealth.Money / 100 + 1), "call " + BuyDialog + " OnClickOkBtn", "wait 30");
+        Assert.True(Has(13001) == hairpins + 2 && Wealth.Money == money - 250, log);
+        Assert.DoesNotContain("tip: Purchase successful.", log);
+
+        int diamonds = Wealth.Diamond;
+        log = Run("call " + Shop + " OnClickRefreshBtn", Yes, "wait 30");
+        Assert.True(Wealth.Diamond == diamonds - 10, log);
+
+        // Another shop from the shop's own tabs; the arena's stays shut until the arena opens.
+        log = Run("call " + Shop + " OnClickShopBtn 5601", "call " + Shop + " OnClickShopBtn 5701");
+        Assert.Equal("Magic stone", Open<UI_Shop>().ShowPanel.ItemName.textComp.text);
+        Assert.Contains("tip: Not open yet.", log);
+        Close<UI_Shop>();
+    }
+
+    [Fact]
+    public void IngotsBuyCoinsAndEnergyNotWithTooFewDiamonds()
+    {
+        game.AtHome();
+        const string Girl = Windows + "/UI_Girl/prefabPositon/WealthGroup", Ingot = Windows + "/UI_IngotBuyMoneyOrEnergy/Group/ShopPerfab(Clone)";
+        int money = Wealth.Money, energy = Wealth.Energy, diamonds = Wealth.Diamond;
+        string log = Run("click " + Home + "/ButtonGirl/Btn", "click " + Girl + "/buttonMoney", "call " + Ingot + " OnButtonClick", Yes);
+        Assert.True(Wealth.Money == money + 1000 && Wealth.Diamond == diamonds - 10, log);
+
+        // The coin vault costs more diamonds than the role has: refused before asking.
+        log = Run("call " + Ingot + "#3 OnButtonClick");
+        Assert.Contains("tip: Not enough diamonds.", log);
+        Close<UI_IngotBuyMoneyOrEnergy>();
+
+        log = Run("click " + Girl + "/buttonEnergy", "call " + Ingot + " OnButtonClick", Yes, "call " + Ingot + "#2 OnButtonClick", Yes);
+        Assert.True(Wealth.Energy == energy + 90 && Wealth.Diamond == diamonds - 38, log);
+        Assert.Equal("4", Open<UI_IngotBuyMoneyOrEnergy>().GetComponentInChildren<BuyMoneyOrEnergyItem>().leaveTimes.text);
+        Close<UI_IngotBuyMoneyOrEnergy>();
+        Close<UI_Girl>();
+    }
+
+    [Fact]
+    public void BagSellsTwoThroughTheDialogUsesOpensAPackAndMakesFromARecipe()
+    {
+        game.AtHome();
+        const string Bag = Windows + "/UI_ShipBag", Show = Bag + "/ItemPanel/ShowPanel", Sell = "UIWindowMgr/MUIDialogManage/MSellDialog",
+            Tabs = Bag + "/ItemPanel/TypeGroupHolder2/TypeGroupHolder/TypeGroup", Recipes = Bag + "/SynthesisPanel";
+        int hairpins = Has(13001), drinks = Has(15001), money = Wealth.Money, energy = Wealth.Energy;
+        string log = Run("click " + Home + "/ButtonBag/Btn", "call " + Bag + " OpenItemPanel", "toggle " + Bag + "/ItemPanel/GroupHolder/Group/goods13001/Btn",
+            "call " + Show + " OnClickSellBtn", "type " + Sell + "/SellNumText 2", "call " + Sell + " OnClickOkBtn");
+        Assert.True(Has(13001) == hairpins - 2 && Wealth.Money == money + 20, log);
+
+        // An energy drink is used; the gift pack opens into a hairpin and two drinks.
+        log = Run("toggle " + Tabs + "/Bag2/toggle", "toggle " + Bag + "/ItemPanel/GroupHolder/Group/goods15001/Btn", "call " + Show + " OnClickUseBtn");
+        Assert.True(Has(15001) == drinks - 1 && Wealth.Energy == energy + 10, log);
+        log = Run("toggle " + Tabs + "/Bag4/toggle", "call " + Show + " OnClickUseBtn");
+        Assert.True(Has(24001) == 0 && Has(13001) == hairpins - 1 && Has(15001) == drinks + 1, log);
+
+        // Two magic stones make a bracelet; the second recipe then lacks them and cannot be made.
+        log = Run("click " + Bag + "/SynthesisBtn", "call " + Recipes + "/Formula/Group/Perfab(Clone) OnBtnClick", "call " + Recipes + "/MaterialPanel OnClickSynthesisBtn");
+        Assert.True(Has(13002) == 1 && Has(21001) == 0 && Has(20001) == 1, log);
+        Assert.False(Open<UI_ShipBag>().SynthesisPanel.MaterialPanel.SynthesisBtn.interactable);
+        Close<UI_ShipBag>();
+    }
+}
