@@ -1,2 +1,12 @@
 DROP TABLE IF EXISTS `g_company_department`;
 CREATE TABLE `g_company_department` (`Department_ID` INT NOT NULL, `Department_Rank` INT NOT NULL, `Department_Type` INT NOT NULL, `Department_Name` TEXT NOT NULL, `Max_Staff` INT NOT NULL, `Max_Director` INT NOT NULL, `Max_Work_Rank` INT NOT NULL, `Max_Work` INT NOT NULL, `Max_Staff_Rank` INT NOT NULL, `Max_Goods_Num` INT NOT NULL, `Add_Company_Exp` INT NOT NULL, `Need_Company_Rank` INT NOT NULL, `Need_Company_Capital` INT NOT NULL, `OpenOrderSlot` TEXT NOT NULL);
+INSERT INTO `g_company_department` VALUES (26501,1,1,'91800001',20,2,1,3,2,5,0,1,0,'1');
+INSERT INTO `g_company_department` VALUES (26501,2,1,'91800001',30,3,1,3,2,5,50,1,30,'1');
+INSERT INTO `g_company_department` VALUES (26502,1,2,'91800002',20,2,1,3,2,5,0,1,0,'1');
+INSERT INTO `g_company_department` VALUES (26502,2,2,'91800002',20,2,2,5,2,5,50,1,30,'1');
+INSERT INTO `g_company_department` VALUES (26503,1,3,'91800003',20,2,1,3,2,5,0,1,0,'1');
+INSERT INTO `g_company_department` VALUES (26503,2,3,'91800003',20,2,1,3,3,5,50,2,30,'1');
+INSERT INTO `g_company_department` VALUES (26504,1,4,'91800004',20,2,1,3,2,5,0,1,0,'1');
+INSERT INTO `g_company_department` VALUES (26504,2,4,'91800004',20,2,1,3,2,8,50,1,30,'1');
+INSERT INTO `g_company_department` VALUES (26505,1,5,'91800005',20,2,1,3,2,5,0,1,0,'1');
+INSERT INTO `g_company_department` VALUES (26505,2,5,'91800005',20,2,1,3,2,5,50,1,30,'1|2');

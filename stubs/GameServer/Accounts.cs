@@ -75,6 +75,12 @@ namespace GameServerStandIn
                 return accounts.FirstOrDefault(a => a.Id == id);
         }
 
+        public List<Account> All()
+        {
+            lock (accounts)
+                return accounts.ToList();
+        }
+
         /// <summary>Null when the name is taken.</summary>
         public Account Register(string name, string password)
         {

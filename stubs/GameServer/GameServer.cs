@@ -12,12 +12,13 @@ namespace GameServerStandIn
     public sealed class GameServer
     {
         readonly Accounts accounts;
-        readonly Social social = new Social();
+        readonly Social social;
         readonly Battles battles = new Battles();
 
         public GameServer(Accounts accounts)
         {
             this.accounts = accounts;
+            social = new Social(accounts);
         }
 
         readonly HashSet<Connection> links = new HashSet<Connection>();
@@ -26,8 +27,11 @@ namespace GameServerStandIn
         {
             lock (links) links.Add(c);
             try { Play(c); }
-            finally { lock (links) links.Remove(c); }
+            finally { lock (links) links.Remove(c); social.Gone(c); }
         }
+
+        /// <summary>The system message (marquee) to every client (the "say" command).</summary>
+        public void Marquee(string text) { social.Marquee(text); }
 
         /// <summary>Closes every client's link, as a network fault would (the "drop" command; tests).</summary>
         public void DropAll()

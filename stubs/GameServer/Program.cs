@@ -3,7 +3,8 @@
 // process that shares the accounts and the login sessions:
 //   dotnet run --project stubs/GameServer -- [--login-port 7001] [--game-port 7002] [--data DIR]
 // The accounts are kept in DIR/accounts.json (default: beside the program). The line "drop" on
-// stdin closes every game client's link, as a network fault would.
+// stdin closes every game client's link, as a network fault would; "say TEXT" sends TEXT to every
+// client as the system message (the marquee).
 using System;
 using System.IO;
 using System.Net;
@@ -40,6 +41,7 @@ namespace GameServerStandIn
             {
                 for (string line; (line = Console.ReadLine()) != null;)
                     if (line.Trim() == "drop") servers.Game.DropAll();
+                    else if (line.StartsWith("say ")) servers.Game.Marquee(line.Substring(4).Trim());
             });
             var stop = new ManualResetEvent(false);
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };

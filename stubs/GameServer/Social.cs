@@ -1,8 +1,11 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
-// server for running the client. Not the real servers' code. This file: the mailbox and the chat
-// relay, which the generic answer cannot play: a role's mail (one welcome mail with an attachment,
-// made when the role is first seen), read, claimed, deleted; chat sent to the world reaches every
-// player online and the world's recent history, a private message its target.
+// server for running the client. Not the real servers' code. This file: the mailbox, the chat
+// relay and the friends, which the generic answer cannot play: a role's mail (a welcome mail with
+// money and an item attached and a note without, made when the role is first seen), read, claimed,
+// deleted; chat sent to the world reaches every player online and the world's recent history, a
+// company line the company's members, a private message its target; friend requests, answered
+// from the requests list, friends listed and deleted, players online listed or found by name; the
+// system message (marquee) to everyone online. The companies are in Company.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,13 +15,72 @@ namespace GameServerStandIn
 {
     public sealed class Social
     {
-        const int PageSize = 5, HistorySize = 100, NotFound = 10106;
+        const int PageSize = 5, HistorySize = 100, NotFound = 10106, Refused = 10003, MaxFriends = 50;
+
+        readonly Accounts accounts;
+        readonly Company company;
+        readonly Dictionary<long, long> lastSeen = new Dictionary<long, long>();
+        readonly Dictionary<long, HashSet<long>> friends = new Dictionary<long, HashSet<long>>();
+        /// <summary>Friend requests: whom to, from whom (in order).</summary>
+        readonly Dictionary<long, List<long>> requests = new Dictionary<long, List<long>>();
+        readonly Dictionary<long, List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>>> companyChats = new Dictionary<long, List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>>>();
 
         readonly Dictionary<long, List<Emails>> mailboxes = new Dictionary<long, List<Emails>>();
         readonly Dictionary<long, Connection> online = new Dictionary<long, Connection>();
         readonly List<BI_Chat_Detail> worldDetails = new List<BI_Chat_Detail>();
         readonly List<BI_Chat_Player> worldPlayers = new List<BI_Chat_Player>();
         long nextMailId = 1;
+
+        public Social(Accounts accounts)
+        {
+            this.accounts = accounts;
+            company = new Company(this);
+        }
+
+        public Account Find(long roleId)
+        {
+            return accounts.Find(roleId);
+        }
+
+        /// <summary>0 while the role is online, else when it was last seen (Unix ms).</summary>
+        public long LastSeen(long roleId)
+        {
+            lock (this)
+            {
+                long seen;
+                return online.ContainsKey(roleId) ? 0 : lastSeen.TryGetValue(roleId, out seen) ? seen : 1;
+            }
+        }
+
+        /// <summary>The client's link has closed.</summary>
+        public void Gone(Connection c)
+        {
+            lock (this)
+                foreach (long id in online.Where(o => o.Value == c).Select(o => o.Key).ToList())
+                {
+                    online.Remove(id);
+                    lastSeen[id] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                }
+        }
+
+        /// <summary>Sends a message to the role if it is online.</summary>
+        public void Tell(long roleId, int opcode, object message)
+        {
+            Connection c;
+            if (online.TryGetValue(roleId, out c))
+            {
+                try { c.Send(opcode, message); }
+                catch (Exception) { online.Remove(roleId); }
+            }
+        }
+
+        /// <summary>The system message (marquee) to every client online.</summary>
+        public void Marquee(string text)
+        {
+            lock (this)
+                foreach (long id in online.Keys.ToList())
+                    Tell(id, (int)PacketOpcode.GS2C_Notify_System_Send_Res, new GS2C_Notify_System_Send_Res { message = text });
+        }
 
         /// <summary>Answers the mail and chat requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -54,6 +116,12 @@ namespace GameServerStandIn
                         Emails mail = Mailbox(account).FirstOrDefault(m => m.email_Id == req.email_Id && m.attachments.Count > 0);
                         if (mail != null)
                         {
+                            // Type 1 is an item (goodsId), 2 diamonds, 3 money.
+                            Role r = account.Role;
+                            RoleState.PushItems(c, mail.attachments.Where(a => a.type == 1).Select(a => RoleState.Give(r, (int)a.goodsId, a.param)).ToList());
+                            r.Money += mail.attachments.Where(a => a.type == 3).Sum(a => a.param);
+                            r.Diamond += mail.attachments.Where(a => a.type == 2).Sum(a => a.param);
+                            RoleState.PushRole(c, account);
                             mail.attachments.Clear();
                             mail.haveRead = true;
                         }
@@ -80,12 +148,125 @@ namespace GameServerStandIn
                             res.chatDetail.AddRange(worldDetails);
                             res.chatPlayer.AddRange(worldPlayers);
                         }
+                        else if (req.chatType == 3)
+                            foreach (var line in CompanyChat(account.Id))
+                            {
+                                res.chatDetail.Add(line.Key);
+                                res.chatPlayer.Add(line.Value);
+                            }
+                        c.Send(opcode, res);
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_Friend_List_Req:
+                    {
+                        var res = new GS2C_Friend_List_Res { errorCode = Codec.Success, maxFriendCount = MaxFriends };
+                        res.friendRes.AddRange(Friends(account.Id).Select(Friend));
+                        c.Send(opcode, res);
+                        return true;
+                    }
+                    case PacketOpcode.FRIEND_ADDMESSAGE_LIST_REQ:
+                    {
+                        var res = new GS2C_Friend_AddMessage_List_Res { errorCode = Codec.Success };
+                        res.friendRes.AddRange(Requests(account.Id).Select(Friend));
+                        c.Send(opcode, res);
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_Add_Friend_Req:
+                    {
+                        // By id (the nearby list, the company's staff) or else by role name. A friend,
+                        // oneself or a request already made is refused.
+                        var req = (C2GS_Add_Friend_Req)Codec.Deserialize(typeof(C2GS_Add_Friend_Req), body);
+                        Account to = req.friendId > 0 ? accounts.Find(req.friendId) : Named(req.Admiral_Name);
+                        bool ok = to != null && to.Role != null && to.Id != account.Id && !Friends(account.Id).Contains(to.Id) && !Requests(to.Id).Contains(account.Id)
+                            && Friends(account.Id).Count < MaxFriends;
+                        if (ok)
+                            Requests(to.Id).Add(account.Id);
+                        c.Send(opcode, new GS2C_Add_Friend_Res { errorCode = ok ? Codec.Success : Refused });
+                        return true;
+                    }
+                    case PacketOpcode.FRIEND_MESSAGE_OPERATE_REQ:
+                    {
+                        // 1 accepts the request, 2 refuses it.
+                        var req = (C2GS_Friend_Message_Operate_Req)Codec.Deserialize(typeof(C2GS_Friend_Message_Operate_Req), body);
+                        bool ok = Requests(account.Id).Remove(req.targetFriendId) && (req.operateType == 1 || req.operateType == 2);
+                        if (ok && req.operateType == 1)
+                        {
+                            Friends(account.Id).Add(req.targetFriendId);
+                            Friends(req.targetFriendId).Add(account.Id);
+                            Requests(req.targetFriendId).Remove(account.Id);
+                        }
+                        c.Send(opcode, new GS2C_Friend_Message_Operate_Res { errorCode = ok ? Codec.Success : NotFound, targetRoleId = req.targetFriendId, operateType = req.operateType });
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_Delete_Friend_Req:
+                    {
+                        var req = (C2GS_Delete_Friend_Req)Codec.Deserialize(typeof(C2GS_Delete_Friend_Req), body);
+                        bool ok = Friends(account.Id).Remove(req.friendId);
+                        Friends(req.friendId).Remove(account.Id);
+                        c.Send(opcode, new GS2C_Delete_Friend_Res { errorCode = ok ? Codec.Success : NotFound, roleId = req.friendId });
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_Nearby_Friend_List_Req:
+                    {
+                        // nearSearch: the players online (not oneself, not friends); else those whose role name holds the text.
+                        var req = (C2GS_Nearby_Friend_List_Req)Codec.Deserialize(typeof(C2GS_Nearby_Friend_List_Req), body);
+                        string text = (req.targetName ?? string.Empty).Trim();
+                        IEnumerable<Account> found = req.nearSearch
+                            ? online.Keys.Where(id => id != account.Id && !Friends(account.Id).Contains(id)).Select(accounts.Find)
+                            : accounts.All().Where(a => a.Id != account.Id && text.Length > 0 && (a.Role?.Name ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+                        var res = new GS2C_Nearby_Friend_List_Res { errorCode = Codec.Success };
+                        foreach (Account a in found.Where(a => a != null && a.Role != null))
+                            res.friendRes.Add(new GS2C_Nearby_Friend_List_Res.BI_Friend_Un { roleId = a.Id, Admiral_Name = a.Role.Name ?? string.Empty, Admiral_Avatar = a.Role.Avatar ?? string.Empty, level = a.Role.Level, location = string.Empty });
                         c.Send(opcode, res);
                         return true;
                     }
                 }
+                return company.Answer(c, account, opcode, body);
             }
-            return false;
+        }
+
+        HashSet<long> Friends(long roleId)
+        {
+            HashSet<long> set;
+            if (!friends.TryGetValue(roleId, out set))
+                friends[roleId] = set = new HashSet<long>();
+            return set;
+        }
+
+        List<long> Requests(long roleId)
+        {
+            List<long> list;
+            if (!requests.TryGetValue(roleId, out list))
+                requests[roleId] = list = new List<long>();
+            return list;
+        }
+
+        Account Named(string roleName)
+        {
+            return accounts.All().FirstOrDefault(a => a.Role != null && string.Equals(a.Role.Name, (roleName ?? string.Empty).Trim(), StringComparison.OrdinalIgnoreCase));
+        }
+
+        Friend_Res Friend(long roleId)
+        {
+            Account a = accounts.Find(roleId);
+            long seen = LastSeen(roleId);
+            return new Friend_Res
+            {
+                roleId = roleId, Admiral_Name = a?.Role?.Name ?? string.Empty, Admiral_Avatar = a?.Role?.Avatar ?? string.Empty, level = a?.Role?.Level ?? 1,
+                offlineTime = seen == 0 ? 0 : (int)Math.Max(1, (DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() - seen) / 1000), location = string.Empty,
+            };
+        }
+
+        /// <summary>The recent lines of the role's company (none without one).</summary>
+        List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>> CompanyChat(long roleId)
+        {
+            long id = company.IdOf(roleId);
+            List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>> list;
+            if (!companyChats.TryGetValue(id, out list))
+                list = new List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>>();
+            if (id != 0)
+                companyChats[id] = list;
+            return list;
         }
 
         List<Emails> Mailbox(Account account)
@@ -95,21 +276,26 @@ namespace GameServerStandIn
             {
                 var welcome = new Emails { email_Id = nextMailId++, title = "Welcome", contents = "Welcome, " + account.Role.Name + ".", time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
                 welcome.attachments.Add(new Attachments { type = 3, param = 1000 });
-                mailboxes[account.Id] = box = new List<Emails> { welcome };
+                welcome.attachments.Add(new Attachments { type = 1, goodsId = 13001, param = 1 });
+                var note = new Emails { email_Id = nextMailId++, title = "Notice", contents = "The company screen opens from the home screen.", time = welcome.time };
+                mailboxes[account.Id] = box = new List<Emails> { welcome, note };
             }
             return box;
         }
 
-        /// <summary>targetId -1 is the world, -2 the company (no company here: only acknowledged), else a role.</summary>
+        /// <summary>targetId -1 is the world, -2 the role's company (refused without one), else a role.</summary>
         void Chat(Connection c, Account account, int opcode, C2GS_Notify_Add_Req req)
         {
             var message = new BI_Chat_Detail.BI_Chat_Message { message = req.message ?? string.Empty, sendTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), flashId = req.flashId, talkId = account.Id };
             var detail = new BI_Chat_Detail { chatNum = 1, chatRoleId = account.Id };
             detail.messages.Add(message);
             var player = new BI_Chat_Player { roleId = account.Id, roleName = account.Role.Name ?? string.Empty, roleLocation = string.Empty, admiralAvatar = account.Role.Avatar ?? string.Empty };
-            c.Send(opcode, new GS2C_Notify_Add_Res { errorCode = Codec.Success, isFirstChat = req.isFirstChat, chatDetail = detail, targetId = (int)req.targetId });
+            bool toCompany = req.targetId == -2, refused = toCompany && company.IdOf(account.Id) == 0;
+            c.Send(opcode, new GS2C_Notify_Add_Res { errorCode = refused ? Refused : Codec.Success, isFirstChat = req.isFirstChat, chatDetail = detail, targetId = (int)req.targetId });
+            if (refused)
+                return;
 
-            var push = new GS2C_Notify_Send_Res { chatType = req.targetId == -1 ? 1 : 2, chatDetail = detail, chatPlayer = player };
+            var push = new GS2C_Notify_Send_Res { chatType = req.targetId == -1 ? 1 : toCompany ? 3 : 2, chatDetail = detail, chatPlayer = player };
             IEnumerable<KeyValuePair<long, Connection>> to = Enumerable.Empty<KeyValuePair<long, Connection>>();
             if (req.targetId == -1)
             {
@@ -121,6 +307,15 @@ namespace GameServerStandIn
                     worldPlayers.RemoveAt(0);
                 }
                 to = online.ToList();
+            }
+            else if (toCompany)
+            {
+                List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>> lines = CompanyChat(account.Id);
+                lines.Add(new KeyValuePair<BI_Chat_Detail, BI_Chat_Player>(detail, player));
+                if (lines.Count > HistorySize)
+                    lines.RemoveAt(0);
+                List<long> members = company.Colleagues(account.Id);
+                to = online.Where(o => members.Contains(o.Key)).ToList();
             }
             else if (req.targetId > 0 && req.targetId != account.Id)
                 to = online.Where(o => o.Key == req.targetId).ToList();

@@ -115,11 +115,17 @@ public static class PlayerShell
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);
+        // The company window's sign-in slots (one a g_sign_reward type) and liveness boxes.
+        var company = Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>();
+        for (int i = 1; i <= 3; i++) company.LstSign.Add(Child(company.CompanySignScene, "Sign" + i).AddComponent<CompanySignItem>());
+        for (int i = 1; i <= 4; i++) company.LiveNessScene.BoxLst.Add(Child(company.LiveNessScene.gameObject, "Box" + i).AddComponent<LivenessBox>());
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name
         foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
     }
+
+    static GameObject Child(GameObject parent, string name) { var go = new GameObject(name); go.transform.SetParent(parent.transform, false); return go; }
 
     static GameObject Inactive(string name) { var go = new GameObject(name); go.SetActive(false); return go; }
 
