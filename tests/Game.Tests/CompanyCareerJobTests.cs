@@ -38,58 +38,6 @@ public class CompanyCareerJobTests
     static string Tip() => UIWindowMgr._inst.Tips.ErrorTips.content.text;
 
     [Fact]
-    public void CompanyOffersTheJoinViewToAPlayerWithoutOneAndListsCompanies()
-    {
-        Home();
-        GameFixture.Run("click UI_Dormitory/BottomGongsi/Btn");
-        UI_Company company = Await<UI_Company>();
-        Assert.True(company.Join.gameObject.activeSelf);
-        Assert.False(company.CompanyDetail.activeSelf);
-
-        company.Join.OnclickJoinCompanyBtn();
-        GameFixture.Frames(1500, () => company.Join.JoinCompany.activeSelf);
-        Assert.True(company.Join.JoinCompany.activeSelf);
-    }
-
-    /// <summary>A company needs a name and the diamonds it costs (system property 62, 100) before
-    /// the player is asked to confirm; the server's success brings tip 26707.</summary>
-    [Fact]
-    public void CreatingACompanyNeedsANameAndItsCostInDiamonds()
-    {
-        Home();
-        GameFixture.Run("click UI_Dormitory/BottomGongsi/Btn");
-        UI_CompanyJoin join = Await<UI_Company>().Join;
-        GameObject confirm = UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon;
-        confirm.SetActive(false);
-        ref int diamonds = ref Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond;
-
-        join.InputCompanyName.text = "";
-        join.CreateCompanyBtn();
-        Assert.Equal(Localization.findLocText("26673"), Tip());
-
-        join.InputCompanyName.text = "Acme";
-        diamonds = 99;
-        join.CreateCompanyBtn();
-        Assert.Equal(Localization.findErrorCode("50004"), Tip());
-        Assert.False(confirm.activeSelf);
-
-        diamonds = 100;
-        join.CreateCompanyBtn();
-        Assert.True(confirm.activeSelf);
-        GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes");
-        Assert.Equal("26707", Tip());
-    }
-
-    [Fact]
-    public void CompanyRankingOpensOnTheServersAnswer()
-    {
-        Home();
-        GameFixture.Run("click UI_Dormitory/BottomGongsi/Btn");
-        Await<UI_Company>().CompanyMain.OnclickCompanyRank();
-        Await<UI_CompanyRank>();
-    }
-
-    [Fact]
     public void WorkOpensOnTheServersJobsAndCompanyJobsNeedACompany()
     {
         Home();

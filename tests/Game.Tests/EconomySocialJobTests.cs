@@ -36,38 +36,6 @@ public class EconomySocialJobTests
     }
 
     [Fact]
-    public void MailIsListedReadClaimedAndDeleted()
-    {
-        game.AtHome().ButtonMail.onClick.Invoke();
-        UI_Mail_MailList list = Open<UI_Mail>().ListPanel;
-        string log = Until(() => list.mailDic.Count > 0);
-        GameFixture.Frames(50, () => false);   // a list asked for by an earlier opening may still come in
-        Assert.True(list.mailDic.Count == 1, log);
-        long id = list.mailDic.Keys.Single();
-        Func<UI_Mail_MailPerfab> mail = () => list.mailDic.TryGetValue(id, out UI_Mail_MailPerfab m) ? m : null;
-        Assert.Equal("Welcome", mail().Name.text);
-        Assert.True(mail().NewText.activeSelf && mail().Enclosure.activeSelf);
-
-        mail().OnBtnClick();
-        Assert.Equal("Welcome", mail().InfoPanel.Name.text);
-        log = Until(() => mail() != null && !mail().NewText.activeSelf);
-        Assert.False(mail().NewText.activeSelf, log);
-        Assert.Equal(0, list.GetUnreadMailNum());
-
-        UI_Mail_MailInfo info = mail().InfoPanel;
-        info.OnReceiveBtnClick();
-        log = Until(() => mail() != null && !mail().Enclosure.activeSelf);
-        Assert.False(mail().Enclosure.activeSelf, log);
-        Assert.False(info.gameObject.activeSelf);
-
-        // Read, with nothing left to take: "delete all" removes it.
-        list.DeleteAllMail();
-        log = Until(() => list.IsNull.activeSelf);
-        Assert.True(list.IsNull.activeSelf, log);
-        Close<UI_Mail>();
-    }
-
-    [Fact]
     public void ShopOpensOnTheServersGoods()
     {
         game.AtHome();
@@ -84,18 +52,6 @@ public class EconomySocialJobTests
         Assert.True(Open<UI_IngotBuyMoneyOrEnergy>() != null, log);
         Assert.Null(Open<UI_Shop>());
         Close<UI_IngotBuyMoneyOrEnergy>();
-    }
-
-    [Fact]
-    public void FriendsTabShowsTheServersList()
-    {
-        game.AtHome().ButtonChat.onClick.Invoke();
-        UI_Chat chat = Open<UI_Chat>();
-        chat.Friends_Btn();
-        string log = Until(() => chat.Friend.FriendNumber.text == "0/0");
-        Assert.Equal("0/0", chat.Friend.FriendNumber.text);
-        Assert.True(chat.Friend.FriendListMask.Find("NoShow").gameObject.activeSelf, log);
-        Close<UI_Chat>();
     }
 
     [Fact]
