@@ -12,7 +12,7 @@ namespace GameServerStandIn
     public sealed class GameServer
     {
         readonly Accounts accounts;
-        readonly Social social = new Social();
+        readonly Social social;
         readonly Battles battles = new Battles();
         readonly Home home = new Home();
         readonly Welfare welfare = new Welfare();
@@ -22,6 +22,7 @@ namespace GameServerStandIn
         public GameServer(Accounts accounts)
         {
             this.accounts = accounts;
+            social = new Social(accounts);
         }
 
         readonly HashSet<Connection> links = new HashSet<Connection>();
@@ -40,6 +41,7 @@ namespace GameServerStandIn
                     foreach (var e in new List<KeyValuePair<long, Connection>>(entered))
                         if (e.Value == c) entered.Remove(e.Key);
                 }
+                social.Gone(c);
             }
         }
 
@@ -68,6 +70,9 @@ namespace GameServerStandIn
                     try { c.Send((int)PacketOpcode.GS2C_MANAGER_KICK_OUT, new GS2C_Manager_Kick_Out_Res { errorCode = Codec.Success }); }
                     catch (Exception) { }
         }
+
+        /// <summary>The system message (marquee) to every client (the "say" command).</summary>
+        public void Marquee(string text) { social.Marquee(text); }
 
         /// <summary>Closes every client's link, as a network fault would (the "drop" command; tests).</summary>
         public void DropAll()
