@@ -7,7 +7,7 @@ INSERT INTO `g_error_code` VALUES ('10103','Login failed.','Login failed.');
 INSERT INTO `g_error_code` VALUES ('10104','This account name is taken.','This account name is taken.');
 INSERT INTO `g_error_code` VALUES ('10105','Please log in first.','Please log in first.');
 INSERT INTO `g_error_code` VALUES ('10106','Not found.','Not found.');
-INSERT INTO `g_error_code` VALUES ('31002','Not available now.','Not available now.');
+INSERT INTO `g_error_code` VALUES ('31002','Not enough energy.','Not enough energy.');
 INSERT INTO `g_error_code` VALUES ('50002','Requirement not met.','Requirement not met.');
 INSERT INTO `g_error_code` VALUES ('50003','Not enough gold.','Not enough gold.');
 INSERT INTO `g_error_code` VALUES ('50004','Not enough diamonds.','Not enough diamonds.');
@@ -19,3 +19,4 @@ INSERT INTO `g_error_code` VALUES ('55001','Not enough items.','Not enough items
 INSERT INTO `g_error_code` VALUES ('10114','Not enough contribution.','Not enough contribution.');
 INSERT INTO `g_error_code` VALUES ('10117','Not allowed.','Not allowed.');
 INSERT INTO `g_error_code` VALUES ('20006','Not enough magic stones.','Not enough magic stones.');
+INSERT INTO `g_error_code` VALUES ('68003','Not enough vigour.','Not enough vigour.');

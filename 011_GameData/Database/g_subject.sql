@@ -1,2 +1,5 @@
 DROP TABLE IF EXISTS `g_subject`;
 CREATE TABLE `g_subject` (`Subject_ID` INT NOT NULL, `Subject_Level` INT NOT NULL, `Term_ID` INT NOT NULL, `Subject_Name` INT NOT NULL, `Subject_Describe` INT NOT NULL, `Subject_Icon` TEXT NOT NULL, `Subject_Department` INT NOT NULL, `Subject_Type` INT NOT NULL, `Must_Select` TINYINT NOT NULL, `Energy_Need` INT NOT NULL, `Total_Score` INT NOT NULL, `LiteratureGet` INT NOT NULL, `MathGet` INT NOT NULL, `LanguageGet` INT NOT NULL, `TechnologyGet` INT NOT NULL, `SportsGet` INT NOT NULL, `ArtGet` INT NOT NULL, `HpGet` INT NOT NULL, `MpGet` INT NOT NULL, `AttackGet` INT NOT NULL, `DefenceGet` INT NOT NULL, `SpeedGet` INT NOT NULL, `CritGet` INT NOT NULL, `AtBuilding` INT NOT NULL, `Reward_Exp` INT NOT NULL);
+INSERT INTO `g_subject` VALUES (110101,1,1,91900001,91900002,'Subject110101',1,1101,1,10,100,5,0,0,0,0,0,0,0,0,0,0,0,0,20);
+INSERT INTO `g_subject` VALUES (110102,1,1,91900003,91900004,'Subject110102',1,1101,0,10,100,0,5,0,3,0,0,0,0,2,0,0,0,0,20);
+INSERT INTO `g_subject` VALUES (110103,2,1,91900005,91900006,'Subject110103',1,1101,0,15,150,0,0,0,0,6,4,10,0,0,0,0,0,0,30);

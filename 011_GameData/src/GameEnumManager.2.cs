@@ -5,11 +5,11 @@
  */
 public partial class GameEnumManager
 {
-    /// <summary>Job list kind: ordinary jobs or company jobs.</summary>
+    /// <summary>Job list kind: ordinary jobs or company jobs (g_work.Industry, as home and the company screen ask for them).</summary>
     public enum IndustryType
     {
-        normal = 1,
-        company = 2,
+        normal = 801,
+        company = 802,
     }
 
     /// <summary>Main resource kinds of a reward.</summary>

@@ -26,6 +26,8 @@ namespace GameServerStandIn
         public int Diamond { get; set; }
         public int Energy { get; set; }
         public int MaxEnergy { get; set; }
+        /// <summary>Vigour, which study spends.</summary>
+        public int Essence { get; set; }
         public List<BagSlot> Bag { get; set; } = new List<BagSlot>();
         public long LastItemGuid { get; set; }
     }

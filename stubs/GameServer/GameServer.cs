@@ -14,6 +14,7 @@ namespace GameServerStandIn
         readonly Accounts accounts;
         readonly Social social = new Social();
         readonly Battles battles = new Battles();
+        readonly Career career = new Career();
 
         public GameServer(Accounts accounts)
         {
@@ -108,6 +109,7 @@ namespace GameServerStandIn
                             RoleState.PushBag(c, account.Role);
                             Battles.Loaded(c);
                             PayShop.Push(c);
+                            career.Push(c, account);
                             c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
                         }
                         break;
@@ -122,7 +124,7 @@ namespace GameServerStandIn
                         break;
                     }
                     default:
-                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !career.Answer(c, account, opcode, body))
                             Generic.Answer(c, opcode, body);
                         break;
                 }

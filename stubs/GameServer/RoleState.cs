@@ -36,6 +36,7 @@ namespace GameServerStandIn
             r.Money = 5000;
             r.Diamond = 150;
             r.Energy = r.MaxEnergy = 60;
+            r.Essence = 50;
             r.Level = 1;
             Give(r, 13001, 2);
             Give(r, 15001, 2);
@@ -43,7 +44,7 @@ namespace GameServerStandIn
 
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
         {
-            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy };
+            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy, roleEssence = r.Essence };
         }
 
         /// <summary>Takes the amounts from the role if it has them all; false (nothing taken) otherwise.</summary>

@@ -112,6 +112,14 @@ public static class PlayerShell
         login.AccountText.translate = login.NoticeContect.translate = login.MNoticeItem.TileText.translate = false;
         Resources.Load<GameObject>("Scenes/UI_CreatRole").GetComponent<UI_CreatRole>().title.translate = false;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
+        // The work screen's salary labels each sit in a row of their own, which the screen shows for one kind of job.
+        var work = Resources.Load<GameObject>("Scenes/UI_Work").GetComponent<UI_Work>();
+        foreach (UIText label in new[] { work.MoneyText, work.ExpText, work.zijinLast, work.fanRongTLast, work.contributeTLast, work.liveNessTLast })
+        {
+            var row = new GameObject(label.name + "Row");
+            row.transform.SetParent(label.transform.parent, false);
+            label.transform.SetParent(row.transform, false);
+        }
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);

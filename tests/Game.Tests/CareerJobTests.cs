@@ -1,0 +1,61 @@
+using UnityEngine;
+using Xunit;
+using static Game.Tests.GameFixture;
+
+namespace Game.Tests;
+
+/// <summary>The career jobs (part-time work, study, flower shop, model rounds, pageant, hot spring,
+/// help pages) from the home screen of a logged-in player, against the server stand-in.</summary>
+[Collection("Game")]
+public class CareerJobTests
+{
+    readonly GameFixture game;
+    public CareerJobTests(GameFixture game) { this.game = game; }
+
+    /// <summary>Frames until the window is open (bounded), with no exception raised meanwhile.</summary>
+    static T Await<T>() where T : MonoBehaviour
+    {
+        int before = PlayerLoop.Exceptions.Count;
+        Until(() => Open<T>() != null);
+        Frames(30);
+        Assert.True(PlayerLoop.Exceptions.Count == before, string.Join("\n", PlayerLoop.Exceptions.Skip(before)));
+        T window = Open<T>();
+        Assert.True(window != null, typeof(T).Name + " is not open");
+        return window;
+    }
+
+    /// <summary>The home screen with none of these jobs' windows over it.</summary>
+    void Home()
+    {
+        foreach (MonoBehaviour w in new MonoBehaviour[] { Open<UI_Work>(), Open<UI_Study>(), Open<UI_FlowerShop>(), Open<UI_Stage>(), Open<UI_PageantAudition>(), Open<UI_Help>() })
+            if (w != null) UIWindowMgr.close(w, true);
+        Frames(10);
+        game.AtHome();
+    }
+
+    static string Tip() => UIWindowMgr._inst.Tips.ErrorTips.content.text;
+
+    static int Money => Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money;
+
+    /// <summary>A job from the list with the girl invited, sped up to its end, pays its salary and
+    /// the girl's share; company jobs need a company.</summary>
+    [Fact]
+    public void WorkRunsAJobWithAFriendAndPaysTheSalary()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonWork/Btn");
+        UI_Work work = Await<UI_Work>();
+        work.OnclickCompanyWork();
+        Assert.Equal("26729", Tip());
+
+        int money = Money;
+        Run("call UI_Work/gridWorkList/workItemPrefab(Clone) OnclickWork", "click UI_Work/gridInviteList/workInviteFriendItemPrefab(Clone)/buttonInvite");
+        Assert.True(work.GameObjectWorking.activeSelf);
+        Run("click UI_Work/buttonWorkingSpeedUp", "click UI_Work/toggleAtOnce");
+        Until(() => work.RewardInfo.activeSelf);
+        Assert.Equal("360", work.MoneyText.text);
+        Assert.NotNull(Open<UI_Work>());
+        Until(() => Money == money + 360);
+        Assert.Equal(money + 360, Money);
+    }
+}
