@@ -1,2 +1,8 @@
 DROP TABLE IF EXISTS `g_help`;
 CREATE TABLE `g_help` (`Id` INT NOT NULL, `Desc` TEXT NOT NULL, `LabelIds` TEXT NOT NULL);
+INSERT INTO `g_help` VALUES (101,'Pageant: auditions','91900101,91900102');
+INSERT INTO `g_help` VALUES (102,'Pageant: finals','91900103,91900104');
+INSERT INTO `g_help` VALUES (103,'Model rounds','91900105,91900106');
+INSERT INTO `g_help` VALUES (104,'Magic','91900107,91900108');
+INSERT INTO `g_help` VALUES (105,'Apartments','91900109');
+INSERT INTO `g_help` VALUES (106,'Company','91900110,91900111');

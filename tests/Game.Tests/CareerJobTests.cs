@@ -58,4 +58,32 @@ public class CareerJobTests
         Until(() => Money == money + 360);
         Assert.Equal(money + 360, Money);
     }
+
+    /// <summary>A subject studied with the girl: the reward shows and its score rises by the
+    /// subject's 10 and her 5.</summary>
+    [Fact]
+    public void StudyWithTheGirlRaisesTheSubjectsScore()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonStudy/Btn");
+        UI_Study study = Await<UI_Study>();
+        string before = study.textProgress.text;
+        Run("click UI_Study/toggleGroupStudyList/StudyItemPrefab(Clone)/ButtonStudy",
+            "click UI_Study/toggleGroupFriendList/InviteFriendItemPrefab(Clone)/buttonInvite");
+        Assert.True(study.RewardPanel.activeSelf);
+        Assert.Equal(int.Parse(before.Split('/')[0]) + 15 + "/100", study.textProgress.text);
+    }
+
+    /// <summary>The magic screen's help button opens help page 104 with its two paragraphs.</summary>
+    [Fact]
+    public void HelpPageShowsItsParagraphs()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonMagic/Btn", "call UI_Magic OpenHelp");
+        UI_Help help = Await<UI_Help>();
+        HelpItem[] items = help.group.GetComponentsInChildren<HelpItem>();
+        Assert.Equal(2, items.Length);
+        Assert.Equal("Spells", items[0].title.text);
+        Close<UI_Magic>();
+    }
 }

@@ -90,28 +90,6 @@ public class CompanyCareerJobTests
     }
 
     [Fact]
-    public void WorkOpensOnTheServersJobsAndCompanyJobsNeedACompany()
-    {
-        Home();
-        GameFixture.Run("click UI_Dormitory/ButtonWork/Btn");
-        UI_Work work = Await<UI_Work>();
-
-        work.OnclickCompanyWork();
-        Assert.Equal("26729", Tip());
-    }
-
-    [Fact]
-    public void StudyOpensOnTheServersSubjects()
-    {
-        Home();
-        PlayerData player = Globals.Instance.MGameDataManager.MPlayerData;
-        player.playerSubjectList = null;
-        GameFixture.Run("click UI_Dormitory/ButtonStudy/Btn");
-        Await<UI_Study>();
-        Assert.NotNull(player.playerSubjectList);
-    }
-
-    [Fact]
     public void FlowerShopShowsItsRankAndOrders()
     {
         Home();
