@@ -18,6 +18,7 @@ namespace GameServerStandIn
         readonly Welfare welfare = new Welfare();
         readonly Girls girls = new Girls();
         readonly Shops shops = new Shops();
+        readonly Career career = new Career();
 
         public GameServer(Accounts accounts)
         {
@@ -162,6 +163,7 @@ namespace GameServerStandIn
                             battles.Loaded(c, account);
                             PayShop.Push(c);
                             welfare.Loaded(c, account);
+                            career.Push(c, account);
                             c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
                         }
                         break;
@@ -175,7 +177,7 @@ namespace GameServerStandIn
                             && !battles.Answer(c, account, opcode, body)
                             && !shops.Answer(c, account, opcode, body)
                             && !Items.Answer(c, account, opcode, body)
-                            && !Career.Answer(c, opcode))
+                            && !career.Answer(c, account, opcode, body))
                             Generic.Answer(c, opcode, body);
                         break;
                 }
