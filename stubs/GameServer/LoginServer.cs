@@ -19,12 +19,16 @@ namespace GameServerStandIn
         public const int NotLoggedIn = 10105;
         public const int TokenUnknown = 10106;
         public const int NameEmpty = 10107;
+        /// <summary>The client's own code for "upgrade to the required version" (LSNetManager.ReceiveCheckChannelAndVersion).</summary>
+        public const int EnforceUpgrade = 10037;
     }
 
     public sealed class LoginServer
     {
         readonly Accounts accounts;
         readonly int gamePort;
+        /// <summary>The client version the server requires (a setting); null takes any.</summary>
+        public string RequiredVersion;
 
         public LoginServer(Accounts accounts, int gamePort)
         {
@@ -52,8 +56,14 @@ namespace GameServerStandIn
                 switch ((PacketOpcode)opcode)
                 {
                     case PacketOpcode.CHANNEL_AND_VERSION_REQ:
-                        c.Send(opcode, new LS2C_Channel_And_Version_Res { errorCode = Codec.Success, isAvailable = true, isEnforceUpgrade = false, versionDownload = string.Empty });
+                    {
+                        // A client of another version than the one required must upgrade first.
+                        var req = (C2LS_Channel_And_Version_Req)Codec.Deserialize(typeof(C2LS_Channel_And_Version_Req), body);
+                        bool upgrade = RequiredVersion != null && req.versionNum != RequiredVersion;
+                        c.Send(opcode, new LS2C_Channel_And_Version_Res { errorCode = upgrade ? Errors.EnforceUpgrade : Codec.Success, isAvailable = true, isEnforceUpgrade = upgrade,
+                            versionDownload = upgrade ? "http://localhost/download/" + req.channelId + "-" + RequiredVersion : string.Empty });
                         break;
+                    }
                     case PacketOpcode.GET_BBS_REQ:
                         var bbs = new LS2C_Login_BBS_Res { errorCode = Codec.Success };
                         bbs.bbsList.Add(new LS2C_Login_BBS_Res.LoginBBS { title = "Local server", content = "This is the local stand-in login server; it lists one game server on 127.0.0.1:" + gamePort + ".", type = 1, mark = 0 });

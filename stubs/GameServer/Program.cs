@@ -1,9 +1,10 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. Both listen on 127.0.0.1 only, in one
 // process that shares the accounts and the login sessions:
-//   dotnet run --project stubs/GameServer -- [--login-port 7001] [--game-port 7002] [--data DIR]
+//   dotnet run --project stubs/GameServer -- [--login-port 7001] [--game-port 7002] [--data DIR] [--client-version V]
 // The accounts are kept in DIR/accounts.json (default: beside the program). The line "drop" on
 // stdin closes every game client's link, as a network fault would; "kick" kicks every client out.
+// With --client-version, a client of any other version is told to upgrade.
 using System;
 using System.IO;
 using System.Net;
@@ -21,7 +22,7 @@ namespace GameServerStandIn
         public static int Main(string[] args)
         {
             int loginPort = DefaultLoginPort, gamePort = DefaultGamePort;
-            string data = AppContext.BaseDirectory;
+            string data = AppContext.BaseDirectory, version = null;
             for (int i = 0; i < args.Length; i += 2)
             {
                 switch (i + 1 < args.Length ? args[i] : "")
@@ -29,12 +30,14 @@ namespace GameServerStandIn
                     case "--login-port": loginPort = int.Parse(args[i + 1]); break;
                     case "--game-port": gamePort = int.Parse(args[i + 1]); break;
                     case "--data": data = args[i + 1]; break;
+                    case "--client-version": version = args[i + 1]; break;
                     default:
-                        Console.Error.WriteLine("usage: GameServer [--login-port N] [--game-port N] [--data DIR]");
+                        Console.Error.WriteLine("usage: GameServer [--login-port N] [--game-port N] [--data DIR] [--client-version V]");
                         return 2;
                 }
             }
             var servers = Start(loginPort, gamePort, Path.Combine(data, "accounts.json"));
+            servers.Login.RequiredVersion = version;
             Console.WriteLine("login server on 127.0.0.1:" + servers.LoginPort + ", game server on 127.0.0.1:" + servers.GamePort + " (Ctrl+C stops)");
             Task.Run(() =>
             {
@@ -62,7 +65,7 @@ namespace GameServerStandIn
             var loginServer = new LoginServer(accounts, gamePort);
             Accept(login, "login", loginServer.Serve);
             Accept(game, "game", gameServer.Serve);
-            return new Running(login, game) { Game = gameServer };
+            return new Running(login, game) { Game = gameServer, Login = loginServer };
         }
 
         static void Accept(TcpListener listener, string name, Action<Connection> serve)
@@ -100,6 +103,7 @@ namespace GameServerStandIn
             }
 
             public GameServer Game { get; init; }
+            public LoginServer Login { get; init; }
 
             public int LoginPort { get { return ((IPEndPoint)login.LocalEndpoint).Port; } }
             public int GamePort { get { return ((IPEndPoint)game.LocalEndpoint).Port; } }

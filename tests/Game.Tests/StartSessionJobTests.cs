@@ -112,6 +112,57 @@ public class StartSessionJobTests
         Assert.True(home.gameObject.activeInHierarchy && Globals.Instance.MGSNetManager.HasEnterGS);
     }
 
+    /// <summary>Job 7: a login server that requires another version answers 10037; the client's
+    /// upgrade dialog opens the download address and quits.</summary>
+    [Fact]
+    public void OtherVersionRequiredShowsTheUpgradeDialog()
+    {
+        try
+        {
+            game.Servers.Login.RequiredVersion = GameDefines.GameVersion + ".1";
+            Globals.Instance.Restart();
+            ResourceUpdateManager update = UIWindowMgr._inst.ResourceUpdate;
+            GameFixture.Until(() => update.UpdateTips.activeInHierarchy && update.TipsText.textComp.text == ResourceUpdateManager.findfiexdText("14"), 3000);
+            Assert.Equal(ResourceUpdateManager.findfiexdText("14"), update.TipsText.textComp.text);
+            Assert.Null(GameFixture.Open<UI_Login>());
+
+            TextWriter console = Console.Out;
+            var log = new StringWriter();
+            Console.SetOut(log);
+            try { GameFixture.Run("click UIWindowMgr/ResourceUpdate/UpdateTips/OkBtn"); }
+            finally { Console.SetOut(console); }
+            Assert.Contains("Application.OpenURL: http://localhost/download/", log.ToString());
+            Assert.Contains("Application.Quit", log.ToString());
+        }
+        finally
+        {
+            game.Servers.Login.RequiredVersion = null;
+            GameFixture.ToLogin(restart: true);
+        }
+    }
+
+    /// <summary>Job 9: in the editor the tables come from the MariaDB database (loaded from
+    /// 011_GameData/Database as the README says); boot, login, role creation and home go as without it.</summary>
+    [Fact]
+    public void EditorTablesFromTheDatabaseReachHome()
+    {
+        try
+        {
+            Application.isEditor = true;
+            GameFixture.ToLogin(restart: true);
+            Assert.NotNull(GameFixture.Open<UI_Login>());
+            game.FirstLogin("Editor");
+            UI_Dormitory home = Globals.Instance.UISTown.MUIDormitory;
+            Assert.True(home.gameObject.activeInHierarchy);
+            Assert.Equal("Editor", home.uitextName.textComp.text);
+        }
+        finally
+        {
+            Application.isEditor = false;
+            GameFixture.ToLogin(restart: true);
+        }
+    }
+
     /// <summary>Another device logging in to the account, with the game's own SRP code: challenge and
     /// proof, confirm, then entering the game server. Its game link is returned open.</summary>
     static Connection SecondDevice(string account, string password)
