@@ -545,3 +545,4 @@ INSERT INTO `g_loc_text` VALUES ('91301201','Dark seed','Dark seed');
 INSERT INTO `g_loc_text` VALUES ('91301202','Grow the dark seed.','Grow the dark seed.');
 INSERT INTO `g_loc_text` VALUES ('91300003','Open all day','Open all day');
 INSERT INTO `g_loc_text` VALUES ('91300004','Opens at a higher level','Opens at a higher level');
+INSERT INTO `g_loc_text` VALUES ('91200001','Welcome home! Tap to go on, then open your mail.','Welcome home! Tap to go on, then open your mail.');

@@ -28,6 +28,8 @@ namespace GameServerStandIn
         public int MaxEnergy { get; set; }
         public List<BagSlot> Bag { get; set; } = new List<BagSlot>();
         public long LastItemGuid { get; set; }
+        /// <summary>Tutorial guide id -> its step (stubs/GameServer/Beginners.cs).</summary>
+        public Dictionary<int, int> Beginners { get; set; } = new Dictionary<int, int>();
     }
 
     public sealed class Account

@@ -15,10 +15,12 @@ namespace GameServerStandIn
         readonly Social social = new Social();
         readonly Battles battles = new Battles();
         readonly Home home = new Home();
+        readonly Beginners beginners;
 
         public GameServer(Accounts accounts)
         {
             this.accounts = accounts;
+            beginners = new Beginners(accounts);
         }
 
         readonly HashSet<Connection> links = new HashSet<Connection>();
@@ -166,7 +168,7 @@ namespace GameServerStandIn
                         break;
                     }
                     default:
-                        if (!social.Answer(c, account, opcode, body) && !home.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                        if (!social.Answer(c, account, opcode, body) && !beginners.Answer(c, account, opcode, body) && !home.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;
                 }

@@ -33,8 +33,9 @@ public class PlayerSettings
     public string DataDir;         // Application.persistentDataPath (PlayerPrefs, saved settings)
     public string Channel;         // an OutputVersionDefs name; null keeps GameMgr's own
     public string DbHost;          // the editor's table database host (GameDefines.ConfigDbHost)
+    public bool Teach;             // TeachManager.IsOpenTeach_: the new-player tutorial is on
 
-    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo]";
+    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo] [--teach]";
 
     public static PlayerSettings Parse(string[] args)
     {
@@ -50,6 +51,7 @@ public class PlayerSettings
                 case "--data": s.DataDir = Path.GetFullPath(value()); break;
                 case "--editor": s.Editor = true; break;
                 case "--db-host": s.DbHost = value(); break;
+                case "--teach": s.Teach = true; break;
                 case "--channel": s.Channel = Enum.Parse(typeof(OutputVersionDefs), value(), true).ToString(); break;
                 default: throw new ArgumentException("unknown option " + args[i]);
             }
@@ -133,6 +135,7 @@ public static class PlayerShell
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name
         foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
+        if (s.Teach) Globals.Instance.MTeachManager.IsOpenTeach = true;   // made by GameMgr's wake; holds until a restart
     }
 
     static GameObject Inactive(string name) { var go = new GameObject(name); go.SetActive(false); return go; }

@@ -2,6 +2,7 @@
 // UnityEngine.Events (UnityEvent, UnityAction) and UnityEngine.EventSystems (the pointer
 // interfaces, event data, EventSystem, and ExecuteEvents, which the Player uses to click).
 using System;
+using System.Linq;
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
@@ -81,19 +82,18 @@ namespace UnityEngine.EventSystems
         public static readonly EventFunction<IPointerDownHandler> pointerDownHandler = (h, d) => h.OnPointerDown((PointerEventData)d);
         public static readonly EventFunction<IPointerUpHandler> pointerUpHandler = (h, d) => h.OnPointerUp((PointerEventData)d);
 
-        /// <summary>Calls the handler on every enabled component of the object that has it; exceptions are logged.</summary>
+        /// <summary>Calls the handler on every component of the object that has it and is enabled when
+        /// the event starts (as Unity gathers them first); exceptions are logged.</summary>
         public static bool Execute<T>(GameObject target, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
         {
             if (target == null || !target.activeInHierarchy) return false;
-            bool any = false;
-            foreach (Component c in target.GetComponents<Component>())
+            var handlers = target.GetComponents<Component>().Where(c => c is T && !(c is Behaviour && !((Behaviour)c).isActiveAndEnabled)).ToList();
+            foreach (Component c in handlers)
             {
-                if (!(c is T) || (c is Behaviour && !((Behaviour)c).isActiveAndEnabled)) continue;
-                any = true;
                 try { functor((T)(object)c, eventData); }
                 catch (Exception e) { Debug.LogException(e); }
             }
-            return any;
+            return handlers.Count > 0;
         }
     }
 }

@@ -112,6 +112,36 @@ public class StartSessionJobTests
         Assert.True(home.gameObject.activeInHierarchy && Globals.Instance.MGSNetManager.HasEnterGS);
     }
 
+    /// <summary>Job 6: with the tutorial on, a new role at home sees guide 3's talk, then its arrow
+    /// on the mail button; tapping that finishes the guide, saved at the server (0x2302).</summary>
+    [Fact]
+    public void NewRoleFollowsTheFirstGuide()
+    {
+        try
+        {
+            GameFixture.ToLogin();
+            Globals.Instance.MTeachManager.IsOpenTeach = true;
+            game.FirstLogin("Pupil");
+            UIBeginnersGuide guide = Globals.Instance.MTeachManager.mUIBeginnersGuide;
+            GameFixture.Until(() => guide.mGuideTalkBootMode.gameObject.activeInHierarchy);
+            Assert.Equal(Localization.findLocText("91200001"), guide.mGuideTalkBootMode.TalkText.textComp.text);
+
+            Assert.Equal("", GameFixture.Run("click Globals/mUIBeginnersGuide/mGuideTalkBootMode/BgImage"));
+            Assert.True(guide.mGuideHighlightMask.gameObject.activeInHierarchy);
+            TextWriter console = Console.Out;
+            var log = new StringWriter();
+            Console.SetOut(log);
+            try { GameFixture.Run("click UIWindowMgr/Scenes/UIS_Town(Clone)/UI_Dormitory/ButtonMail"); }
+            finally { Console.SetOut(console); }
+            Assert.Equal(TeachManager.TeachFinishedValue, Globals.Instance.MTeachManager.NewGetTeachStep(3));
+            Assert.Contains("ReceivePlayerBeginnerFinish------------isBeginnerFinsh = 1", log.ToString());
+        }
+        finally
+        {
+            GameFixture.ToLogin(restart: true);
+        }
+    }
+
     /// <summary>Job 7: a login server that requires another version answers 10037; the client's
     /// upgrade dialog opens the download address and quits.</summary>
     [Fact]
