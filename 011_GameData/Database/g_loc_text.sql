@@ -546,3 +546,9 @@ INSERT INTO `g_loc_text` VALUES ('91301202','Grow the dark seed.','Grow the dark
 INSERT INTO `g_loc_text` VALUES ('91300003','Open all day','Open all day');
 INSERT INTO `g_loc_text` VALUES ('91300004','Opens at a higher level','Opens at a higher level');
 INSERT INTO `g_loc_text` VALUES ('91200001','Welcome home! Tap to go on, then open your mail.','Welcome home! Tap to go on, then open your mail.');
+INSERT INTO `g_loc_text` VALUES ('22008','Today''s reward has already been taken.','Today''s reward has already been taken.');
+INSERT INTO `g_loc_text` VALUES ('22009','You already hold this card.','You already hold this card.');
+INSERT INTO `g_loc_text` VALUES ('91700001','VIP: 10 diamonds every day','VIP: 10 diamonds every day');
+INSERT INTO `g_loc_text` VALUES ('91700002','VIP: energy refills faster','VIP: energy refills faster');
+INSERT INTO `g_loc_text` VALUES ('91700003','Month card: 500 coins every day','Month card: 500 coins every day');
+INSERT INTO `g_loc_text` VALUES ('91700004','Month card: one more date a day','Month card: one more date a day');

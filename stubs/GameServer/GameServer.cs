@@ -15,6 +15,7 @@ namespace GameServerStandIn
         readonly Social social = new Social();
         readonly Battles battles = new Battles();
         readonly Home home = new Home();
+        readonly Welfare welfare = new Welfare();
         readonly Beginners beginners;
 
         public GameServer(Accounts accounts)
@@ -154,6 +155,7 @@ namespace GameServerStandIn
                             RoleState.PushBag(c, account.Role);
                             Battles.Loaded(c);
                             PayShop.Push(c);
+                            welfare.Loaded(c, account);
                             c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
                         }
                         break;
@@ -168,7 +170,13 @@ namespace GameServerStandIn
                         break;
                     }
                     default:
-                        if (!social.Answer(c, account, opcode, body) && !beginners.Answer(c, account, opcode, body) && !home.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                        // Each area answers the requests it plays, in turn; the rest get the generic answer.
+                        if (!social.Answer(c, account, opcode, body)
+                            && !home.Answer(c, account, opcode, body)
+                            && !beginners.Answer(c, account, opcode, body)
+                            && !welfare.Answer(c, account, opcode, body)
+                            && !battles.Answer(c, account, opcode, body)
+                            && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;
                 }
