@@ -2,11 +2,14 @@
  * Stand-in for the AssetBundles manager (AssetBundles.AssetBundleManager and its load
  * operations), written from the game's calls; not the vendor's code. No bundles are built or
  * downloaded: an asset of bundle "dir/bundle" is read through the Unity stand-in's Resources as
- * "dir/<asset name>" (the tables: tables/<name>_table from the Resources root). The operations are
- * coroutines, done after one frame.
+ * "dir/<asset name>" (the tables: tables/<name>_table from the Resources root), unless the hot
+ * update has unpacked that asset (a TextAsset "dir/<asset name>.bytes" in the folder the UPK
+ * stand-in last unpacked), which is read first. The operations are coroutines, done after one frame.
  */
 using System;
 using System.Collections;
+using System.IO;
+using ELSANIA.Compress.UPK;
 using UnityEngine;
 
 namespace AssetBundles
@@ -55,7 +58,8 @@ namespace AssetBundles
         {
             if (!done)
             {
-                asset = Resources.Load(path, type);
+                string unpacked = UPKFolder.LastFolder == null ? null : Path.Combine(UPKFolder.LastFolder, path + ".bytes");
+                asset = type == typeof(TextAsset) && File.Exists(unpacked) ? new TextAsset(File.ReadAllBytes(unpacked)) { name = Path.GetFileName(path) } : Resources.Load(path, type);
                 done = true;
                 return false;
             }

@@ -2,9 +2,11 @@
 // server for running the client. Not the real servers' code. Both listen on 127.0.0.1 only, in one
 // process that shares the accounts and the login sessions:
 //   dotnet run --project stubs/GameServer -- [--login-port 7001] [--game-port 7002] [--data DIR] [--client-version V]
+//       [--resource-port N] [--resource-dir DIR]
 // The accounts are kept in DIR/accounts.json (default: beside the program). The line "drop" on
 // stdin closes every game client's link, as a network fault would; "kick" kicks every client out.
-// With --client-version, a client of any other version is told to upgrade.
+// With --client-version, a client of any other version is told to upgrade. The resource server
+// (ResourceServer.cs, for the hot update) listens on --resource-port, by default the login port + 2.
 using System;
 using System.IO;
 using System.Net;
@@ -22,7 +24,8 @@ namespace GameServerStandIn
         public static int Main(string[] args)
         {
             int loginPort = DefaultLoginPort, gamePort = DefaultGamePort;
-            string data = AppContext.BaseDirectory, version = null;
+            int resourcePort = -1;
+            string data = AppContext.BaseDirectory, version = null, resources = null;
             for (int i = 0; i < args.Length; i += 2)
             {
                 switch (i + 1 < args.Length ? args[i] : "")
@@ -31,14 +34,17 @@ namespace GameServerStandIn
                     case "--game-port": gamePort = int.Parse(args[i + 1]); break;
                     case "--data": data = args[i + 1]; break;
                     case "--client-version": version = args[i + 1]; break;
+                    case "--resource-port": resourcePort = int.Parse(args[i + 1]); break;
+                    case "--resource-dir": resources = args[i + 1]; break;
                     default:
-                        Console.Error.WriteLine("usage: GameServer [--login-port N] [--game-port N] [--data DIR] [--client-version V]");
+                        Console.Error.WriteLine("usage: GameServer [--login-port N] [--game-port N] [--data DIR] [--client-version V] [--resource-port N] [--resource-dir DIR]");
                         return 2;
                 }
             }
-            var servers = Start(loginPort, gamePort, Path.Combine(data, "accounts.json"));
+            var servers = Start(loginPort, gamePort, Path.Combine(data, "accounts.json"), resourcePort, resources);
             servers.Login.RequiredVersion = version;
-            Console.WriteLine("login server on 127.0.0.1:" + servers.LoginPort + ", game server on 127.0.0.1:" + servers.GamePort + " (Ctrl+C stops)");
+            Console.WriteLine("login server on 127.0.0.1:" + servers.LoginPort + ", game server on 127.0.0.1:" + servers.GamePort
+                + ", resources on http://127.0.0.1:" + servers.Resources.Port + "/ from " + servers.Resources.Folder + " (Ctrl+C stops)");
             Task.Run(() =>
             {
                 for (string line; (line = Console.ReadLine()) != null;)
@@ -52,9 +58,14 @@ namespace GameServerStandIn
             return 0;
         }
 
-        /// <summary>Starts both servers; port 0 takes a free port (see LoginPort/GamePort).</summary>
-        public static Running Start(int loginPort, int gamePort, string accountsFile)
+        /// <summary>Starts the servers; port 0 takes a free port (see LoginPort/GamePort). The resource
+        /// server's port is by default the login port + 2 (a free one for 0), its folder "resources"
+        /// beside the accounts file.</summary>
+        public static Running Start(int loginPort, int gamePort, string accountsFile, int resourcePort = -1, string resourceDir = null)
         {
+            resourceDir = resourceDir ?? Path.Combine(Path.GetDirectoryName(Path.GetFullPath(accountsFile)), "resources");
+            Directory.CreateDirectory(resourceDir);
+            var resources = new ResourceServer(resourcePort >= 0 ? resourcePort : loginPort == 0 ? 0 : loginPort + 2, resourceDir);
             var accounts = new Accounts(accountsFile);
             var game = new TcpListener(IPAddress.Loopback, gamePort);
             game.Start();
@@ -65,7 +76,7 @@ namespace GameServerStandIn
             var loginServer = new LoginServer(accounts, gamePort);
             Accept(login, "login", loginServer.Serve);
             Accept(game, "game", gameServer.Serve);
-            return new Running(login, game) { Game = gameServer, Login = loginServer };
+            return new Running(login, game) { Game = gameServer, Login = loginServer, Resources = resources };
         }
 
         static void Accept(TcpListener listener, string name, Action<Connection> serve)
@@ -104,6 +115,7 @@ namespace GameServerStandIn
 
             public GameServer Game { get; init; }
             public LoginServer Login { get; init; }
+            public ResourceServer Resources { get; init; }
 
             public int LoginPort { get { return ((IPEndPoint)login.LocalEndpoint).Port; } }
             public int GamePort { get { return ((IPEndPoint)game.LocalEndpoint).Port; } }
@@ -112,6 +124,7 @@ namespace GameServerStandIn
             {
                 login.Stop();
                 game.Stop();
+                Resources.Stop();
             }
         }
     }

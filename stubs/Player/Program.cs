@@ -34,8 +34,10 @@ public class PlayerSettings
     public string Channel;         // an OutputVersionDefs name; null keeps GameMgr's own
     public string DbHost;          // the editor's table database host (GameDefines.ConfigDbHost)
     public bool Teach;             // TeachManager.IsOpenTeach_: the new-player tutorial is on
+    public bool HotUpdate;         // GameMgr.Enable_Hot_Update: resources from the resource server first
+    public string WebUrl;          // GameDefines.WebUrl, the resource server's address
 
-    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo] [--teach]";
+    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo] [--teach] [--hot-update] [--web-url http://127.0.0.1:7003/]";
 
     public static PlayerSettings Parse(string[] args)
     {
@@ -52,6 +54,8 @@ public class PlayerSettings
                 case "--editor": s.Editor = true; break;
                 case "--db-host": s.DbHost = value(); break;
                 case "--teach": s.Teach = true; break;
+                case "--hot-update": s.HotUpdate = true; break;
+                case "--web-url": s.WebUrl = value(); break;
                 case "--channel": s.Channel = Enum.Parse(typeof(OutputVersionDefs), value(), true).ToString(); break;
                 default: throw new ArgumentException("unknown option " + args[i]);
             }
@@ -81,11 +85,13 @@ public static class PlayerShell
         GameDefines.LOGIN_SERVER_IP = s.LoginHost;
         GameDefines.LOGIN_SERVER_PORT = s.LoginPort;
         if (s.DbHost != null) GameDefines.ConfigDbHost = s.DbHost;
+        if (s.WebUrl != null) GameDefines.WebUrl = s.WebUrl;
 
         // Each object is made inactive, given its inspector values, then woken in the scene's order.
         var game = Inactive("GameMgr").AddComponent<GameMgr>();
         game.GatewayServer = true;   // keeps the configured login address, not GameMgr's own list
         game.IsOpenDebug = true;     // Debug.Log output goes to the console
+        game.Enable_Hot_Update = s.HotUpdate;
         if (s.Channel != null) game.MOutputVersionDefs = (OutputVersionDefs)Enum.Parse(typeof(OutputVersionDefs), s.Channel);
         if (s.Channel != null) ChannelSdk.Channel.Id = s.Channel;   // the SDKs' side of that channel's build
         var ui = Inactive("UIWindowMgr");
@@ -160,6 +166,9 @@ public static class PlayerShell
             Tips(output ?? Console.Out);
             frames++;
             bool waiting = frames < WaitingFrames && UIWindowMgr._inst != null && UIWindowMgr._inst.Waiting != null && UIWindowMgr._inst.Waiting.activeInHierarchy;
+            // A resource-update tip without its button (loading game data, unpacking) is a wait too.
+            ResourceUpdateManager update = UIWindowMgr._inst == null ? null : UIWindowMgr._inst.ResourceUpdate;
+            waiting |= frames < MaxFrames && update != null && update.UpdateTips != null && update.UpdateTips.activeInHierarchy && !update.OkBtn.gameObject.activeSelf;
             quiet = seen != ActivityWriter.Count || waiting ? 0 : quiet + 1;
             seen = ActivityWriter.Count;
         }

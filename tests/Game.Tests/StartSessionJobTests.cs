@@ -171,6 +171,51 @@ public class StartSessionJobTests
         }
     }
 
+    /// <summary>Job 8: with the hot update on, the client fetches the resource server's archive,
+    /// unpacks it and reads the changed table from it; an up-to-date archive is not fetched again;
+    /// a failed download shows the download-failed dialog.</summary>
+    [Fact]
+    public void HotUpdateBringsAChangedTableOnce()
+    {
+        ResourceServer resources = game.Servers.Resources;
+        string upk = GameDefines.OutputVerDefs.ToString().ToLower() + ".upk", tables = Path.Combine(resources.Folder, "tables");
+        try
+        {
+            // The resource server publishes g_loc_text with row 21018 changed.
+            var table = new g_loc_text_table();
+            table.deserialize(new Bytes(File.ReadAllBytes(Path.Combine(Resources.Root, "tables/g_loc_text_table.bytes"))));
+            g_loc_text row = table.records.Single(r => r.id == "21018");
+            row.english = row.chinese = "Account (updated)";
+            var published = new Bytes(null);
+            table.serialize(published);
+            Directory.CreateDirectory(tables);
+            File.WriteAllBytes(Path.Combine(tables, "g_loc_text_table.bytes"), published.Written.ToArray());
+
+            GameMgr.inst.Enable_Hot_Update = true;
+            GameDefines.WebUrl = "http://127.0.0.1:" + resources.Port + "/";
+            GameFixture.ToLogin(restart: true);
+            Assert.Equal("Account (updated)", Localization.findLocText("21018"));
+            Assert.Equal(1, resources.Served(upk));
+            GameFixture.ToLogin(restart: true);
+            Assert.Equal("Account (updated)", Localization.findLocText("21018"));
+            Assert.Equal(1, resources.Served(upk));
+
+            GameDefines.WebUrl += "gone/";
+            Globals.Instance.Restart();
+            ResourceUpdateManager update = UIWindowMgr._inst.ResourceUpdate;
+            GameFixture.Until(() => update.UpdateTips.activeInHierarchy && update.OkBtn.gameObject.activeSelf, 3000);
+            Assert.StartsWith(string.Format(ResourceUpdateManager.findfiexdText("7"), ""), update.TipsText.textComp.text);
+            Assert.Null(GameFixture.Open<UI_Login>());
+        }
+        finally
+        {
+            GameMgr.inst.Enable_Hot_Update = false;
+            GameDefines.WebUrl = string.Empty;
+            if (Directory.Exists(tables)) Directory.Delete(tables, true);
+            GameFixture.ToLogin(restart: true);
+        }
+    }
+
     /// <summary>Job 9: in the editor the tables come from the MariaDB database (loaded from
     /// 011_GameData/Database as the README says); boot, login, role creation and home go as without it.</summary>
     [Fact]
@@ -223,5 +268,16 @@ public class StartSessionJobTests
         link.Send((int)opcode, request);
         Assert.True(link.Read(out int _, out byte[] body));
         return (T)Codec.Deserialize(typeof(T), body);
+    }
+
+    /// <summary>A table's bytes, read and written as the tables' own serializers do.</summary>
+    sealed class Bytes : bintalk.IReader, bintalk.IWriter
+    {
+        readonly byte[] data;
+        int at;
+        public readonly MemoryStream Written = new MemoryStream();
+        public Bytes(byte[] data) { this.data = data; }
+        public bool read(uint size, out byte[] d, out int start) { d = data; start = at; at += (int)size; return at <= data.Length; }
+        public void write(byte[] d) => Written.Write(d, 0, d.Length);
     }
 }
