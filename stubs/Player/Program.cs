@@ -98,7 +98,7 @@ public static class PlayerShell
         ui.AddComponent<Canvas>();
         ui.AddComponent<CanvasScaler>();
         var windows = ui.AddComponent<UIWindowMgr>();
-        foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black }) if (hidden != null) hidden.SetActive(false);
+        foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black, windows.Tips.ErrorTips.gameObject }) if (hidden != null) hidden.SetActive(false);
         // The town scene: a template under Scenes that UIWindowMgr.openScene("UIS_Town") clones once
         // the server list is in; its window layer "UIWindows" is where UIWindowMgr opens windows.
         var town = Inactive("UIS_Town").AddComponent<UIS_Town>();
@@ -126,7 +126,21 @@ public static class PlayerShell
         creatRole.BoyName = Resources.Load<TextAsset>("Names/BoyName");
         creatRole.GirlName = Resources.Load<TextAsset>("Names/GirlName");
         Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>().Join.CompanyNameAsset = Resources.Load<TextAsset>("Names/CompanyName");
+        // The task window's dialogue box is its "next" button (one object in that prefab).
+        var task = Resources.Load<GameObject>("Scenes/UI_Task").GetComponent<UI_Task>();
+        task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
+        task.TaskLabelGrid.SetParent(task.TaskLabelGameObject.transform, false);   // the choices sit in their panel
+        // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
+        Object.DestroyImmediate(task.character1.gameObject);
+        // The bag's recipe cell is a template inside the bag's prefab, wired to the prefab's material panel.
+        UI_ShipBag_Synthesis synthesis = Resources.Load<GameObject>("Scenes/UI_ShipBag").GetComponent<UI_ShipBag>().SynthesisPanel;
+        synthesis.Formula.Perfab.transform.SetParent(synthesis.Formula.transform, false);
+        synthesis.Formula.Perfab.gameObject.SetActive(false);
+        synthesis.Formula.Perfab.MaterPanel = synthesis.MaterialPanel;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
+        // The daily login wheel's eight slots (45 degrees each, as UI_DailyDraw turns it).
+        UI_DailyDraw wheel = Resources.Load<GameObject>("Scenes/UI_Welfare").GetComponent<UI_Welfare>().uiDailyDraw;
+        wheel.DailyItemDic = Enumerable.Range(1, 8).Select(i => wheel.transform.Find("DailyItem" + i).gameObject.AddComponent<DailyItemInfo>()).ToArray();
         // The resource-update screen's three panels hold their own texts and buttons.
         ResourceUpdateManager update = windows.ResourceUpdate;
         foreach (Component c in new Component[] { update.UpdateDialogText, update.UpdateDialogBtn, update.UpdateDialogBtnText, update.CloseBtn, update.CloseBtnText, update.CancelBtn, update.CancelBtnText })
@@ -137,12 +151,18 @@ public static class PlayerShell
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);
+        // The company window's sign-in slots (one a g_sign_reward type) and liveness boxes.
+        var company = Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>();
+        for (int i = 1; i <= 3; i++) company.LstSign.Add(Child(company.CompanySignScene, "Sign" + i).AddComponent<CompanySignItem>());
+        for (int i = 1; i <= 4; i++) company.LiveNessScene.BoxLst.Add(Child(company.LiveNessScene.gameObject, "Box" + i).AddComponent<LivenessBox>());
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name
         foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
         if (s.Teach) Globals.Instance.MTeachManager.IsOpenTeach = true;   // made by GameMgr's wake; holds until a restart
     }
+
+    static GameObject Child(GameObject parent, string name) { var go = new GameObject(name); go.transform.SetParent(parent.transform, false); return go; }
 
     static GameObject Inactive(string name) { var go = new GameObject(name); go.SetActive(false); return go; }
 
