@@ -30,6 +30,8 @@ namespace GameServerStandIn
         public int Essence { get; set; }
         public List<BagSlot> Bag { get; set; } = new List<BagSlot>();
         public long LastItemGuid { get; set; }
+        /// <summary>Tutorial guide id -> its step (stubs/GameServer/Beginners.cs).</summary>
+        public Dictionary<int, int> Beginners { get; set; } = new Dictionary<int, int>();
         /// <summary>The role's girl (stubs/GameServer/Girls.cs).</summary>
         public GirlState Girl { get; set; }
     }

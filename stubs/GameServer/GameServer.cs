@@ -16,6 +16,7 @@ namespace GameServerStandIn
         readonly Battles battles = new Battles();
         readonly Home home = new Home();
         readonly Welfare welfare = new Welfare();
+        readonly Beginners beginners;
         readonly Girls girls = new Girls();
         readonly Shops shops = new Shops();
         readonly Career career = new Career();
@@ -23,6 +24,7 @@ namespace GameServerStandIn
         public GameServer(Accounts accounts)
         {
             this.accounts = accounts;
+            beginners = new Beginners(accounts);
             social = new Social(accounts);
         }
 
@@ -172,6 +174,7 @@ namespace GameServerStandIn
                         // Each area answers the requests it plays, in turn; the rest get the generic answer.
                         if (!social.Answer(c, account, opcode, body)
                             && !home.Answer(c, account, opcode, body)
+                            && !beginners.Answer(c, account, opcode, body)
                             && !girls.Answer(c, account, opcode, body)
                             && !welfare.Answer(c, account, opcode, body)
                             && !battles.Answer(c, account, opcode, body)

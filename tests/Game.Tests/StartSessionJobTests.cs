@@ -112,6 +112,132 @@ public class StartSessionJobTests
         Assert.True(home.gameObject.activeInHierarchy && Globals.Instance.MGSNetManager.HasEnterGS);
     }
 
+    /// <summary>Job 6: with the tutorial on, a new role at home sees guide 3's talk, then its arrow
+    /// on the mail button; tapping that finishes the guide, saved at the server (0x2302).</summary>
+    [Fact]
+    public void NewRoleFollowsTheFirstGuide()
+    {
+        try
+        {
+            GameFixture.ToLogin();
+            Globals.Instance.MTeachManager.IsOpenTeach = true;
+            game.FirstLogin("Pupil");
+            UIBeginnersGuide guide = Globals.Instance.MTeachManager.mUIBeginnersGuide;
+            GameFixture.Until(() => guide.mGuideTalkBootMode.gameObject.activeInHierarchy);
+            Assert.Equal(Localization.findLocText("91200001"), guide.mGuideTalkBootMode.TalkText.textComp.text);
+
+            Assert.Equal("", GameFixture.Run("click Globals/mUIBeginnersGuide/mGuideTalkBootMode/BgImage"));
+            Assert.True(guide.mGuideHighlightMask.gameObject.activeInHierarchy);
+            TextWriter console = Console.Out;
+            var log = new StringWriter();
+            Console.SetOut(log);
+            try { GameFixture.Run("click UIWindowMgr/Scenes/UIS_Town(Clone)/UI_Dormitory/ButtonMail"); }
+            finally { Console.SetOut(console); }
+            Assert.Equal(TeachManager.TeachFinishedValue, Globals.Instance.MTeachManager.NewGetTeachStep(3));
+            Assert.Contains("ReceivePlayerBeginnerFinish------------isBeginnerFinsh = 1", log.ToString());
+        }
+        finally
+        {
+            GameFixture.ToLogin(restart: true);
+        }
+    }
+
+    /// <summary>Job 7: a login server that requires another version answers 10037; the client's
+    /// upgrade dialog opens the download address and quits.</summary>
+    [Fact]
+    public void OtherVersionRequiredShowsTheUpgradeDialog()
+    {
+        try
+        {
+            game.Servers.Login.RequiredVersion = GameDefines.GameVersion + ".1";
+            Globals.Instance.Restart();
+            ResourceUpdateManager update = UIWindowMgr._inst.ResourceUpdate;
+            GameFixture.Until(() => update.UpdateTips.activeInHierarchy && update.TipsText.textComp.text == ResourceUpdateManager.findfiexdText("14"), 3000);
+            Assert.Equal(ResourceUpdateManager.findfiexdText("14"), update.TipsText.textComp.text);
+            Assert.Null(GameFixture.Open<UI_Login>());
+
+            TextWriter console = Console.Out;
+            var log = new StringWriter();
+            Console.SetOut(log);
+            try { GameFixture.Run("click UIWindowMgr/ResourceUpdate/UpdateTips/OkBtn"); }
+            finally { Console.SetOut(console); }
+            Assert.Contains("Application.OpenURL: http://localhost/download/", log.ToString());
+            Assert.Contains("Application.Quit", log.ToString());
+        }
+        finally
+        {
+            game.Servers.Login.RequiredVersion = null;
+            GameFixture.ToLogin(restart: true);
+        }
+    }
+
+    /// <summary>Job 8: with the hot update on, the client fetches the resource server's archive,
+    /// unpacks it and reads the changed table from it; an up-to-date archive is not fetched again;
+    /// a failed download shows the download-failed dialog.</summary>
+    [Fact]
+    public void HotUpdateBringsAChangedTableOnce()
+    {
+        ResourceServer resources = game.Servers.Resources;
+        string upk = GameDefines.OutputVerDefs.ToString().ToLower() + ".upk", tables = Path.Combine(resources.Folder, "tables");
+        try
+        {
+            // The resource server publishes g_loc_text with row 21018 changed.
+            var table = new g_loc_text_table();
+            table.deserialize(new Bytes(File.ReadAllBytes(Path.Combine(Resources.Root, "tables/g_loc_text_table.bytes"))));
+            g_loc_text row = table.records.Single(r => r.id == "21018");
+            row.english = row.chinese = "Account (updated)";
+            var published = new Bytes(null);
+            table.serialize(published);
+            Directory.CreateDirectory(tables);
+            File.WriteAllBytes(Path.Combine(tables, "g_loc_text_table.bytes"), published.Written.ToArray());
+
+            GameMgr.inst.Enable_Hot_Update = true;
+            GameDefines.WebUrl = "http://127.0.0.1:" + resources.Port + "/";
+            GameFixture.ToLogin(restart: true);
+            Assert.Equal("Account (updated)", Localization.findLocText("21018"));
+            Assert.Equal(1, resources.Served(upk));
+            GameFixture.ToLogin(restart: true);
+            Assert.Equal("Account (updated)", Localization.findLocText("21018"));
+            Assert.Equal(1, resources.Served(upk));
+
+            GameDefines.WebUrl += "gone/";
+            Globals.Instance.Restart();
+            ResourceUpdateManager update = UIWindowMgr._inst.ResourceUpdate;
+            GameFixture.Until(() => update.UpdateTips.activeInHierarchy && update.OkBtn.gameObject.activeSelf, 3000);
+            Assert.StartsWith(string.Format(ResourceUpdateManager.findfiexdText("7"), ""), update.TipsText.textComp.text);
+            Assert.Null(GameFixture.Open<UI_Login>());
+        }
+        finally
+        {
+            GameMgr.inst.Enable_Hot_Update = false;
+            GameDefines.WebUrl = string.Empty;
+            if (Directory.Exists(tables)) Directory.Delete(tables, true);
+            GameFixture.ToLogin(restart: true);
+        }
+    }
+
+    /// <summary>Job 9: in the editor the tables come from the MariaDB database (loaded from
+    /// 011_GameData/Database as the README says); boot, login, role creation and home go as without it.</summary>
+    [Fact]
+    public void EditorTablesFromTheDatabaseReachHome()
+    {
+        try
+        {
+            Application.isEditor = true;
+            GameFixture.ToLogin(restart: true);
+            Assert.NotNull(GameFixture.Open<UI_Login>());
+            game.FirstLogin("Editor");
+            UI_Dormitory home = Globals.Instance.UISTown.MUIDormitory;
+            Assert.True(home.gameObject.activeInHierarchy);
+            Assert.Equal("Editor", home.uitextName.textComp.text);
+        }
+        finally
+        {
+            Application.isEditor = false;
+            GameFixture.ToLogin(restart: true);
+        }
+    }
+
     /// <summary>Another device logging in to the account, with the game's own SRP code: challenge and
     /// proof, confirm, then entering the game server. Its game link is returned open.</summary>
     static Connection SecondDevice(string account, string password)
@@ -142,5 +268,16 @@ public class StartSessionJobTests
         link.Send((int)opcode, request);
         Assert.True(link.Read(out int _, out byte[] body));
         return (T)Codec.Deserialize(typeof(T), body);
+    }
+
+    /// <summary>A table's bytes, read and written as the tables' own serializers do.</summary>
+    sealed class Bytes : bintalk.IReader, bintalk.IWriter
+    {
+        readonly byte[] data;
+        int at;
+        public readonly MemoryStream Written = new MemoryStream();
+        public Bytes(byte[] data) { this.data = data; }
+        public bool read(uint size, out byte[] d, out int start) { d = data; start = at; at += (int)size; return at <= data.Length; }
+        public void write(byte[] d) => Written.Write(d, 0, d.Length);
     }
 }
