@@ -1,2 +1,10 @@
 DROP TABLE IF EXISTS `g_girlactionandsoundconfig`;
 CREATE TABLE `g_girlactionandsoundconfig` (`ID` INT NOT NULL, `GirlID` INT NOT NULL, `PartID` INT NOT NULL, `IsAgree` INT NOT NULL, `ActionName` TEXT NOT NULL, `SoundName` TEXT NOT NULL, `HomeLevNeed` INT NOT NULL, `GoodsIDNeed` INT NOT NULL, `IntimacyLevNeed` INT NOT NULL, `SoundDelayTime` FLOAT NOT NULL, `Prob` FLOAT NOT NULL);
+INSERT INTO `g_girlactionandsoundconfig` VALUES (1,1217001000,1,0,'Touch_Head_No','Sounds/Touch_1_0',1,0,0,0,0.5);
+INSERT INTO `g_girlactionandsoundconfig` VALUES (2,1217001000,1,1,'Touch_Head_Yes','Sounds/Touch_1_1',1,0,0,0,0.5);
+INSERT INTO `g_girlactionandsoundconfig` VALUES (3,1217001000,2,0,'Touch_Chest_No','Sounds/Touch_2_0',1,0,0,0,0.5);
+INSERT INTO `g_girlactionandsoundconfig` VALUES (4,1217001000,2,1,'Touch_Chest_Yes','Sounds/Touch_2_1',1,0,0,0,0.5);
+INSERT INTO `g_girlactionandsoundconfig` VALUES (5,1217001000,3,0,'Touch_Leg_No','Sounds/Touch_3_0',1,0,0,0,0.5);
+INSERT INTO `g_girlactionandsoundconfig` VALUES (6,1217001000,3,1,'Touch_Leg_Yes','Sounds/Touch_3_1',1,0,0,0,0.5);
+INSERT INTO `g_girlactionandsoundconfig` VALUES (7,1217001000,4,0,'Touch_Hand_No','Sounds/Touch_4_0',1,0,0,0,0.5);
+INSERT INTO `g_girlactionandsoundconfig` VALUES (8,1217001000,4,1,'Touch_Hand_Yes','Sounds/Touch_4_1',1,0,0,0,0.5);

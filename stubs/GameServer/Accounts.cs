@@ -28,6 +28,8 @@ namespace GameServerStandIn
         public int MaxEnergy { get; set; }
         public List<BagSlot> Bag { get; set; } = new List<BagSlot>();
         public long LastItemGuid { get; set; }
+        /// <summary>The role's apartments (stubs/GameServer/Home.cs).</summary>
+        public HomeState Home { get; set; }
     }
 
     public sealed class Account

@@ -102,9 +102,8 @@ namespace GameServerStandIn
                         // dormitory.
                         if (loaded)
                         {
-                            var rooms = new GS2C_Room_Info_Res { errorCode = Codec.Success };
-                            rooms.roleRoom.Add(new GS2C_Room_Info_Res.Role_Room { apartmentId = account.Role.RoomId, roomId = 1 });
-                            c.Send((int)PacketOpcode.ROOM_INFO_RES, rooms);
+                            Home.PushRooms(c, account.Role);
+                            Home.PushInteractions(c, account.Role);
                             c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls(account));
                             RoleState.PushBag(c, account.Role);
                             Battles.Loaded(c);

@@ -1,19 +1,82 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. This file: home. The activity list is
-// every row of the client's g_activity table, open, each on the tile slot its Sort_ID gives.
+// every row of the client's g_activity table, open, each on the tile slot its Sort_ID gives. The
+// role's apartments (g_room: apartment, room level, the girl living there) start with the first
+// apartment and the role's girl in it; apartments are bought and upgraded for the g_room row's
+// money or diamonds, moved to, and a girl is invited into one with an invitation (item 15002).
+// A girl with no interaction done today can be touched once: the interaction hands her first
+// g_task row to the client.
+using System.Collections.Generic;
 using System.Linq;
 using rennotia;
 
 namespace GameServerStandIn
 {
+    /// <summary>One apartment a role owns: its g_room Apartment_ID, Room_ID (level) and the girl living there (a role girl id, 0 for none).</summary>
+    public sealed class RoomState
+    {
+        public int ApartmentId { get; set; }
+        public int Level { get; set; }
+        public long GirlId { get; set; }
+        public bool Interacted { get; set; }
+    }
+
+    /// <summary>A role's home (saved with the role).</summary>
+    public sealed class HomeState
+    {
+        public List<RoomState> Rooms { get; set; } = new List<RoomState>();
+    }
+
     public sealed class Home
     {
+        /// <summary>The role's one girl (GameServer's girl push).</summary>
+        public const long RoleGirl = 1;
+        public const int Invitation = 15002;
+        const int NotFound = 10106;
+
+        public static HomeState Of(Role r)
+        {
+            lock (r)
+            {
+                if (r.Home == null)
+                {
+                    r.Home = new HomeState();
+                    r.Home.Rooms.Add(new RoomState { ApartmentId = r.RoomId, Level = 1, GirlId = RoleGirl });
+                }
+                return r.Home;
+            }
+        }
+
+        /// <summary>The role's apartments, the one a girl left too (the client merges them by apartment id).</summary>
+        public static void PushRooms(Connection c, Role r)
+        {
+            var res = new GS2C_Room_Info_Res { errorCode = Codec.Success };
+            foreach (RoomState room in Of(r).Rooms)
+                res.roleRoom.Add(new GS2C_Room_Info_Res.Role_Room { apartmentId = room.ApartmentId, roomId = room.Level, girlId = room.GirlId });
+            c.Send((int)PacketOpcode.ROOM_INFO_RES, res);
+        }
+
+        /// <summary>Which apartments' girls can be touched for an interaction.</summary>
+        public static void PushInteractions(Connection c, Role r)
+        {
+            var res = new GS2C_Apartment_Interact_Info_Res { errorCode = Codec.Success };
+            foreach (RoomState room in Of(r).Rooms.Where(o => o.GirlId > 0))
+                res.info.Add(new GS2C_Apartment_Interact_Info_Res.Interact_Info { ApartmentId = room.ApartmentId, isInteract = !room.Interacted });
+            c.Send((int)PacketOpcode.ROOM_INTERACTIVE_INFO_REQ, res);
+        }
+
+        static g_room Row(int apartmentId, int level)
+        {
+            return Tables.Rows<g_room>().FirstOrDefault(o => o.Apartment_ID == apartmentId && o.Room_ID == level);
+        }
+
         /// <summary>Answers the home requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
         {
             if (account == null || account.Role == null)
                 return false;
             Role r = account.Role;
+            HomeState home = Of(r);
             switch ((PacketOpcode)opcode)
             {
                 case PacketOpcode.ACTIVICY_LIST_REQ:
@@ -28,6 +91,77 @@ namespace GameServerStandIn
                         activitySlotId = a.Sort_ID,
                     }));
                     c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.ROOM_SAVEROOMID_REQ:
+                {
+                    var req = (C2GS_Room_SaveRoomId_Req)Codec.Deserialize(typeof(C2GS_Room_SaveRoomId_Req), body);
+                    bool owned = home.Rooms.Any(o => o.ApartmentId == req.roomId);
+                    if (owned)
+                        r.RoomId = req.roomId;
+                    c.Send(opcode, new GS2C_Room_SaveRoomId_Res { errorCode = owned ? Codec.Success : NotFound, roomId = req.roomId });
+                    return true;
+                }
+                case PacketOpcode.C2GS_ROOM_BUY_REQ:
+                {
+                    // A new apartment or the next level of an owned one, paid as the client chose (1 money, 2 diamonds).
+                    var req = (C2GS_Room_Buy_Req)Codec.Deserialize(typeof(C2GS_Room_Buy_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId);
+                    g_room row = Row(req.apartmentId, req.roomId);
+                    int error = Codec.Success;
+                    if (row == null || room != null && room.Level >= req.roomId)
+                        error = NotFound;
+                    else if (!(req.costType == 1 ? RoleState.Spend(r, row.Cost_Money) : RoleState.Spend(r, 0, row.Cost_Ingot)))
+                        error = req.costType == 1 ? RoleState.NotEnoughMoney : RoleState.NotEnoughDiamonds;
+                    if (error == Codec.Success)
+                    {
+                        if (room == null)
+                            home.Rooms.Add(room = new RoomState { ApartmentId = req.apartmentId });
+                        room.Level = req.roomId;
+                        RoleState.PushRole(c, account);
+                        PushRooms(c, r);
+                    }
+                    c.Send(opcode, new GS2C_Room_Buy_Res { errorCode = error, apartmentId = req.apartmentId, roomId = req.roomId });
+                    return true;
+                }
+                case PacketOpcode.ROOM_INVITEORCHANGEGIRL_REQ:
+                {
+                    // The girl moves into the apartment (out of the one she lived in) for one invitation.
+                    var req = (C2GS_Room_InviteOrChangeGirl_Req)Codec.Deserialize(typeof(C2GS_Room_InviteOrChangeGirl_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId);
+                    int error = Codec.Success;
+                    Item_Pack taken = null;
+                    if (room == null || req.girlId != RoleGirl)
+                        error = NotFound;
+                    else if ((taken = RoleState.Take(r, Invitation, 1)) == null)
+                        error = RoleState.NotEnoughItems;
+                    if (error == Codec.Success)
+                    {
+                        foreach (RoomState o in home.Rooms.Where(o => o.GirlId == req.girlId))
+                            o.GirlId = 0;
+                        room.GirlId = req.girlId;
+                        RoleState.PushItems(c, new List<Item_Pack> { taken });
+                        PushRooms(c, r);
+                        PushInteractions(c, r);
+                    }
+                    c.Send(opcode, new GS2C_Room_InviteOrChangeGirl_Res { errorCode = error, apartmentId = req.apartmentId });
+                    return true;
+                }
+                case PacketOpcode.ROOM_INTERACTIVE_INFO_REQ:
+                    PushInteractions(c, r);
+                    return true;
+                case PacketOpcode.ROOM_INTERACTIVE_REQ:
+                {
+                    // The girl's first task (g_task by TaskGirlId) is the interaction's story; once a day.
+                    var req = (C2GS_Room_Interactive_Req)Codec.Deserialize(typeof(C2GS_Room_Interactive_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.GirlId > 0 && !o.Interacted);
+                    g_task task = Tables.Rows<g_task>().FirstOrDefault(t => t.TaskGirlId == req.girlId);
+                    if (room != null && task != null)
+                    {
+                        room.Interacted = true;
+                        PushInteractions(c, r);
+                    }
+                    c.Send(opcode, new GS2C_Room_Interactive_Res { errorCode = room != null && task != null ? Codec.Success : NotFound, taskId = task != null ? task.Task_ID : 0 });
                     return true;
                 }
                 default:

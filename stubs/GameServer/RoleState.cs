@@ -39,6 +39,8 @@ namespace GameServerStandIn
             r.Level = 1;
             Give(r, 13001, 2);
             Give(r, 15001, 2);
+            // Home (stubs/GameServer/Home.cs): invitations.
+            Give(r, Home.Invitation, 2);
         }
 
         public static Player_Role.Player_Role_Wealth Wealth(Role r)

@@ -95,4 +95,43 @@ public class HomeJobTests
         Assert.NotNull(GameFixture.Open<UI_Tower>());
         GameFixture.Close<UI_Tower>();
     }
+
+    const string Choose = "UIWindows/UI_DormitoryChoose/", House = Choose + "HouseItenGrid/HouseItemPrefab(Clone)";
+
+    /// <summary>Job 15: a second apartment is bought for money and moved to (no girl lives there);
+    /// the first is upgraded; a level the role cannot pay is refused on the client (tips 1011, 1010).</summary>
+    [Fact]
+    public void ApartmentsAreBoughtUpgradedAndMovedTo()
+    {
+        UI_Dormitory home = game.AtHome();
+        var rooms = Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic;
+        GameFixture.Run("click UI_Dormitory/ButtonChangeHouse/Btn", "click " + House + "#2/HouseCanBuy", "click " + Choose + "uiDormitoryBuy/BuyBtn");
+        Assert.Equal(1, rooms[2].roomId);
+        GameFixture.Run("toggle " + House + "/ChoiceTog", "click " + Choose + "ButtonUpgradeHouse", "click " + Choose + "uiDormitoryBuy/BuyBtn");
+        Assert.Equal(2, rooms[1].roomId);
+        Assert.Contains("tip: Not enough diamonds", GameFixture.Run("click " + Choose + "ButtonUpgradeHouse", "click " + Choose + "uiDormitoryBuy/BuyBtn"));
+        Assert.Contains("tip: Not enough money", GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonUpgradeHouse", "click " + Choose + "uiDormitoryBuy/BuyBtn"));
+
+        GameFixture.Run("click " + Choose + "ButtonGoto");
+        Assert.Null(GameFixture.Open<UI_DormitoryChoose>());
+        Assert.Equal(2, Globals.Instance.MGameDataManager.MPlayerData.CurrentApartId);
+        Assert.True(home.FunctionBtn.Single(b => b.BtnType == UI_Dormitory.EFunctionButtonType.ButtonInvite).gameObject.activeSelf);
+        GameFixture.Run("click UI_Dormitory/ButtonChangeHouse/Btn", "toggle " + House + "/ChoiceTog", "click " + Choose + "ButtonGoto");
+        Assert.Equal(1, Globals.Instance.MGameDataManager.MPlayerData.CurrentApartId);
+    }
+
+    /// <summary>Job 16: inviting takes an invitation and intimacy level 2: inviting the girl into the
+    /// apartment she lives in is refused (tip 90009), and so is a new role's invite elsewhere (90026).</summary>
+    [Fact]
+    public void InviteRefusesHerOwnApartmentAndTooLittleIntimacy()
+    {
+        game.AtHome();
+        Assert.Contains("tip: Dormitory change girl: notice", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", "click UIWindows/UI_DormitoryChangeGirl/ButtonInvite"));
+        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "click UI_Dormitory/ButtonChangeHouse/Btn");
+        if (!Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic.ContainsKey(2))
+            GameFixture.Run("click " + House + "#2/HouseCanBuy", "click " + Choose + "uiDormitoryBuy/BuyBtn");
+        GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonChangeGirl");
+        Assert.Contains("tip: Intimacy too low.", GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonInvite"));
+        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "call UIWindows/UI_DormitoryChoose OnClickGoHome");
+    }
 }

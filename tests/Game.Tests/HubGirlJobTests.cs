@@ -115,23 +115,6 @@ public class HubGirlJobTests
         Assert.Equal(-1, Globals.Instance.MGameDataManager.mCurDatingGirlID);
     }
 
-    /// <summary>Job 15: the apartments screen lists the player's apartment, selected; moving there
-    /// saves it as home and the server's answer closes the screen.</summary>
-    [Fact]
-    public void ApartmentsListTheHomeAndMoveBackToIt()
-    {
-        Home();
-        GameFixture.Run("click UI_Dormitory/ButtonChangeHouse/Btn");
-        UI_DormitoryChoose choose = Window<UI_DormitoryChoose>();
-        HouseItem house = Assert.Single(choose.HouseItenGrid.GetComponentsInChildren<HouseItem>());
-        Assert.True(house.ChoiceTog.isOn);
-        Assert.True(house.Purchased.gameObject.activeSelf);
-
-        GameFixture.Run("click UIWindows/UI_DormitoryChoose/ButtonGoto");
-        Assert.Null(Window<UI_DormitoryChoose>());
-        Assert.Equal(house.ApartmentId, Globals.Instance.MGameDataManager.MPlayerData.CurrentApartId);
-    }
-
     /// <summary>Job 18: the pots screen asks for the pot list and builds a pot for each apartment.</summary>
     [Fact]
     public void PotsListAPotForEachApartment()
@@ -140,22 +123,6 @@ public class HubGirlJobTests
         GameFixture.Run("click UI_Dormitory/ButtonPot/Btn");
         UI_Pot pots = Window<UI_Pot>();
         Assert.Equal(GameMgr.inst.g_room_k.Count, pots.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>().Length);
-    }
-
-    /// <summary>Job 16: the invite screen lists the girls; inviting takes an invitation from the bag
-    /// and intimacy level 2, so a new role's invite is refused before any request and the screen stays open.</summary>
-    [Fact]
-    public void InviteListsTheGirlsAndNeedsAnInvitation()
-    {
-        Home();
-        GameFixture.Run("click UI_Dormitory/ButtonInvite/Btn");
-        UI_DormitoryChangeGirl invite = Window<UI_DormitoryChangeGirl>();
-        InviteGirlItem girl = Assert.Single(invite.GetComponentsInChildren<InviteGirlItem>());
-        Assert.True(girl.toggle.isOn);
-
-        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonInvite");
-        Confirm();
-        Assert.NotNull(Window<UI_DormitoryChangeGirl>());
     }
 
     /// <summary>Job 19: the phone opens on the tips the server has pushed, here none.</summary>
