@@ -552,3 +552,5 @@ INSERT INTO `g_loc_text` VALUES ('91320108','A villa by the sea','A villa by the
 INSERT INTO `g_loc_text` VALUES ('1010','Not enough money','Not enough money');
 INSERT INTO `g_loc_text` VALUES ('1011','Not enough diamonds','Not enough diamonds');
 INSERT INTO `g_loc_text` VALUES ('2018','This apartment is at its highest level','This apartment is at its highest level');
+INSERT INTO `g_loc_text` VALUES ('91330001','Are you home tonight? I bought flowers for the pot.','Are you home tonight? I bought flowers for the pot.');
+INSERT INTO `g_loc_text` VALUES ('91330002','She sent you a photo of the flowers.','She sent you a photo of the flowers.');

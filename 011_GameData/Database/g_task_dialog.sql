@@ -4,3 +4,5 @@ INSERT INTO `g_task_dialog` VALUES (1001,1,3,'','',0,'',0,'',0,'Teacher','Welcom
 INSERT INTO `g_task_dialog` VALUES (1001,2,3,'','',0,'',0,'',0,'Teacher','Come and see me after class.','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (1002,1,3,'','',0,'',0,'',0,'Shopkeeper','Have a look around.','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (1003,1,3,'','',0,'',0,'',0,'Roommate','Let us tidy up.','','',0,0,'');
+INSERT INTO `g_task_dialog` VALUES (1301,1,3,'','',0,'',0,'',0,'1217001000','91330001','','',0,0,'');
+INSERT INTO `g_task_dialog` VALUES (1301,2,3,'','',0,'',0,'',0,'','91330002','','',0,0,'');

@@ -104,6 +104,7 @@ namespace GameServerStandIn
                         {
                             Home.PushRooms(c, account.Role);
                             Home.PushInteractions(c, account.Role);
+                            Home.PushTips(c, account.Role);
                             c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls(account));
                             RoleState.PushBag(c, account.Role);
                             Battles.Loaded(c);

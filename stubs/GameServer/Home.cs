@@ -5,7 +5,8 @@
 // apartment and the role's girl in it; apartments are bought and upgraded for the g_room row's
 // money or diamonds, moved to, and a girl is invited into one with an invitation (item 15002).
 // A girl with no interaction done today can be touched once: the interaction hands her first
-// g_task row to the client.
+// g_task row to the client. The phone holds the role's messages (tasks, first unread: task 1301);
+// accepting one marks it read.
 using System.Collections.Generic;
 using System.Linq;
 using rennotia;
@@ -25,13 +26,15 @@ namespace GameServerStandIn
     public sealed class HomeState
     {
         public List<RoomState> Rooms { get; set; } = new List<RoomState>();
+        /// <summary>The phone's messages: task id, read (TipsType 0) or not (1).</summary>
+        public Dictionary<int, int> Tips { get; set; } = new Dictionary<int, int> { { Home.PhoneTask, 1 } };
     }
 
     public sealed class Home
     {
         /// <summary>The role's one girl (GameServer's girl push).</summary>
         public const long RoleGirl = 1;
-        public const int Invitation = 15002;
+        public const int Invitation = 15002, PhoneTask = 1301;
         const int NotFound = 10106;
 
         public static HomeState Of(Role r)
@@ -63,6 +66,15 @@ namespace GameServerStandIn
             foreach (RoomState room in Of(r).Rooms.Where(o => o.GirlId > 0))
                 res.info.Add(new GS2C_Apartment_Interact_Info_Res.Interact_Info { ApartmentId = room.ApartmentId, isInteract = !room.Interacted });
             c.Send((int)PacketOpcode.ROOM_INTERACTIVE_INFO_REQ, res);
+        }
+
+        /// <summary>All the phone's messages (type 0: the client replaces its list).</summary>
+        public static void PushTips(Connection c, Role r)
+        {
+            var res = new Player_Tips_Cg_Res { errorCode = Codec.Success, type = 0 };
+            foreach (KeyValuePair<int, int> tip in Of(r).Tips)
+                res.tipsCg.Add(new Player_Tips_Cg_Res.TipsCg { TipsId = tip.Key, TipsType = tip.Value });
+            c.Send((int)PacketOpcode.PLAYER_TIPS_CG_RES, res);
         }
 
         static g_room Row(int apartmentId, int level)
@@ -163,6 +175,17 @@ namespace GameServerStandIn
                     }
                     c.Send(opcode, new GS2C_Room_Interactive_Res { errorCode = room != null && task != null ? Codec.Success : NotFound, taskId = task != null ? task.Task_ID : 0 });
                     return true;
+                }
+                case PacketOpcode.C2GS_TASK_ACCEPT_REQ:
+                {
+                    // A phone message read; the task itself is answered as any other.
+                    var req = (C2GS_Task_Accept_Req)Codec.Deserialize(typeof(C2GS_Task_Accept_Req), body);
+                    if (home.Tips.ContainsKey(req.taskId) && home.Tips[req.taskId] == 1)
+                    {
+                        home.Tips[req.taskId] = 0;
+                        PushTips(c, r);
+                    }
+                    return false;
                 }
                 default:
                     return false;

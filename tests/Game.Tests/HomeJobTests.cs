@@ -134,4 +134,22 @@ public class HomeJobTests
         Assert.Contains("tip: Intimacy too low.", GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonInvite"));
         GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "call UIWindows/UI_DormitoryChoose OnClickGoHome");
     }
+
+    /// <summary>Job 19: the phone lists the server's unread message; opening it accepts its task,
+    /// whose talk plays in the phone, and the message is read.</summary>
+    [Fact]
+    public void PhoneMessageOpensItsTask()
+    {
+        UI_Dormitory home = game.AtHome();
+        GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn");
+        UI_PlayerTipsCg phone = GameFixture.Open<UI_PlayerTipsCg>();
+        Assert.False(phone.NoInfo.activeSelf);
+        Assert.Single(phone.TipsUIGrid.GetComponentsInChildren<TipsCgItem>());
+
+        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)/Btn");
+        GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Length > 0);
+        Assert.True(phone.ShowTaskInfo.activeSelf);
+        Assert.True(home.TipsCgDic[0].ContainsKey(1301));
+        GameFixture.Close<UI_PlayerTipsCg>();
+    }
 }

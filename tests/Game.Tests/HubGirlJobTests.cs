@@ -125,18 +125,6 @@ public class HubGirlJobTests
         Assert.Equal(GameMgr.inst.g_room_k.Count, pots.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>().Length);
     }
 
-    /// <summary>Job 19: the phone opens on the tips the server has pushed, here none.</summary>
-    [Fact]
-    public void PhoneOpensOnTheTips()
-    {
-        Home();
-        GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn");
-        UI_PlayerTipsCg phone = Window<UI_PlayerTipsCg>();
-        Assert.True(phone.TaskTipsInfo.activeSelf);
-        Assert.True(phone.NoInfo.activeSelf);
-        Assert.False(phone.TaskBtns.activeSelf);
-    }
-
     /// <summary>Job 23: the power-love screen lists the girls.</summary>
     [Fact]
     public void PowerLoveListsTheGirls()
