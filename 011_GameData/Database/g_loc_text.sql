@@ -564,3 +564,10 @@ INSERT INTO `g_loc_text` VALUES ('91700001','VIP: 10 diamonds every day','VIP: 1
 INSERT INTO `g_loc_text` VALUES ('91700002','VIP: energy refills faster','VIP: energy refills faster');
 INSERT INTO `g_loc_text` VALUES ('91700003','Month card: 500 coins every day','Month card: 500 coins every day');
 INSERT INTO `g_loc_text` VALUES ('91700004','Month card: one more date a day','Month card: one more date a day');
+INSERT INTO `g_loc_text` VALUES ('1170200101','Rose seed','Rose seed');
+INSERT INTO `g_loc_text` VALUES ('1170200102','Plant it in a flower pot; the rose can be picked twice.','Plant it in a flower pot; the rose can be picked twice.');
+INSERT INTO `g_loc_text` VALUES ('1170100101','Plant food','Plant food');
+INSERT INTO `g_loc_text` VALUES ('1170100102','Makes a growing flower bloom half an hour sooner.','Makes a growing flower bloom half an hour sooner.');
+INSERT INTO `g_loc_text` VALUES ('1170100201','Fine plant food','Fine plant food');
+INSERT INTO `g_loc_text` VALUES ('1170100202','Makes a growing flower bloom at once.','Makes a growing flower bloom at once.');
+INSERT INTO `g_loc_text` VALUES ('91340001','A rose: blooms in half an hour, picked twice','A rose: blooms in half an hour, picked twice');

@@ -6,7 +6,10 @@
 // money or diamonds, moved to, and a girl is invited into one with an invitation (item 15002).
 // A girl with no interaction done today can be touched once: the interaction hands her first
 // g_task row to the client. The phone holds the role's messages (tasks, first unread: task 1301);
-// accepting one marks it read.
+// accepting one marks it read. Each apartment has a flower pot: a seed (g_room_flowerpot) planted
+// from the seed bag grows for its Grow_Time (seconds), plant food (11701001 half an hour, 11701002
+// all of it) hurries it, a bloom is picked for the seed's reward up to Max_Pick_Count times, and a
+// pot is cleared for the next seed.
 using System.Collections.Generic;
 using System.Linq;
 using rennotia;
@@ -20,6 +23,10 @@ namespace GameServerStandIn
         public int Level { get; set; }
         public long GirlId { get; set; }
         public bool Interacted { get; set; }
+        /// <summary>The pot: the seed growing (0 none), when it blooms (Unix ms), blooms picked.</summary>
+        public int SeedId { get; set; }
+        public long BloomsAt { get; set; }
+        public int Picked { get; set; }
     }
 
     /// <summary>A role's home (saved with the role).</summary>
@@ -35,7 +42,8 @@ namespace GameServerStandIn
         /// <summary>The role's one girl (GameServer's girl push).</summary>
         public const long RoleGirl = 1;
         public const int Invitation = 15002, PhoneTask = 1301;
-        const int NotFound = 10106;
+        const int NotFound = 10106, PlantFood = 11701001, FinePlantFood = 11701002;
+        const long Day = 24 * 3600 * 1000L;
 
         public static HomeState Of(Role r)
         {
@@ -75,6 +83,15 @@ namespace GameServerStandIn
             foreach (KeyValuePair<int, int> tip in Of(r).Tips)
                 res.tipsCg.Add(new Player_Tips_Cg_Res.TipsCg { TipsId = tip.Key, TipsType = tip.Value });
             c.Send((int)PacketOpcode.PLAYER_TIPS_CG_RES, res);
+        }
+
+        static long Now() { return System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
+
+        static long GrowLeft(RoomState room) { return room.SeedId > 0 ? System.Math.Max(0, room.BloomsAt - Now()) : 0; }
+
+        static g_room_flowerpot Seed(int seedId)
+        {
+            return Tables.Rows<g_room_flowerpot>().FirstOrDefault(o => o.Seed_ID == seedId);
         }
 
         static g_room Row(int apartmentId, int level)
@@ -174,6 +191,83 @@ namespace GameServerStandIn
                         PushInteractions(c, r);
                     }
                     c.Send(opcode, new GS2C_Room_Interactive_Res { errorCode = room != null && task != null ? Codec.Success : NotFound, taskId = task != null ? task.Task_ID : 0 });
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_LIST_REQ:
+                {
+                    var res = new GS2C_Flowerpot_List_Res { errorCode = Codec.Success };
+                    foreach (RoomState o in home.Rooms)
+                        res.pots.Add(new GS2C_Flowerpot_List_Res.Flowerpot { apartmentId = o.ApartmentId, seedId = o.SeedId, growLeftTime = GrowLeft(o), lifeLeftTime = o.SeedId > 0 ? Day : 0, nowPickCount = o.Picked });
+                    c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_PLANT_REQ:
+                {
+                    var req = (C2GS_Flowerpot_Plant_Req)Codec.Deserialize(typeof(C2GS_Flowerpot_Plant_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.SeedId <= 0);
+                    g_room_flowerpot seed = req.ItemPack != null && req.ItemPack.playerItem != null ? Seed(req.ItemPack.playerItem.playerItemBase.itemId) : null;
+                    Item_Pack taken = room != null && seed != null ? RoleState.Take(r, seed.Seed_ID, 1) : null;
+                    if (taken == null)
+                    {
+                        c.Send(opcode, new GS2C_Flowerpot_Plant_Res { errorCode = room == null || seed == null ? NotFound : RoleState.NotEnoughItems });
+                        return true;
+                    }
+                    room.SeedId = seed.Seed_ID;
+                    room.Picked = 0;
+                    room.BloomsAt = Now() + seed.Grow_Time * 1000L;
+                    RoleState.PushItems(c, new[] { taken });
+                    c.Send(opcode, new GS2C_Flowerpot_Plant_Res { errorCode = Codec.Success, apartmentId = room.ApartmentId, seedId = room.SeedId, growLeftTime = GrowLeft(room), lifeLeftTime = Day });
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_SPEEDUP_REQ:
+                {
+                    var req = (C2GS_Flowerpot_Speed_Up_Req)Codec.Deserialize(typeof(C2GS_Flowerpot_Speed_Up_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && GrowLeft(o) > 0);
+                    Item_Pack taken = room != null && (req.itemId == PlantFood || req.itemId == FinePlantFood) ? RoleState.Take(r, req.itemId, 1) : null;
+                    if (taken == null)
+                    {
+                        c.Send(opcode, new GS2C_Flowerpot_Speed_Up_Res { errorCode = room == null ? NotFound : RoleState.NotEnoughItems });
+                        return true;
+                    }
+                    room.BloomsAt = req.itemId == FinePlantFood ? Now() : room.BloomsAt - 1800 * 1000L;
+                    RoleState.PushItems(c, new[] { taken });
+                    c.Send(opcode, new GS2C_Flowerpot_Speed_Up_Res { errorCode = Codec.Success, apartmentId = room.ApartmentId, itemId = req.itemId, seedId = room.SeedId, growLeftTime = GrowLeft(room), lifeLeftTime = Day, nowPickCount = room.Picked });
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_PICK_REQ:
+                {
+                    var req = (C2GS_Flowerpot_Pick_Req)Codec.Deserialize(typeof(C2GS_Flowerpot_Pick_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.SeedId > 0 && GrowLeft(o) == 0);
+                    g_room_flowerpot seed = room != null ? Seed(room.SeedId) : null;
+                    if (seed == null || room.Picked >= seed.Max_Pick_Count)
+                    {
+                        c.Send(opcode, new GS2C_Flowerpot_Pick_Res { errorCode = NotFound });
+                        return true;
+                    }
+                    // The next bloom grows again while picks are left.
+                    room.Picked++;
+                    if (room.Picked < seed.Max_Pick_Count)
+                        room.BloomsAt = Now() + seed.Grow_Time * 1000L;
+                    RoleState.PushItems(c, new[] { RoleState.Give(r, seed.Reward_Item, seed.Reward_Item_Count) });
+                    c.Send(opcode, new GS2C_Flowerpot_Pick_Res { errorCode = Codec.Success, apartmentId = room.ApartmentId, rewardItem = seed.Reward_Item, rewardNum = seed.Reward_Item_Count, growLeftTime = GrowLeft(room), lifeLeftTime = Day });
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_CLEAR_REQ:
+                {
+                    var req = (C2GS_Flowerpot_Clear_Req)Codec.Deserialize(typeof(C2GS_Flowerpot_Clear_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.SeedId > 0);
+                    int seedId = room != null ? room.SeedId : 0;
+                    if (room != null)
+                        room.SeedId = room.Picked = 0;
+                    c.Send(opcode, new GS2C_Flowerpot_Clear_Res { errorCode = room != null ? Codec.Success : NotFound, apartmentId = req.apartmentId, itemId = seedId });
+                    return true;
+                }
+                case PacketOpcode.POTTING_PUSH_REQ:
+                {
+                    // 0 no seed growing, 1 growing (time to the first bloom), 2 a bloom to pick or a pot to clear.
+                    var planted = home.Rooms.Where(o => o.SeedId > 0).ToList();
+                    int status = planted.Count == 0 ? 0 : planted.Any(o => GrowLeft(o) == 0) ? 2 : 1;
+                    c.Send(opcode, new GS2C_Potting_Push_Res { errorCode = Codec.Success, flowerStatus = status, remainingTime = status == 1 ? planted.Min(o => GrowLeft(o)) : 0 });
                     return true;
                 }
                 case PacketOpcode.C2GS_TASK_ACCEPT_REQ:

@@ -41,6 +41,9 @@ namespace GameServerStandIn
             Give(r, 15001, 2);
             // Home (stubs/GameServer/Home.cs): invitations.
             Give(r, Home.Invitation, 2);
+            // and a rose's seeds and plant food for the flower pot.
+            Give(r, 11702001, 2, SeedBag);
+            Give(r, 11701001, 2, SeedBag);
         }
 
         public static Player_Role.Player_Role_Wealth Wealth(Role r)

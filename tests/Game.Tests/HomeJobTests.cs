@@ -152,4 +152,33 @@ public class HomeJobTests
         Assert.True(home.TipsCgDic[0].ContainsKey(1301));
         GameFixture.Close<UI_PlayerTipsCg>();
     }
+
+    /// <summary>Job 18: a seed from the bag is planted in the home's pot; plant food it has none of
+    /// is refused on the client, the plant food it has makes the rose bloom, twice, each bloom is
+    /// picked, and the spent pot is cleared.</summary>
+    [Fact]
+    public void PotIsPlantedHurriedPickedAndCleared()
+    {
+        game.AtHome();
+        const string Pots = "UIWindows/UI_Pot/", Pot = Pots + "FlowerPotGroup/FlowerPotPerfab(Clone)", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+        GameFixture.Run("click UI_Dormitory/ButtonPot/Btn", "click " + Pot + "/PurchasedBtn", "toggle " + Pots + "SeedPanel/SeedGroup/SeedPerfab(Clone)/PotTog");
+        UI_Pot_FlowerPotPerfab pot = GameFixture.Open<UI_Pot>().FlowerPotGroup.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>()[0];
+        Assert.Equal(11702001, pot.PotData.seedId);
+        Assert.True(pot.PotData.growLeftTime > 0);
+
+        GameFixture.Run("click " + Pot + "/PurchasedBtn", "click " + Pot + "/SpeedUpBtn", "call " + Pots + "CatalyzerPanel OnClickBoutiqueBtn");
+        Assert.Equal("Not enough catalyst.", UIWindowMgr._inst.MUIDialogManage.MessageBox.text.textComp.text);
+        GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonNo");
+        Assert.True(pot.PotData.growLeftTime > 0);
+        for (int bloom = 1; bloom <= 2; bloom++)
+        {
+            GameFixture.Run("click " + Pot + "/PurchasedBtn", "click " + Pot + "/SpeedUpBtn", "call " + Pots + "CatalyzerPanel OnClickOrdinaryBtn", Yes);
+            Assert.True(pot.PickBtn.gameObject.activeSelf);
+            GameFixture.Run("call " + Pot + " OnClickPickBtn");
+            Assert.Equal(bloom, pot.PotData.nowPickCount);
+        }
+        GameFixture.Run("click " + Pot + "/PurchasedBtn", Yes);
+        Assert.Equal(-1, pot.PotData.seedId);
+        GameFixture.Close<UI_Pot>();
+    }
 }

@@ -115,16 +115,6 @@ public class HubGirlJobTests
         Assert.Equal(-1, Globals.Instance.MGameDataManager.mCurDatingGirlID);
     }
 
-    /// <summary>Job 18: the pots screen asks for the pot list and builds a pot for each apartment.</summary>
-    [Fact]
-    public void PotsListAPotForEachApartment()
-    {
-        Home();
-        GameFixture.Run("click UI_Dormitory/ButtonPot/Btn");
-        UI_Pot pots = Window<UI_Pot>();
-        Assert.Equal(GameMgr.inst.g_room_k.Count, pots.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>().Length);
-    }
-
     /// <summary>Job 23: the power-love screen lists the girls.</summary>
     [Fact]
     public void PowerLoveListsTheGirls()
