@@ -34,6 +34,8 @@ namespace GameServerStandIn
         public Dictionary<int, int> Beginners { get; set; } = new Dictionary<int, int>();
         /// <summary>The role's girl (stubs/GameServer/Girls.cs).</summary>
         public GirlState Girl { get; set; }
+        /// <summary>The role's apartments (stubs/GameServer/Home.cs).</summary>
+        public HomeState Home { get; set; }
     }
 
     public sealed class Account

@@ -46,6 +46,11 @@ namespace GameServerStandIn
             // The bag's and magic's jobs: a gift pack, a recipe with its materials, spell stones.
             foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 22001, 22001, 22002, 22002, 22003, 22003 })
                 Give(r, itemId, 1);
+            // Home (stubs/GameServer/Home.cs): invitations.
+            Give(r, Home.Invitation, 2);
+            // and a rose's seeds and plant food for the flower pot.
+            Give(r, 11702001, 2, SeedBag);
+            Give(r, 11701001, 2, SeedBag);
         }
 
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
