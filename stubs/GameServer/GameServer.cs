@@ -1,8 +1,8 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. This file: the game server (enter
-// game, create role, load game data, heartbeat, reconnect); every other request gets the generic
-// answer: the response type NetReceiver registers for the opcode, success code, fields filled from
-// the request where names and types match.
+// game, create role, load game data, heartbeat, reconnect, multi-login and kick pushes); every
+// other request gets the generic answer: the response type NetReceiver registers for the opcode,
+// success code, fields filled from the request where names and types match.
 using System;
 using System.Collections.Generic;
 using rennotia;
@@ -12,22 +12,70 @@ namespace GameServerStandIn
     public sealed class GameServer
     {
         readonly Accounts accounts;
-        readonly Social social = new Social();
+        readonly Social social;
         readonly Battles battles = new Battles();
+        readonly Home home = new Home();
+        readonly Welfare welfare = new Welfare();
+        readonly Beginners beginners;
+        readonly Girls girls = new Girls();
+        readonly Shops shops = new Shops();
+        readonly Career career = new Career();
 
         public GameServer(Accounts accounts)
         {
             this.accounts = accounts;
+            beginners = new Beginners(accounts);
+            social = new Social(accounts);
         }
 
         readonly HashSet<Connection> links = new HashSet<Connection>();
+        /// <summary>Each account's link that last entered the game.</summary>
+        readonly Dictionary<long, Connection> entered = new Dictionary<long, Connection>();
 
         public void Serve(Connection c)
         {
             lock (links) links.Add(c);
             try { Play(c); }
-            finally { lock (links) links.Remove(c); }
+            finally
+            {
+                lock (links)
+                {
+                    links.Remove(c);
+                    foreach (var e in new List<KeyValuePair<long, Connection>>(entered))
+                        if (e.Value == c) entered.Remove(e.Key);
+                }
+                social.Gone(c);
+            }
         }
+
+        /// <summary>An account enters on link c; a first client still on another link is told of the
+        /// second login (GS2C_MULTIPLE_LOGIN), on which it leaves by itself.</summary>
+        void Enter(Account account, Connection c, bool reconnect)
+        {
+            Connection first;
+            lock (links)
+            {
+                entered.TryGetValue(account.Id, out first);
+                entered[account.Id] = c;
+            }
+            if (first == null || first == c || reconnect)
+                return;
+            Console.WriteLine("[game] " + account.Name + " logged in again: the first client is told");
+            try { first.Send((int)PacketOpcode.GS2C_MULTIPLE_LOGIN, new GS2C_Multiple_Login_Res { errorCode = Codec.Success }); }
+            catch (Exception) { }
+        }
+
+        /// <summary>Kicks every client out (the "kick" command): GS2C_MANAGER_KICK_OUT to each link.</summary>
+        public void KickAll()
+        {
+            lock (links)
+                foreach (Connection c in links)
+                    try { c.Send((int)PacketOpcode.GS2C_MANAGER_KICK_OUT, new GS2C_Manager_Kick_Out_Res { errorCode = Codec.Success }); }
+                    catch (Exception) { }
+        }
+
+        /// <summary>The system message (marquee) to every client (the "say" command).</summary>
+        public void Marquee(string text) { social.Marquee(text); }
 
         /// <summary>Closes every client's link, as a network fault would (the "drop" command; tests).</summary>
         public void DropAll()
@@ -60,11 +108,12 @@ namespace GameServerStandIn
                         }
                         var res = new Enter_Game_Res { errorCode = Codec.Success, isFirst = account.Role == null };
                         if (account.Role != null)
-                            res.playerRole = PlayerRole(account);
+                            res.playerRole = RoleState.PlayerRole(account);
                         c.Send(opcode, res);
                         // From here on the headers are ciphered with the key the login server derived.
                         c.StartCrypt(accounts.GetSession(account.Id).Key);
                         Console.WriteLine("[game] " + account.Name + " entered" + (res.isFirst ? " (no role yet)" : ""));
+                        Enter(account, c, false);
                         break;
                     }
                     case PacketOpcode.C2GS_RECONNECT_REQ:
@@ -75,6 +124,7 @@ namespace GameServerStandIn
                         if (account == null)
                             return;
                         c.StartCrypt(accounts.GetSession(account.Id).Key);
+                        Enter(account, c, true);
                         break;
                     }
                     case PacketOpcode.C2GS_CREATE_ROLE_REQ:
@@ -85,10 +135,16 @@ namespace GameServerStandIn
                             c.Send(opcode, new Create_Player_Res { errorCode = Errors.NotLoggedIn });
                             break;
                         }
+                        if (string.IsNullOrWhiteSpace(req.admiralName))
+                        {
+                            c.Send(opcode, new Create_Player_Res { errorCode = Errors.NameEmpty });
+                            break;
+                        }
                         account.Role = new Role { Name = req.admiralName, Avatar = req.admiralAvatar, CountryId = req.countryId, Gender = req.generalSex, WarshipId = req.warshipID };
+                        RoleState.Start(account.Role);
                         accounts.Save();
                         Console.WriteLine("[game] " + account.Name + " created role " + req.admiralName);
-                        c.Send(opcode, new Create_Player_Res { errorCode = Codec.Success, playerRole = PlayerRole(account) });
+                        c.Send(opcode, new Create_Player_Res { errorCode = Codec.Success, playerRole = RoleState.PlayerRole(account) });
                         break;
                     }
                     case PacketOpcode.C2GS_GAME_DATA_REQ:
@@ -100,27 +156,31 @@ namespace GameServerStandIn
                         // dormitory.
                         if (loaded)
                         {
-                            var rooms = new GS2C_Room_Info_Res { errorCode = Codec.Success };
-                            rooms.roleRoom.Add(new GS2C_Room_Info_Res.Role_Room { apartmentId = HomeApartment, roomId = 1 });
-                            c.Send((int)PacketOpcode.ROOM_INFO_RES, rooms);
-                            c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls(account));
-                            Battles.Loaded(c);
+                            Home.PushRooms(c, account.Role);
+                            Home.PushInteractions(c, account.Role);
+                            Home.PushTips(c, account.Role);
+                            c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls.List(account));
+                            Girls.PushPowerLove(c, account.Role);
+                            RoleState.PushBag(c, account.Role);
+                            battles.Loaded(c, account);
                             PayShop.Push(c);
+                            welfare.Loaded(c, account);
+                            career.Push(c, account);
                             c.Send((int)PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = Codec.Success, seaPort = HomePort() });
                         }
                         break;
                     }
-                    case PacketOpcode.C2GS_GIRL_DATING_LIST_REQ:
-                    {
-                        // The places a girl can be dated at: place 1 of her g_dating_place rows, open, three dates left.
-                        var req = (C2GS_Girl_Dating_List_Req)Codec.Deserialize(typeof(C2GS_Girl_Dating_List_Req), body);
-                        var res = new GS2C_Girl_Dating_List_Res { errorCode = Codec.Success };
-                        res.places.Add(new GS2C_Girl_Dating_List_Res.Dating_Place { PlaceId = 1, DatingCount = 3, isExpLock = req.isExpLock, isOpen = true, index = 1 });
-                        c.Send(opcode, res);
-                        break;
-                    }
                     default:
-                        if (!social.Answer(c, account, opcode, body) && !battles.Answer(c, account, opcode, body) && !Career.Answer(c, opcode))
+                        // Each area answers the requests it plays, in turn; the rest get the generic answer.
+                        if (!social.Answer(c, account, opcode, body)
+                            && !home.Answer(c, account, opcode, body)
+                            && !beginners.Answer(c, account, opcode, body)
+                            && !girls.Answer(c, account, opcode, body)
+                            && !welfare.Answer(c, account, opcode, body)
+                            && !battles.Answer(c, account, opcode, body)
+                            && !shops.Answer(c, account, opcode, body)
+                            && !Items.Answer(c, account, opcode, body)
+                            && !career.Answer(c, account, opcode, body))
                             Generic.Answer(c, opcode, body);
                         break;
                 }
@@ -134,26 +194,6 @@ namespace GameServerStandIn
             return session != null && session.Confirmed ? accounts.Find(roleId) : null;
         }
 
-        /// <summary>The role's girls: the one chosen at role creation (its g_war_ship id), met, not dating.</summary>
-        static Girl_Info_Res Girls(Account account)
-        {
-            var res = new Girl_Info_Res { errorCode = Codec.Success };
-            res.roleGirl.Add(new Role_Girl
-            {
-                roleGirlId = 1,
-                roleGirlBase = new Role_Girl.Role_Girl_Base { GirlId = account.Role.WarshipId, GirlName = string.Empty, GirlRank = 1, GirlMaxRank = 10, girlStatus = true },
-                roleGirlProperty = new Role_Girl.Role_Girl_Property(),
-                roleGirlDating = new Role_Girl.Role_Girl_Dating(),
-                roleGirlFlower = new Role_Girl.Role_Girl_Flower(),
-                // No dream yet (an empty one): the shop and the bag read every girl's dream list.
-                dreamInfo = new Role_Girl.Role_Girl_Dream(),
-            });
-            return res;
-        }
-
-        /// <summary>The apartment every role lives in (a room of level 1).</summary>
-        const int HomeApartment = 1;
-
         static Sea_Port HomePort()
         {
             return new Sea_Port
@@ -161,30 +201,6 @@ namespace GameServerStandIn
                 seaId = 1,
                 seaPortBase = new Sea_Port.Sea_Port_Base { seaName = "Town", portName = "Town" },
                 seaPortFlourish = new Sea_Port.Sea_Port_Flourish { flourishLevel = 1 },
-            };
-        }
-
-        static Player_Role PlayerRole(Account account)
-        {
-            Role r = account.Role;
-            return new Player_Role
-            {
-                roleId = account.Id,
-                roomId = HomeApartment,
-                playerRoleGirl = new Player_Role.Player_Role_Girl { School_Name = string.Empty },
-                playerRoleBase = new Player_Role.Player_Role_Base
-                {
-                    countryId = r.CountryId,
-                    admiralName = r.Name ?? string.Empty,
-                    admiralAvatar = r.Avatar ?? string.Empty,
-                    admiralGender = r.Gender,
-                    roleName = r.Name ?? string.Empty,
-                    cyUserId = string.Empty,
-                },
-                playerRoleWealth = new Player_Role.Player_Role_Wealth(),
-                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = 1 },
-                playerRoleVip = new Player_Role.Player_Role_Vip(),
-                playerRoleRank = new Player_Role.Player_Role_Rank(),
             };
         }
     }
