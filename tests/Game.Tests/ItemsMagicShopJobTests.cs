@@ -91,7 +91,7 @@ public class ItemsMagicShopJobTests
 
         // Two magic stones make a bracelet; the second recipe then lacks them and cannot be made.
         log = Run("click " + Bag + "/SynthesisBtn", "call " + Recipes + "/Formula/Group/Perfab(Clone) OnBtnClick", "call " + Recipes + "/MaterialPanel OnClickSynthesisBtn");
-        Assert.True(Has(13002) == 1 && Has(21001) == 0 && Has(20001) == 1, log);
+        Assert.True(Has(13003) == 1 && Has(21001) == 0 && Has(20001) == 1, log);
         Assert.False(Open<UI_ShipBag>().SynthesisPanel.MaterialPanel.SynthesisBtn.interactable);
         Close<UI_ShipBag>();
     }
