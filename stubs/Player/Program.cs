@@ -3,7 +3,7 @@
 // (the scene file is not written), runs frames and feeds the player's input as typed commands, one
 // a line on stdin, each followed by frames until the game is idle:
 //   show [PATH]               the active UI tree (under PATH): paths, Text contents, toggles, input fields
-//   click PATH                a pointer click on the object at PATH (Button.onClick and the like)
+//   click PATH                a touch on the object at PATH (Button.onClick, a model's pointer handlers)
 //   type PATH TEXT            InputField text (the rest of the line), then onEndEdit
 //   toggle PATH               flips a Toggle
 //   call PATH METHOD [ARG..]  a public method of a component on PATH, as a prefab's listener would
@@ -81,6 +81,8 @@ public static class PlayerShell
     public static void BuildBootScene(PlayerSettings s)
     {
         ActivityWriter.Install();
+        // Labels that the code fills with finished text are plain (untranslated) in their prefabs.
+        PlayerLoop.LabelMade = label => { if (label is UIText) ((UIText)label).translate = false; };
         Application.isEditor = s.Editor;
         if (s.DataDir != null) Application.persistentDataPath = s.DataDir;
         Resources.Root = s.ResourcesRoot ?? FindResources();
@@ -277,16 +279,20 @@ public static class PlayerShell
         return true;
     }
 
-    /// <summary>Pointer down, up and click on the object, as the event system sends them.</summary>
+    /// <summary>Pointer down, up and click on the object, as the event system sends them for a touch
+    /// that hits it (a UI control or a model's part): each to the nearest handler up from it.</summary>
     static bool Click(GameObject go)
     {
         var data = Pointer(go);
-        ExecuteEvents.Execute(go, data, ExecuteEvents.pointerDownHandler);
-        ExecuteEvents.Execute(go, data, ExecuteEvents.pointerUpHandler);
-        return ExecuteEvents.Execute(go, data, ExecuteEvents.pointerClickHandler);
+        bool down = ExecuteEvents.ExecuteHierarchy(go, data, ExecuteEvents.pointerDownHandler) != null;
+        bool up = ExecuteEvents.ExecuteHierarchy(go, data, ExecuteEvents.pointerUpHandler) != null;
+        return ExecuteEvents.ExecuteHierarchy(go, data, ExecuteEvents.pointerClickHandler) != null || down || up;
     }
 
-    static PointerEventData Pointer(GameObject go) { return new PointerEventData(EventSystem.current) { pointerPress = go, rawPointerPress = go, pointerEnter = go }; }
+    static PointerEventData Pointer(GameObject go)
+    {
+        return new PointerEventData(EventSystem.current) { pointerPress = go, rawPointerPress = go, pointerEnter = go, pointerPressRaycast = new RaycastResult { gameObject = go } };
+    }
 
     static void Call(GameObject go, string method, string argText, TextWriter output)
     {

@@ -95,5 +95,20 @@ namespace UnityEngine.EventSystems
             }
             return handlers.Count > 0;
         }
+
+        /// <summary>The object nearest to root, itself or an ancestor, that has an enabled handler of T.</summary>
+        public static GameObject GetEventHandler<T>(GameObject root) where T : IEventSystemHandler
+        {
+            for (Transform t = root == null ? null : root.transform; t != null; t = t.parent)
+                if (t.gameObject.GetComponents<Component>().Any(c => c is T && !(c is Behaviour && !((Behaviour)c).isActiveAndEnabled))) return t.gameObject;
+            return null;
+        }
+
+        /// <summary>Execute on the nearest object up from root that handles the event; that object, or null.</summary>
+        public static GameObject ExecuteHierarchy<T>(GameObject root, BaseEventData eventData, EventFunction<T> callbackFunction) where T : IEventSystemHandler
+        {
+            GameObject handler = GetEventHandler<T>(root);
+            return handler != null && Execute(handler, eventData, callbackFunction) ? handler : null;
+        }
     }
 }
