@@ -261,6 +261,7 @@ namespace UnityEngine
                     FieldUse use = UseOf(c.GetType(), f);
                     // A field the code compares to null and fills itself stays null, as the prefab left it.
                     if ((use & (FieldUse.NullChecked | FieldUse.Stored)) == (FieldUse.NullChecked | FieldUse.Stored) && IsUnityObjectType(f.FieldType)) continue;
+                    if (HasText(f.FieldType)) use |= TextUse(f);
                     object v = (use & FieldUse.Prefab) != 0 ? BlankPrefab(f.FieldType, f.Name, c) : Blank(f.FieldType, f.Name, c, use);
                     if (v != null) f.SetValue(c, v);
                 }
@@ -280,6 +281,8 @@ namespace UnityEngine
             Parent = 16,       // field(.transform).parent read
             Grandparent = 32,  // field(.transform).parent.parent read
             ShownTrue = 64, Hidden = 128,   // SetActive(true), SetActive(false): read per method
+            TextSet = 256,     // field.text = a value the code makes (its own or another type's code)
+            TextLiteral = 512, // field.text = "a string literal" (a key to translate)
         }
 
         sealed class TypeUses
@@ -314,8 +317,9 @@ namespace UnityEngine
                     try { il = m.GetMethodBody() == null ? null : m.GetMethodBody().GetILAsByteArray(); } catch (Exception) { il = null; }
                     if (il == null) continue;
                     Type[] generic = Generic(t), methodGeneric = m.IsGenericMethod ? m.GetGenericArguments() : null;
-                    Func<int, string> call = at => at + 5 <= il.Length && (il[at] == 0x28 || il[at] == 0x6F)
-                        ? (Resolve(() => m.Module.ResolveMethod(BitConverter.ToInt32(il, at + 1), generic, methodGeneric)) ?? (MethodBase)typeof(object).GetMethod("GetType")).Name : null;
+                    Func<int, MethodBase> callee = at => at + 5 <= il.Length && (il[at] == 0x28 || il[at] == 0x6F)
+                        ? Resolve(() => m.Module.ResolveMethod(BitConverter.ToInt32(il, at + 1), generic, methodGeneric)) ?? typeof(object).GetMethod("GetType") : null;
+                    Func<int, string> call = at => { MethodBase c = callee(at); return c == null ? null : c.Name; };
                     bool lifeCycle = m.Name == "Awake" || m.Name == "OnEnable" || m.Name == "Start";
                     var shownTrue = new HashSet<FieldInfo>();
                     var hidden = new HashSet<FieldInfo>();
@@ -327,7 +331,7 @@ namespace UnityEngine
                         if (il[i] != 0x7B && il[i] != 0x7D) continue; // ldfld, stfld
                         FieldInfo f = Resolve(() => m.Module.ResolveField(BitConverter.ToInt32(il, i + 1), generic, null));
                         if (f == null) continue;
-                        FieldUse u = il[i] == 0x7D ? FieldUse.Stored : Use(il, i + 5, call, f);
+                        FieldUse u = il[i] == 0x7D ? FieldUse.Stored : Use(il, i + 5, callee, f);
                         // A Transform (or a GameObject's .transform) handed to Instantiate is the parent, not the prefab.
                         if (!typeof(Transform).IsAssignableFrom(f.FieldType))
                         {
@@ -337,10 +341,10 @@ namespace UnityEngine
                                 string name = call(j);
                                 if (name == null) continue;
                                 if (j == i + 5 && name == "get_transform") asTransform = true;
-                                MethodBase callee = name != "Instantiate" ? null : Resolve(() => m.Module.ResolveMethod(BitConverter.ToInt32(il, j + 1), generic, methodGeneric));
-                                if (callee != null && callee.DeclaringType == typeof(Object))
+                                MethodBase target = name != "Instantiate" ? null : Resolve(() => m.Module.ResolveMethod(BitConverter.ToInt32(il, j + 1), generic, methodGeneric));
+                                if (target != null && target.DeclaringType == typeof(Object))
                                 {
-                                    if (!asTransform || !callee.GetParameters().Any(p => p.ParameterType == typeof(Transform))) u |= FieldUse.Prefab;
+                                    if (!asTransform || !target.GetParameters().Any(p => p.ParameterType == typeof(Transform))) u |= FieldUse.Prefab;
                                     break;
                                 }
                             }
@@ -356,6 +360,35 @@ namespace UnityEngine
             return uses;
         }
 
+        static readonly Dictionary<Type, bool> hasText = new Dictionary<Type, bool>();
+        static bool HasText(Type t)
+        {
+            bool has;
+            if (!hasText.TryGetValue(t, out has)) hasText[t] = has = typeof(Component).IsAssignableFrom(t) && t.GetProperty("text", typeof(string)) != null;
+            return has;
+        }
+
+        static Dictionary<FieldInfo, FieldUse> textUses;
+
+        /// <summary>How the code of any type of the program sets the field's text (TextSet, TextLiteral).</summary>
+        static FieldUse TextUse(FieldInfo f)
+        {
+            if (textUses == null)
+            {
+                textUses = new Dictionary<FieldInfo, FieldUse>();
+                Type[] types;
+                try { types = f.DeclaringType.Assembly.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(x => x != null).ToArray(); }
+                foreach (Type t in types)
+                    foreach (var pair in Uses(t).fields)
+                    {
+                        FieldUse u = pair.Value & (FieldUse.TextSet | FieldUse.TextLiteral), had;
+                        if (u != 0) textUses[pair.Key] = (textUses.TryGetValue(pair.Key, out had) ? had : 0) | u;
+                    }
+            }
+            FieldUse use;
+            return textUses.TryGetValue(f, out use) ? use : FieldUse.None;
+        }
+
         static void Add(TypeUses uses, FieldInfo f, FieldUse u)
         {
             FieldUse had;
@@ -364,8 +397,9 @@ namespace UnityEngine
         }
 
         /// <summary>What the IL right after a load of the field (at i) does with it.</summary>
-        static FieldUse Use(byte[] il, int i, Func<int, string> call, FieldInfo f)
+        static FieldUse Use(byte[] il, int i, Func<int, MethodBase> callee, FieldInfo f)
         {
+            Func<int, string> call = at => { MethodBase c = callee(at); return c == null ? null : c.Name; };
             int n = il.Length;
             if (i >= n) return FieldUse.None;
             if (il[i] == 0x2C || il[i] == 0x2D || il[i] == 0x39 || il[i] == 0x3A || call(i) == "op_Implicit"
@@ -376,6 +410,14 @@ namespace UnityEngine
                 if (name == "get_parent") parents++;
             if (parents > 0) return parents > 1 ? FieldUse.Parent | FieldUse.Grandparent : FieldUse.Parent;
             if (i >= n) return FieldUse.None;
+            // field.text = value: the first call on the field's own type after the load is its setter.
+            for (int j = i; HasText(f.FieldType) && j + 5 <= n && j < i + 80; j++)
+            {
+                MethodBase m = callee(j);
+                if (m == null || m.DeclaringType == null || !m.DeclaringType.IsAssignableFrom(f.FieldType)) continue;
+                if (m.Name == "set_text") return j >= 5 && il[j - 5] == 0x72 ? FieldUse.TextLiteral : FieldUse.TextSet;   // ldstr
+                break;
+            }
             // SetActive(true or false), or SetActive(a parameter), as a toggle's handler passes it on.
             if (il[i] == 0x17 && call(i + 1) == "SetActive") return FieldUse.ShownTrue;
             if (il[i] == 0x16 && call(i + 1) == "SetActive") return FieldUse.Hidden;
@@ -455,7 +497,9 @@ namespace UnityEngine
                 GameObject go = NewChild(owner, fieldName, use).gameObject;
                 // A panel of the program's that the code shows itself (the owner's code, or its own) starts hidden.
                 if (typeof(MonoBehaviour).IsAssignableFrom(t) && !IsEngineType(t) && ((use & FieldUse.Shown) != 0 || Uses(t).showsItself)) go.activeSelfValue = false;
-                return go.AddComponent(t);
+                Component made = go.AddComponent(t);
+                if ((use & (FieldUse.TextSet | FieldUse.TextLiteral)) == FieldUse.TextSet && PlayerLoop.LabelMade != null) PlayerLoop.LabelMade(made);
+                return made;
             }
             if (typeof(Object).IsAssignableFrom(t))
             {
@@ -985,6 +1029,10 @@ namespace UnityEngine
     {
         /// <summary>Exceptions the engine caught in the game's callbacks (also logged), oldest first.</summary>
         public static readonly List<Exception> Exceptions = new List<Exception>();
+
+        /// <summary>Called with each blank label made for an inspector field whose text the code sets to
+        /// what it makes (never to a literal), so that the Player gives it its prefab values.</summary>
+        public static Action<Component> LabelMade;
 
         public static void Run(int frames)
         {
