@@ -160,7 +160,7 @@ public class HomeJobTests
     public void PotIsPlantedHurriedPickedAndCleared()
     {
         game.AtHome();
-        const string Pots = "UIWindows/UI_Pot/", Pot = Pots + "FlowerPotGroup/FlowerPotPerfab(Clone)", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+        const string Pots = "UIWindows/UI_Pot/", Pot = Pots + "FlowerPotGroup/FlowerPotPerfab(Clone)", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
         GameFixture.Run("click UI_Dormitory/ButtonPot/Btn", "click " + Pot + "/PurchasedBtn", "toggle " + Pots + "SeedPanel/SeedGroup/SeedPerfab(Clone)/PotTog");
         UI_Pot_FlowerPotPerfab pot = GameFixture.Open<UI_Pot>().FlowerPotGroup.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>()[0];
         Assert.Equal(11702001, pot.PotData.seedId);
@@ -168,7 +168,7 @@ public class HomeJobTests
 
         GameFixture.Run("click " + Pot + "/PurchasedBtn", "click " + Pot + "/SpeedUpBtn", "call " + Pots + "CatalyzerPanel OnClickBoutiqueBtn");
         Assert.Equal("Not enough catalyst.", UIWindowMgr._inst.MUIDialogManage.MessageBox.text.textComp.text);
-        GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonNo");
+        GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonNo");
         Assert.True(pot.PotData.growLeftTime > 0);
         for (int bloom = 1; bloom <= 2; bloom++)
         {

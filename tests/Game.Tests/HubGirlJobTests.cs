@@ -25,7 +25,7 @@ public class HubGirlJobTests
     static void Confirm()
     {
         if (UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.activeSelf)
-            GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes");
+            GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes");
     }
 
     /// <summary>The home screen with no window over it.</summary>

@@ -10,7 +10,7 @@ namespace Game.Tests;
 [Collection("Game")]
 public class SocialCompanyJobTests : IDisposable
 {
-    const string Login = "UIWindows/UI_Login/", Co = "UIWindows/UI_Company/", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+    const string Login = "UIWindows/UI_Login/", Co = "UIWindows/UI_Company/", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
     static readonly HashSet<string> made = new HashSet<string>();
 
     /// <summary>Player command lines; none may miss its control.</summary>
