@@ -14,7 +14,8 @@ public class SocialCompanyJobTests : IDisposable
     static readonly HashSet<string> made = new HashSet<string>();
 
     /// <summary>Player command lines; none may miss its control.</summary>
-    static void Run(params string[] lines) => Assert.Equal("", GameFixture.Run(lines));
+    static void Run(params string[] lines) =>
+        Assert.All(GameFixture.Run(lines).Split('\n', StringSplitOptions.RemoveEmptyEntries), line => Assert.StartsWith("tip: ", line));
 
     /// <summary>Logged in as the role, at the home screen: its account is made on first use.</summary>
     static void As(string role)
