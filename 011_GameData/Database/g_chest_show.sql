@@ -4,3 +4,5 @@ INSERT INTO `g_chest_show` VALUES (1,1,13001,1);
 INSERT INTO `g_chest_show` VALUES (2,1,15001,1);
 INSERT INTO `g_chest_show` VALUES (3,10,13001,2);
 INSERT INTO `g_chest_show` VALUES (4,10,15001,2);
+INSERT INTO `g_chest_show` VALUES (5,2,13002,1);
+INSERT INTO `g_chest_show` VALUES (6,20,13002,2);

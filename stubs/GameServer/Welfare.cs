@@ -6,8 +6,8 @@
 // test plays. A paid diamond pack adds its diamonds, a paid card is owned for 30 days and gives
 // its g_vip_info Daily_Reward once a day. The wheel has eight rewards and one turn a day. The
 // gift code batch "WELCOME" knows the codes WELCOME-1 and WELCOME-2, each good once per role.
-// The lucky box costs 20 diamonds a draw (the first draw of a day is free) and 180 for ten, and
-// draws from the g_chest_show rows of its pool.
+// The lucky box costs 20 diamonds a draw (the first draw of a day is free) and 100 for ten, and
+// draws from the g_chest_show rows of its pool; a time-limited pool runs until the end of the day.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,7 +18,7 @@ namespace GameServerStandIn
     public sealed class Welfare
     {
         public const int NoSuchOrder = 30001, NotOwned = 30002, AlreadyTaken = 30003, NoTurnsLeft = 22119, CodeUnknown = 1076, CodeUsed = 1077;
-        const int Day = 24 * 3600, CardDays = 30, DrawCost = 20, TenDrawCost = 180;
+        const int Day = 24 * 3600, CardDays = 30, DrawCost = 20, TenDrawCost = 100;
         const string Batch = "WELCOME";
         static readonly string[] Codes = { "WELCOME-1", "WELCOME-2" };
         /// <summary>The wheel's rewards: type,id,count (1 money, 2 diamonds, 3 energy, 901 an item).</summary>
@@ -191,7 +191,7 @@ namespace GameServerStandIn
                     case PacketOpcode.CHEST_GET_LIST_REQ:
                     {
                         var req = (C2GS_Chest_Get_list_Req)Codec.Deserialize(typeof(C2GS_Chest_Get_list_Req), body);
-                        var res = new GS2C_Chest_Get_list_Res { errorCode = Codec.Success, getChestType = req.getChestType, countTime = 0 };
+                        var res = new GS2C_Chest_Get_list_Res { errorCode = Codec.Success, getChestType = req.getChestType, countTime = (Day - Now / 1000 % Day) * 1000L };
                         res.chestInfo.Add(new GS2C_Chest_Get_list_Res.ChestInfo { chestType = 2, cost1 = DrawCost, cost10 = TenDrawCost, freeLeftTime = s.FreeDrawDay == Today ? (Day - Now / 1000 % Day) * 1000L : 0, showCloths = string.Empty, activityName = string.Empty });
                         c.Send(opcode, res);
                         return true;
