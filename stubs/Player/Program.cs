@@ -33,11 +33,12 @@ public class PlayerSettings
     public string DataDir;         // Application.persistentDataPath (PlayerPrefs, saved settings)
     public string Channel;         // an OutputVersionDefs name; null keeps GameMgr's own
     public string DbHost;          // the editor's table database host (GameDefines.ConfigDbHost)
+    public bool DynamicChannel;    // GameMgr.IsDynamicChannelVersion: the channel id comes from the SDK
     public bool Teach;             // TeachManager.IsOpenTeach_: the new-player tutorial is on
     public bool HotUpdate;         // GameMgr.Enable_Hot_Update: resources from the resource server first
     public string WebUrl;          // GameDefines.WebUrl, the resource server's address
 
-    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo] [--teach] [--hot-update] [--web-url http://127.0.0.1:7003/]";
+    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo] [--teach] [--hot-update] [--web-url http://127.0.0.1:7003/] [--dynamic-channel]";
 
     public static PlayerSettings Parse(string[] args)
     {
@@ -57,6 +58,7 @@ public class PlayerSettings
                 case "--hot-update": s.HotUpdate = true; break;
                 case "--web-url": s.WebUrl = value(); break;
                 case "--channel": s.Channel = Enum.Parse(typeof(OutputVersionDefs), value(), true).ToString(); break;
+                case "--dynamic-channel": s.DynamicChannel = true; break;
                 default: throw new ArgumentException("unknown option " + args[i]);
             }
         }
@@ -94,11 +96,19 @@ public static class PlayerShell
         game.Enable_Hot_Update = s.HotUpdate;
         if (s.Channel != null) game.MOutputVersionDefs = (OutputVersionDefs)Enum.Parse(typeof(OutputVersionDefs), s.Channel);
         if (s.Channel != null) ChannelSdk.Channel.Id = s.Channel;   // the SDKs' side of that channel's build
+        game.IsDynamicChannelVersion = s.DynamicChannel;
         var ui = Inactive("UIWindowMgr");
         ui.AddComponent<Canvas>();
         ui.AddComponent<CanvasScaler>();
         var windows = ui.AddComponent<UIWindowMgr>();
         foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black, windows.Tips.ErrorTips.gameObject }) if (hidden != null) hidden.SetActive(false);
+        // The message box's panel holds its text and its Yes and No buttons (each with its label),
+        // and is hidden until the code shows it.
+        MessageBoxText box = windows.MUIDialogManage.MessageBox;
+        foreach (Component part in new Component[] { box.text, box.buttonYes, box.buttonNo }) part.transform.SetParent(box.messageBoxTwoIcon.transform, false);
+        box.textYes.transform.SetParent(box.buttonYes.transform, false);
+        box.textNo.transform.SetParent(box.buttonNo.transform, false);
+        box.messageBoxTwoIcon.SetActive(false);
         // The town scene: a template under Scenes that UIWindowMgr.openScene("UIS_Town") clones once
         // the server list is in; its window layer "UIWindows" is where UIWindowMgr opens windows.
         var town = Inactive("UIS_Town").AddComponent<UIS_Town>();
@@ -136,6 +146,20 @@ public static class PlayerShell
         synthesis.Formula.Perfab.gameObject.SetActive(false);
         synthesis.Formula.Perfab.MaterPanel = synthesis.MaterialPanel;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
+        // Lists and arrays that the prefabs fill, with as many parts as the code reads: the spell
+        // window's stone buttons (one per stone that g_combines_magic combines: 1, 2, 3) and the three
+        // slots they fill, the ten-draw's 10 cards.
+        UI_AddMagicPanel spells = Resources.Load<GameObject>("Scenes/UI_Magic").GetComponent<UI_Magic>().AddPanel;
+        foreach (int stone in new[] { 1, 2, 3 })
+        {
+            var button = Part<UI_Magic_AddMagicPerfab>(spells.MagicSynGemstoneBag, "Gemstone" + stone);
+            button.MagicItemId = stone;
+            button.MagicPanel = spells;
+            spells.MagicSynGemstoneBag.GemstoneLst.Add(button);
+            spells.MagicCombinesSlot.CombinesSlot.Add(Part<UI_Magic_Choice>(spells.MagicCombinesSlot, "Slot" + stone));
+        }
+        UI_LuckyBox_GetLuck draw = Resources.Load<GameObject>("Scenes/UI_LuckyBox").GetComponent<UI_LuckyBox>().LuckPanel.LuckInfo;
+        draw.TenLuckItem.AddRange(Enumerable.Range(1, 10).Select(i => Part<UI_ItemPerfab>(draw, "TenLuckItem" + i)));
         // The daily login wheel's eight slots (45 degrees each, as UI_DailyDraw turns it).
         UI_DailyDraw wheel = Resources.Load<GameObject>("Scenes/UI_Welfare").GetComponent<UI_Welfare>().uiDailyDraw;
         wheel.DailyItemDic = Enumerable.Range(1, 8).Select(i => wheel.transform.Find("DailyItem" + i).gameObject.AddComponent<DailyItemInfo>()).ToArray();
@@ -167,6 +191,9 @@ public static class PlayerShell
         foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
         if (s.Teach) Globals.Instance.MTeachManager.IsOpenTeach = true;   // made by GameMgr's wake; holds until a restart
     }
+
+    /// <summary>A part of a prefab: a child of that name carrying T.</summary>
+    static T Part<T>(Component owner, string name) where T : Component { return owner.transform.Find(name).gameObject.AddComponent<T>(); }
 
     static GameObject Child(GameObject parent, string name) { var go = new GameObject(name); go.transform.SetParent(parent.transform, false); return go; }
 
