@@ -32,6 +32,8 @@ namespace GameServerStandIn
         public long LastItemGuid { get; set; }
         /// <summary>Tutorial guide id -> its step (stubs/GameServer/Beginners.cs).</summary>
         public Dictionary<int, int> Beginners { get; set; } = new Dictionary<int, int>();
+        /// <summary>The player has named the girl (stubs/GameServer/Naming.cs).</summary>
+        public bool GirlNamed { get; set; }
         /// <summary>The role's girl (stubs/GameServer/Girls.cs).</summary>
         public GirlState Girl { get; set; }
         /// <summary>The role's apartments (stubs/GameServer/Home.cs).</summary>

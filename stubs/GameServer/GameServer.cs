@@ -17,6 +17,7 @@ namespace GameServerStandIn
         readonly Home home = new Home();
         readonly Welfare welfare = new Welfare();
         readonly Beginners beginners;
+        readonly Naming naming;
         readonly Girls girls = new Girls();
         readonly Shops shops = new Shops();
         readonly Career career = new Career();
@@ -25,6 +26,7 @@ namespace GameServerStandIn
         {
             this.accounts = accounts;
             beginners = new Beginners(accounts);
+            naming = new Naming(accounts);
             social = new Social(accounts);
         }
 
@@ -160,6 +162,7 @@ namespace GameServerStandIn
                             Home.PushInteractions(c, account.Role);
                             Home.PushTips(c, account.Role);
                             c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls.List(account));
+                            Naming.PushTasks(c, account.Role);
                             Girls.PushPowerLove(c, account.Role);
                             RoleState.PushBag(c, account.Role);
                             battles.Loaded(c, account);
@@ -175,6 +178,7 @@ namespace GameServerStandIn
                         if (!social.Answer(c, account, opcode, body)
                             && !home.Answer(c, account, opcode, body)
                             && !beginners.Answer(c, account, opcode, body)
+                            && !naming.Answer(c, account, opcode, body)
                             && !girls.Answer(c, account, opcode, body)
                             && !welfare.Answer(c, account, opcode, body)
                             && !battles.Answer(c, account, opcode, body)

@@ -19,6 +19,7 @@ namespace GameServerStandIn
         public const int NotLoggedIn = 10105;
         public const int TokenUnknown = 10106;
         public const int NameEmpty = 10107;
+        public const int GirlUnknown = 10108;
         /// <summary>The client's own code for "upgrade to the required version" (LSNetManager.ReceiveCheckChannelAndVersion).</summary>
         public const int EnforceUpgrade = 10037;
     }
