@@ -24,7 +24,7 @@ INSERT INTO `g_loc_text` VALUES ('1049','Intimacy level 6','Intimacy level 6');
 INSERT INTO `g_loc_text` VALUES ('1050','Intimacy level 7','Intimacy level 7');
 INSERT INTO `g_loc_text` VALUES ('1051','Sweep desc prefab','Sweep desc prefab');
 INSERT INTO `g_loc_text` VALUES ('1052','Sweep desc prefab','Sweep desc prefab');
-INSERT INTO `g_loc_text` VALUES ('1059','Name your character','Name your character');
+INSERT INTO `g_loc_text` VALUES ('1059','Give her a name','Give her a name');
 INSERT INTO `g_loc_text` VALUES ('1060','Create your character','Create your character');
 INSERT INTO `g_loc_text` VALUES ('1061','Energy num: {0}','Energy num: {0}');
 INSERT INTO `g_loc_text` VALUES ('1065','Single drop item','Single drop item');
@@ -463,7 +463,7 @@ INSERT INTO `g_loc_text` VALUES ('73107','Magic upgrade: notice','Magic upgrade:
 INSERT INTO `g_loc_text` VALUES ('90002','Arena dekaron panel: notice','Arena dekaron panel: notice');
 INSERT INTO `g_loc_text` VALUES ('90003','Battle battle relult: notice','Battle battle relult: notice');
 INSERT INTO `g_loc_text` VALUES ('90004','Message box: notice','Message box: notice');
-INSERT INTO `g_loc_text` VALUES ('90005','Label','Label');
+INSERT INTO `g_loc_text` VALUES ('90005','Changed successfully.','Changed successfully.');
 INSERT INTO `g_loc_text` VALUES ('90009','Dormitory change girl: notice','Dormitory change girl: notice');
 INSERT INTO `g_loc_text` VALUES ('90010','Date place item: notice','Date place item: notice');
 INSERT INTO `g_loc_text` VALUES ('90011','Girl date: notice','Girl date: notice');
