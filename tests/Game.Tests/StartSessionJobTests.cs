@@ -69,6 +69,26 @@ public class StartSessionJobTests
         Assert.Equal(name, Globals.Instance.UISTown.MUIDormitory.uitextName.textComp.text);
     }
 
+    /// <summary>Job 3: until she is named, the girl at home offers her rename task; touching her
+    /// plays its dialogue, which ends in the naming window; the name given is hers and the task
+    /// is no longer offered.</summary>
+    [Fact]
+    public void GirlIsNamedThroughHerRenameTask()
+    {
+        GameFixture.ToLogin();
+        game.FirstLogin("Namer");
+        Assert.Equal("", GameFixture.Run("call UIWindowMgr/Scenes/UIS_Town(Clone)/UI_Dormitory DisplayIntimacyEffect head"));
+        Assert.NotNull(GameFixture.Open<UI_Task>());
+        for (int i = 0; i < 5 && GameFixture.Open<UI_CreatRole>() == null; i++)
+            GameFixture.Run("click UIWindows/UI_Task/TaskDialogGameObject");
+        Assert.Equal(UI_CreatRole.NameType.GirlName, GameFixture.Open<UI_CreatRole>().mCurrentType);
+
+        Assert.Contains("tip: " + Localization.findLocText("90005"), GameFixture.Run("type " + CreatRole + "/InputName Rosa", "call " + CreatRole + " OnClickGiveNameBtn"));
+        Assert.Null(GameFixture.Open<UI_CreatRole>());
+        Assert.Equal("Rosa", Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(Girls.RoleGirlId).BasicData.Name);
+        Assert.DoesNotContain(Globals.Instance.MTaskManager.mCanAcceptTaskDic.Values, tasks => tasks.Count > 0);
+    }
+
     /// <summary>Job 4: a second login of the account tells the first client, whose message box
     /// restarts to the login; the server's kick closes a client's links for good.</summary>
     [Fact]
