@@ -571,3 +571,13 @@ INSERT INTO `g_loc_text` VALUES ('1170100102','Makes a growing flower bloom half
 INSERT INTO `g_loc_text` VALUES ('1170100201','Fine plant food','Fine plant food');
 INSERT INTO `g_loc_text` VALUES ('1170100202','Makes a growing flower bloom at once.','Makes a growing flower bloom at once.');
 INSERT INTO `g_loc_text` VALUES ('91340001','A rose: blooms in half an hour, picked twice','A rose: blooms in half an hour, picked twice');
+INSERT INTO `g_loc_text` VALUES ('91350001','Let us rest together for a while.','Let us rest together for a while.');
+INSERT INTO `g_loc_text` VALUES ('91350011','She yawns and leans on your shoulder.','She yawns and leans on your shoulder.');
+INSERT INTO `g_loc_text` VALUES ('91350012','"Shall we do something?"','"Shall we do something?"');
+INSERT INTO `g_loc_text` VALUES ('91350021','Tell her a story','Tell her a story');
+INSERT INTO `g_loc_text` VALUES ('91350022','Order a cake for her (500 diamonds)','Order a cake for her (500 diamonds)');
+INSERT INTO `g_loc_text` VALUES ('91350031','She laughs at the end of the story.','She laughs at the end of the story.');
+INSERT INTO `g_loc_text` VALUES ('91350032','She loves the cake.','She loves the cake.');
+INSERT INTO `g_loc_text` VALUES ('91350041','Zzz... five more minutes...','Zzz... five more minutes...');
+INSERT INTO `g_loc_text` VALUES ('90001','Not enough money','Not enough money');
+INSERT INTO `g_loc_text` VALUES ('90007','Not enough diamonds','Not enough diamonds');

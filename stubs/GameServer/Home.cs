@@ -9,7 +9,10 @@
 // accepting one marks it read. Each apartment has a flower pot: a seed (g_room_flowerpot) planted
 // from the seed bag grows for its Grow_Time (seconds), plant food (11701001 half an hour, 11701002
 // all of it) hurries it, a bloom is picked for the seed's reward up to Max_Pick_Count times, and a
-// pot is cleared for the next seed.
+// pot is cleared for the next seed. A rest is taken in an apartment with a girl, for up to its
+// g_room Rest_Time minutes in all; the minutes rested count toward the rest events' points (g_rest_event
+// Event_Point), across rests. A rest event's choice (g_rest_event_lable) costs and gives what its row
+// says, and the rest pays 10 money a minute begun when it stops.
 using System.Collections.Generic;
 using System.Linq;
 using rennotia;
@@ -35,6 +38,12 @@ namespace GameServerStandIn
         public List<RoomState> Rooms { get; set; } = new List<RoomState>();
         /// <summary>The phone's messages: task id, read (TipsType 0) or not (1).</summary>
         public Dictionary<int, int> Tips { get; set; } = new Dictionary<int, int> { { Home.PhoneTask, 1 } };
+        /// <summary>The rest under way: its apartment (0 none), start (Unix ms); the minutes rested
+        /// before (they count toward the rest events' points) and the last event point passed.</summary>
+        public int RestApartment { get; set; }
+        public long RestStartedAt { get; set; }
+        public int RestUsed { get; set; }
+        public int RestPoint { get; set; }
     }
 
     public sealed class Home
@@ -44,6 +53,7 @@ namespace GameServerStandIn
         public const int Invitation = 15002, PhoneTask = 1301;
         const int NotFound = 10106, PlantFood = 11701001, FinePlantFood = 11701002;
         const long Day = 24 * 3600 * 1000L;
+        const int RestPay = 10;
 
         public static HomeState Of(Role r)
         {
@@ -92,6 +102,14 @@ namespace GameServerStandIn
         static g_room_flowerpot Seed(int seedId)
         {
             return Tables.Rows<g_room_flowerpot>().FirstOrDefault(o => o.Seed_ID == seedId);
+        }
+
+        /// <summary>Minutes of the rest under way, each minute begun counted.</summary>
+        static int RestMinutes(HomeState home) { return (int)((Now() - home.RestStartedAt + 59999) / 60000); }
+
+        static List<int[]> Amounts(string list)
+        {
+            return (list ?? string.Empty).Split('|').Select(a => a.Split(',')).Where(a => a.Length == 3).Select(a => a.Select(int.Parse).ToArray()).ToList();
         }
 
         static g_room Row(int apartmentId, int level)
@@ -268,6 +286,78 @@ namespace GameServerStandIn
                     var planted = home.Rooms.Where(o => o.SeedId > 0).ToList();
                     int status = planted.Count == 0 ? 0 : planted.Any(o => GrowLeft(o) == 0) ? 2 : 1;
                     c.Send(opcode, new GS2C_Potting_Push_Res { errorCode = Codec.Success, flowerStatus = status, remainingTime = status == 1 ? planted.Min(o => GrowLeft(o)) : 0 });
+                    return true;
+                }
+                case PacketOpcode.APARTMENT_REST_REQ:
+                {
+                    // Type 1: no rest under way, the client opens its rest window; 2: the rest going on.
+                    var res = new GS2C_Apartment_Rest_Res { errorCode = Codec.Success, restType = home.RestApartment == 0 ? 1 : 2, restPoint = home.RestPoint, LastUseTime = home.RestUsed };
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == (home.RestApartment != 0 ? home.RestApartment : r.RoomId));
+                    int budget = room != null ? Row(room.ApartmentId, room.Level).Rest_Time : 0;
+                    res.useTime = home.RestApartment != 0 ? RestMinutes(home) : 0;
+                    res.noUseTime = System.Math.Max(0, budget - home.RestUsed - res.useTime);
+                    c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.APARTMENT_REST_START_REQ:
+                {
+                    var req = (C2GS_Apartment_Rest_Start_Req)Codec.Deserialize(typeof(C2GS_Apartment_Rest_Start_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.GirlId > 0);
+                    if (room == null || home.RestApartment != 0 || home.RestUsed >= Row(room.ApartmentId, room.Level).Rest_Time)
+                    {
+                        c.Send(opcode, new GS2C_Apartment_Rest_Start_Res { errorCode = NotFound });
+                        return true;
+                    }
+                    home.RestApartment = room.ApartmentId;
+                    home.RestStartedAt = Now();
+                    r.RoomId = room.ApartmentId;
+                    c.Send(opcode, new GS2C_Apartment_Rest_Start_Res { errorCode = Codec.Success, apartmentId = room.ApartmentId, LastUseTime = home.RestUsed, restPoint = home.RestPoint, noUseTime = Row(room.ApartmentId, room.Level).Rest_Time - home.RestUsed });
+                    return true;
+                }
+                case PacketOpcode.COMPLETED_REST_EVENT_REQ:
+                {
+                    var req = (C2GS_Completed_Rest_Event_Req)Codec.Deserialize(typeof(C2GS_Completed_Rest_Event_Req), body);
+                    g_rest_event_lable label = Tables.Rows<g_rest_event_lable>().FirstOrDefault(o => o.Rest_Lable == req.labelId);
+                    int error = home.RestApartment == 0 || label == null || req.restPoint <= home.RestPoint ? NotFound : Codec.Success;
+                    if (error == Codec.Success)
+                    {
+                        // "type,id,count|...": type 1 money, 2 diamonds, 901 an item.
+                        var cost = Amounts(label.Need_Condition);
+                        if (!RoleState.Spend(r, cost.Where(a => a[0] == 1).Sum(a => a[2]), cost.Where(a => a[0] == 2).Sum(a => a[2])))
+                            error = RoleState.NotEnoughMoney;
+                    }
+                    if (error == Codec.Success)
+                    {
+                        home.RestPoint = req.restPoint;
+                        foreach (int[] a in Amounts(label.Lable_Reward))
+                        {
+                            if (a[0] == 901)
+                                RoleState.PushItems(c, new[] { RoleState.Give(r, a[1], a[2]) });
+                            lock (r)
+                            {
+                                if (a[0] == 1) r.Money += a[2];
+                                if (a[0] == 2) r.Diamond += a[2];
+                            }
+                        }
+                        RoleState.PushRole(c, account);
+                    }
+                    c.Send(opcode, new GS2C_Completed_Rest_Event_Res { errorCode = error, restPoint = req.restPoint, lableId = req.labelId });
+                    return true;
+                }
+                case PacketOpcode.APARTMENT_REST_STOP_REQ:
+                {
+                    if (home.RestApartment == 0)
+                    {
+                        c.Send(opcode, new GS2C_Apartment_Rest_Stop_Res { errorCode = NotFound });
+                        return true;
+                    }
+                    RoomState room = home.Rooms.First(o => o.ApartmentId == home.RestApartment);
+                    int minutes = System.Math.Min(RestMinutes(home), Row(room.ApartmentId, room.Level).Rest_Time - home.RestUsed);
+                    home.RestApartment = 0;
+                    home.RestUsed += minutes;
+                    lock (r) r.Money += minutes * RestPay;
+                    RoleState.PushRole(c, account);
+                    c.Send(opcode, new GS2C_Apartment_Rest_Stop_Res { errorCode = Codec.Success, useRestTime = minutes, rewardNum = minutes * RestPay });
                     return true;
                 }
                 case PacketOpcode.C2GS_TASK_ACCEPT_REQ:

@@ -181,4 +181,38 @@ public class HomeJobTests
         Assert.Equal(-1, pot.PotData.seedId);
         GameFixture.Close<UI_Pot>();
     }
+
+    /// <summary>Job 17: a rest from the Rest tile (the girl's talk, then resting) is stopped for its
+    /// reward; the minute rested brings the next rest's event, whose choice the role cannot pay is
+    /// refused (tip 90007) and whose other choice is completed for its reward.</summary>
+    [Fact]
+    public void RestBringsAnEventAndAReward()
+    {
+        UI_Dormitory home = game.AtHome();
+        UI_Dormitory_Rest rest = home.DormitoryRest;
+        const string Rest = "UI_Dormitory/DormitoryRest", Next = "click " + Rest + "/TalkNextObj";
+        void Start()
+        {
+            GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityRest/StartBtn", "call UIWindows/UI_Rest OnClickRestBtn");
+            GameFixture.Until(() => rest.TalkNextObj.gameObject.activeInHierarchy);
+            GameFixture.Run(Next);
+            GameFixture.Until(() => rest.Resting.activeInHierarchy);
+        }
+        Start();
+        GameFixture.Run("call " + Rest + " OnClickStopBtn", "call " + Rest + " OnClickStopOkBtn");
+        Assert.True(rest.RestReward.activeSelf);
+        GameFixture.Run("call UI_Dormitory OnClickRewardOkBtn");
+        GameFixture.Until(() => !rest.gameObject.activeSelf);
+
+        Start();
+        Assert.True(rest.GirlIconObj.activeSelf);
+        GameFixture.Run("call " + Rest + " OnClickEventBtn");
+        for (int i = 0; i < 6 && !rest.LabelGrid.gameObject.activeSelf; i++) GameFixture.Run(Next);
+        Assert.Contains("tip: Not enough diamonds", GameFixture.Run("click " + Rest + "/LabelGrid/LableItem(Clone)#2"));
+        int money = Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money;
+        GameFixture.Run("click " + Rest + "/LabelGrid/LableItem(Clone)");
+        for (int i = 0; i < 6 && rest.TalkNextObj.gameObject.activeSelf; i++) GameFixture.Run(Next);
+        Assert.Equal(money + 100, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money);
+        GameFixture.Run("call " + Rest + " OnClickStopBtn", "call " + Rest + " OnClickStopOkBtn", "call UI_Dormitory OnClickRewardOkBtn");
+    }
 }
