@@ -36,9 +36,16 @@ namespace GameServerStandIn
             r.Money = 5000;
             r.Diamond = 150;
             r.Energy = r.MaxEnergy = 60;
+            r.Essence = 50;
             r.Level = 1;
             Give(r, 13001, 2);
             Give(r, 15001, 2);
+            // The girl's gifts and flowers (stubs/GameServer/Girls.cs).
+            Give(r, 13002, 2);
+            Give(r, 13201, 2);
+            // The bag's and magic's jobs: a gift pack, a recipe with its materials, spell stones.
+            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 22001, 22001, 22002, 22002, 22003, 22003 })
+                Give(r, itemId, 1);
             // Home (stubs/GameServer/Home.cs): invitations.
             Give(r, Home.Invitation, 2);
             // and a rose's seeds and plant food for the flower pot.
@@ -48,7 +55,7 @@ namespace GameServerStandIn
 
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
         {
-            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy };
+            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy, roleEssence = r.Essence };
         }
 
         /// <summary>Takes the amounts from the role if it has them all; false (nothing taken) otherwise.</summary>
@@ -84,7 +91,7 @@ namespace GameServerStandIn
                     cyUserId = string.Empty,
                 },
                 playerRoleWealth = Wealth(r),
-                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = Math.Max(r.Level, 1), generalExp = r.Exp },
+                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = Math.Max(r.Level, 1), generalExp = r.Exp, nextLevelExp = Tables.Rows<g_role_rank_feat>().Where(f => f.Role_Rank == Math.Max(r.Level, 1)).Select(f => f.Feat).FirstOrDefault() },
                 playerRoleVip = new Player_Role.Player_Role_Vip(),
                 playerRoleRank = new Player_Role.Player_Role_Rank(),
             };
@@ -159,11 +166,11 @@ namespace GameServerStandIn
             c.Send((int)PacketOpcode.C2GS_GET_BAG_INFO, res);
         }
 
-        /// <summary>Clothes go to the cloth bag, everything else to the item bag.</summary>
+        /// <summary>Clothes go to the cloth bag, spell stones (Item_Type 22) to the magic bag, everything else to the item bag.</summary>
         public static int PackOf(int itemId)
         {
             g_item item = Tables.Item(itemId);
-            return item != null && item.Item_Type == 12 ? ClothBag : ItemBag;
+            return item != null && item.Item_Type == 12 ? ClothBag : item != null && item.Item_Type == 22 ? MagicBag : ItemBag;
         }
     }
 
