@@ -157,9 +157,9 @@ namespace GameServerStandIn
                         if (loaded)
                         {
                             Home.PushRooms(c, account.Role);
-                            Home.PushInteractions(c, account.Role);
                             Home.PushTips(c, account.Role);
                             c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls.List(account));
+                            Home.PushInteractions(c, account.Role);
                             Girls.PushPowerLove(c, account.Role);
                             RoleState.PushBag(c, account.Role);
                             battles.Loaded(c, account);
