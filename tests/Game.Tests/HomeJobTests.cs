@@ -120,19 +120,32 @@ public class HomeJobTests
         Assert.Equal(1, Globals.Instance.MGameDataManager.MPlayerData.CurrentApartId);
     }
 
-    /// <summary>Job 16: inviting takes an invitation and intimacy level 2: inviting the girl into the
-    /// apartment she lives in is refused (tip 90009), and so is a new role's invite elsewhere (90026).</summary>
+    /// <summary>Job 16: inviting takes an invitation and intimacy level 2 (the phone's message gives
+    /// it): her own apartment is refused (tip 90009); she moves into the second apartment and back,
+    /// and home shows her; with both invitations used a third invite is refused (55001).</summary>
     [Fact]
-    public void InviteRefusesHerOwnApartmentAndTooLittleIntimacy()
+    public void InviteMovesTheGirlForAnInvitation()
     {
-        game.AtHome();
-        Assert.Contains("tip: Dormitory change girl: notice", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", "click UIWindows/UI_DormitoryChangeGirl/ButtonInvite"));
-        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "click UI_Dormitory/ButtonChangeHouse/Btn");
-        if (!Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic.ContainsKey(2))
+        UI_Dormitory home = game.AtHome();
+        var rooms = Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic;
+        const string Invite = "click UIWindows/UI_DormitoryChangeGirl/ButtonInvite", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+        Assert.Contains("tip: Dormitory change girl: notice", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", Invite));
+        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave");
+        if (Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).BasicData.IntimateLevel < 2)
+            GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn", "click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)/Btn", "click UIWindows/UI_PlayerTipsCg/BackBtn");
+        GameFixture.Run("click UI_Dormitory/ButtonChangeHouse/Btn");
+        if (!rooms.ContainsKey(2))
             GameFixture.Run("click " + House + "#2/HouseCanBuy", "click " + Choose + "uiDormitoryBuy/BuyBtn");
-        GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonChangeGirl");
-        Assert.Contains("tip: Intimacy too low.", GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonInvite"));
-        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "call UIWindows/UI_DormitoryChoose OnClickGoHome");
+
+        GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonChangeGirl", Invite, Yes);
+        Assert.Equal(1, rooms[2].girlId);
+        Assert.Equal(0, rooms[1].girlId);
+        GameFixture.Run("toggle " + House + "/ChoiceTog", "click " + Choose + "ButtonChangeGirl", Invite, Yes);
+        Assert.Equal(1, rooms[1].girlId);
+        Assert.Contains("tip: Not enough items.", GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonChangeGirl", Invite));
+        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "toggle " + House + "/ChoiceTog", "click " + Choose + "ButtonGoto");
+        Assert.True(home.CurrentHouse.CharacterParent.gameObject.activeSelf);
+        Assert.True(home.CurrentGirlId > 0);
     }
 
     /// <summary>Job 19: the phone lists the server's unread message; opening it accepts its task,
