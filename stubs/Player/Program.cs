@@ -121,7 +121,6 @@ public static class PlayerShell
         // The task window's dialogue box is its "next" button (one object in that prefab).
         var task = Resources.Load<GameObject>("Scenes/UI_Task").GetComponent<UI_Task>();
         task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
-        task.TaskLabelGrid.SetParent(task.TaskLabelGameObject.transform, false);   // the choices sit in their panel
         // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
         Object.DestroyImmediate(task.character1.gameObject);
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
