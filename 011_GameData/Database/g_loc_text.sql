@@ -652,3 +652,6 @@ INSERT INTO `g_loc_text` VALUES ('1170100102','Makes a growing flower bloom half
 INSERT INTO `g_loc_text` VALUES ('1170100201','Fine plant food','Fine plant food');
 INSERT INTO `g_loc_text` VALUES ('1170100202','Makes a growing flower bloom at once.','Makes a growing flower bloom at once.');
 INSERT INTO `g_loc_text` VALUES ('91340001','A rose: blooms in half an hour, picked twice','A rose: blooms in half an hour, picked twice');
+INSERT INTO `g_loc_text` VALUES ('91500012','A lost page','A lost page');
+INSERT INTO `g_loc_text` VALUES ('91500013','Librarian','Librarian');
+INSERT INTO `g_loc_text` VALUES ('91500014','You found the page I lost. Thank you!','You found the page I lost. Thank you!');

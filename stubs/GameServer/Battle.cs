@@ -6,8 +6,9 @@
 // fight can be revived for diamonds; a won one gives experience (levelling the role up) and money.
 // The arena ranking is the role and three rivals ranked just above it; each challenge is logged and
 // can be played back. The world map's ports are the g_sea rows. A role has stages open (g_building:
-// 101 and 201 in progress, the elite 301, 102 cleared and so sweepable); a stage's map is a start,
-// a fight with its monster (or boss) and an end, and entering it costs its energy. Its base
+// 101 and 201 in progress, the elite 301, 102 cleared and so sweepable); a stage's map is a path from
+// its start through a fight with its monster (or boss), its chest and task cells (if it has them) to
+// its end, entering it costs its energy, and its end chest and a sweep's hold the stage's item. Its base
 // attributes are pushed with the game data (the VIP state the stage dialog reads comes with
 // PayShop's push). Synthesising a spell the role lacks gives it at level 1 rank 1; advancing raises
 // its level, upgrading its rank.
@@ -31,6 +32,8 @@ namespace GameServerStandIn
         readonly Dictionary<long, GS2C_BattleNew_Res> fights = new Dictionary<long, GS2C_BattleNew_Res>();
         /// <summary>Each role's owed last chest: the stage and its runs.</summary>
         readonly Dictionary<long, int[]> chests = new Dictionary<long, int[]>();
+        /// <summary>The roles whose stage map has a chest cell not yet opened.</summary>
+        readonly HashSet<long> cellChests = new HashSet<long>();
         /// <summary>Each role's spells: id -> (level, rank).</summary>
         readonly Dictionary<long, Dictionary<int, int[]>> spells = new Dictionary<long, Dictionary<int, int[]>>();
 
@@ -64,12 +67,23 @@ namespace GameServerStandIn
                         }
                         RoleState.PushRole(c, account);
                         chests[account.Id] = new[] { stage.buildId, 1 };
+                        // A path from the start: the fight (monster or boss), the stage's chest, its
+                        // task cell (a g_maps_buffer_cell of its group), the end.
                         bool boss = stage.bossGroupId > 0;
-                        res.battleCellInfo.Add(new BattleCellInfo { cellNum = 1, isFirstCell = true, type = -1 });
-                        res.battleCellInfo.Add(new BattleCellInfo { cellNum = 2, type = boss ? 4 : 2, id = boss ? stage.bossGroupId : stage.monsterGroupId });
-                        res.battleCellInfo.Add(new BattleCellInfo { cellNum = 3, isLastCell = true, type = 0 });
-                        res.battleCellInfo[0].nextPositions.Add(2);
-                        res.battleCellInfo[1].nextPositions.Add(3);
+                        g_maps_buffer_cell task = Tables.Rows<g_maps_buffer_cell>().Find(t => t.bufferCellId == stage.bufferCellId);
+                        res.battleCellInfo.Add(new BattleCellInfo { isFirstCell = true, type = -1 });
+                        res.battleCellInfo.Add(new BattleCellInfo { type = boss ? 4 : 2, id = boss ? stage.bossGroupId : stage.monsterGroupId });
+                        if (stage.exploreChestRewardId > 0)
+                            res.battleCellInfo.Add(new BattleCellInfo { type = 3, id = stage.exploreChestRewardId });
+                        if (task != null)
+                            res.battleCellInfo.Add(new BattleCellInfo { type = 8, id = task.Id });
+                        res.battleCellInfo.Add(new BattleCellInfo { isLastCell = true, type = 0 });
+                        for (int i = 0; i < res.battleCellInfo.Count; i++)
+                        {
+                            res.battleCellInfo[i].cellNum = i + 1;
+                            if (i + 1 < res.battleCellInfo.Count)
+                                res.battleCellInfo[i].nextPositions.Add(i + 2);
+                        }
                         c.Send(opcode, res);
                         return true;
                     }
@@ -119,6 +133,12 @@ namespace GameServerStandIn
                         }
                         if (req.chestType == 5)
                             chests.Remove(account.Id);
+                        else if (req.chestType == 0 && stage != null && stage.exploreChestRewardId == req.count && cellChests.Remove(account.Id))
+                        {
+                            // A chest cell of the stage's map: its chest item.
+                            res.chestReward.Add(new GS2C_Chest_Open_Res.ChestReward { rewardType = 901, rewardItem = stage.exploreChestRewardId, rewardCount = stage.exploreChestNumMin });
+                            RoleState.PushItems(c, new[] { RoleState.Give(account.Role, stage.exploreChestRewardId, stage.exploreChestNumMin) });
+                        }
                         c.Send(opcode, res);
                         return true;
                     }

@@ -159,4 +159,49 @@ public class AdventureJobTests
         Assert.Equal("90004", UIWindowMgr._inst.Tips.ErrorTips.content.text);
         Close<UI_Building>();
     }
+
+    /// <summary>Exploring the Old Library (101): its fight won; a cell further on can't be stepped on; its
+    /// chest cell opened (the stage's chest item), its task cell's talk played to the end (the task's
+    /// money), then its end cell ends the stage and brings back the map.</summary>
+    [Fact]
+    public void StageIsExploredWithChestAndTask()
+    {
+        UI_Building map = WorldMap(game.AtHome());
+        map.building_Dic[101].buttonGo.onClick.Invoke();
+        UI_Battle_Detail battle = FightOn(map.messageBox);
+        UI_BuildExplore explore = UIWindowMgr.GetUIWindow<UI_BuildExplore>();
+        string log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
+        Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
+        Open<UI_BattleNew>().OnQuit();
+        Cell(explore, 4).btn.onClick.Invoke();   // not the next cell: nothing happens
+        GameFixture.Frames(60);
+        Assert.Null(Open<UI_Task>());
+
+        Cell(explore, 3).btn.onClick.Invoke();
+        log = Until(() => Globals.Instance.MGameDataManager.MPlayerData.playerRewardData.DicReward.Count > 0);
+        Assert.True(Globals.Instance.MGameDataManager.MPlayerData.playerRewardData.DicReward.Count > 0, log);
+
+        Cell(explore, 4).btn.onClick.Invoke();
+        log = Until(() => Open<UI_Task>() != null);
+        Assert.True(Open<UI_Task>() != null, log);
+        int money = Wealth.Money;
+        for (int i = 0; i < 5 && Open<UI_Task>() != null; i++)
+        {
+            Open<UI_Task>().NextBtn.onClick.Invoke();   // the talk's box: the line typed out, then on to the end
+            log = Until(() => Open<UI_Task>() == null, 60);
+        }
+        Assert.True(Open<UI_Task>() == null && Open<UI_BuildExplore>() == explore, log);
+        Assert.Equal(money + GameMgr.inst.g_task_k[91501].Reward_Money, Wealth.Money);
+
+        ResultBox result = UIWindowMgr._inst.ResultBox;
+        result.gameObject.SetActive(false);
+        Cell(explore, 5).btn.onClick.Invoke();
+        log = Until(() => result.gameObject.activeSelf);
+        Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
+        GameFixture.Frames(30);
+        result.block.onClick.Invoke();
+        log = Until(() => Open<UI_Building>() != null);
+        Assert.True(Open<UI_Building>() == map, log);
+        Close<UI_Building>();
+    }
 }
