@@ -655,3 +655,8 @@ INSERT INTO `g_loc_text` VALUES ('91340001','A rose: blooms in half an hour, pic
 INSERT INTO `g_loc_text` VALUES ('91500012','A lost page','A lost page');
 INSERT INTO `g_loc_text` VALUES ('91500013','Librarian','Librarian');
 INSERT INTO `g_loc_text` VALUES ('91500014','You found the page I lost. Thank you!','You found the page I lost. Thank you!');
+INSERT INTO `g_loc_text` VALUES ('91500015','Arena','Arena');
+INSERT INTO `g_loc_text` VALUES ('91500016','Challenge a rival in the arena','Challenge a rival in the arena');
+INSERT INTO `g_loc_text` VALUES ('91500021','Rival Aiko','Rival Aiko');
+INSERT INTO `g_loc_text` VALUES ('91500022','Rival Bea','Rival Bea');
+INSERT INTO `g_loc_text` VALUES ('91500023','Rival Chika','Rival Chika');

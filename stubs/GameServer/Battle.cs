@@ -4,8 +4,9 @@
 // or an arena challenge is a plain exchange of blows, the role striking first, until one side falls;
 // the role fights with its level's g_role_rank_feat row, a monster with its g_battle_npc row. A lost
 // fight can be revived for diamonds; a won one gives experience (levelling the role up) and money.
-// The arena ranking is the role and three rivals ranked just above it; each challenge is logged and
-// can be played back. The world map's ports are the g_sea rows. A role has stages open (g_building:
+// The arena ranking is the role and three rivals ranked just above it (g_battle_npc rows of NPCType
+// 2); five challenges a day are free, then they cost diamonds; beating a rival takes its rank, whose
+// g_arena_reward row can then be claimed once; each challenge is logged and can be played back. The world map's ports are the g_sea rows. A role has stages open (g_building:
 // 101 and 201 in progress, the elite 301, 102 cleared and so sweepable); a stage's map is a path from
 // its start through a fight with its monster (or boss), its chest and task cells (if it has them) to
 // its end, entering it costs its energy, and its end chest and a sweep's hold the stage's item. Its base
@@ -34,6 +35,8 @@ namespace GameServerStandIn
         readonly Dictionary<long, int[]> chests = new Dictionary<long, int[]>();
         /// <summary>The roles whose stage map has a chest cell not yet opened.</summary>
         readonly HashSet<long> cellChests = new HashSet<long>();
+        /// <summary>Each role's arena challenges today, and the rank whose reward it may claim.</summary>
+        readonly Dictionary<long, int> arenaFights = new Dictionary<long, int>(), arenaRewards = new Dictionary<long, int>();
         /// <summary>Each role's spells: id -> (level, rank).</summary>
         readonly Dictionary<long, Dictionary<int, int[]>> spells = new Dictionary<long, Dictionary<int, int[]>>();
 
@@ -181,7 +184,7 @@ namespace GameServerStandIn
                         GS2C_BattleNew_Res last;
                         fights.TryGetValue(account.Id, out last);
                         bool revive = req.battleType == 1;
-                        int cost = last == null ? 0 : Math.Min(100, 20 + last.rebornTimes * Tables.Rows<g_system_property>().Find(p => p.ID == (last.mapType == 0 ? 84 : 83)).Conf_Value);
+                        int cost = last == null ? 0 : Math.Min(100, 20 + last.rebornTimes * Property(last.mapType == 0 ? 84 : 83));
                         if (npc == null || revive && (last == null || last.result == 0 || last.enemyInfo.Id != req.enemyID))
                         {
                             c.Send(opcode, new GS2C_BattleNew_Res { errorCode = NotAllowed });
@@ -221,24 +224,64 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.ARENA_MAGIC_RANKING_INFO_REQ:
                     {
-                        int rank = Rank(account);
-                        var res = new GS2C_Arena_Magic_Info_Res { errorCode = Codec.Success, roleRank = rank, challengeNum = FreeChallenges, remainTime = 3600000 };
+                        // The rivals are the arena's g_battle_npc rows (NPCType 2), their names text ids.
+                        int rank = Rank(account), fought;
+                        arenaFights.TryGetValue(account.Id, out fought);
+                        var res = new GS2C_Arena_Magic_Info_Res { errorCode = Codec.Success, roleRank = rank, challengeNum = Math.Max(0, FreeChallenges - fought), buyNum = Math.Max(0, fought - FreeChallenges), remainTime = 3600000 };
                         for (int r = Math.Max(1, rank - 3); r < rank; r++)
-                            res.playerRanking.Add(new GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking { isNpc = true, roleId = -r, admiralName = "Rival " + r, admiralAvatar = string.Empty, ranking = r, roleAddress = string.Empty, level = 1 });
+                            res.playerRanking.Add(new GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking { isNpc = true, roleId = -r, admiralName = Rival(r).name, admiralAvatar = string.Empty, ranking = r, roleAddress = string.Empty, level = Rival(r).level });
+                        int owed;
+                        g_arena_reward reward = arenaRewards.TryGetValue(account.Id, out owed) ? Tables.Rows<g_arena_reward>().Find(x => x.Rank == owed) : null;
+                        if (reward != null)
+                            res.lastReward = new GS2C_Arena_Magic_Info_Res.Arena_Magic_Reward { rank = owed, arenaMoney = reward.Add_PVP_Money, arenaDiamond = reward.Add_PVP_Diamond, addContact = reward.Add_PVP_Score };
                         c.Send(opcode, res);
                         return true;
                     }
                     case PacketOpcode.ARENA_MAGIC_BATTLE_REQ:
                     {
+                        // A challenge of a rival ranked above: free five times a day, then for diamonds
+                        // (g_system_property 79 more each, at most 78). Beating the rival takes its
+                        // rank, whose g_arena_reward row can then be claimed.
                         var req = (C2GS_Arena_Magic_Battle_Req)Codec.Deserialize(typeof(C2GS_Arena_Magic_Battle_Req), body);
-                        int before = Rank(account);
-                        GS2C_BattleNew_Res fight = Fight(Fighter(account), Npc((int)-req.targetRoleId, "Rival " + req.targetRank, 80, 10));
+                        int before = Rank(account), fought;
+                        arenaFights.TryGetValue(account.Id, out fought);
+                        int cost = fought < FreeChallenges ? 0 : Math.Min((fought - FreeChallenges + 1) * Property(79), Property(78));
+                        if (req.targetRank < 1 || req.targetRank >= before || req.targetRank < before - 3 || !RoleState.Spend(account.Role, 0, cost))
+                        {
+                            c.Send(opcode, new GS2C_Arena_Magic_Battle_Res { errorCode = cost > 0 ? RoleState.NotEnoughDiamonds : NotAllowed });
+                            return true;
+                        }
+                        arenaFights[account.Id] = fought + 1;
+                        if (cost > 0)
+                            RoleState.PushRole(c, account);
+                        g_battle_npc rival = Rival(req.targetRank);
+                        BattleBaseInfo npc = Npc((int)-req.targetRoleId, rival.name, rival.HP, rival.attack);
+                        npc.level = rival.level;
+                        GS2C_BattleNew_Res fight = Fight(Fighter(account), npc);
                         bool won = fight.result == 0;
-                        if (won && req.targetRank < before)
-                            ranks[account.Id] = req.targetRank;
-                        c.Send(opcode, new GS2C_Arena_Magic_Battle_Res { errorCode = Codec.Success, defenseRoleId = req.targetRoleId, defenseRoleName = "Rival " + req.targetRank, isWin = won, rankLast = before, rankNow = Rank(account), battleRes = fight });
-                        var log = new GS2C_Arena_Battle_Log_Res.Battle_Log { attackRoleId = account.Id, attackName = account.Role.Name ?? string.Empty, defenseRoleId = req.targetRoleId, defenseName = "Rival " + req.targetRank, isWinner = won, battleTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), rankNumLast = before, rankNumNow = Rank(account) };
+                        if (won)
+                            ranks[account.Id] = arenaRewards[account.Id] = req.targetRank;
+                        c.Send(opcode, new GS2C_Arena_Magic_Battle_Res { errorCode = Codec.Success, defenseRoleId = req.targetRoleId, defenseRoleName = rival.name, isWin = won, rankLast = before, rankNow = Rank(account), battleRes = fight, buyNum = Math.Max(0, fought + 1 - FreeChallenges) });
+                        var log = new GS2C_Arena_Battle_Log_Res.Battle_Log { attackRoleId = account.Id, attackName = account.Role.Name ?? string.Empty, defenseRoleId = req.targetRoleId, defenseName = rival.name, isWinner = won, battleTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), rankNumLast = before, rankNumNow = Rank(account) };
                         Log(account).Insert(0, new KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>(log, fight));
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_ARENA_RANKING_REWARD_REQ:
+                    {
+                        // The reward of the rank last won, once: its money and diamonds.
+                        int owed;
+                        g_arena_reward reward = arenaRewards.TryGetValue(account.Id, out owed) ? Tables.Rows<g_arena_reward>().Find(x => x.Rank == owed) : null;
+                        if (reward != null)
+                        {
+                            arenaRewards.Remove(account.Id);
+                            lock (account.Role)
+                            {
+                                account.Role.Money += reward.Add_PVP_Money;
+                                account.Role.Diamond += reward.Add_PVP_Diamond;
+                            }
+                            RoleState.PushRole(c, account);
+                        }
+                        c.Send(opcode, new GS2C_Arena_Ranking_Reward_Res { errorCode = reward != null ? Codec.Success : NotAllowed });
                         return true;
                     }
                     case PacketOpcode.C2GS_ARENA_BATTLE_LOG_REQ:
@@ -293,6 +336,18 @@ namespace GameServerStandIn
             g_role_rank_feat feat = Feat(r.Level);
             var attributes = new GS2C_Magic_Attribute_Info_Res.Magic_Attritube { att = feat.Attack, spe = feat.Speed, hp = feat.HPMax, mp = feat.MPMax };
             c.Send((int)PacketOpcode.MAGIC_ATTRIBUTE_RES, new GS2C_Magic_Attribute_Info_Res { errorCode = Codec.Success, type = 1, Attribute = attributes });
+        }
+
+        /// <summary>The arena rival at a rank: one of the g_battle_npc rows of NPCType 2, in turn.</summary>
+        static g_battle_npc Rival(int rank)
+        {
+            List<g_battle_npc> rivals = Tables.Rows<g_battle_npc>().FindAll(n => n.NPCType == 2);
+            return rivals[(rank - 1) % rivals.Count];
+        }
+
+        static int Property(int id)
+        {
+            return Tables.Rows<g_system_property>().Find(p => p.ID == id).Conf_Value;
         }
 
         static g_role_rank_feat Feat(int level)

@@ -163,6 +163,10 @@ public static class PlayerShell
         var company = Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>();
         for (int i = 1; i <= 3; i++) company.LstSign.Add(Child(company.CompanySignScene, "Sign" + i).AddComponent<CompanySignItem>());
         for (int i = 1; i <= 4; i++) company.LiveNessScene.BoxLst.Add(Child(company.LiveNessScene.gameObject, "Box" + i).AddComponent<LivenessBox>());
+        // The arena's memory slots, one a g_magic_unlock slot (three), which show the saved spells.
+        UI_Arena_DekaronPanel arena = Resources.Load<GameObject>("Scenes/UI_Arena").GetComponent<UI_Arena>().DekaronPanel;
+        for (int i = 1; i <= 3; i++) arena.MagicMemoryLst.Add(Child(arena.gameObject, "MagicMemory" + i).AddComponent<UI_MagicMemory_perfab>());
+        for (int i = 0; i < 3; i++) arena.MagicMemoryLst[i].SlotId = i + 1;
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name

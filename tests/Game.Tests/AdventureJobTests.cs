@@ -126,13 +126,13 @@ public class AdventureJobTests
 
     /// <summary>Sweep x1 of a cleared stage (102), confirmed: the server's run is shown line by line with
     /// its rewards, its chest holds the stage's item, and it ends in the explore-win result box. A stage
-    /// in progress (101) can't be swept, and a second sweep is refused for want of energy (tip 90004).</summary>
+    /// in progress (301) can't be swept, and a second sweep is refused for want of energy (tip 90004).</summary>
     [Fact]
     public void ClearedStageIsSwept()
     {
         UI_Building map = WorldMap(game.AtHome());
-        map.building_Dic[101].buttonGo.onClick.Invoke();
-        Assert.False(map.messageBox.buttonSweep.IsInteractable());
+        map.building_Dic[301].buttonGo.onClick.Invoke();   // the elite stage, in progress
+        Assert.False(map.eliteMessageBox.buttonSweep.IsInteractable());
         map.building_Dic[102].buttonGo.onClick.Invoke();
         Assert.True(map.messageBox.buttonSweep.IsInteractable());
         int energy = Wealth.Energy;
@@ -203,5 +203,71 @@ public class AdventureJobTests
         log = Until(() => Open<UI_Building>() != null);
         Assert.True(Open<UI_Building>() == map, log);
         Close<UI_Building>();
+    }
+
+    static List<UI_Arena_PlayerPerfab> Rivals(UI_Arena_DekaronPanel panel) =>
+        panel.Group.GetComponentsInChildren<UI_Arena_PlayerPerfab>().ToList();
+
+    /// <summary>The arena from its activity tile: three rivals above the player, named; no ranking reward
+    /// to claim yet (tip 90002). Challenging the next one plays the server's fight to the win and
+    /// moves the player up; that rank's reward is then claimed. The arena shop sells its goods; the
+    /// replays tab lists the fight and plays it back. The arena's daily task opens it too.</summary>
+    [Fact]
+    public void ArenaChallengeIsWonRewardedAndReplayed()
+    {
+        UI_Dormitory home = game.AtHome();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityKendo/StartBtn");
+        UI_Arena arena = Open<UI_Arena>();
+        Assert.NotNull(arena);
+        UI_Arena_DekaronPanel panel = arena.DekaronPanel;
+        string log = Until(() => Rivals(panel).Count == 3);
+        Assert.True(Rivals(panel).Count == 3, log);
+        Assert.All(Rivals(panel), r => Assert.StartsWith("Rival ", r.Name.text));
+        panel.ReceiveAwards();
+        Assert.Equal("90002", UIWindowMgr._inst.Tips.ErrorTips.content.text);
+
+        int rank = panel.changeRank;
+        Rivals(panel).Single(r => r.Info.ranking == rank - 1).OnBtnClick();
+        log = Until(() => Open<UI_BattleNew>() != null);
+        UI_Battle_Detail battle = Open<UI_BattleNew>()?.battleDetail;
+        Assert.True(battle != null, log);
+        battle.PvpWinShow.SetActive(false);   // hidden in the prefab, until the fight's end shows it
+        while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
+        log = Until(() => battle.PvpWinShow.activeSelf, 3000);
+        Assert.True(battle.PvpWinShow.activeSelf && battle.Enemy.CHpNumber == 0, log);
+        Assert.Equal(rank - 1, panel.changeRank);
+        Close<UI_BattleNew>();
+
+        int money = Wealth.Money;
+        panel.ArenaReceive.gameObject.SetActive(false);
+        panel.ReceiveAwards();
+        log = Until(() => panel.ArenaReceive.gameObject.activeSelf);
+        Assert.True(panel.ArenaReceive.gameObject.activeSelf, log);
+        Assert.Equal(money + GameMgr.inst.g_arena_reward_k[rank - 1].Add_PVP_Money, Wealth.Money);
+
+        panel.OpenShop();
+        log = Until(() => Open<UI_Shop>()?.shopName.text == "Arena shop");
+        Assert.True(Open<UI_Shop>()?.shopName.text == "Arena shop", log);
+        Assert.Contains(Open<UI_Shop>().GetComponentsInChildren<UI_Shop_Perfab>(), g => g.Number.text == "300");   // g_shop_item 91501
+        Close<UI_Shop>();
+
+        arena.OnVideoBtnClick();
+        log = Until(() => arena.VideoPanel.Group.GetComponentsInChildren<UI_Arena_VideoPerfab>().Any());
+        UI_Arena_VideoPerfab replay = arena.VideoPanel.Group.GetComponentsInChildren<UI_Arena_VideoPerfab>().FirstOrDefault();
+        Assert.True(replay != null, log);
+        replay.Look();
+        log = Until(() => Open<UI_BattleNew>() != null);
+        battle = Open<UI_BattleNew>()?.battleDetail;
+        Assert.True(battle != null && Open<UI_BattleNew>().battleType == GameData.BattleGameData.BattleType.Look, log);
+        battle.PvpWinShow.SetActive(false);
+        log = Until(() => battle.PvpWinShow.activeSelf, 3000);
+        Assert.True(battle.PvpWinShow.activeSelf && battle.Enemy.CHpNumber == 0, log);
+        Close<UI_BattleNew>();
+        Close<UI_Arena>();
+
+        Run("click UI_Dormitory/DailyRewardBtn");
+        home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1].OnclickGoTo();   // the arena's (g_task_daily 8)
+        Assert.NotNull(Open<UI_Arena>());
+        Close<UI_Arena>();
     }
 }

@@ -19,60 +19,6 @@ public class BattleMagicJobTests
         while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
     }
 
-    static List<UI_Arena_PlayerPerfab> Rivals(UI_Arena_DekaronPanel panel) =>
-        panel.Group.GetComponentsInChildren<UI_Arena_PlayerPerfab>().ToList();
-
-    /// <summary>The arena: the server's ranking lists three rivals above the player; challenging the next
-    /// one plays the server's fight to the win and moves the player up; the replays tab then lists that
-    /// fight and plays it back.</summary>
-    [Fact]
-    public void ArenaChallengeIsFoughtWonAndReplayed()
-    {
-        game.AtHome();
-        // The prefab's memory slots, one per g_magic_unlock slot, which show the saved spells.
-        UIWindowMgr.open<UI_Arena>(arena => arena.DekaronPanel.MagicMemoryLst.AddRange(GameMgr.inst.g_magic_unlock_k.Keys.Select(id =>
-        {
-            var slot = new GameObject("MagicMemory" + id).AddComponent<UI_MagicMemory_perfab>();
-            slot.SlotId = id;
-            return slot;
-        })), null);
-        UI_Arena_DekaronPanel panel = Open<UI_Arena>().DekaronPanel;
-        string log = Until(() => Rivals(panel).Count == 3);
-        Assert.True(Rivals(panel).Count == 3, log);
-        int rank = panel.changeRank;
-        UI_Arena_PlayerPerfab rival = Rivals(panel).Single(r => r.Info.ranking == rank - 1);
-
-        rival.OnBtnClick();
-        log = Until(() => Open<UI_BattleNew>() != null);
-        UI_Battle_Detail battle = Open<UI_BattleNew>()?.battleDetail;
-        Assert.True(battle != null, log);
-        battle.PvpWinShow.SetActive(false);   // hidden in the prefab, until the fight's end shows it
-        Fastest(battle);
-        log = Until(() => battle.PvpWinShow.activeSelf, 3000);
-        Assert.True(battle.PvpWinShow.activeSelf, log);
-        Assert.True(battle.RelultPanel.gameObject.activeSelf);
-        Assert.Equal(0, battle.Enemy.CHpNumber);
-        Assert.Equal(rank - 1, panel.changeRank);
-        Close<UI_BattleNew>();
-
-        // The replays tab lists the fight; its replay plays it again to the win.
-        UI_Arena arena = Open<UI_Arena>();
-        arena.OnVideoBtnClick();
-        log = Until(() => arena.VideoPanel.Group.GetComponentsInChildren<UI_Arena_VideoPerfab>().Any());
-        UI_Arena_VideoPerfab replay = arena.VideoPanel.Group.GetComponentsInChildren<UI_Arena_VideoPerfab>().FirstOrDefault();
-        Assert.True(replay != null, log);
-        replay.Look();
-        log = Until(() => Open<UI_BattleNew>() != null);
-        battle = Open<UI_BattleNew>()?.battleDetail;
-        Assert.True(battle != null && Open<UI_BattleNew>().battleType == GameData.BattleGameData.BattleType.Look, log);
-        battle.PvpWinShow.SetActive(false);
-        log = Until(() => battle.PvpWinShow.activeSelf, 3000);
-        Assert.True(battle.PvpWinShow.activeSelf, log);
-        Assert.Equal(0, battle.Enemy.CHpNumber);
-        Close<UI_BattleNew>();
-        Close<UI_Arena>();
-    }
-
     /// <summary>The magic screen from the home button. With no spell of the player's own, upgrading and
     /// advancing are refused. Three gem stones picked into the panel's slots name spell 2001 of
     /// g_combines_magic; the server makes it and the result box shows it. Upgraded, it gains a rank;

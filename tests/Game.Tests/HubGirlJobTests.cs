@@ -93,7 +93,7 @@ public class HubGirlJobTests
         GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/DailyRewardBtn");
         UI_DailyTask daily = home.DailyRewardInfo;
         Assert.True(daily.gameObject.activeInHierarchy);
-        Assert.Single(daily.grid.GetComponentsInChildren<DailyTaskItem>());
+        Assert.Equal(GameMgr.inst.g_task_daily_k.Count, daily.grid.GetComponentsInChildren<DailyTaskItem>().Length);
         Assert.True(daily.item1.light.gameObject.activeSelf);
 
         daily.item1.OnclickIcon();
