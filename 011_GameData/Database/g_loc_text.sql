@@ -660,3 +660,14 @@ INSERT INTO `g_loc_text` VALUES ('91500016','Challenge a rival in the arena','Ch
 INSERT INTO `g_loc_text` VALUES ('91500021','Rival Aiko','Rival Aiko');
 INSERT INTO `g_loc_text` VALUES ('91500022','Rival Bea','Rival Bea');
 INSERT INTO `g_loc_text` VALUES ('91500023','Rival Chika','Rival Chika');
+INSERT INTO `g_loc_text` VALUES ('91500030','Clock Tower','Clock Tower');
+INSERT INTO `g_loc_text` VALUES ('91500031','Two floors; a chest on the first holds an attack buff.','Two floors; a chest on the first holds an attack buff.');
+INSERT INTO `g_loc_text` VALUES ('91500032','The Clock Tower is closed.','The Clock Tower is closed.');
+INSERT INTO `g_loc_text` VALUES ('91500033','Bell Tower','Bell Tower');
+INSERT INTO `g_loc_text` VALUES ('91500034','One floor, guarded by a boss.','One floor, guarded by a boss.');
+INSERT INTO `g_loc_text` VALUES ('91500035','Climb the Clock Tower to the top first.','Climb the Clock Tower to the top first.');
+INSERT INTO `g_loc_text` VALUES ('91500036','Clock Tower, floor 1','Clock Tower, floor 1');
+INSERT INTO `g_loc_text` VALUES ('91500037','Clock Tower, floor 2','Clock Tower, floor 2');
+INSERT INTO `g_loc_text` VALUES ('91500038','Bell Tower, floor 1','Bell Tower, floor 1');
+INSERT INTO `g_loc_text` VALUES ('91500041','Ladder, floor 1','Ladder, floor 1');
+INSERT INTO `g_loc_text` VALUES ('91500042','Ladder, floor 2','Ladder, floor 2');

@@ -1,2 +1,4 @@
 DROP TABLE IF EXISTS `g_tower`;
 CREATE TABLE `g_tower` (`TowerId` INT NOT NULL, `TowerName` TEXT NOT NULL, `TowerDesc` TEXT NOT NULL, `TowerFloor` INT NOT NULL, `TowerLockDesc` TEXT NOT NULL, `TowerIcon` TEXT NOT NULL, `UnlockTower` TEXT NOT NULL);
+INSERT INTO `g_tower` VALUES (11,'91500030','91500031',2,'91500032','','');
+INSERT INTO `g_tower` VALUES (12,'91500033','91500034',1,'91500035','','11');

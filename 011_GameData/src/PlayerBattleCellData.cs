@@ -1,7 +1,8 @@
 /*
  * Holds the battle map cells of the current level and relays battle results to listeners. A map
- * update replaces the cell list and pushes this object to the build-explore window if that window
- * is open. Success and reward messages are only forwarded to the events, which start as empty
+ * update replaces the cell list, raises eventBattleCellInfoUpdate (the ladder's floor screen waits on
+ * it) and pushes this object to the build-explore window if that window is open. Success and reward
+ * messages are only forwarded to the events, which start as empty
  * delegates so they can be invoked with no subscribers.
  */
 using System.Collections.Generic;
@@ -58,6 +59,7 @@ public class PlayerBattleCellData
 		mapType = res.mapType;
 		isTowerSuccess = res.isTowerSuccess;
 		currentBuildingId = (int)res.currentBuildingId;
+		eventBattleCellInfoUpdate(this);
 		UI_BuildExplore mUIBuildExplore = UIWindowMgr.GetUIWindow<UI_BuildExplore>();
 		if (mUIBuildExplore != null)
 		mUIBuildExplore.UpdatePlayerBattleCellData(this);

@@ -9,7 +9,10 @@
 // g_arena_reward row can then be claimed once; each challenge is logged and can be played back. The world map's ports are the g_sea rows. A role has stages open (g_building:
 // 101 and 201 in progress, the elite 301, 102 cleared and so sweepable); a stage's map is a path from
 // its start through a fight with its monster (or boss), its chest and task cells (if it has them) to
-// its end, entering it costs its energy, and its end chest and a sweep's hold the stage's item. Its base
+// its end, entering it costs its energy, and its end chest and a sweep's hold the stage's item.
+// The towers (g_tower, their floors g_tower_maps) take one of three tries a day a climb; a floor's
+// chest holds an attack buff, its end leads to the next floor; a tower opens once the one it names
+// is climbed. The ladder's floors are g_arena_tower rows, each one's map a g_building's. Its base
 // attributes are pushed with the game data (the VIP state the stage dialog reads comes with
 // PayShop's push). Synthesising a spell the role lacks gives it at level 1 rank 1; advancing raises
 // its level, upgrading its rank.
@@ -21,7 +24,7 @@ namespace GameServerStandIn
 {
     public sealed class Battles
     {
-        const int FreeChallenges = 5, Stage = 101, ClearedStage = 102, NotAllowed = 10001;
+        const int FreeChallenges = 5, TowerTries = 3, Stage = 101, ClearedStage = 102, NotAllowed = 10001;
 
         /// <summary>Each role's arena rank (a new role starts at 11).</summary>
         readonly Dictionary<long, int> ranks = new Dictionary<long, int>();
@@ -37,6 +40,8 @@ namespace GameServerStandIn
         readonly HashSet<long> cellChests = new HashSet<long>();
         /// <summary>Each role's arena challenges today, and the rank whose reward it may claim.</summary>
         readonly Dictionary<long, int> arenaFights = new Dictionary<long, int>(), arenaRewards = new Dictionary<long, int>();
+        /// <summary>Each role's tower and ladder climbs.</summary>
+        readonly Dictionary<long, Climb> climbs = new Dictionary<long, Climb>();
         /// <summary>Each role's spells: id -> (level, rank).</summary>
         readonly Dictionary<long, Dictionary<int, int[]>> spells = new Dictionary<long, Dictionary<int, int[]>>();
 
@@ -58,47 +63,126 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.BATTLE_LEVEL_MAP_REQ:
                     {
-                        // A stage's map: its start, its fight and its end; entering it costs the
-                        // stage's energy (a stage the role has not opened is refused).
+                        // A stage's map (mapType 0), entered for the stage's energy (a stage the role
+                        // has not opened is refused); mapType 1: the map of the role's floor of a
+                        // tower (buildingId a g_tower id; a new climb takes one of the day's tries,
+                        // the next floor comes once one is cleared) or of a ladder floor (a
+                        // g_arena_tower id; its map is that of the g_building its exploreGroup names).
                         var req = (C2GS_BattleLevelMap_Req)Codec.Deserialize(typeof(C2GS_BattleLevelMap_Req), body);
-                        var res = new GS2C_BattleLevelMap_Res { errorCode = Codec.Success, mapType = req.mapType, currentBuildingId = req.buildingId };
-                        g_building stage = Tables.Rows<g_building>().Find(b => b.buildId == req.buildingId);
-                        if (stage == null || !Stages(account).ContainsKey(stage.buildId) || !RoleState.Spend(account.Role, 0, 0, stage.consumeEnergy))
+                        var res = new GS2C_BattleLevelMap_Res { errorCode = Codec.Success, mapType = req.mapType };
+                        Climb climb = Climbing(account);
+                        g_tower tower = req.mapType == 1 ? Tables.Rows<g_tower>().Find(t => t.TowerId == req.buildingId) : null;
+                        g_arena_tower ladder = req.mapType == 1 && tower == null ? Tables.Rows<g_arena_tower>().Find(t => t.towerId == req.buildingId) : null;
+                        g_building stage = null;
+                        if (tower != null)
                         {
-                            c.Send(opcode, new GS2C_BattleLevelMap_Res { errorCode = NotAllowed, mapType = req.mapType });
-                            return true;
+                            if (climb.Tower != tower.TowerId && climb.Tries < TowerTries && TowerOpen(climb, tower))
+                            {
+                                climb.Tower = tower.TowerId;
+                                climb.Floor = 1;
+                                climb.Tries++;
+                            }
+                            g_tower_maps floor = Tables.Rows<g_tower_maps>().Find(m => m.TowerId == climb.Tower && m.floor == climb.Floor);
+                            res.isTowerSuccess = climb.Tower == tower.TowerId && floor == null;
+                            if (res.isTowerSuccess)
+                                climb.Tower = 0;
+                            stage = climb.Tower == tower.TowerId && floor != null ? Tables.Rows<g_building>().Find(x => x.buildId == floor.buildingId) : null;
+                            if (stage == null && !res.isTowerSuccess)
+                                res.errorCode = NotAllowed;
                         }
-                        RoleState.PushRole(c, account);
-                        chests[account.Id] = new[] { stage.buildId, 1 };
-                        // A path from the start: the fight (monster or boss), the stage's chest, its
-                        // task cell (a g_maps_buffer_cell of its group), the end.
-                        bool boss = stage.bossGroupId > 0;
-                        g_maps_buffer_cell task = Tables.Rows<g_maps_buffer_cell>().Find(t => t.bufferCellId == stage.bufferCellId);
-                        res.battleCellInfo.Add(new BattleCellInfo { isFirstCell = true, type = -1 });
-                        res.battleCellInfo.Add(new BattleCellInfo { type = boss ? 4 : 2, id = boss ? stage.bossGroupId : stage.monsterGroupId });
-                        if (stage.exploreChestRewardId > 0)
-                            res.battleCellInfo.Add(new BattleCellInfo { type = 3, id = stage.exploreChestRewardId });
-                        if (task != null)
-                            res.battleCellInfo.Add(new BattleCellInfo { type = 8, id = task.Id });
-                        res.battleCellInfo.Add(new BattleCellInfo { isLastCell = true, type = 0 });
-                        for (int i = 0; i < res.battleCellInfo.Count; i++)
+                        else if (ladder != null)
+                            stage = Tables.Rows<g_building>().Find(x => x.buildId == ladder.exploreGroup);
+                        else
                         {
-                            res.battleCellInfo[i].cellNum = i + 1;
-                            if (i + 1 < res.battleCellInfo.Count)
-                                res.battleCellInfo[i].nextPositions.Add(i + 2);
+                            stage = Tables.Rows<g_building>().Find(x => x.buildId == req.buildingId);
+                            if (stage == null || !Stages(account).ContainsKey(stage.buildId) || !RoleState.Spend(account.Role, 0, 0, stage.consumeEnergy))
+                                res.errorCode = NotAllowed;
+                            else
+                            {
+                                RoleState.PushRole(c, account);
+                                chests[account.Id] = new[] { stage.buildId, 1 };
+                            }
+                        }
+                        if (res.errorCode == Codec.Success && stage != null)
+                        {
+                            res.currentBuildingId = stage.buildId;
+                            Cells(res, stage);
+                            if (stage.exploreChestRewardId > 0)
+                                cellChests.Add(account.Id);
                         }
                         c.Send(opcode, res);
                         return true;
                     }
                     case PacketOpcode.BATTLE_LEVEL_SUCCESS_REQ:
                     {
-                        // The stage's end reached: it is cleared (its map 0), which opens its sweep.
+                        // A map's end reached: a stage is cleared (its map 0), which opens its sweep;
+                        // a tower floor climbed (the next one follows); a ladder floor climbed, for
+                        // its g_arena_tower towerScore.
                         var req = (C2GS_Battle_Level_Success_Req)Codec.Deserialize(typeof(C2GS_Battle_Level_Success_Req), body);
-                        bool open = Stages(account).ContainsKey(req.buildingId);
-                        if (open)
+                        Climb climb = Climbing(account);
+                        g_tower_maps floor = climb.Tower > 0 ? Tables.Rows<g_tower_maps>().Find(m => m.TowerId == climb.Tower && m.floor == climb.Floor) : null;
+                        g_arena_tower ladder = req.mapType == 1 ? Tables.Rows<g_arena_tower>().Find(t => t.towerId == req.buildingId) : null;
+                        bool towerFloor = req.mapType == 1 && floor != null && floor.buildingId == req.buildingId, ladderFloor = ladder != null && climb.Ladder == ladder.towerId;
+                        bool open = req.mapType == 0 ? Stages(account).ContainsKey(req.buildingId) : towerFloor || ladderFloor;
+                        var res = new GS2C_Battle_Level_Success_Res { errorCode = open ? Codec.Success : NotAllowed, buildingId = req.buildingId, mapId = req.mapId, mapType = req.mapType };
+                        if (open && req.mapType == 0)
                             Stages(account)[req.buildingId] = 0;
-                        c.Send(opcode, new GS2C_Battle_Level_Success_Res { errorCode = open ? Codec.Success : NotAllowed, buildingId = req.buildingId, mapId = req.mapId, mapType = req.mapType });
-                        Positions(c, account);
+                        else if (towerFloor)
+                        {
+                            int best;
+                            climb.MaxFloor.TryGetValue(climb.Tower, out best);
+                            climb.MaxFloor[climb.Tower] = Math.Max(best, climb.Floor++);
+                        }
+                        else if (ladderFloor)
+                        {
+                            climb.TowerScore += ladder.towerScore;
+                            climb.Ladder++;
+                            res.nextBuilding = climb.Ladder;
+                        }
+                        c.Send(opcode, res);
+                        if (req.mapType == 0)
+                            Positions(c, account);
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_Tower_BaseInfo_Req:
+                    {
+                        // The towers: open when the one UnlockTower names has been climbed to its top.
+                        Climb climb = Climbing(account);
+                        g_tower_maps floor = Tables.Rows<g_tower_maps>().Find(m => m.TowerId == climb.Tower && m.floor == climb.Floor);
+                        var res = new GS2C_Tower_BaseInfo_Res { errorCode = Codec.Success, towerId = climb.Tower, currentBuildingId = floor != null ? floor.buildingId : 0, leaveChanllegeTime = TowerTries - climb.Tries };
+                        foreach (g_tower t in Tables.Rows<g_tower>())
+                        {
+                            int best;
+                            climb.MaxFloor.TryGetValue(t.TowerId, out best);
+                            res.towersState.Add(new GS2C_Tower_BaseInfo_Res.Towers_State { towerId = t.TowerId, maxFloor = best, isOpen = TowerOpen(climb, t) });
+                        }
+                        c.Send(opcode, res);
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_Tower_Buff_Req:
+                    {
+                        c.Send(opcode, new GS2C_Tower_Buff_Res { errorCode = Codec.Success, addAttack = Climbing(account).Attack });
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_Tower_Exit_Req:
+                    {
+                        // The climb given up: its floor and buffs are lost.
+                        Climb climb = Climbing(account);
+                        climb.Tower = climb.Floor = climb.Attack = 0;
+                        c.Send(opcode, new GS2C_Tower_Exit_Res { errorCode = Codec.Success });
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_ARENA_TOWER_BASEINFO_RES:
+                    {
+                        // The ladder: the role's arena rank, its score and the floor it is on.
+                        Climb climb = Climbing(account);
+                        c.Send(opcode, new GS2C_Arena_Tower_BaseInfo_Res { errorCode = Codec.Success, roleRank = Rank(account), nowTowerScore = climb.TowerScore, towerId = climb.Ladder, remainTime = 3600000 });
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_ARENA_TOWER_EXIT_REQ:
+                    {
+                        Climbing(account).Ladder = 1;
+                        c.Send(opcode, new GS2C_Arena_Tower_Exit_Res { errorCode = Codec.Success });
                         return true;
                     }
                     case PacketOpcode.COMBINES_MAGIC_REQ:
@@ -136,6 +220,12 @@ namespace GameServerStandIn
                         }
                         if (req.chestType == 5)
                             chests.Remove(account.Id);
+                        else if (req.chestType == 0 && stage != null && stage.isTower == 1 && stage.exploreChestRewardId == req.count && cellChests.Remove(account.Id))
+                        {
+                            // A tower floor's chest: an attack buff (reward type 201) of its bufferNumMin percent.
+                            res.chestReward.Add(new GS2C_Chest_Open_Res.ChestReward { rewardType = 201, rewardItem = 201, rewardCount = stage.bufferNumMin });
+                            Climbing(account).Attack += stage.bufferNumMin;
+                        }
                         else if (req.chestType == 0 && stage != null && stage.exploreChestRewardId == req.count && cellChests.Remove(account.Id))
                         {
                             // A chest cell of the stage's map: its chest item.
@@ -336,6 +426,50 @@ namespace GameServerStandIn
             g_role_rank_feat feat = Feat(r.Level);
             var attributes = new GS2C_Magic_Attribute_Info_Res.Magic_Attritube { att = feat.Attack, spe = feat.Speed, hp = feat.HPMax, mp = feat.MPMax };
             c.Send((int)PacketOpcode.MAGIC_ATTRIBUTE_RES, new GS2C_Magic_Attribute_Info_Res { errorCode = Codec.Success, type = 1, Attribute = attributes });
+        }
+
+        /// <summary>A map's cells, a path from the start: the building's fight (monster or boss), its chest,
+        /// its task cell (a g_maps_buffer_cell of its group), the end.</summary>
+        static void Cells(GS2C_BattleLevelMap_Res res, g_building stage)
+        {
+            bool boss = stage.bossGroupId > 0;
+            g_maps_buffer_cell task = Tables.Rows<g_maps_buffer_cell>().Find(t => t.bufferCellId == stage.bufferCellId);
+            res.battleCellInfo.Add(new BattleCellInfo { isFirstCell = true, type = 0 });
+            res.battleCellInfo.Add(new BattleCellInfo { type = boss ? 4 : 2, id = boss ? stage.bossGroupId : stage.monsterGroupId });
+            if (stage.exploreChestRewardId > 0)
+                res.battleCellInfo.Add(new BattleCellInfo { type = 3, id = stage.exploreChestRewardId });
+            if (task != null)
+                res.battleCellInfo.Add(new BattleCellInfo { type = 8, id = task.Id });
+            res.battleCellInfo.Add(new BattleCellInfo { isLastCell = true, type = 0 });
+            for (int i = 0; i < res.battleCellInfo.Count; i++)
+            {
+                res.battleCellInfo[i].cellNum = i + 1;
+                if (i + 1 < res.battleCellInfo.Count)
+                    res.battleCellInfo[i].nextPositions.Add(i + 2);
+            }
+        }
+
+        /// <summary>A role's climbs: the tower it is in and on which floor, the day's tries, each tower's
+        /// best floor, the attack buff gathered; the ladder floor it is on and its tower score.</summary>
+        sealed class Climb
+        {
+            public int Tower, Floor, Tries, Attack, Ladder = 1, TowerScore;
+            public readonly Dictionary<int, int> MaxFloor = new Dictionary<int, int>();
+        }
+
+        Climb Climbing(Account account)
+        {
+            Climb climb;
+            if (!climbs.TryGetValue(account.Id, out climb))
+                climbs[account.Id] = climb = new Climb();
+            return climb;
+        }
+
+        static bool TowerOpen(Climb climb, g_tower tower)
+        {
+            int before;
+            g_tower first = Tables.Rows<g_tower>().Find(t => t.TowerId.ToString() == tower.UnlockTower);
+            return first == null || climb.MaxFloor.TryGetValue(first.TowerId, out before) && before >= first.TowerFloor;
         }
 
         /// <summary>The arena rival at a rank: one of the g_battle_npc rows of NPCType 2, in turn.</summary>

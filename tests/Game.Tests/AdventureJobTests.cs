@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using static Game.Tests.GameFixture;
 
@@ -269,5 +270,97 @@ public class AdventureJobTests
         home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1].OnclickGoTo();   // the arena's (g_task_daily 8)
         Assert.NotNull(Open<UI_Arena>());
         Close<UI_Arena>();
+    }
+
+    static BuildExploreCell Cell(UI_LadderBattle ladder, int n) =>
+        ladder.wht.nodeParent.GetComponentsInChildren<BuildExploreCell>().FirstOrDefault(c => c.cellNum == n && c.visible);
+
+    /// <summary>The fight on a map's cell 2, played to its end (won) and left.</summary>
+    static void WinFight(BuildExploreCell cell)
+    {
+        cell.btn.onClick.Invoke();
+        string log = Until(() => Open<UI_BattleNew>() != null);
+        UI_Battle_Detail battle = Open<UI_BattleNew>()?.battleDetail;
+        Assert.True(battle != null, log);
+        battle.RelultPanel.gameObject.SetActive(false);
+        while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
+        log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
+        Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
+        Open<UI_BattleNew>().OnQuit();
+    }
+
+    /// <summary>The result box's close, once it has opened.</summary>
+    static void CloseResult(ResultBox result)
+    {
+        GameFixture.Frames(30);
+        result.block.onClick.Invoke();
+        GameFixture.Frames(30);
+    }
+
+    /// <summary>The tower from its activity tile: three tries a day; the Bell Tower is locked until the
+    /// Clock Tower is climbed. The Clock Tower's first floor: its fight, its chest's attack buff (the
+    /// buff panel shows it), its end; the next floor follows. The ladder from home's button: its
+    /// floor's map is drawn, its fight won and its end reached, which moves the ladder a floor up.</summary>
+    [Fact]
+    public void TowerAndLadderFloorsAreClimbed()
+    {
+        UI_Dormitory home = game.AtHome();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityTower/StartBtn");
+        UI_Tower tower = Open<UI_Tower>();
+        string log = Until(() => tower.TextLeaveTimes.text == "3/3");
+        Assert.True(tower.TextLeaveTimes.text == "3/3", log);
+        Toggle[] towers = tower.TowerGroup.GetComponentsInChildren<Toggle>();
+        towers[1].isOn = true;   // the Bell Tower
+        tower.ButtonEnter.onClick.Invoke();
+        Assert.Equal("91500035", UIWindowMgr._inst.Tips.ErrorTips.content.text);
+        towers[0].isOn = true;
+        Assert.Equal("0/2", tower.TextMaxFloor.text);
+        tower.ButtonEnter.onClick.Invoke();
+        log = Until(() => Open<UI_BuildExplore>() != null && Cell(Open<UI_BuildExplore>(), 2) != null);
+        UI_BuildExplore explore = Open<UI_BuildExplore>();
+        Assert.True(explore != null && Cell(explore, 2) != null, log);
+        Assert.Equal(Localization.findLocText("91500036"), Localization.findLocText(explore.BuildName.text));
+
+        WinFight(Cell(explore, 2));
+        Cell(explore, 3).btn.onClick.Invoke();   // the chest: an attack buff
+        GameFixture.Frames(60);
+        explore.OnOpenBufferInfo();
+        log = Until(() => explore.towerBuffInfo.TextAttack.text == "+10");
+        Assert.True(explore.towerBuffInfo.TextAttack.text == "+10", log);
+        ResultBox result = UIWindowMgr._inst.ResultBox;
+        result.gameObject.SetActive(false);
+        Cell(explore, 4).btn.onClick.Invoke();
+        log = Until(() => result.gameObject.activeSelf);
+        Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
+        CloseResult(result);
+        log = Until(() => explore.BuildName.text == "91500037");
+        Assert.True(explore.BuildName.text == "91500037", log);   // floor 2
+        explore.buttonExit.onClick.Invoke();
+        UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
+        log = Until(() => Open<UI_Tower>() != null && tower.TextMaxFloor.text == "1/2");
+        Assert.True(tower.TextMaxFloor.text == "1/2" && tower.TextLeaveTimes.text == "2/2", log);   // a try taken
+        Close<UI_Tower>();
+
+        home.buttonLadder.onClick.Invoke();
+        UI_Ladder ladder = Open<UI_Ladder>();
+        log = Until(() => ladder.TextFloor.text == "1/2");
+        Assert.True(ladder.TextFloor.text == "1/2", log);
+        ladder.ButtonStart.onClick.Invoke();
+        log = Until(() => Open<UI_LadderBattle>() != null && Cell(Open<UI_LadderBattle>(), 2) != null);
+        UI_LadderBattle floor = Open<UI_LadderBattle>();
+        Assert.True(floor != null && Cell(floor, 2) != null, log);
+        Assert.False(UIWindowMgr._inst.Waiting.activeSelf);
+        WinFight(Cell(floor, 2));
+        result.gameObject.SetActive(false);
+        Cell(floor, 3).btn.onClick.Invoke();
+        log = Until(() => result.gameObject.activeSelf);
+        Assert.True(result.gameObject.activeSelf && result.gameObjectFloorEnd.activeSelf, log);
+        CloseResult(result);
+        floor.buttonReturn.onClick.Invoke();
+        UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
+        log = Until(() => Open<UI_Ladder>() != null && ladder.TextFloor.text == "2/2");
+        Assert.True(ladder.TextFloor.text == "2/2", log);
+        Close<UI_LadderBattle>();
+        Close<UI_Ladder>();
     }
 }

@@ -80,25 +80,6 @@ public class BattleMagicJobTests
         Close<UI_Magic>();
     }
 
-    /// <summary>The ladder from the home's button and the tower from its activity tile: each screen shows the
-    /// state the server answers with (no rank, floor 1 of the ladder; no tries left in the tower).</summary>
-    [Fact]
-    public void LadderAndTowerShowTheServersState()
-    {
-        UI_Dormitory home = game.AtHome();
-        home.buttonLadder.onClick.Invoke();
-        string log = Until(() => Open<UI_Ladder>() != null && Open<UI_Ladder>().TextRank.text == "0");
-        UI_Ladder ladder = Open<UI_Ladder>();
-        Assert.True(ladder != null && ladder.TextRank.text == "0", log);
-        Assert.StartsWith("1/", ladder.TextFloor.text);
-        Close<UI_Ladder>();
-
-        UIWindowMgr.open<UI_Tower>(null, null);
-        log = Until(() => Open<UI_Tower>() != null && Open<UI_Tower>().TextLeaveTimes.text == "0/0");
-        Assert.True(Open<UI_Tower>()?.TextLeaveTimes.text == "0/0", log);
-        Close<UI_Tower>();
-    }
-
     /// <summary>The dark seed activity asks the server for the seeds; its answer opens the screen.</summary>
     [Fact]
     public void DarkSeedOpensOnTheServersAnswer()
