@@ -24,3 +24,5 @@ INSERT INTO `g_error_code` VALUES ('30002','You do not hold this card.','You do 
 INSERT INTO `g_error_code` VALUES ('30003','Today''s card reward has already been taken.','Today''s card reward has already been taken.');
 INSERT INTO `g_error_code` VALUES ('1076','This gift code is not valid.','This gift code is not valid.');
 INSERT INTO `g_error_code` VALUES ('1077','This gift code has already been used.','This gift code has already been used.');
+INSERT INTO `g_error_code` VALUES ('73106','Your attributes are too low for the next rank.','Your attributes are too low for the next rank.');
+INSERT INTO `g_error_code` VALUES ('73107','This spell is at its highest rank.','This spell is at its highest rank.');

@@ -6,8 +6,7 @@
 // can be played back. A role has one stage open, building 101 (map 1) of the g_building table, whose
 // map is a start, a fight with monster 1001 of g_battle_npc and an end, and one cleared (102, which
 // can be swept); its base attributes are pushed with the game data (the VIP state the stage dialog
-// reads comes with PayShop's push). Synthesising a spell the role lacks gives it at level 1 rank
-// 1; advancing raises its level, upgrading its rank.
+// reads comes with PayShop's push).
 using System;
 using System.Collections.Generic;
 using rennotia;
@@ -22,8 +21,6 @@ namespace GameServerStandIn
         readonly Dictionary<long, int> ranks = new Dictionary<long, int>();
         /// <summary>Each role's arena challenges, the latest first, with their fights.</summary>
         readonly Dictionary<long, List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>> logs = new Dictionary<long, List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>>();
-        /// <summary>Each role's spells: id -> (level, rank).</summary>
-        readonly Dictionary<long, Dictionary<int, int[]>> spells = new Dictionary<long, Dictionary<int, int[]>>();
 
         /// <summary>Answers the fight and arena requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -44,24 +41,6 @@ namespace GameServerStandIn
                         res.battleCellInfo[0].nextPositions.Add(2);
                         res.battleCellInfo[1].nextPositions.Add(3);
                         c.Send(opcode, res);
-                        return true;
-                    }
-                    case PacketOpcode.COMBINES_MAGIC_REQ:
-                    {
-                        var req = (C2GS_Combines_Magic_Req)Codec.Deserialize(typeof(C2GS_Combines_Magic_Req), body);
-                        Dictionary<int, int[]> own;
-                        if (!spells.TryGetValue(account.Id, out own))
-                            spells[account.Id] = own = new Dictionary<int, int[]>();
-                        int[] spell;
-                        bool has = own.TryGetValue(req.magicId, out spell);
-                        if (req.reqType == 1 && !has)
-                            own[req.magicId] = spell = new[] { 1, 1 };
-                        else if (has && (req.reqType == 2 || req.reqType == 3))
-                            spell[req.reqType == 2 ? 0 : 1]++;
-                        else
-                            spell = null;
-                        c.Send(opcode, spell == null ? new GS2C_Combines_Magic_Res { errorCode = NotAllowed, magicId = req.magicId, reqType = req.reqType }
-                            : new GS2C_Combines_Magic_Res { errorCode = Codec.Success, magicId = req.magicId, magicLv = spell[0], magicRank = spell[1], reqType = req.reqType });
                         return true;
                     }
                     case PacketOpcode.CHEST_OPEN_REQ:

@@ -17,6 +17,7 @@ namespace GameServerStandIn
         readonly Home home = new Home();
         readonly Welfare welfare = new Welfare();
         readonly Shops shops = new Shops();
+        readonly Magic magic = new Magic();
 
         public GameServer(Accounts accounts)
         {
@@ -152,6 +153,7 @@ namespace GameServerStandIn
                             c.Send((int)PacketOpcode.ROOM_INFO_RES, rooms);
                             c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls(account));
                             RoleState.PushBag(c, account.Role);
+                            magic.Push(c, account);
                             Battles.Loaded(c);
                             PayShop.Push(c);
                             welfare.Loaded(c, account);
@@ -176,6 +178,7 @@ namespace GameServerStandIn
                             && !battles.Answer(c, account, opcode, body)
                             && !shops.Answer(c, account, opcode, body)
                             && !Items.Answer(c, account, opcode, body)
+                            && !magic.Answer(c, account, opcode, body)
                             && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;

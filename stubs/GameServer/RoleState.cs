@@ -40,7 +40,7 @@ namespace GameServerStandIn
             Give(r, 13001, 2);
             Give(r, 15001, 2);
             // The bag's and magic's jobs: a gift pack, a recipe with its materials, spell stones.
-            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 22001, 22001, 22002, 22002, 22003, 22003 })
+            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 12200401, 12200401, 12200301, 12200301, 12200501, 12200501 })
                 Give(r, itemId, 1);
         }
 
