@@ -26,3 +26,4 @@ INSERT INTO `g_error_code` VALUES ('1076','This gift code is not valid.','This g
 INSERT INTO `g_error_code` VALUES ('1077','This gift code has already been used.','This gift code has already been used.');
 INSERT INTO `g_error_code` VALUES ('73106','Your attributes are too low for the next rank.','Your attributes are too low for the next rank.');
 INSERT INTO `g_error_code` VALUES ('73107','This spell is at its highest rank.','This spell is at its highest rank.');
+INSERT INTO `g_error_code` VALUES ('72107','The seed does not meet the evolve conditions.','The seed does not meet the evolve conditions.');

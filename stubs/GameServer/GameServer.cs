@@ -18,6 +18,7 @@ namespace GameServerStandIn
         readonly Welfare welfare = new Welfare();
         readonly Shops shops = new Shops();
         readonly Magic magic = new Magic();
+        readonly DarkSeeds darkSeeds = new DarkSeeds();
 
         public GameServer(Accounts accounts)
         {
@@ -179,6 +180,7 @@ namespace GameServerStandIn
                             && !shops.Answer(c, account, opcode, body)
                             && !Items.Answer(c, account, opcode, body)
                             && !magic.Answer(c, account, opcode, body)
+                            && !darkSeeds.Answer(c, account, opcode, body)
                             && !Career.Answer(c, opcode))
                             Generic.Answer(c, opcode, body);
                         break;

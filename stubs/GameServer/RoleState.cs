@@ -39,8 +39,8 @@ namespace GameServerStandIn
             r.Level = 1;
             Give(r, 13001, 2);
             Give(r, 15001, 2);
-            // The bag's and magic's jobs: a gift pack, a recipe with its materials, spell stones.
-            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 12200401, 12200401, 12200301, 12200301, 12200501, 12200501 })
+            // The bag's, magic's and dark seed's jobs: a gift pack, recipes with materials, spell stones, seed food, a crystal.
+            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 12200401, 12200401, 12200301, 12200301, 12200501, 12200501, 15101, 15101, 15102, 21002 })
                 Give(r, itemId, 1);
         }
 

@@ -159,4 +159,24 @@ public class ItemsMagicShopJobTests
         Assert.False(magic.MemoryPanel.isMustSave);
         Close<UI_Magic>();
     }
+
+    [Fact]
+    public void DarkSeedGrowsOnTwoSeedFoodsAndEvolvesOnceItMayNotBefore()
+    {
+        game.AtHome();
+        const string Seed = Windows + "/UI_DarkSeed", AddExp = Seed + "/MDarkSeedAddExp", Choice = AddExp + "/MDarkSeedChoice";
+        string log = Run("click " + Home + "/ButtonActivity/Btn", "click " + Home + "/ActivityGrid/ActivityDarkSeed/StartBtn", "call " + Seed + " OnClickUpgradeBtn");
+        Assert.Contains("tip: The seed does not meet the evolve conditions.", log);
+
+        // Two seed foods of 60 exp reach level 2, the rarity's highest; more food is refused there.
+        log = Run("call " + Seed + " ShowDarkSeedAddExp", "call " + AddExp + " OnClickAddExp", "call " + Choice + " OnClickMaxBtn", "call " + Choice + " OnClickOkBtn");
+        Assert.True(Open<UI_DarkSeed>().CurrentLevel.text == "Lv.2/2" && Has(15101) == 0, log);
+        log = Run("call " + AddExp + " OnClickAddExp");
+        Assert.Contains("tip: The seed is at its highest level.", log);
+
+        log = Run("call " + AddExp + " OnClickBack", "call " + Seed + " OnClickUpgradeBtn");
+        Assert.Contains("tip: Seed of light has evolved!", log);
+        Assert.True(Open<UI_DarkSeed>().CurrentLevel.text == "Lv.2/4" && Has(21002) == 0, log);
+        Close<UI_DarkSeed>();
+    }
 }
