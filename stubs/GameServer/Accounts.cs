@@ -26,8 +26,14 @@ namespace GameServerStandIn
         public int Diamond { get; set; }
         public int Energy { get; set; }
         public int MaxEnergy { get; set; }
+        /// <summary>Vigour, which study spends.</summary>
+        public int Essence { get; set; }
         public List<BagSlot> Bag { get; set; } = new List<BagSlot>();
         public long LastItemGuid { get; set; }
+        /// <summary>Tutorial guide id -> its step (stubs/GameServer/Beginners.cs).</summary>
+        public Dictionary<int, int> Beginners { get; set; } = new Dictionary<int, int>();
+        /// <summary>The role's girl (stubs/GameServer/Girls.cs).</summary>
+        public GirlState Girl { get; set; }
     }
 
     public sealed class Account
@@ -73,6 +79,12 @@ namespace GameServerStandIn
         {
             lock (accounts)
                 return accounts.FirstOrDefault(a => a.Id == id);
+        }
+
+        public List<Account> All()
+        {
+            lock (accounts)
+                return accounts.ToList();
         }
 
         /// <summary>Null when the name is taken.</summary>

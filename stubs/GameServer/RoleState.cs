@@ -36,9 +36,13 @@ namespace GameServerStandIn
             r.Money = 5000;
             r.Diamond = 150;
             r.Energy = r.MaxEnergy = 60;
+            r.Essence = 50;
             r.Level = 1;
             Give(r, 13001, 2);
             Give(r, 15001, 2);
+            // The girl's gifts and flowers (stubs/GameServer/Girls.cs).
+            Give(r, 13002, 2);
+            Give(r, 13201, 2);
             // The bag's, magic's and dark seed's jobs: a gift pack, recipes with materials, spell stones, seed food, a crystal.
             foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 12200401, 12200401, 12200301, 12200301, 12200501, 12200501, 15101, 15101, 15102, 21002 })
                 Give(r, itemId, 1);
@@ -46,7 +50,7 @@ namespace GameServerStandIn
 
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
         {
-            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy };
+            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy, roleEssence = r.Essence };
         }
 
         /// <summary>Takes the amounts from the role if it has them all; false (nothing taken) otherwise.</summary>
@@ -82,7 +86,7 @@ namespace GameServerStandIn
                     cyUserId = string.Empty,
                 },
                 playerRoleWealth = Wealth(r),
-                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = Math.Max(r.Level, 1), generalExp = r.Exp },
+                playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = Math.Max(r.Level, 1), generalExp = r.Exp, nextLevelExp = Tables.Rows<g_role_rank_feat>().Where(f => f.Role_Rank == Math.Max(r.Level, 1)).Select(f => f.Feat).FirstOrDefault() },
                 playerRoleVip = new Player_Role.Player_Role_Vip(),
                 playerRoleRank = new Player_Role.Player_Role_Rank(),
             };
