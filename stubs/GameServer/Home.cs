@@ -1,19 +1,111 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. This file: home. The activity list is
-// every row of the client's g_activity table, open, each on the tile slot its Sort_ID gives.
+// every row of the client's g_activity table, open, each on the tile slot its Sort_ID gives. The
+// role's apartments (g_room: apartment, room level, the girl living there) start with the first
+// apartment and the role's girl in it; apartments are bought and upgraded for the g_room row's
+// money or diamonds, moved to, and a girl is invited into one with an invitation (item 15002).
+// A girl with no interaction done today can be touched once: the interaction hands her first
+// g_task row to the client. The phone holds the role's messages (tasks, first unread: task 1301);
+// accepting one marks it read. Each apartment has a flower pot: a seed (g_room_flowerpot) planted
+// from the seed bag grows for its Grow_Time (seconds), plant food (11701001 half an hour, 11701002
+// all of it) hurries it, a bloom is picked for the seed's reward up to Max_Pick_Count times, and a
+// pot is cleared for the next seed.
+using System.Collections.Generic;
 using System.Linq;
 using rennotia;
 
 namespace GameServerStandIn
 {
+    /// <summary>One apartment a role owns: its g_room Apartment_ID, Room_ID (level) and the girl living there (a role girl id, 0 for none).</summary>
+    public sealed class RoomState
+    {
+        public int ApartmentId { get; set; }
+        public int Level { get; set; }
+        public long GirlId { get; set; }
+        public bool Interacted { get; set; }
+        /// <summary>The pot: the seed growing (0 none), when it blooms (Unix ms), blooms picked.</summary>
+        public int SeedId { get; set; }
+        public long BloomsAt { get; set; }
+        public int Picked { get; set; }
+    }
+
+    /// <summary>A role's home (saved with the role).</summary>
+    public sealed class HomeState
+    {
+        public List<RoomState> Rooms { get; set; } = new List<RoomState>();
+        /// <summary>The phone's messages: task id, read (TipsType 0) or not (1).</summary>
+        public Dictionary<int, int> Tips { get; set; } = new Dictionary<int, int> { { Home.PhoneTask, 1 } };
+    }
+
     public sealed class Home
     {
+        /// <summary>The role's one girl (GameServer's girl push).</summary>
+        public const long RoleGirl = 1;
+        public const int Invitation = 15002, PhoneTask = 1301;
+        const int NotFound = 10106, PlantFood = 11701001, FinePlantFood = 11701002;
+        const long Day = 24 * 3600 * 1000L;
+
+        public static HomeState Of(Role r)
+        {
+            lock (r)
+            {
+                if (r.Home == null)
+                {
+                    r.Home = new HomeState();
+                    r.Home.Rooms.Add(new RoomState { ApartmentId = r.RoomId, Level = 1, GirlId = RoleGirl });
+                }
+                return r.Home;
+            }
+        }
+
+        /// <summary>The role's apartments, the one a girl left too (the client merges them by apartment id).</summary>
+        public static void PushRooms(Connection c, Role r)
+        {
+            var res = new GS2C_Room_Info_Res { errorCode = Codec.Success };
+            foreach (RoomState room in Of(r).Rooms)
+                res.roleRoom.Add(new GS2C_Room_Info_Res.Role_Room { apartmentId = room.ApartmentId, roomId = room.Level, girlId = room.GirlId });
+            c.Send((int)PacketOpcode.ROOM_INFO_RES, res);
+        }
+
+        /// <summary>Which apartments' girls can be touched for an interaction.</summary>
+        public static void PushInteractions(Connection c, Role r)
+        {
+            var res = new GS2C_Apartment_Interact_Info_Res { errorCode = Codec.Success };
+            foreach (RoomState room in Of(r).Rooms.Where(o => o.GirlId > 0))
+                res.info.Add(new GS2C_Apartment_Interact_Info_Res.Interact_Info { ApartmentId = room.ApartmentId, isInteract = !room.Interacted });
+            c.Send((int)PacketOpcode.ROOM_INTERACTIVE_INFO_REQ, res);
+        }
+
+        /// <summary>All the phone's messages (type 0: the client replaces its list).</summary>
+        public static void PushTips(Connection c, Role r)
+        {
+            var res = new Player_Tips_Cg_Res { errorCode = Codec.Success, type = 0 };
+            foreach (KeyValuePair<int, int> tip in Of(r).Tips)
+                res.tipsCg.Add(new Player_Tips_Cg_Res.TipsCg { TipsId = tip.Key, TipsType = tip.Value });
+            c.Send((int)PacketOpcode.PLAYER_TIPS_CG_RES, res);
+        }
+
+        static long Now() { return System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
+
+        static long GrowLeft(RoomState room) { return room.SeedId > 0 ? System.Math.Max(0, room.BloomsAt - Now()) : 0; }
+
+        static g_room_flowerpot Seed(int seedId)
+        {
+            return Tables.Rows<g_room_flowerpot>().FirstOrDefault(o => o.Seed_ID == seedId);
+        }
+
+        static g_room Row(int apartmentId, int level)
+        {
+            return Tables.Rows<g_room>().FirstOrDefault(o => o.Apartment_ID == apartmentId && o.Room_ID == level);
+        }
+
         /// <summary>Answers the home requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
         {
             if (account == null || account.Role == null)
                 return false;
             Role r = account.Role;
+            HomeState home = Of(r);
             switch ((PacketOpcode)opcode)
             {
                 case PacketOpcode.ACTIVICY_LIST_REQ:
@@ -29,6 +121,165 @@ namespace GameServerStandIn
                     }));
                     c.Send(opcode, res);
                     return true;
+                }
+                case PacketOpcode.ROOM_SAVEROOMID_REQ:
+                {
+                    var req = (C2GS_Room_SaveRoomId_Req)Codec.Deserialize(typeof(C2GS_Room_SaveRoomId_Req), body);
+                    bool owned = home.Rooms.Any(o => o.ApartmentId == req.roomId);
+                    if (owned)
+                        r.RoomId = req.roomId;
+                    c.Send(opcode, new GS2C_Room_SaveRoomId_Res { errorCode = owned ? Codec.Success : NotFound, roomId = req.roomId });
+                    return true;
+                }
+                case PacketOpcode.C2GS_ROOM_BUY_REQ:
+                {
+                    // A new apartment or the next level of an owned one, paid as the client chose (1 money, 2 diamonds).
+                    var req = (C2GS_Room_Buy_Req)Codec.Deserialize(typeof(C2GS_Room_Buy_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId);
+                    g_room row = Row(req.apartmentId, req.roomId);
+                    int error = Codec.Success;
+                    if (row == null || room != null && room.Level >= req.roomId)
+                        error = NotFound;
+                    else if (!(req.costType == 1 ? RoleState.Spend(r, row.Cost_Money) : RoleState.Spend(r, 0, row.Cost_Ingot)))
+                        error = req.costType == 1 ? RoleState.NotEnoughMoney : RoleState.NotEnoughDiamonds;
+                    if (error == Codec.Success)
+                    {
+                        if (room == null)
+                            home.Rooms.Add(room = new RoomState { ApartmentId = req.apartmentId });
+                        room.Level = req.roomId;
+                        RoleState.PushRole(c, account);
+                        PushRooms(c, r);
+                    }
+                    c.Send(opcode, new GS2C_Room_Buy_Res { errorCode = error, apartmentId = req.apartmentId, roomId = req.roomId });
+                    return true;
+                }
+                case PacketOpcode.ROOM_INVITEORCHANGEGIRL_REQ:
+                {
+                    // The girl moves into the apartment (out of the one she lived in) for one invitation.
+                    var req = (C2GS_Room_InviteOrChangeGirl_Req)Codec.Deserialize(typeof(C2GS_Room_InviteOrChangeGirl_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId);
+                    int error = Codec.Success;
+                    Item_Pack taken = null;
+                    if (room == null || req.girlId != RoleGirl)
+                        error = NotFound;
+                    else if ((taken = RoleState.Take(r, Invitation, 1)) == null)
+                        error = RoleState.NotEnoughItems;
+                    if (error == Codec.Success)
+                    {
+                        foreach (RoomState o in home.Rooms.Where(o => o.GirlId == req.girlId))
+                            o.GirlId = 0;
+                        room.GirlId = req.girlId;
+                        RoleState.PushItems(c, new List<Item_Pack> { taken });
+                        PushRooms(c, r);
+                        PushInteractions(c, r);
+                    }
+                    c.Send(opcode, new GS2C_Room_InviteOrChangeGirl_Res { errorCode = error, apartmentId = req.apartmentId });
+                    return true;
+                }
+                case PacketOpcode.ROOM_INTERACTIVE_INFO_REQ:
+                    PushInteractions(c, r);
+                    return true;
+                case PacketOpcode.ROOM_INTERACTIVE_REQ:
+                {
+                    // The girl's first task (g_task by TaskGirlId) is the interaction's story; once a day.
+                    var req = (C2GS_Room_Interactive_Req)Codec.Deserialize(typeof(C2GS_Room_Interactive_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.GirlId > 0 && !o.Interacted);
+                    g_task task = Tables.Rows<g_task>().FirstOrDefault(t => t.TaskGirlId == req.girlId);
+                    if (room != null && task != null)
+                    {
+                        room.Interacted = true;
+                        PushInteractions(c, r);
+                    }
+                    c.Send(opcode, new GS2C_Room_Interactive_Res { errorCode = room != null && task != null ? Codec.Success : NotFound, taskId = task != null ? task.Task_ID : 0 });
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_LIST_REQ:
+                {
+                    var res = new GS2C_Flowerpot_List_Res { errorCode = Codec.Success };
+                    foreach (RoomState o in home.Rooms)
+                        res.pots.Add(new GS2C_Flowerpot_List_Res.Flowerpot { apartmentId = o.ApartmentId, seedId = o.SeedId, growLeftTime = GrowLeft(o), lifeLeftTime = o.SeedId > 0 ? Day : 0, nowPickCount = o.Picked });
+                    c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_PLANT_REQ:
+                {
+                    var req = (C2GS_Flowerpot_Plant_Req)Codec.Deserialize(typeof(C2GS_Flowerpot_Plant_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.SeedId <= 0);
+                    g_room_flowerpot seed = req.ItemPack != null && req.ItemPack.playerItem != null ? Seed(req.ItemPack.playerItem.playerItemBase.itemId) : null;
+                    Item_Pack taken = room != null && seed != null ? RoleState.Take(r, seed.Seed_ID, 1) : null;
+                    if (taken == null)
+                    {
+                        c.Send(opcode, new GS2C_Flowerpot_Plant_Res { errorCode = room == null || seed == null ? NotFound : RoleState.NotEnoughItems });
+                        return true;
+                    }
+                    room.SeedId = seed.Seed_ID;
+                    room.Picked = 0;
+                    room.BloomsAt = Now() + seed.Grow_Time * 1000L;
+                    RoleState.PushItems(c, new[] { taken });
+                    c.Send(opcode, new GS2C_Flowerpot_Plant_Res { errorCode = Codec.Success, apartmentId = room.ApartmentId, seedId = room.SeedId, growLeftTime = GrowLeft(room), lifeLeftTime = Day });
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_SPEEDUP_REQ:
+                {
+                    var req = (C2GS_Flowerpot_Speed_Up_Req)Codec.Deserialize(typeof(C2GS_Flowerpot_Speed_Up_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && GrowLeft(o) > 0);
+                    Item_Pack taken = room != null && (req.itemId == PlantFood || req.itemId == FinePlantFood) ? RoleState.Take(r, req.itemId, 1) : null;
+                    if (taken == null)
+                    {
+                        c.Send(opcode, new GS2C_Flowerpot_Speed_Up_Res { errorCode = room == null ? NotFound : RoleState.NotEnoughItems });
+                        return true;
+                    }
+                    room.BloomsAt = req.itemId == FinePlantFood ? Now() : room.BloomsAt - 1800 * 1000L;
+                    RoleState.PushItems(c, new[] { taken });
+                    c.Send(opcode, new GS2C_Flowerpot_Speed_Up_Res { errorCode = Codec.Success, apartmentId = room.ApartmentId, itemId = req.itemId, seedId = room.SeedId, growLeftTime = GrowLeft(room), lifeLeftTime = Day, nowPickCount = room.Picked });
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_PICK_REQ:
+                {
+                    var req = (C2GS_Flowerpot_Pick_Req)Codec.Deserialize(typeof(C2GS_Flowerpot_Pick_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.SeedId > 0 && GrowLeft(o) == 0);
+                    g_room_flowerpot seed = room != null ? Seed(room.SeedId) : null;
+                    if (seed == null || room.Picked >= seed.Max_Pick_Count)
+                    {
+                        c.Send(opcode, new GS2C_Flowerpot_Pick_Res { errorCode = NotFound });
+                        return true;
+                    }
+                    // The next bloom grows again while picks are left.
+                    room.Picked++;
+                    if (room.Picked < seed.Max_Pick_Count)
+                        room.BloomsAt = Now() + seed.Grow_Time * 1000L;
+                    RoleState.PushItems(c, new[] { RoleState.Give(r, seed.Reward_Item, seed.Reward_Item_Count) });
+                    c.Send(opcode, new GS2C_Flowerpot_Pick_Res { errorCode = Codec.Success, apartmentId = room.ApartmentId, rewardItem = seed.Reward_Item, rewardNum = seed.Reward_Item_Count, growLeftTime = GrowLeft(room), lifeLeftTime = Day });
+                    return true;
+                }
+                case PacketOpcode.FLOWERPOT_CLEAR_REQ:
+                {
+                    var req = (C2GS_Flowerpot_Clear_Req)Codec.Deserialize(typeof(C2GS_Flowerpot_Clear_Req), body);
+                    RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.SeedId > 0);
+                    int seedId = room != null ? room.SeedId : 0;
+                    if (room != null)
+                        room.SeedId = room.Picked = 0;
+                    c.Send(opcode, new GS2C_Flowerpot_Clear_Res { errorCode = room != null ? Codec.Success : NotFound, apartmentId = req.apartmentId, itemId = seedId });
+                    return true;
+                }
+                case PacketOpcode.POTTING_PUSH_REQ:
+                {
+                    // 0 no seed growing, 1 growing (time to the first bloom), 2 a bloom to pick or a pot to clear.
+                    var planted = home.Rooms.Where(o => o.SeedId > 0).ToList();
+                    int status = planted.Count == 0 ? 0 : planted.Any(o => GrowLeft(o) == 0) ? 2 : 1;
+                    c.Send(opcode, new GS2C_Potting_Push_Res { errorCode = Codec.Success, flowerStatus = status, remainingTime = status == 1 ? planted.Min(o => GrowLeft(o)) : 0 });
+                    return true;
+                }
+                case PacketOpcode.C2GS_TASK_ACCEPT_REQ:
+                {
+                    // A phone message read; the task itself is answered as any other.
+                    var req = (C2GS_Task_Accept_Req)Codec.Deserialize(typeof(C2GS_Task_Accept_Req), body);
+                    if (home.Tips.ContainsKey(req.taskId) && home.Tips[req.taskId] == 1)
+                    {
+                        home.Tips[req.taskId] = 0;
+                        PushTips(c, r);
+                    }
+                    return false;
                 }
                 default:
                     return false;

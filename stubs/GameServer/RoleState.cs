@@ -46,6 +46,11 @@ namespace GameServerStandIn
             // The bag's, magic's and dark seed's jobs: a gift pack, recipes with materials, spell stones, seed food, a crystal.
             foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 12200401, 12200401, 12200301, 12200301, 12200501, 12200501, 15101, 15101, 15102, 21002 })
                 Give(r, itemId, 1);
+            // Home (stubs/GameServer/Home.cs): invitations.
+            Give(r, Home.Invitation, 2);
+            // and a rose's seeds and plant food for the flower pot.
+            Give(r, 11702001, 2, SeedBag);
+            Give(r, 11701001, 2, SeedBag);
         }
 
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
