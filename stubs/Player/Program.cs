@@ -131,7 +131,7 @@ public static class PlayerShell
         task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
         task.TaskLabelGrid.SetParent(task.TaskLabelGameObject.transform, false);   // the choices sit in their panel
         // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
-        Object.DestroyImmediate(task.character1.gameObject);
+        if (task.character1 != null) Object.DestroyImmediate(task.character1.gameObject);
         // The magic screen's stone panel: a button for each spell stone (the ids UI_MagicAdvance names) and three slots.
         UI_AddMagicPanel addMagic = Resources.Load<GameObject>("Scenes/UI_Magic").GetComponent<UI_Magic>().AddPanel;
         foreach (string stone in new[] { "12200101 Light", "12200201 Dark", "12200301 Wind", "12200401 Fire", "12200501 Water", "12200601 Land" })
