@@ -96,67 +96,39 @@ public class ItemsMagicShopJobTests
         Close<UI_ShipBag>();
     }
 
-    /// <summary>The magic screen from the home button. With no spell of the player's own, upgrading and
-    /// advancing are refused. Three gem stones picked into the panel's slots name spell 2001 of
-    /// g_combines_magic; the server makes it and the result box shows it. Upgraded, it gains a rank;
-    /// advancing it needs gem stones in the bag, which the player has none of. Equipped and saved, it is
-    /// in the server's slot layout.</summary>
+    /// <summary>Jobs 34-36 in turn, as each needs the spell of the one before.</summary>
     [Fact]
-    public void SpellIsSynthesisedAndUpgraded()
+    public void SpellIsMadeUpgradedAdvancedSlottedAndDecomposed()
     {
-        UI_Dormitory home = game.AtHome();
-        home.FunctionBtn.Single(b => b.BtnType == UI_Dormitory.EFunctionButtonType.ButtonMagic).Btn.onClick.Invoke();
-        UI_Magic magic = Open<UI_Magic>();
-        Assert.NotNull(magic);
+        game.AtHome();
+        const string Magic = Windows + "/UI_Magic", Stones = Magic + "/AddPanel/MagicSynGemstoneBag";
         Dictionary<int, LvAndRank> spells = Globals.Instance.mPlayerMagicManager.PlayerMagicDic;
-        Assert.Empty(spells);
-        ErrorTips tips = UIWindowMgr._inst.Tips.ErrorTips;
-        foreach (Action open in new Action[] { magic.OnOpenUpgradePanel, magic.OnOpenAdvancePanel })
-        {
-            tips.content.text = "";
-            open();
-            Assert.Equal("10056", tips.content.text);
-            Assert.True(magic.ListPanel.activeSelf);
-        }
+        // 34: two stones make no spell; the third (fire, wind, water: g_combines_magic) makes spell 2001.
+        string log = Run("click " + Home + "/ButtonMagic/Btn", "call " + Magic + " AddMagicBtnClick", "call " + Stones + "/Gemstone12200401 OnBtnClick",
+            "call " + Stones + "/Gemstone12200301 OnBtnClick", "call " + Magic + "/AddPanel OnSynthesisBtnClick");
+        Assert.Contains("tip: These stones make no spell.", log);
+        log = Run("call " + Stones + "/Gemstone12200501 OnBtnClick", "call " + Magic + "/AddPanel OnSynthesisBtnClick");
+        Assert.True(spells.ContainsKey(2001) && Has(12200401) == 1, log);
+        Assert.Equal("Fireball", Open<UI_Magic>().MagicBox.Name.text);
 
-        magic.AddMagicBtnClick();
-        UI_AddMagicPanel panel = magic.AddPanel;
-        Assert.True(panel.gameObject.activeSelf && !magic.ListPanel.activeSelf);
-        // The prefab's three stone slots.
-        for (int i = 0; i < 3; i++) panel.MagicCombinesSlot.CombinesSlot.Add(new GameObject("slot" + i).AddComponent<UI_Magic_Choice>());
-        foreach (int stone in new[] { 12200501, 12200401, 12200301 }) panel.OnClickGemstone(stone, "");
-        panel.OnSynthesisBtnClick();
-        string log = Until(() => spells.ContainsKey(2001));
-        Assert.True(spells.ContainsKey(2001), log);
-        Assert.Equal("Fireball", magic.MagicBox.Name.text);
-        Assert.Equal("Lv.1", magic.MagicBox.leveltext.text);
-        Assert.Equal(-1, panel.MagicCombinesSlot.CheckCombinesMagic());
-        magic.OnAddPanelBackBtn();
+        // 35: rank 2 is the last rank; advancing takes the three stones again, which a second lacks.
+        log = Run("call " + Magic + " OnAddPanelBackBtn", "call " + Magic + " OnOpenUpgradePanel", "call " + Magic + "/UpgradePanel OnClickUpgrade", "wait 40",
+            "call " + Magic + "/UpgradePanel OnClickUpgrade");
+        Assert.True(spells[2001].rank == 2, log);
+        Assert.Contains("tip: This spell is at its highest rank.", log);
+        log = Run("call " + Magic + " OnOpenAdvancePanel", "call " + Magic + "/AdvancePanel OnClickAdvance", "wait 40", "call " + Magic + "/AdvancePanel OnClickAdvance");
+        Assert.True(spells[2001].lv == 2 && Has(12200401) == 0, log);
+        Assert.Contains("tip: Not enough items.", log);
 
-        magic.OnOpenUpgradePanel();
-        magic.UpgradePanel.OnClickUpgrade();
-        log = Until(() => spells[2001].rank == 2);
-        Assert.True(spells[2001].rank == 2 && spells[2001].lv == 1, log);
-        Assert.Equal("Lv.2", magic.UpGradeText.text);
-
-        // Advancing takes the spell's three stones again; a second advance lacks them.
-        magic.OnOpenAdvancePanel();
-        magic.AdvancePanel.OnClickAdvance();
-        log = Until(() => spells[2001].lv == 2);
-        Assert.True(spells[2001].lv == 2, log);
-        GameFixture.Frames(40);
-        tips.content.text = "";
-        magic.AdvancePanel.OnClickAdvance();
-        Assert.Equal(Localization.findErrorCode("55001"), tips.content.text);
-        magic.AdvancePanel.OnClickBack();
-
-        // Equipped in the first free memory slot and saved, it is the saved layout.
-        magic.UIMagicList.OnClickEquipBtn();
-        Assert.True(magic.MemoryPanel.isMustSave);
-        magic.MemoryPanel.OnClickSaveMagic();
-        log = Until(() => Globals.Instance.mPlayerMagicManager.MagicSlotDic.ContainsKey(1));
+        // 36: saved in a slot, then decomposed twice: level 1, then gone from the list and the slot.
+        log = Run("call " + Magic + "/AdvancePanel OnClickBack", "call " + Magic + "/UIMagicList OnClickEquipBtn", "call " + Magic + "/MemoryPanel OnClickSaveMagic");
         Assert.True(Globals.Instance.mPlayerMagicManager.MagicSlotDic.TryGetValue(1, out int saved) && saved == 2001, log);
-        Assert.False(magic.MemoryPanel.isMustSave);
+        int diamonds = Wealth.Diamond;
+        log = Run("call " + Magic + "/UIMagicList OnClickDecomposeBtn");
+        Assert.True(spells[2001].lv == 1 && Has(12200401) == 1 && Wealth.Diamond == diamonds - 10, log);
+        log = Run("call " + Magic + "/UIMagicList OnClickDecomposeBtn");
+        Assert.True(!spells.ContainsKey(2001) && Globals.Instance.mPlayerMagicManager.MagicSlotDic.Count == 0, log);
+        Assert.True(Open<UI_Magic>().MemoryPanel.GetComponentsInChildren<UI_MagicMemory_perfab>().All(slot => slot.MagicId <= 0));
         Close<UI_Magic>();
     }
 
