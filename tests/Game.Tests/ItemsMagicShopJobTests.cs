@@ -55,9 +55,9 @@ public class ItemsMagicShopJobTests
     public void IngotsBuyCoinsAndEnergyNotWithTooFewDiamonds()
     {
         game.AtHome();
-        const string Girl = Windows + "/UI_Girl/prefabPositon/WealthGroup", Ingot = Windows + "/UI_IngotBuyMoneyOrEnergy/Group/ShopPerfab(Clone)";
+        const string Bar = Windows + "/UI_ShipBag/WealthGroup", Ingot = Windows + "/UI_IngotBuyMoneyOrEnergy/Group/ShopPerfab(Clone)";
         int money = Wealth.Money, energy = Wealth.Energy, diamonds = Wealth.Diamond;
-        string log = Run("click " + Home + "/ButtonGirl/Btn", "click " + Girl + "/buttonMoney", "call " + Ingot + " OnButtonClick", Yes);
+        string log = Run("click " + Home + "/ButtonBag/Btn", "click " + Bar + "/buttonMoney", "call " + Ingot + " OnButtonClick", Yes);
         Assert.True(Wealth.Money == money + 1000 && Wealth.Diamond == diamonds - 10, log);
 
         // The coin vault costs more diamonds than the role has: refused before asking.
@@ -65,11 +65,11 @@ public class ItemsMagicShopJobTests
         Assert.Contains("tip: Not enough diamonds.", log);
         Close<UI_IngotBuyMoneyOrEnergy>();
 
-        log = Run("click " + Girl + "/buttonEnergy", "call " + Ingot + " OnButtonClick", Yes, "call " + Ingot + "#2 OnButtonClick", Yes);
+        log = Run("click " + Bar + "/buttonEnergy", "call " + Ingot + " OnButtonClick", Yes, "call " + Ingot + "#2 OnButtonClick", Yes);
         Assert.True(Wealth.Energy == energy + 90 && Wealth.Diamond == diamonds - 38, log);
         Assert.Equal("4", Open<UI_IngotBuyMoneyOrEnergy>().GetComponentInChildren<BuyMoneyOrEnergyItem>().leaveTimes.text);
         Close<UI_IngotBuyMoneyOrEnergy>();
-        Close<UI_Girl>();
+        Close<UI_ShipBag>();
     }
 
     [Fact]
