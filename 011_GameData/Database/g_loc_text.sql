@@ -132,6 +132,11 @@ INSERT INTO `g_loc_text` VALUES ('8019','Start this job for {0} diamonds?','Star
 INSERT INTO `g_loc_text` VALUES ('8020','A higher staff rank opens this box.','A higher staff rank opens this box.');
 INSERT INTO `g_loc_text` VALUES ('8021','A higher staff rank opens this box.','A higher staff rank opens this box.');
 INSERT INTO `g_loc_text` VALUES ('8022','A higher staff rank opens this box.','A higher staff rank opens this box.');
+INSERT INTO `g_loc_text` VALUES ('8020','A higher staff rank opens this box.','A higher staff rank opens this box.');
+INSERT INTO `g_loc_text` VALUES ('8021','A higher staff rank opens this box.','A higher staff rank opens this box.');
+INSERT INTO `g_loc_text` VALUES ('8022','A higher staff rank opens this box.','A higher staff rank opens this box.');
+INSERT INTO `g_loc_text` VALUES ('8017','Stop this job? Its energy is not returned.','Stop this job? Its energy is not returned.');
+INSERT INTO `g_loc_text` VALUES ('8019','Start this job for {0} diamonds?','Start this job for {0} diamonds?');
 INSERT INTO `g_loc_text` VALUES ('9004','Reward','Reward');
 INSERT INTO `g_loc_text` VALUES ('10001','The server is busy. Please try again later.','The server is busy. Please try again later.');
 INSERT INTO `g_loc_text` VALUES ('10002','Magic number','Magic number');
