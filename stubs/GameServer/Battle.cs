@@ -1,5 +1,5 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
-// server for running the client. Not the real servers' code. This file: the fights and spells, which
+// server for running the client. Not the real servers' code. This file: the fights, which
 // the generic answer cannot play (the client only replays the steps the server sends). A stage fight
 // or an arena challenge is a plain exchange of blows, the role striking first, until one side falls;
 // the role fights with its level's g_role_rank_feat row, a monster with its g_battle_npc row. A lost
@@ -14,8 +14,7 @@
 // chest holds an attack buff, its end leads to the next floor; a tower opens once the one it names
 // is climbed. The ladder's floors are g_arena_tower rows, each one's map a g_building's. Its base
 // attributes are pushed with the game data (the VIP state the stage dialog reads comes with
-// PayShop's push). Synthesising a spell the role lacks gives it at level 1 rank 1; advancing raises
-// its level, upgrading its rank.
+// PayShop's push).
 using System;
 using System.Collections.Generic;
 using rennotia;
@@ -42,8 +41,6 @@ namespace GameServerStandIn
         readonly Dictionary<long, int> arenaFights = new Dictionary<long, int>(), arenaRewards = new Dictionary<long, int>();
         /// <summary>Each role's tower and ladder climbs.</summary>
         readonly Dictionary<long, Climb> climbs = new Dictionary<long, Climb>();
-        /// <summary>Each role's spells: id -> (level, rank).</summary>
-        readonly Dictionary<long, Dictionary<int, int[]>> spells = new Dictionary<long, Dictionary<int, int[]>>();
 
         /// <summary>Answers the fight and arena requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -183,24 +180,6 @@ namespace GameServerStandIn
                     {
                         Climbing(account).Ladder = 1;
                         c.Send(opcode, new GS2C_Arena_Tower_Exit_Res { errorCode = Codec.Success });
-                        return true;
-                    }
-                    case PacketOpcode.COMBINES_MAGIC_REQ:
-                    {
-                        var req = (C2GS_Combines_Magic_Req)Codec.Deserialize(typeof(C2GS_Combines_Magic_Req), body);
-                        Dictionary<int, int[]> own;
-                        if (!spells.TryGetValue(account.Id, out own))
-                            spells[account.Id] = own = new Dictionary<int, int[]>();
-                        int[] spell;
-                        bool has = own.TryGetValue(req.magicId, out spell);
-                        if (req.reqType == 1 && !has)
-                            own[req.magicId] = spell = new[] { 1, 1 };
-                        else if (has && (req.reqType == 2 || req.reqType == 3))
-                            spell[req.reqType == 2 ? 0 : 1]++;
-                        else
-                            spell = null;
-                        c.Send(opcode, spell == null ? new GS2C_Combines_Magic_Res { errorCode = NotAllowed, magicId = req.magicId, reqType = req.reqType }
-                            : new GS2C_Combines_Magic_Res { errorCode = Codec.Success, magicId = req.magicId, magicLv = spell[0], magicRank = spell[1], reqType = req.reqType });
                         return true;
                     }
                     case PacketOpcode.CHEST_OPEN_REQ:

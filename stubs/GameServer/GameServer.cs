@@ -21,6 +21,8 @@ namespace GameServerStandIn
         readonly Girls girls = new Girls();
         readonly Shops shops = new Shops();
         readonly Career career = new Career();
+        readonly Magic magic = new Magic();
+        readonly DarkSeeds darkSeeds = new DarkSeeds();
 
         public GameServer(Accounts accounts)
         {
@@ -165,6 +167,7 @@ namespace GameServerStandIn
                             Home.PushInteractions(c, account.Role);
                             Girls.PushPowerLove(c, account.Role);
                             RoleState.PushBag(c, account.Role);
+                            magic.Push(c, account);
                             battles.Loaded(c, account);
                             PayShop.Push(c);
                             welfare.Loaded(c, account);
@@ -184,6 +187,8 @@ namespace GameServerStandIn
                             && !battles.Answer(c, account, opcode, body)
                             && !shops.Answer(c, account, opcode, body)
                             && !Items.Answer(c, account, opcode, body)
+                            && !magic.Answer(c, account, opcode, body)
+                            && !darkSeeds.Answer(c, account, opcode, body)
                             && !career.Answer(c, account, opcode, body))
                             Generic.Answer(c, opcode, body);
                         break;

@@ -43,8 +43,8 @@ namespace GameServerStandIn
             // The girl's gifts and flowers (stubs/GameServer/Girls.cs).
             Give(r, 13002, 2);
             Give(r, 13201, 2);
-            // The bag's and magic's jobs: a gift pack, a recipe with its materials, spell stones.
-            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 22001, 22001, 22002, 22002, 22003, 22003 })
+            // The bag's, magic's and dark seed's jobs: a gift pack, recipes with materials, spell stones, seed food, a crystal.
+            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 12200401, 12200401, 12200301, 12200301, 12200501, 12200501, 15101, 15101, 15102, 21002 })
                 Give(r, itemId, 1);
             // Home (stubs/GameServer/Home.cs): invitations.
             Give(r, Home.Invitation, 2);
