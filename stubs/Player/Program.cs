@@ -133,10 +133,49 @@ public static class PlayerShell
         var company = Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>();
         for (int i = 1; i <= 3; i++) company.LstSign.Add(Child(company.CompanySignScene, "Sign" + i).AddComponent<CompanySignItem>());
         for (int i = 1; i <= 4; i++) company.LiveNessScene.BoxLst.Add(Child(company.LiveNessScene.gameObject, "Box" + i).AddComponent<LivenessBox>());
+        WireChat(Resources.Load<GameObject>("Scenes/UI_Chat").GetComponent<UI_Chat>());
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name
         foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
+    }
+
+    /// <summary>The chat window as its prefab holds it: one window, one private talk panel and one list of
+    /// talks, which all its parts refer to; the rows' templates (UI_Chat* prefabs) lie inside the window.</summary>
+    static void WireChat(UI_Chat chat)
+    {
+        var one = new Dictionary<Type, Component> { { typeof(UI_Chat), chat }, { typeof(UI_Chat_Talk_MineTalk), chat.Minepanel }, { typeof(UI_Chat_Talk_MineTalkLest), chat.Talk.MineTalkLestPanel } };
+        var todo = new Queue<MonoBehaviour>(All(chat.transform));
+        var seen = new HashSet<MonoBehaviour>();
+        while (todo.Count > 0)
+        {
+            MonoBehaviour c = todo.Dequeue();
+            if (c == null || !seen.Add(c)) continue;
+            foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+            {
+                var v = f.GetValue(c) as MonoBehaviour;
+                Component the;
+                if (one.TryGetValue(f.FieldType, out the))
+                {
+                    if (v != null && v != the && v.transform != chat.transform && !Under(the.transform, v.transform)) Object.DestroyImmediate(v.gameObject);
+                    f.SetValue(c, the);
+                }
+                else if (v != null && v.GetType().Name.StartsWith("UI_Chat") && !Under(v.transform, chat.transform))
+                {
+                    v.transform.SetParent(chat.transform, false);
+                    v.gameObject.SetActive(false);
+                    foreach (MonoBehaviour m in All(v.transform)) todo.Enqueue(m);
+                }
+            }
+        }
+    }
+
+    static bool Under(Transform t, Transform root) { for (; t != null; t = t.parent) if (t == root) return true; return false; }
+
+    static IEnumerable<MonoBehaviour> All(Transform t)
+    {
+        foreach (MonoBehaviour m in t.gameObject.GetComponents<MonoBehaviour>()) yield return m;
+        for (int i = 0; i < t.childCount; i++) foreach (MonoBehaviour m in All(t.GetChild(i))) yield return m;
     }
 
     static GameObject Child(GameObject parent, string name) { var go = new GameObject(name); go.transform.SetParent(parent.transform, false); return go; }
