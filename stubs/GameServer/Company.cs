@@ -45,6 +45,16 @@ namespace GameServerStandIn
         public Company(Social social)
         {
             this.social = social;
+            RoleState.CompanyOf = id =>
+            {
+                lock (social)
+                {
+                    Staff s;
+                    return staff.TryGetValue(id, out s)
+                        ? new Player_Role.Player_Role_Company { companyId = s.Firm.Id, companyName = s.Firm.Name, companyStaffRank = s.Rank }
+                        : new Player_Role.Player_Role_Company { companyId = -1, companyName = string.Empty };
+                }
+            };
         }
 
         /// <summary>The roles of the role's company (none without one).</summary>
@@ -303,7 +313,7 @@ namespace GameServerStandIn
                     }
                     c.Send(opcode, new GS2C_Modify_Company_Info_Res { errorCode = error, modifyType = req.modifyType });
                     if (error == Codec.Success)
-                        members.Where(m => m != me || req.modifyType == 1 || req.modifyType == 4).ToList().ForEach(Push);
+                        members.ForEach(Push);
                     break;
                 }
                 case PacketOpcode.SET_COMPANY_ALLOW_JOIN_REQ:
@@ -495,10 +505,12 @@ namespace GameServerStandIn
             return new GS2C_Player_Company_Info_Res { errorCode = Codec.Success, isJoin = true, companyInfo = Card(s.Firm), playerInfo = player };
         }
 
-        /// <summary>The role's company info, pushed to it when it is online.</summary>
+        /// <summary>The role's company info and its role (which names its company), pushed to it when it is online.</summary>
         void Push(long roleId)
         {
             social.Tell(roleId, (int)PacketOpcode.PLAYER_COMPANY_INFO_RES, Info(roleId));
+            Account a = social.Find(roleId);
+            social.Tell(roleId, (int)PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { playerRole = RoleState.PlayerRole(a) });
         }
     }
 }

@@ -60,6 +60,9 @@ namespace GameServerStandIn
             }
         }
 
+        /// <summary>The role's company as the company stand-in (Company.cs) has it; id -1 without one.</summary>
+        public static Func<long, Player_Role.Player_Role_Company> CompanyOf = id => new Player_Role.Player_Role_Company { companyId = -1, companyName = string.Empty };
+
         /// <summary>The role as the client reads it (enter game, create role, the role push).</summary>
         public static Player_Role PlayerRole(Account account)
         {
@@ -82,6 +85,7 @@ namespace GameServerStandIn
                 playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = Math.Max(r.Level, 1), generalExp = r.Exp },
                 playerRoleVip = new Player_Role.Player_Role_Vip(),
                 playerRoleRank = new Player_Role.Player_Role_Rank(),
+                playerCompany = CompanyOf(account.Id),
             };
         }
 

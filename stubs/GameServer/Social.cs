@@ -3,7 +3,8 @@
 // relay and the friends, which the generic answer cannot play: a role's mail (a welcome mail with
 // money and an item attached and a note without, made when the role is first seen), read, claimed,
 // deleted; chat sent to the world reaches every player online and the world's recent history, a
-// company line the company's members, a private message its target; friend requests, answered
+// company line the company's members and its history, a private message its target (when it next
+// asks for its chats, if it was offline); friend requests, answered
 // from the requests list, friends listed and deleted, players online listed or found by name; the
 // system message (marquee) to everyone online. The companies are in Company.cs.
 using System;
@@ -23,6 +24,8 @@ namespace GameServerStandIn
         readonly Dictionary<long, HashSet<long>> friends = new Dictionary<long, HashSet<long>>();
         /// <summary>Friend requests: whom to, from whom (in order).</summary>
         readonly Dictionary<long, List<long>> requests = new Dictionary<long, List<long>>();
+        /// <summary>Private lines to roles that were offline, handed over when they next ask for their chats.</summary>
+        readonly Dictionary<long, List<GS2C_Notify_Send_Res>> unread = new Dictionary<long, List<GS2C_Notify_Send_Res>>();
         readonly Dictionary<long, List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>>> companyChats = new Dictionary<long, List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>>>();
 
         readonly Dictionary<long, List<Emails>> mailboxes = new Dictionary<long, List<Emails>>();
@@ -155,6 +158,9 @@ namespace GameServerStandIn
                                 res.chatPlayer.Add(line.Value);
                             }
                         c.Send(opcode, res);
+                        List<GS2C_Notify_Send_Res> lines;
+                        if (unread.TryGetValue(account.Id, out lines) && unread.Remove(account.Id))
+                            lines.ForEach(l => c.Send((int)PacketOpcode.GS2C_NOTIFY_SEND_RES, l));
                         return true;
                     }
                     case PacketOpcode.C2GS_Friend_List_Req:
@@ -318,7 +324,16 @@ namespace GameServerStandIn
                 to = online.Where(o => members.Contains(o.Key)).ToList();
             }
             else if (req.targetId > 0 && req.targetId != account.Id)
+            {
                 to = online.Where(o => o.Key == req.targetId).ToList();
+                if (!to.Any() && accounts.Find(req.targetId) != null)
+                {
+                    List<GS2C_Notify_Send_Res> lines;
+                    if (!unread.TryGetValue(req.targetId, out lines))
+                        unread[req.targetId] = lines = new List<GS2C_Notify_Send_Res>();
+                    lines.Add(push);
+                }
+            }
             foreach (KeyValuePair<long, Connection> o in to)
             {
                 try { o.Value.Send((int)PacketOpcode.GS2C_NOTIFY_SEND_RES, push); }

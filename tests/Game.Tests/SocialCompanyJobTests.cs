@@ -10,11 +10,15 @@ namespace Game.Tests;
 [Collection("Game")]
 public class SocialCompanyJobTests : IDisposable
 {
+    readonly GameFixture fixture;
+    public SocialCompanyJobTests(GameFixture fixture) { this.fixture = fixture; }
+
     const string Login = "UIWindows/UI_Login/", Co = "UIWindows/UI_Company/", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
     static readonly HashSet<string> made = new HashSet<string>();
 
-    /// <summary>Player command lines; none may miss its control.</summary>
-    static void Run(params string[] lines) => Assert.Equal("", GameFixture.Run(lines));
+    /// <summary>Player command lines; none may miss its control (the Player writes the tips that show).</summary>
+    static void Run(params string[] lines) =>
+        Assert.Empty(GameFixture.Run(lines).Split('\n', StringSplitOptions.RemoveEmptyEntries).Where(l => !l.StartsWith("tip: ")));
 
     /// <summary>Logged in as the role, at the home screen: its account is made on first use.</summary>
     static void As(string role)
@@ -245,5 +249,72 @@ public class SocialCompanyJobTests : IDisposable
         Until(() => list.mailDic.Count == 1);
         Assert.Equal(new[] { "Notice" }, list.mailDic.Values.Select(m => m.Name.text));
         Close<UI_Mail>();
+    }
+
+    static UI_Chat OpenChat()
+    {
+        Run("click UI_Dormitory/ButtonChat");
+        return Open<UI_Chat>();
+    }
+
+    /// <summary>The private talk with the friend listed first, from the friends tab.</summary>
+    static UI_Chat_Talk_MineTalk TalkToFriend(UI_Chat chat)
+    {
+        chat.Friends_Btn();
+        Until(() => chat.Friend.FriendListGroup.GetComponentsInChildren<UI_Chat_FriendPerfab>().Length > 0);
+        Run("call UIWindows/UI_Chat/Friend/FriendListGroup/FriendPerfab(Clone) MineTalk_Btn");
+        return chat.Minepanel;
+    }
+
+    static List<string> Lines(Transform group) => Texts<UI_ChatPerfab>(group, p => p.TalkText);
+
+    [Fact]
+    public void PrivateLinesReachTheFriendBothWaysAndCompanyLinesTheCompany()
+    {
+        As("Pia");
+        As("Pax");
+        OpenChat().AddFriends_Btn();
+        Run("type UIWindows/UI_Chat/AddFriend/FriendUIInput pia", "call UIWindows/UI_Chat/AddFriend OnBtnClick", "call UIWindows/UI_Chat/AddFriend/Group/Perfab(Clone) AddFriendBtn");
+        As("Pia");
+        UI_Chat chat = OpenChat();
+        chat.Friends_Btn();
+        Run("call UIWindows/UI_Chat/Friend OnAddFriend_Btn True", "call UIWindows/UI_Chat/Friend/FriendAddGroup/FriendAddPerfab(Clone) Ok_Btn");
+        UI_Chat_Talk_MineTalk talk = TalkToFriend(chat);
+        Assert.True(talk.gameObject.activeInHierarchy);
+        // An empty line is not sent.
+        Run("call UIWindows/UI_Chat/Minepanel OnEnterBtn", "type UIWindows/UI_Chat/Minepanel/Input hi pax", "call UIWindows/UI_Chat/Minepanel OnEnterBtn");
+        Assert.Equal(new[] { "hi pax" }, Lines(talk.Group));
+
+        // Company chat needs a company (the client's check), then reaches its members.
+        Run("call UIWindows/UI_Chat/Talk OnCompanyChat True", "type UIWindows/UI_Chat/Talk/companyPanel/Input all hands", "call UIWindows/UI_Chat/Talk/companyPanel OnEnterBtn");
+        Assert.Equal("26729", Tip());
+        Close<UI_Chat>();
+        CreateCompany("Piazza");
+        Close<UI_Company>();
+        chat = OpenChat();
+        Run("call UIWindows/UI_Chat/Talk OnCompanyChat True", "wait 160", "type UIWindows/UI_Chat/Talk/companyPanel/Input all hands", "call UIWindows/UI_Chat/Talk/companyPanel OnEnterBtn");
+        Assert.Contains("all hands", Lines(chat.Talk.companyPanel.Group));
+
+        // Pax was away: the line waits for him, and his answer comes back in his window.
+        As("Pax");
+        talk = TalkToFriend(OpenChat());
+        Assert.Equal(new[] { "hi pax" }, Lines(talk.Group));
+        Run("type UIWindows/UI_Chat/Minepanel/Input hi pia", "call UIWindows/UI_Chat/Minepanel OnEnterBtn");
+        Assert.Equal(new[] { "hi pax", "hi pia" }, Lines(talk.Group));
+    }
+
+    [Fact]
+    public void MarqueeShowsTheServersSystemMessage()
+    {
+        As("Maya");
+        TrottingHorseLamp lamp = UIWindowMgr._inst.trottingHorseLamp;
+        // The server's "say" line: an empty one shows nothing (the client's check), a text scrolls by.
+        string before = lamp.content.text;
+        fixture.Servers.Game.Marquee("");
+        Frames(60, () => lamp.content.text != before);
+        Assert.Equal(before, lamp.content.text);
+        fixture.Servers.Game.Marquee("Server restarts at noon");
+        Until(() => lamp.content.text == "Server restarts at noon");
+        Assert.Equal("Server restarts at noon", lamp.content.text);
     }
 }
