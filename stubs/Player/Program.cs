@@ -131,7 +131,7 @@ public static class PlayerShell
         task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
         task.TaskLabelGrid.SetParent(task.TaskLabelGameObject.transform, false);   // the choices sit in their panel
         // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
-        Object.DestroyImmediate(task.character1.gameObject);
+        if (task.character1 != null) Object.DestroyImmediate(task.character1.gameObject);
         // The bag's recipe cell is a template inside the bag's prefab, wired to the prefab's material panel.
         UI_ShipBag_Synthesis synthesis = Resources.Load<GameObject>("Scenes/UI_ShipBag").GetComponent<UI_ShipBag>().SynthesisPanel;
         synthesis.Formula.Perfab.transform.SetParent(synthesis.Formula.transform, false);
