@@ -25,3 +25,4 @@ INSERT INTO `g_error_code` VALUES ('30002','You do not hold this card.','You do 
 INSERT INTO `g_error_code` VALUES ('30003','Today''s card reward has already been taken.','Today''s card reward has already been taken.');
 INSERT INTO `g_error_code` VALUES ('1076','This gift code is not valid.','This gift code is not valid.');
 INSERT INTO `g_error_code` VALUES ('1077','This gift code has already been used.','This gift code has already been used.');
+INSERT INTO `g_error_code` VALUES ('50018','You lack the items this order needs.','You lack the items this order needs.');

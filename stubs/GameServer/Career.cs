@@ -5,7 +5,8 @@
 // role is free, later ones cost diamonds); a job costs its energy, runs its Cost_Time seconds (or
 // less once sped up with diamonds) and pays its money and exp, with a bonus for the partner
 // invited (the role's girl or a classmate). Study: the subjects of g_subject, each studied with a
-// partner for its vigour (Energy_Need), giving its stats and score until Total_Score. The pageant's
+// partner for its vigour (Energy_Need), giving its stats and score until Total_Score. The flower
+// shop is FlowerShop's (FlowerShop.cs). The pageant's
 // view request has no reply of its own; the opcode of the reply tells the client the pageant's
 // stage, and this server's pageant is always in its auditions (contest 1, a day left). The model
 // rounds run one round: theme 1 at level 1 of the g_model_round_theme and g_model_round_level
@@ -36,6 +37,7 @@ namespace GameServerStandIn
         }
 
         readonly Dictionary<long, State> states = new Dictionary<long, State>();
+        readonly FlowerShop flowers = new FlowerShop();
 
         State Of(Account account)
         {
@@ -52,6 +54,8 @@ namespace GameServerStandIn
                 return false;
             lock (this)
             {
+                if (flowers.Answer(c, account, opcode, body))
+                    return true;
                 State s = Of(account);
                 Role r = account.Role;
                 switch ((PacketOpcode)opcode)

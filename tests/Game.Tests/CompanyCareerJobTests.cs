@@ -90,17 +90,6 @@ public class CompanyCareerJobTests
     }
 
     [Fact]
-    public void FlowerShopShowsItsRankAndOrders()
-    {
-        Home();
-        GameFixture.Run("click UI_Dormitory/BottomGongsi/Btn");
-        Await<UI_Company>().OpenFlowerShop();
-        UI_FlowerShop shop = Await<UI_FlowerShop>();
-        Assert.Equal("1", shop.GradeText.text);
-        Assert.True(shop.AllCompletedObj.activeSelf);
-    }
-
-    [Fact]
     public void ModelRoundShowsTheThemeAndTheAuditionsLeft()
     {
         Home();

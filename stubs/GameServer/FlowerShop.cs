@@ -1,0 +1,144 @@
+// Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
+// server for running the client. Not the real servers' code. This file: the flower shop. A role's
+// shop has three personal order slots, filled from the g_flower_shop orders of type 1 (a refresh
+// for diamonds deals the next ones); an order is completed with the items it needs, which pays its
+// money (or diamonds) and shop exp; the shop's rank follows its exp (g_flower_shop_exp), which
+// sets how many girls may keep the shop company and the daily reward, taken once a day.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using rennotia;
+
+namespace GameServerStandIn
+{
+    public sealed class FlowerShop
+    {
+        const int Slots = 3, RefreshSpend = 10, Personal = 1, NotFound = 10106, Taken = 10117, TooMany = 10117;
+
+        sealed class Shop
+        {
+            public int Exp, Dealt;
+            public bool RewardTaken;
+            public readonly List<Shop_Order_Info> Orders = new List<Shop_Order_Info>();
+            public readonly List<long> Girls = new List<long>();
+        }
+
+        readonly Dictionary<long, Shop> shops = new Dictionary<long, Shop>();
+
+        /// <summary>Answers the flower shop requests of a logged-in role; false for any other request.</summary>
+        public bool Answer(Connection c, Account account, int opcode, byte[] body)
+        {
+            Shop s;
+            if (!shops.TryGetValue(account.Id, out s))
+            {
+                shops[account.Id] = s = new Shop();
+                Deal(s);
+            }
+            Role r = account.Role;
+            switch ((PacketOpcode)opcode)
+            {
+                case PacketOpcode.FLOWER_SHOP_INFO_REQ:
+                {
+                    var res = new GS2C_Flower_Shop_Info_Res { errorCode = Codec.Success, totalExp = s.Exp, shopRank = Rank(s).Flower_Shop_Rank, IsGetReward = s.RewardTaken, ordinaryInfo = Info(s) };
+                    res.invitationGirl.AddRange(s.Girls);
+                    c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.FLOWER_SHOP_COMPLETE_ORDER_REQ:
+                {
+                    var req = (C2GS_Flower_Shop_CompleteOrder_Req)Codec.Deserialize(typeof(C2GS_Flower_Shop_CompleteOrder_Req), body);
+                    Shop_Order_Info order = s.Orders.FirstOrDefault(o => o.orderId == req.orderId && o.orderStatus == 0);
+                    g_flower_shop row = order != null ? Tables.Rows<g_flower_shop>().FirstOrDefault(f => f.OrderId == order.orderId) : null;
+                    Dictionary<int, int> needs = row != null ? Needs(row.NeedItem) : null;
+                    if (row == null || needs.Any(n => RoleState.Count(r, n.Key) < n.Value))
+                    {
+                        c.Send(opcode, new GS2C_Flower_Shop_CompleteOrder_Res { errorCode = row == null ? NotFound : RoleState.NotEnoughItems, orderId = req.orderId, typeId = req.typeId });
+                        return true;
+                    }
+                    RoleState.PushItems(c, needs.Select(n => RoleState.Take(r, n.Key, n.Value)).ToList());
+                    int[] reward = row.RewardMoney.Split(',').Select(int.Parse).ToArray();
+                    lock (r)
+                    {
+                        if (reward[0] == 2) r.Diamond += reward[1]; else r.Money += reward[1];
+                    }
+                    order.orderStatus = 1;
+                    s.Exp += row.RewardExp;
+                    RoleState.PushRole(c, account);
+                    c.Send(opcode, new GS2C_Flower_Shop_CompleteOrder_Res { errorCode = Codec.Success, totalExp = s.Exp, addExp = row.RewardExp, rank = Rank(s).Flower_Shop_Rank, rewardType = reward[0], rewardNum = reward[1], orderId = order.orderId, typeId = req.typeId });
+                    return true;
+                }
+                case PacketOpcode.FLOWER_SHOP_REFRESH_ORDER_REQ:
+                {
+                    var req = (C2GS_Flower_Refresh_Order_Req)Codec.Deserialize(typeof(C2GS_Flower_Refresh_Order_Req), body);
+                    if (req.refreshType != Personal || !RoleState.Spend(r, 0, RefreshSpend))
+                    {
+                        c.Send(opcode, new GS2C_Flower_Refresh_Order_Res { errorCode = req.refreshType != Personal ? NotFound : RoleState.NotEnoughDiamonds, refreshType = req.refreshType });
+                        return true;
+                    }
+                    Deal(s);
+                    RoleState.PushRole(c, account);
+                    c.Send(opcode, new GS2C_Flower_Refresh_Order_Res { errorCode = Codec.Success, refreshType = Personal, orderInfo = Info(s) });
+                    return true;
+                }
+                case PacketOpcode.FLOWER_SHOP_INVITATION_GIRL_REQ:
+                {
+                    var req = (C2GS_Flower_Invitation_Girl_Req)Codec.Deserialize(typeof(C2GS_Flower_Invitation_Girl_Req), body);
+                    bool allowed = req.invitationGirl.Count <= Rank(s).Invitation_Num;
+                    if (allowed)
+                    {
+                        s.Girls.Clear();
+                        s.Girls.AddRange(req.invitationGirl);
+                    }
+                    var res = new GS2C_Flower_Invitation_Girl_Res { errorCode = allowed ? Codec.Success : TooMany };
+                    res.invitationGirl.AddRange(s.Girls);
+                    c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.FLOWER_SHOP_GETREWARD_REQ:
+                {
+                    // Daily_Reward is "type,amount": 1 money, 2 diamonds.
+                    int[] reward = Rank(s).Daily_Reward.Split(',').Select(int.Parse).ToArray();
+                    if (s.RewardTaken)
+                    {
+                        c.Send(opcode, new GS2C_Flower_Shop_GetReward_Res { errorCode = Taken });
+                        return true;
+                    }
+                    s.RewardTaken = true;
+                    lock (r)
+                    {
+                        if (reward[0] == 2) r.Diamond += reward[1]; else r.Money += reward[1];
+                    }
+                    RoleState.PushRole(c, account);
+                    c.Send(opcode, new GS2C_Flower_Shop_GetReward_Res { errorCode = Codec.Success, rewardNum = reward[1] });
+                    return true;
+                }
+                default:
+                    return false;
+            }
+        }
+
+        /// <summary>Fills the slots with the next personal orders of the table, open (status 0).</summary>
+        static void Deal(Shop s)
+        {
+            List<g_flower_shop> orders = Tables.Rows<g_flower_shop>().Where(f => f.OrderType == Personal).ToList();
+            s.Orders.Clear();
+            for (int i = 0; i < Math.Min(Slots, orders.Count); i++)
+                s.Orders.Add(new Shop_Order_Info { orderSlot = i + 1, orderId = orders[(s.Dealt + i) % orders.Count].OrderId, orderStatus = 0 });
+            s.Dealt += Slots;
+        }
+
+        static Flower_Shop_Info Info(Shop s)
+        {
+            var info = new Flower_Shop_Info { refreshSpend = RefreshSpend };
+            info.orderInfo.AddRange(s.Orders.Select(o => new Shop_Order_Info { orderSlot = o.orderSlot, orderId = o.orderId, orderStatus = o.orderStatus }));
+            return info;
+        }
+
+        /// <summary>The highest g_flower_shop_exp row the shop's exp reaches.</summary>
+        static g_flower_shop_exp Rank(Shop s) => Tables.Rows<g_flower_shop_exp>().Where(x => x.Exp <= s.Exp).OrderBy(x => x.Exp).Last();
+
+        /// <summary>NeedItem "id,count|id,count" as item id -> count.</summary>
+        static Dictionary<int, int> Needs(string needItem) =>
+            needItem.Split('|').Select(p => p.Split(',')).ToDictionary(p => int.Parse(p[0]), p => int.Parse(p[1]));
+    }
+}
