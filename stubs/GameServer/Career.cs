@@ -6,11 +6,9 @@
 // less once sped up with diamonds) and pays its money and exp, with a bonus for the partner
 // invited (the role's girl or a classmate). Study: the subjects of g_subject, each studied with a
 // partner for its vigour (Energy_Need), giving its stats and score until Total_Score. The flower
-// shop is FlowerShop's (FlowerShop.cs). The pageant's
-// view request has no reply of its own; the opcode of the reply tells the client the pageant's
-// stage, and this server's pageant is always in its auditions (contest 1, a day left). The model
-// rounds run one round: theme 1 at level 1 of the g_model_round_theme and g_model_round_level
-// tables, three auditions left, a day to go.
+// shop and the model rounds are in FlowerShop.cs and ModelRounds.cs. The pageant's view request
+// has no reply of its own; the opcode of the reply tells the client the pageant's stage, and this
+// server's pageant is always in its auditions (contest 1, a day left).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -38,6 +36,7 @@ namespace GameServerStandIn
 
         readonly Dictionary<long, State> states = new Dictionary<long, State>();
         readonly FlowerShop flowers = new FlowerShop();
+        readonly ModelRounds models = new ModelRounds();
 
         State Of(Account account)
         {
@@ -54,7 +53,7 @@ namespace GameServerStandIn
                 return false;
             lock (this)
             {
-                if (flowers.Answer(c, account, opcode, body))
+                if (flowers.Answer(c, account, opcode, body) || models.Answer(c, account, opcode, body))
                     return true;
                 State s = Of(account);
                 Role r = account.Role;
@@ -221,9 +220,6 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.C2GS_PAGEANT_REQ:
                         c.Send((int)PacketOpcode.GS2C_BEAUTY_FIRST_ENTER_RES, new GS2C_Beauty_First_Enter_Res { errorCode = Codec.Success, contestNumber = 1, remainTime = Day * 1000L });
-                        return true;
-                    case PacketOpcode.MODELROUND_LIST_REQ:
-                        c.Send(opcode, new GS2C_Model_Round_List_Res { errorCode = Codec.Success, themeId = 1, levelId = 1, canEnterCount = 3, endTime = Day });
                         return true;
                     default:
                         return false;

@@ -196,7 +196,7 @@ namespace GameServerStandIn
             res.roleGirl.Add(new Role_Girl
             {
                 roleGirlId = 1,
-                roleGirlBase = new Role_Girl.Role_Girl_Base { GirlId = account.Role.WarshipId, GirlName = string.Empty, GirlRank = 1, GirlMaxRank = 10, girlStatus = true },
+                roleGirlBase = new Role_Girl.Role_Girl_Base { GirlId = account.Role.WarshipId, GirlName = string.Empty, GirlRank = 2, GirlMaxRank = 10, girlStatus = true },
                 roleGirlProperty = new Role_Girl.Role_Girl_Property(),
                 roleGirlDating = new Role_Girl.Role_Girl_Dating(),
                 roleGirlFlower = new Role_Girl.Role_Girl_Flower(),

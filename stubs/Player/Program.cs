@@ -134,6 +134,8 @@ public static class PlayerShell
             row.transform.SetParent(label.transform.parent, false);
             label.transform.SetParent(row.transform, false);
         }
+        // The model round's photo is the render texture its camera draws into (an asset of the prefab).
+        Resources.Load<GameObject>("Scenes/UI_Stage").GetComponent<UI_Stage>().ModelInfo.ModelRenderTexture = new RenderTexture(614, 815, 24);
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);

@@ -108,4 +108,24 @@ public class CareerJobTests
         Run("click UI_FlowerShop/ReceiveBtn", "click UI_FlowerShop/ReceiveBtn");
         Assert.Equal("4061", Tip());
     }
+
+    /// <summary>From its tile: the audition, the shoot with the girl, three photos, then the score
+    /// and the reward of a passed round (and one round fewer to pass).</summary>
+    [Fact]
+    public void ModelRoundAuditionsShootsAndRewardsAPassedRound()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
+        UI_Stage stage = Await<UI_Stage>();
+        string left = stage.Startpanel.RemainingNum.text;
+        Run("call UI_Stage/Startpanel OnClickAuditionBtn", "call UI_Stage/ModelInfo OnClickStartBtn", "wait 200");
+        for (int i = 0; i < 3; i++)
+            Run("call UI_Stage/ModelInfo OnClickPhotograph", "call UI_Stage ShootContinue");
+        Assert.True(stage.SettlementInfo.activeSelf);
+        Run("call UI_Stage ShowRewardInfo");
+        Assert.True(stage.RewardInfo.gameObject.activeSelf);
+        Run("call UI_Stage OnSuccessBtnClick");
+        Until(() => stage.Startpanel.RemainingNum.text != left);
+        Assert.Equal(int.Parse(left.Split('/')[0]) + 1 + "/3", stage.Startpanel.RemainingNum.text);
+    }
 }

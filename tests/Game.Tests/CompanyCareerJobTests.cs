@@ -90,17 +90,6 @@ public class CompanyCareerJobTests
     }
 
     [Fact]
-    public void ModelRoundShowsTheThemeAndTheAuditionsLeft()
-    {
-        Home();
-        NetSender.Instance.RequestModelRoundList();
-        UI_Stage_Start start = Await<UI_Stage>().Startpanel;
-        Assert.True(start.gameObject.activeSelf);
-        Assert.Equal("Spring", start.ThemeName.text);
-        Assert.Equal("3/3", start.RemainingNum.text);
-    }
-
-    [Fact]
     public void PageantOpensOnItsStageAndJoinsTheAuditions()
     {
         Home();
