@@ -264,7 +264,7 @@ INSERT INTO `g_loc_text` VALUES ('14050','Text left: {0}','Text left: {0}');
 INSERT INTO `g_loc_text` VALUES ('14051','Text left: {0}','Text left: {0}');
 INSERT INTO `g_loc_text` VALUES ('14052','Text left: {0}','Text left: {0}');
 INSERT INTO `g_loc_text` VALUES ('15004','Free left','Free left');
-INSERT INTO `g_loc_text` VALUES ('15019','Notice','Notice');
+INSERT INTO `g_loc_text` VALUES ('15019','No spa visits are left today.','No spa visits are left today.');
 INSERT INTO `g_loc_text` VALUES ('16003','Dekaron number','Dekaron number');
 INSERT INTO `g_loc_text` VALUES ('16007','My rank: {0}','My rank: {0}');
 INSERT INTO `g_loc_text` VALUES ('16014','Dekaron number: {0}','Dekaron number: {0}');
@@ -462,7 +462,7 @@ INSERT INTO `g_loc_text` VALUES ('90011','Girl date: notice','Girl date: notice'
 INSERT INTO `g_loc_text` VALUES ('90013','Girl: notice','Girl: notice');
 INSERT INTO `g_loc_text` VALUES ('90016','Lucky box: notice','Lucky box: notice');
 INSERT INTO `g_loc_text` VALUES ('90024','Welfare: notice','Welfare: notice');
-INSERT INTO `g_loc_text` VALUES ('90025','Spa login: notice','Spa login: notice');
+INSERT INTO `g_loc_text` VALUES ('90025','Choose a girl first.','Choose a girl first.');
 INSERT INTO `g_loc_text` VALUES ('90026','Intimacy too low.','Intimacy too low.');
 INSERT INTO `g_loc_text` VALUES ('90027','Requirement not met.','Requirement not met.');
 INSERT INTO `g_loc_text` VALUES ('90028','Requirement not met.','Requirement not met.');

@@ -316,6 +316,26 @@ public class NetSender : Singleton<NetSender>
         Send(PacketOpcode.ACTIVICY_LIST_REQ, req);
     }
 
+    public void RequestActivitySpa(int activityId, long roleGirlId, int addIntimacy, int addCharm)
+    {
+        rennotia.C2GS_Activity_SPA_Req req = new rennotia.C2GS_Activity_SPA_Req();
+        req.activityId = activityId;
+        req.roleGirlId = roleGirlId;
+        req.addIntimacy = addIntimacy;
+        req.addCharm = addCharm;
+        Send(PacketOpcode.ACTIVICY_SPA_REQ, req);
+    }
+
+    public void RequestActivityStartSpa(int activityId, long roleGirlId, int buyPoseIndex, int buyEnterIngot)
+    {
+        rennotia.C2GS_Activity_Start_SPA_Req req = new rennotia.C2GS_Activity_Start_SPA_Req();
+        req.activityId = activityId;
+        req.roleGirlId = roleGirlId;
+        req.buyPoseIndex = buyPoseIndex;
+        req.buyEnterIngot = buyEnterIngot;
+        Send(PacketOpcode.ACTIVICY_SPA_BUY_REQ, req);
+    }
+
     public void RequestAddChat(long targetId, string message, int flashId, bool isFirstChat)
     {
         rennotia.C2GS_Notify_Add_Req req = new rennotia.C2GS_Notify_Add_Req();

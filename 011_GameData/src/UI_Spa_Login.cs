@@ -92,7 +92,8 @@ public class UI_Spa_Login : MonoBehaviour
 
     /// <summary>
     /// Starting a visit is the spa start request (ACTIVICY_SPA_BUY_REQ: activity, girl, pose and
-    /// entry price), which NetSender does not offer yet; its reply raises EventStarSpaGame.
+    /// entry price; no pose or entry is bought here); its reply raises EventStarSpaGame. With no
+    /// visits left it is refused with the tip the server's refusal (71001) brings.
     /// </summary>
     public void OnClickStartBtn()
     {
@@ -103,9 +104,11 @@ public class UI_Spa_Login : MonoBehaviour
         }
         if (mInfo != null && mInfo.activityCount != null && mInfo.activityCount.leftCount <= 0)
         {
+            UIWindowMgr.showTips(Localization.findLocText("15019"), false);
             return;
         }
-        Debug.LogWarning("UI_Spa_Login: no NetSender request for starting the spa with girl " + cGirl.WarShipID);
+        UIWindowMgr.showWaiting();
+        NetSender.Instance.RequestActivityStartSpa(mInfo.activityId, cGirl.WarShipID, 0, 0);
     }
 
     void OnStartGame()

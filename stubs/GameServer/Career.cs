@@ -6,7 +6,7 @@
 // less once sped up with diamonds) and pays its money and exp, with a bonus for the partner
 // invited (the role's girl or a classmate). Study: the subjects of g_subject, each studied with a
 // partner for its vigour (Energy_Need), giving its stats and score until Total_Score. The flower
-// shop and the model rounds are in FlowerShop.cs and ModelRounds.cs. The pageant's view request
+// shop, the model rounds and the hot spring are in FlowerShop.cs, ModelRounds.cs and Spa.cs. The pageant's view request
 // has no reply of its own; the opcode of the reply tells the client the pageant's stage, and this
 // server's pageant is always in its auditions (contest 1, a day left).
 using System;
@@ -37,6 +37,7 @@ namespace GameServerStandIn
         readonly Dictionary<long, State> states = new Dictionary<long, State>();
         readonly FlowerShop flowers = new FlowerShop();
         readonly ModelRounds models = new ModelRounds();
+        readonly Spa spa = new Spa();
 
         State Of(Account account)
         {
@@ -53,7 +54,7 @@ namespace GameServerStandIn
                 return false;
             lock (this)
             {
-                if (flowers.Answer(c, account, opcode, body) || models.Answer(c, account, opcode, body))
+                if (flowers.Answer(c, account, opcode, body) || models.Answer(c, account, opcode, body) || spa.Answer(c, account, opcode, body))
                     return true;
                 State s = Of(account);
                 Role r = account.Role;

@@ -128,4 +128,26 @@ public class CareerJobTests
         Until(() => stage.Startpanel.RemainingNum.text != left);
         Assert.Equal(int.Parse(left.Split('/')[0]) + 1 + "/3", stage.Startpanel.RemainingNum.text);
     }
+
+    /// <summary>From its tile: a visit with the girl started, played (three taps: three liking,
+    /// one charm) until its time is up, and its reward shown; the girl's visit is then used up.</summary>
+    [Fact]
+    public void SpaVisitIsPlayedAndRewardedOnceAGirl()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityHotSpring/StartBtn");
+        UI_Spa spa = Await<UI_Spa>();
+        UI_Spa_StartGame game = spa.LoginPanel.StartGamePanel;
+        Run("click UI_Spa/LoginPanel/ButtonStart");
+        Until(() => game.gameObject.activeSelf);
+        for (int i = 0; i < 3; i++)
+            Run("call UI_Spa/LoginPanel/StartGamePanel OnClickGirl");
+        Until(() => game.GameOverPanel.gameObject.activeSelf);
+        Assert.Equal("3", game.GameOverPanel.LikingNumber.text);
+        Assert.Equal("1", game.GameOverPanel.CharmNumber.text);
+
+        Run("click UI_Spa/LoginPanel/ButtonStart");
+        Assert.Equal(Localization.findLocText("15019"), Tip());
+        Close<UI_Spa>();
+    }
 }
