@@ -6,9 +6,8 @@
 // less once sped up with diamonds) and pays its money and exp, with a bonus for the partner
 // invited (the role's girl or a classmate). Study: the subjects of g_subject, each studied with a
 // partner for its vigour (Energy_Need), giving its stats and score until Total_Score. The flower
-// shop, the model rounds and the hot spring are in FlowerShop.cs, ModelRounds.cs and Spa.cs. The pageant's view request
-// has no reply of its own; the opcode of the reply tells the client the pageant's stage, and this
-// server's pageant is always in its auditions (contest 1, a day left).
+// shop, the model rounds, the hot spring and the pageant are in FlowerShop.cs, ModelRounds.cs,
+// Spa.cs and Pageant.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,7 +17,7 @@ namespace GameServerStandIn
 {
     public sealed class Career
     {
-        const int Day = 24 * 3600, Offered = 3, RefreshCost = 20, DiamondMinutes = 5, HourCost = 12;
+        const int Offered = 3, RefreshCost = 20, DiamondMinutes = 5, HourCost = 12;
         const int NotFound = 10106, Busy = 6901, NotFinished = 6902, NoTriesLeft = 6903, LowLevel = 6904, NotEnoughVigour = 68003;
         /// <summary>The client's partner kinds: 1 the role's girl (its GirlData), 3 a classmate.</summary>
         const int GirlPartner = 1, Classmate = 3;
@@ -38,6 +37,7 @@ namespace GameServerStandIn
         readonly FlowerShop flowers = new FlowerShop();
         readonly ModelRounds models = new ModelRounds();
         readonly Spa spa = new Spa();
+        readonly Pageant pageant = new Pageant();
 
         State Of(Account account)
         {
@@ -54,7 +54,8 @@ namespace GameServerStandIn
                 return false;
             lock (this)
             {
-                if (flowers.Answer(c, account, opcode, body) || models.Answer(c, account, opcode, body) || spa.Answer(c, account, opcode, body))
+                if (flowers.Answer(c, account, opcode, body) || models.Answer(c, account, opcode, body) || spa.Answer(c, account, opcode, body)
+                    || pageant.Answer(c, account, opcode, body))
                     return true;
                 State s = Of(account);
                 Role r = account.Role;
@@ -219,9 +220,6 @@ namespace GameServerStandIn
                         c.Send((int)PacketOpcode.C2GS_SUBJECT_REWARDEXTRE_REQ, new GS2C_Subject_RewardExtra_Res { errorCode = Codec.Success, subjectId = subject.Subject_ID, score = done[0], totalScore = subject.Total_Score, isComplete = complete, subjectNum = done[1] });
                         return true;
                     }
-                    case PacketOpcode.C2GS_PAGEANT_REQ:
-                        c.Send((int)PacketOpcode.GS2C_BEAUTY_FIRST_ENTER_RES, new GS2C_Beauty_First_Enter_Res { errorCode = Codec.Success, contestNumber = 1, remainTime = Day * 1000L });
-                        return true;
                     default:
                         return false;
                 }

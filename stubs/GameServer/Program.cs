@@ -3,7 +3,8 @@
 // process that shares the accounts and the login sessions:
 //   dotnet run --project stubs/GameServer -- [--login-port 7001] [--game-port 7002] [--data DIR]
 // The accounts are kept in DIR/accounts.json (default: beside the program). The line "drop" on
-// stdin closes every game client's link, as a network fault would; "kick" kicks every client out.
+// stdin closes every game client's link, as a network fault would; "kick" kicks every client out;
+// "pageant" moves the pageant on a stage.
 using System;
 using System.IO;
 using System.Net;
@@ -40,6 +41,7 @@ namespace GameServerStandIn
             {
                 for (string line; (line = Console.ReadLine()) != null;)
                     if (line.Trim() == "drop") servers.Game.DropAll();
+                    else if (line.Trim() == "pageant") Pageant.Advance();
                     else if (line.Trim() == "kick") servers.Game.KickAll();
             });
             var stop = new ManualResetEvent(false);

@@ -136,6 +136,15 @@ public static class PlayerShell
         }
         // The model round's photo is the render texture its camera draws into (an asset of the prefab).
         Resources.Load<GameObject>("Scenes/UI_Stage").GetComponent<UI_Stage>().ModelInfo.ModelRenderTexture = new RenderTexture(614, 815, 24);
+        // The pageant's T-show: the host, the four judges (JudgesNum 1-4) and the total, in the prefab's list.
+        var audition = Resources.Load<GameObject>("Scenes/UI_PageantAudition").GetComponent<UI_PageantAudition>();
+        for (int i = 0; i < 6; i++)
+        {
+            var judge = new GameObject("Judges" + i).AddComponent<JudgesItem>();
+            judge.transform.SetParent(audition.transform, false);
+            judge.JudgesNum = i;
+            audition.JudgesItemList.Add(judge);
+        }
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);

@@ -150,4 +150,25 @@ public class CareerJobTests
         Assert.Equal(Localization.findLocText("15019"), Tip());
         Close<UI_Spa>();
     }
+
+    /// <summary>From its tile: the auditions joined, a T-show before the four judges, and the
+    /// round's score passing it with its money and opening the next round.</summary>
+    [Fact]
+    public void PageantAuditionRoundIsShownJudgedAndPassed()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityBeauty/StartBtn");
+        UI_PageantAudition pageant = Await<UI_PageantAudition>();
+        Run("click UI_PageantAudition/ButtonJoin");
+        Assert.True(pageant.ChooseGirl.activeSelf);
+        string round = pageant.TextRoundNum.text;
+
+        Run("click UI_PageantAudition/ButtonTShow");
+        Assert.True(pageant.TShowGameObject.activeSelf);
+        for (int i = 0; i < 6; i++)
+            Run("call UI_PageantAudition OnClickNextBtn");
+        Until(() => pageant.RewardInfo.activeSelf);
+        Run("call UI_PageantAudition OnClickRewardBackBtn");
+        Assert.NotEqual(round, pageant.TextRoundNum.text);
+    }
 }

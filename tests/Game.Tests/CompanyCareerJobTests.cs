@@ -4,8 +4,8 @@ using static Game.Tests.GameFixture;
 
 namespace Game.Tests;
 
-/// <summary>The company jobs and the career and competitive activities (sections H and I of the
-/// jobs list) from the home screen of a logged-in player, against the server stand-in.</summary>
+/// <summary>The company jobs (section H of the jobs list) from the home screen of a logged-in
+/// player, against the server stand-in; the career jobs are in CareerJobTests.</summary>
 [Collection("Game")]
 public class CompanyCareerJobTests
 {
@@ -27,8 +27,7 @@ public class CompanyCareerJobTests
     /// <summary>The home screen with none of these jobs' windows over it.</summary>
     void Home()
     {
-        foreach (MonoBehaviour w in new MonoBehaviour[] { Open<UI_Company>(), Open<UI_CompanyRank>(), Open<UI_Work>(), Open<UI_Study>(),
-                     Open<UI_FlowerShop>(), Open<UI_Stage>(), Open<UI_PageantAudition>() })
+        foreach (MonoBehaviour w in new MonoBehaviour[] { Open<UI_Company>(), Open<UI_CompanyRank>() })
             if (w != null) UIWindowMgr.close(w, true);
         GameFixture.Frames(10);
         game.AtHome();
@@ -87,19 +86,5 @@ public class CompanyCareerJobTests
         GameFixture.Run("click UI_Dormitory/BottomGongsi/Btn");
         Await<UI_Company>().CompanyMain.OnclickCompanyRank();
         Await<UI_CompanyRank>();
-    }
-
-    [Fact]
-    public void PageantOpensOnItsStageAndJoinsTheAuditions()
-    {
-        Home();
-        NetSender.Instance.RequestPageant();
-        UI_PageantAudition pageant = Await<UI_PageantAudition>();
-        Assert.True(pageant.StartShow.activeSelf);
-        Assert.False(pageant.ChooseGirl.activeSelf);
-
-        pageant.OnClickButtonJoin();
-        GameFixture.Frames(1500, () => pageant.ChooseGirl.activeSelf);
-        Assert.True(pageant.ChooseGirl.activeSelf);
     }
 }
