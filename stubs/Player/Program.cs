@@ -33,8 +33,11 @@ public class PlayerSettings
     public string DataDir;         // Application.persistentDataPath (PlayerPrefs, saved settings)
     public string Channel;         // an OutputVersionDefs name; null keeps GameMgr's own
     public string DbHost;          // the editor's table database host (GameDefines.ConfigDbHost)
+    public bool Teach;             // TeachManager.IsOpenTeach_: the new-player tutorial is on
+    public bool HotUpdate;         // GameMgr.Enable_Hot_Update: resources from the resource server first
+    public string WebUrl;          // GameDefines.WebUrl, the resource server's address
 
-    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo]";
+    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo] [--teach] [--hot-update] [--web-url http://127.0.0.1:7003/]";
 
     public static PlayerSettings Parse(string[] args)
     {
@@ -50,6 +53,9 @@ public class PlayerSettings
                 case "--data": s.DataDir = Path.GetFullPath(value()); break;
                 case "--editor": s.Editor = true; break;
                 case "--db-host": s.DbHost = value(); break;
+                case "--teach": s.Teach = true; break;
+                case "--hot-update": s.HotUpdate = true; break;
+                case "--web-url": s.WebUrl = value(); break;
                 case "--channel": s.Channel = Enum.Parse(typeof(OutputVersionDefs), value(), true).ToString(); break;
                 default: throw new ArgumentException("unknown option " + args[i]);
             }
@@ -79,18 +85,20 @@ public static class PlayerShell
         GameDefines.LOGIN_SERVER_IP = s.LoginHost;
         GameDefines.LOGIN_SERVER_PORT = s.LoginPort;
         if (s.DbHost != null) GameDefines.ConfigDbHost = s.DbHost;
+        if (s.WebUrl != null) GameDefines.WebUrl = s.WebUrl;
 
         // Each object is made inactive, given its inspector values, then woken in the scene's order.
         var game = Inactive("GameMgr").AddComponent<GameMgr>();
         game.GatewayServer = true;   // keeps the configured login address, not GameMgr's own list
         game.IsOpenDebug = true;     // Debug.Log output goes to the console
+        game.Enable_Hot_Update = s.HotUpdate;
         if (s.Channel != null) game.MOutputVersionDefs = (OutputVersionDefs)Enum.Parse(typeof(OutputVersionDefs), s.Channel);
         if (s.Channel != null) ChannelSdk.Channel.Id = s.Channel;   // the SDKs' side of that channel's build
         var ui = Inactive("UIWindowMgr");
         ui.AddComponent<Canvas>();
         ui.AddComponent<CanvasScaler>();
         var windows = ui.AddComponent<UIWindowMgr>();
-        foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black }) if (hidden != null) hidden.SetActive(false);
+        foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black, windows.Tips.ErrorTips.gameObject }) if (hidden != null) hidden.SetActive(false);
         // The town scene: a template under Scenes that UIWindowMgr.openScene("UIS_Town") clones once
         // the server list is in; its window layer "UIWindows" is where UIWindowMgr opens windows.
         var town = Inactive("UIS_Town").AddComponent<UIS_Town>();
@@ -118,7 +126,19 @@ public static class PlayerShell
         creatRole.BoyName = Resources.Load<TextAsset>("Names/BoyName");
         creatRole.GirlName = Resources.Load<TextAsset>("Names/GirlName");
         Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>().Join.CompanyNameAsset = Resources.Load<TextAsset>("Names/CompanyName");
+        // The task window's dialogue box is its "next" button (one object in that prefab).
+        var task = Resources.Load<GameObject>("Scenes/UI_Task").GetComponent<UI_Task>();
+        task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
+        task.TaskLabelGrid.SetParent(task.TaskLabelGameObject.transform, false);   // the choices sit in their panel
+        // The bag's recipe cell is a template inside the bag's prefab, wired to the prefab's material panel.
+        UI_ShipBag_Synthesis synthesis = Resources.Load<GameObject>("Scenes/UI_ShipBag").GetComponent<UI_ShipBag>().SynthesisPanel;
+        synthesis.Formula.Perfab.transform.SetParent(synthesis.Formula.transform, false);
+        synthesis.Formula.Perfab.gameObject.SetActive(false);
+        synthesis.Formula.Perfab.MaterPanel = synthesis.MaterialPanel;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
+        // The daily login wheel's eight slots (45 degrees each, as UI_DailyDraw turns it).
+        UI_DailyDraw wheel = Resources.Load<GameObject>("Scenes/UI_Welfare").GetComponent<UI_Welfare>().uiDailyDraw;
+        wheel.DailyItemDic = Enumerable.Range(1, 8).Select(i => wheel.transform.Find("DailyItem" + i).gameObject.AddComponent<DailyItemInfo>()).ToArray();
         // The resource-update screen's three panels hold their own texts and buttons.
         ResourceUpdateManager update = windows.ResourceUpdate;
         foreach (Component c in new Component[] { update.UpdateDialogText, update.UpdateDialogBtn, update.UpdateDialogBtnText, update.CloseBtn, update.CloseBtnText, update.CancelBtn, update.CancelBtnText })
@@ -148,11 +168,18 @@ public static class PlayerShell
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);
+        // The company window's sign-in slots (one a g_sign_reward type) and liveness boxes.
+        var company = Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>();
+        for (int i = 1; i <= 3; i++) company.LstSign.Add(Child(company.CompanySignScene, "Sign" + i).AddComponent<CompanySignItem>());
+        for (int i = 1; i <= 4; i++) company.LiveNessScene.BoxLst.Add(Child(company.LiveNessScene.gameObject, "Box" + i).AddComponent<LivenessBox>());
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name
         foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
+        if (s.Teach) Globals.Instance.MTeachManager.IsOpenTeach = true;   // made by GameMgr's wake; holds until a restart
     }
+
+    static GameObject Child(GameObject parent, string name) { var go = new GameObject(name); go.transform.SetParent(parent.transform, false); return go; }
 
     static GameObject Inactive(string name) { var go = new GameObject(name); go.SetActive(false); return go; }
 
@@ -176,6 +203,9 @@ public static class PlayerShell
             Tips(output ?? Console.Out);
             frames++;
             bool waiting = frames < WaitingFrames && UIWindowMgr._inst != null && UIWindowMgr._inst.Waiting != null && UIWindowMgr._inst.Waiting.activeInHierarchy;
+            // A resource-update tip without its button (loading game data, unpacking) is a wait too.
+            ResourceUpdateManager update = UIWindowMgr._inst == null ? null : UIWindowMgr._inst.ResourceUpdate;
+            waiting |= frames < MaxFrames && update != null && update.UpdateTips != null && update.UpdateTips.activeInHierarchy && !update.OkBtn.gameObject.activeSelf;
             quiet = seen != ActivityWriter.Count || waiting ? 0 : quiet + 1;
             seen = ActivityWriter.Count;
         }

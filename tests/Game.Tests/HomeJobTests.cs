@@ -95,4 +95,90 @@ public class HomeJobTests
         Assert.NotNull(GameFixture.Open<UI_Tower>());
         GameFixture.Close<UI_Tower>();
     }
+
+    const string Choose = "UIWindows/UI_DormitoryChoose/", House = Choose + "HouseItenGrid/HouseItemPrefab(Clone)";
+
+    /// <summary>Job 15: a second apartment is bought for money and moved to (no girl lives there);
+    /// the first is upgraded; a level the role cannot pay is refused on the client (tips 1011, 1010).</summary>
+    [Fact]
+    public void ApartmentsAreBoughtUpgradedAndMovedTo()
+    {
+        UI_Dormitory home = game.AtHome();
+        var rooms = Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic;
+        GameFixture.Run("click UI_Dormitory/ButtonChangeHouse/Btn", "click " + House + "#2/HouseCanBuy", "click " + Choose + "uiDormitoryBuy/BuyBtn");
+        Assert.Equal(1, rooms[2].roomId);
+        GameFixture.Run("toggle " + House + "/ChoiceTog", "click " + Choose + "ButtonUpgradeHouse", "click " + Choose + "uiDormitoryBuy/BuyBtn");
+        Assert.Equal(2, rooms[1].roomId);
+        Assert.Contains("tip: Not enough diamonds", GameFixture.Run("click " + Choose + "ButtonUpgradeHouse", "click " + Choose + "uiDormitoryBuy/BuyBtn"));
+        Assert.Contains("tip: Not enough money", GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonUpgradeHouse", "click " + Choose + "uiDormitoryBuy/BuyBtn"));
+
+        GameFixture.Run("click " + Choose + "ButtonGoto");
+        Assert.Null(GameFixture.Open<UI_DormitoryChoose>());
+        Assert.Equal(2, Globals.Instance.MGameDataManager.MPlayerData.CurrentApartId);
+        Assert.True(home.FunctionBtn.Single(b => b.BtnType == UI_Dormitory.EFunctionButtonType.ButtonInvite).gameObject.activeSelf);
+        GameFixture.Run("click UI_Dormitory/ButtonChangeHouse/Btn", "toggle " + House + "/ChoiceTog", "click " + Choose + "ButtonGoto");
+        Assert.Equal(1, Globals.Instance.MGameDataManager.MPlayerData.CurrentApartId);
+    }
+
+    /// <summary>Job 16: inviting takes an invitation and intimacy level 2: inviting the girl into the
+    /// apartment she lives in is refused (tip 90009), and so is a new role's invite elsewhere (90026).</summary>
+    [Fact]
+    public void InviteRefusesHerOwnApartmentAndTooLittleIntimacy()
+    {
+        game.AtHome();
+        Assert.Contains("tip: Dormitory change girl: notice", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", "click UIWindows/UI_DormitoryChangeGirl/ButtonInvite"));
+        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "click UI_Dormitory/ButtonChangeHouse/Btn");
+        if (!Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic.ContainsKey(2))
+            GameFixture.Run("click " + House + "#2/HouseCanBuy", "click " + Choose + "uiDormitoryBuy/BuyBtn");
+        GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonChangeGirl");
+        Assert.Contains("tip: Intimacy too low.", GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonInvite"));
+        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "call UIWindows/UI_DormitoryChoose OnClickGoHome");
+    }
+
+    /// <summary>Job 19: the phone lists the server's unread message; opening it accepts its task,
+    /// whose talk plays in the phone, and the message is read.</summary>
+    [Fact]
+    public void PhoneMessageOpensItsTask()
+    {
+        UI_Dormitory home = game.AtHome();
+        GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn");
+        UI_PlayerTipsCg phone = GameFixture.Open<UI_PlayerTipsCg>();
+        Assert.False(phone.NoInfo.activeSelf);
+        Assert.Single(phone.TipsUIGrid.GetComponentsInChildren<TipsCgItem>());
+
+        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)/Btn");
+        GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Length > 0);
+        Assert.True(phone.ShowTaskInfo.activeSelf);
+        Assert.True(home.TipsCgDic[0].ContainsKey(1301));
+        GameFixture.Close<UI_PlayerTipsCg>();
+    }
+
+    /// <summary>Job 18: a seed from the bag is planted in the home's pot; plant food it has none of
+    /// is refused on the client, the plant food it has makes the rose bloom, twice, each bloom is
+    /// picked, and the spent pot is cleared.</summary>
+    [Fact]
+    public void PotIsPlantedHurriedPickedAndCleared()
+    {
+        game.AtHome();
+        const string Pots = "UIWindows/UI_Pot/", Pot = Pots + "FlowerPotGroup/FlowerPotPerfab(Clone)", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+        GameFixture.Run("click UI_Dormitory/ButtonPot/Btn", "click " + Pot + "/PurchasedBtn", "toggle " + Pots + "SeedPanel/SeedGroup/SeedPerfab(Clone)/PotTog");
+        UI_Pot_FlowerPotPerfab pot = GameFixture.Open<UI_Pot>().FlowerPotGroup.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>()[0];
+        Assert.Equal(11702001, pot.PotData.seedId);
+        Assert.True(pot.PotData.growLeftTime > 0);
+
+        GameFixture.Run("click " + Pot + "/PurchasedBtn", "click " + Pot + "/SpeedUpBtn", "call " + Pots + "CatalyzerPanel OnClickBoutiqueBtn");
+        Assert.Equal("Not enough catalyst.", UIWindowMgr._inst.MUIDialogManage.MessageBox.text.textComp.text);
+        GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonNo");
+        Assert.True(pot.PotData.growLeftTime > 0);
+        for (int bloom = 1; bloom <= 2; bloom++)
+        {
+            GameFixture.Run("click " + Pot + "/PurchasedBtn", "click " + Pot + "/SpeedUpBtn", "call " + Pots + "CatalyzerPanel OnClickOrdinaryBtn", Yes);
+            Assert.True(pot.PickBtn.gameObject.activeSelf);
+            GameFixture.Run("call " + Pot + " OnClickPickBtn");
+            Assert.Equal(bloom, pot.PotData.nowPickCount);
+        }
+        GameFixture.Run("click " + Pot + "/PurchasedBtn", Yes);
+        Assert.Equal(-1, pot.PotData.seedId);
+        GameFixture.Close<UI_Pot>();
+    }
 }

@@ -16,8 +16,9 @@ public class LoginJobTests
         return window != null && window.gameObject.activeInHierarchy;
     }
 
-    /// <summary>Player command lines; none may miss its control (the output holds only the tips read).</summary>
-    static void Run(params string[] lines) => Assert.All(GameFixture.Run(lines).Split('\n', StringSplitOptions.RemoveEmptyEntries), line => Assert.StartsWith("tip: ", line));
+    /// <summary>Player command lines; none may miss its control (all they print is tips).</summary>
+    static void Run(params string[] lines) =>
+        Assert.All(GameFixture.Run(lines).Split('\n', StringSplitOptions.RemoveEmptyEntries), line => Assert.StartsWith("tip: ", line));
 
     static void LogIn(string account, string password) =>
         Run("click " + Login + "LoginInfoBtn", "type " + Login + "LoginAccount " + account, "type " + Login + "LoginPassWord " + password, "click " + Login + "StartGameBtn");
