@@ -1,16 +1,20 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
-// server for running the client. Not the real servers' code. This file: the fights and spells, which
+// server for running the client. Not the real servers' code. This file: the fights, which
 // the generic answer cannot play (the client only replays the steps the server sends). A stage fight
 // or an arena challenge is a plain exchange of blows, the role striking first, until one side falls;
 // the role fights with its level's g_role_rank_feat row, a monster with its g_battle_npc row. A lost
 // fight can be revived for diamonds; a won one gives experience (levelling the role up) and money.
-// The arena ranking is the role and three rivals ranked just above it; each challenge is logged and
-// can be played back. The world map's ports are the g_sea rows. A role has stages open (g_building:
-// 101 and 201 in progress, the elite 301, 102 cleared and so sweepable); a stage's map is a start,
-// a fight with its monster (or boss) and an end, and entering it costs its energy. Its base
+// The arena ranking is the role and three rivals ranked just above it (g_battle_npc rows of NPCType
+// 2); five challenges a day are free, then they cost diamonds; beating a rival takes its rank, whose
+// g_arena_reward row can then be claimed once; each challenge is logged and can be played back. The world map's ports are the g_sea rows. A role has stages open (g_building:
+// 101 and 201 in progress, the elite 301, 102 cleared and so sweepable); a stage's map is a path from
+// its start through a fight with its monster (or boss), its chest and task cells (if it has them) to
+// its end, entering it costs its energy, and its end chest and a sweep's hold the stage's item.
+// The towers (g_tower, their floors g_tower_maps) take one of three tries a day a climb; a floor's
+// chest holds an attack buff, its end leads to the next floor; a tower opens once the one it names
+// is climbed. The ladder's floors are g_arena_tower rows, each one's map a g_building's. Its base
 // attributes are pushed with the game data (the VIP state the stage dialog reads comes with
-// PayShop's push). Synthesising a spell the role lacks gives it at level 1 rank 1; advancing raises
-// its level, upgrading its rank.
+// PayShop's push).
 using System;
 using System.Collections.Generic;
 using rennotia;
@@ -19,7 +23,7 @@ namespace GameServerStandIn
 {
     public sealed class Battles
     {
-        const int FreeChallenges = 5, Stage = 101, ClearedStage = 102, NotAllowed = 10001;
+        const int FreeChallenges = 5, TowerTries = 3, Stage = 101, ClearedStage = 102, NotAllowed = 10001;
 
         /// <summary>Each role's arena rank (a new role starts at 11).</summary>
         readonly Dictionary<long, int> ranks = new Dictionary<long, int>();
@@ -31,8 +35,12 @@ namespace GameServerStandIn
         readonly Dictionary<long, GS2C_BattleNew_Res> fights = new Dictionary<long, GS2C_BattleNew_Res>();
         /// <summary>Each role's owed last chest: the stage and its runs.</summary>
         readonly Dictionary<long, int[]> chests = new Dictionary<long, int[]>();
-        /// <summary>Each role's spells: id -> (level, rank).</summary>
-        readonly Dictionary<long, Dictionary<int, int[]>> spells = new Dictionary<long, Dictionary<int, int[]>>();
+        /// <summary>The roles whose stage map has a chest cell not yet opened.</summary>
+        readonly HashSet<long> cellChests = new HashSet<long>();
+        /// <summary>Each role's arena challenges today, and the rank whose reward it may claim.</summary>
+        readonly Dictionary<long, int> arenaFights = new Dictionary<long, int>(), arenaRewards = new Dictionary<long, int>();
+        /// <summary>Each role's tower and ladder climbs.</summary>
+        readonly Dictionary<long, Climb> climbs = new Dictionary<long, Climb>();
 
         /// <summary>Answers the fight and arena requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -52,54 +60,126 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.BATTLE_LEVEL_MAP_REQ:
                     {
-                        // A stage's map: its start, its fight and its end; entering it costs the
-                        // stage's energy (a stage the role has not opened is refused).
+                        // A stage's map (mapType 0), entered for the stage's energy (a stage the role
+                        // has not opened is refused); mapType 1: the map of the role's floor of a
+                        // tower (buildingId a g_tower id; a new climb takes one of the day's tries,
+                        // the next floor comes once one is cleared) or of a ladder floor (a
+                        // g_arena_tower id; its map is that of the g_building its exploreGroup names).
                         var req = (C2GS_BattleLevelMap_Req)Codec.Deserialize(typeof(C2GS_BattleLevelMap_Req), body);
-                        var res = new GS2C_BattleLevelMap_Res { errorCode = Codec.Success, mapType = req.mapType, currentBuildingId = req.buildingId };
-                        g_building stage = Tables.Rows<g_building>().Find(b => b.buildId == req.buildingId);
-                        if (stage == null || !Stages(account).ContainsKey(stage.buildId) || !RoleState.Spend(account.Role, 0, 0, stage.consumeEnergy))
+                        var res = new GS2C_BattleLevelMap_Res { errorCode = Codec.Success, mapType = req.mapType };
+                        Climb climb = Climbing(account);
+                        g_tower tower = req.mapType == 1 ? Tables.Rows<g_tower>().Find(t => t.TowerId == req.buildingId) : null;
+                        g_arena_tower ladder = req.mapType == 1 && tower == null ? Tables.Rows<g_arena_tower>().Find(t => t.towerId == req.buildingId) : null;
+                        g_building stage = null;
+                        if (tower != null)
                         {
-                            c.Send(opcode, new GS2C_BattleLevelMap_Res { errorCode = NotAllowed, mapType = req.mapType });
-                            return true;
+                            if (climb.Tower != tower.TowerId && climb.Tries < TowerTries && TowerOpen(climb, tower))
+                            {
+                                climb.Tower = tower.TowerId;
+                                climb.Floor = 1;
+                                climb.Tries++;
+                            }
+                            g_tower_maps floor = Tables.Rows<g_tower_maps>().Find(m => m.TowerId == climb.Tower && m.floor == climb.Floor);
+                            res.isTowerSuccess = climb.Tower == tower.TowerId && floor == null;
+                            if (res.isTowerSuccess)
+                                climb.Tower = 0;
+                            stage = climb.Tower == tower.TowerId && floor != null ? Tables.Rows<g_building>().Find(x => x.buildId == floor.buildingId) : null;
+                            if (stage == null && !res.isTowerSuccess)
+                                res.errorCode = NotAllowed;
                         }
-                        RoleState.PushRole(c, account);
-                        chests[account.Id] = new[] { stage.buildId, 1 };
-                        bool boss = stage.bossGroupId > 0;
-                        res.battleCellInfo.Add(new BattleCellInfo { cellNum = 1, isFirstCell = true, type = -1 });
-                        res.battleCellInfo.Add(new BattleCellInfo { cellNum = 2, type = boss ? 4 : 2, id = boss ? stage.bossGroupId : stage.monsterGroupId });
-                        res.battleCellInfo.Add(new BattleCellInfo { cellNum = 3, isLastCell = true, type = 0 });
-                        res.battleCellInfo[0].nextPositions.Add(2);
-                        res.battleCellInfo[1].nextPositions.Add(3);
+                        else if (ladder != null)
+                            stage = Tables.Rows<g_building>().Find(x => x.buildId == ladder.exploreGroup);
+                        else
+                        {
+                            stage = Tables.Rows<g_building>().Find(x => x.buildId == req.buildingId);
+                            if (stage == null || !Stages(account).ContainsKey(stage.buildId) || !RoleState.Spend(account.Role, 0, 0, stage.consumeEnergy))
+                                res.errorCode = NotAllowed;
+                            else
+                            {
+                                RoleState.PushRole(c, account);
+                                chests[account.Id] = new[] { stage.buildId, 1 };
+                            }
+                        }
+                        if (res.errorCode == Codec.Success && stage != null)
+                        {
+                            res.currentBuildingId = stage.buildId;
+                            Cells(res, stage);
+                            if (stage.exploreChestRewardId > 0)
+                                cellChests.Add(account.Id);
+                        }
                         c.Send(opcode, res);
                         return true;
                     }
                     case PacketOpcode.BATTLE_LEVEL_SUCCESS_REQ:
                     {
-                        // The stage's end reached: it is cleared (its map 0), which opens its sweep.
+                        // A map's end reached: a stage is cleared (its map 0), which opens its sweep;
+                        // a tower floor climbed (the next one follows); a ladder floor climbed, for
+                        // its g_arena_tower towerScore.
                         var req = (C2GS_Battle_Level_Success_Req)Codec.Deserialize(typeof(C2GS_Battle_Level_Success_Req), body);
-                        bool open = Stages(account).ContainsKey(req.buildingId);
-                        if (open)
+                        Climb climb = Climbing(account);
+                        g_tower_maps floor = climb.Tower > 0 ? Tables.Rows<g_tower_maps>().Find(m => m.TowerId == climb.Tower && m.floor == climb.Floor) : null;
+                        g_arena_tower ladder = req.mapType == 1 ? Tables.Rows<g_arena_tower>().Find(t => t.towerId == req.buildingId) : null;
+                        bool towerFloor = req.mapType == 1 && floor != null && floor.buildingId == req.buildingId, ladderFloor = ladder != null && climb.Ladder == ladder.towerId;
+                        bool open = req.mapType == 0 ? Stages(account).ContainsKey(req.buildingId) : towerFloor || ladderFloor;
+                        var res = new GS2C_Battle_Level_Success_Res { errorCode = open ? Codec.Success : NotAllowed, buildingId = req.buildingId, mapId = req.mapId, mapType = req.mapType };
+                        if (open && req.mapType == 0)
                             Stages(account)[req.buildingId] = 0;
-                        c.Send(opcode, new GS2C_Battle_Level_Success_Res { errorCode = open ? Codec.Success : NotAllowed, buildingId = req.buildingId, mapId = req.mapId, mapType = req.mapType });
-                        Positions(c, account);
+                        else if (towerFloor)
+                        {
+                            int best;
+                            climb.MaxFloor.TryGetValue(climb.Tower, out best);
+                            climb.MaxFloor[climb.Tower] = Math.Max(best, climb.Floor++);
+                        }
+                        else if (ladderFloor)
+                        {
+                            climb.TowerScore += ladder.towerScore;
+                            climb.Ladder++;
+                            res.nextBuilding = climb.Ladder;
+                        }
+                        c.Send(opcode, res);
+                        if (req.mapType == 0)
+                            Positions(c, account);
                         return true;
                     }
-                    case PacketOpcode.COMBINES_MAGIC_REQ:
+                    case PacketOpcode.C2GS_Tower_BaseInfo_Req:
                     {
-                        var req = (C2GS_Combines_Magic_Req)Codec.Deserialize(typeof(C2GS_Combines_Magic_Req), body);
-                        Dictionary<int, int[]> own;
-                        if (!spells.TryGetValue(account.Id, out own))
-                            spells[account.Id] = own = new Dictionary<int, int[]>();
-                        int[] spell;
-                        bool has = own.TryGetValue(req.magicId, out spell);
-                        if (req.reqType == 1 && !has)
-                            own[req.magicId] = spell = new[] { 1, 1 };
-                        else if (has && (req.reqType == 2 || req.reqType == 3))
-                            spell[req.reqType == 2 ? 0 : 1]++;
-                        else
-                            spell = null;
-                        c.Send(opcode, spell == null ? new GS2C_Combines_Magic_Res { errorCode = NotAllowed, magicId = req.magicId, reqType = req.reqType }
-                            : new GS2C_Combines_Magic_Res { errorCode = Codec.Success, magicId = req.magicId, magicLv = spell[0], magicRank = spell[1], reqType = req.reqType });
+                        // The towers: open when the one UnlockTower names has been climbed to its top.
+                        Climb climb = Climbing(account);
+                        g_tower_maps floor = Tables.Rows<g_tower_maps>().Find(m => m.TowerId == climb.Tower && m.floor == climb.Floor);
+                        var res = new GS2C_Tower_BaseInfo_Res { errorCode = Codec.Success, towerId = climb.Tower, currentBuildingId = floor != null ? floor.buildingId : 0, leaveChanllegeTime = TowerTries - climb.Tries };
+                        foreach (g_tower t in Tables.Rows<g_tower>())
+                        {
+                            int best;
+                            climb.MaxFloor.TryGetValue(t.TowerId, out best);
+                            res.towersState.Add(new GS2C_Tower_BaseInfo_Res.Towers_State { towerId = t.TowerId, maxFloor = best, isOpen = TowerOpen(climb, t) });
+                        }
+                        c.Send(opcode, res);
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_Tower_Buff_Req:
+                    {
+                        c.Send(opcode, new GS2C_Tower_Buff_Res { errorCode = Codec.Success, addAttack = Climbing(account).Attack });
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_Tower_Exit_Req:
+                    {
+                        // The climb given up: its floor and buffs are lost.
+                        Climb climb = Climbing(account);
+                        climb.Tower = climb.Floor = climb.Attack = 0;
+                        c.Send(opcode, new GS2C_Tower_Exit_Res { errorCode = Codec.Success });
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_ARENA_TOWER_BASEINFO_RES:
+                    {
+                        // The ladder: the role's arena rank, its score and the floor it is on.
+                        Climb climb = Climbing(account);
+                        c.Send(opcode, new GS2C_Arena_Tower_BaseInfo_Res { errorCode = Codec.Success, roleRank = Rank(account), nowTowerScore = climb.TowerScore, towerId = climb.Ladder, remainTime = 3600000 });
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_ARENA_TOWER_EXIT_REQ:
+                    {
+                        Climbing(account).Ladder = 1;
+                        c.Send(opcode, new GS2C_Arena_Tower_Exit_Res { errorCode = Codec.Success });
                         return true;
                     }
                     case PacketOpcode.CHEST_OPEN_REQ:
@@ -119,6 +199,18 @@ namespace GameServerStandIn
                         }
                         if (req.chestType == 5)
                             chests.Remove(account.Id);
+                        else if (req.chestType == 0 && stage != null && stage.isTower == 1 && stage.exploreChestRewardId == req.count && cellChests.Remove(account.Id))
+                        {
+                            // A tower floor's chest: an attack buff (reward type 201) of its bufferNumMin percent.
+                            res.chestReward.Add(new GS2C_Chest_Open_Res.ChestReward { rewardType = 201, rewardItem = 201, rewardCount = stage.bufferNumMin });
+                            Climbing(account).Attack += stage.bufferNumMin;
+                        }
+                        else if (req.chestType == 0 && stage != null && stage.exploreChestRewardId == req.count && cellChests.Remove(account.Id))
+                        {
+                            // A chest cell of the stage's map: its chest item.
+                            res.chestReward.Add(new GS2C_Chest_Open_Res.ChestReward { rewardType = 901, rewardItem = stage.exploreChestRewardId, rewardCount = stage.exploreChestNumMin });
+                            RoleState.PushItems(c, new[] { RoleState.Give(account.Role, stage.exploreChestRewardId, stage.exploreChestNumMin) });
+                        }
                         c.Send(opcode, res);
                         return true;
                     }
@@ -161,7 +253,7 @@ namespace GameServerStandIn
                         GS2C_BattleNew_Res last;
                         fights.TryGetValue(account.Id, out last);
                         bool revive = req.battleType == 1;
-                        int cost = last == null ? 0 : Math.Min(100, 20 + last.rebornTimes * Tables.Rows<g_system_property>().Find(p => p.ID == (last.mapType == 0 ? 84 : 83)).Conf_Value);
+                        int cost = last == null ? 0 : Math.Min(100, 20 + last.rebornTimes * Property(last.mapType == 0 ? 84 : 83));
                         if (npc == null || revive && (last == null || last.result == 0 || last.enemyInfo.Id != req.enemyID))
                         {
                             c.Send(opcode, new GS2C_BattleNew_Res { errorCode = NotAllowed });
@@ -201,24 +293,64 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.ARENA_MAGIC_RANKING_INFO_REQ:
                     {
-                        int rank = Rank(account);
-                        var res = new GS2C_Arena_Magic_Info_Res { errorCode = Codec.Success, roleRank = rank, challengeNum = FreeChallenges, remainTime = 3600000 };
+                        // The rivals are the arena's g_battle_npc rows (NPCType 2), their names text ids.
+                        int rank = Rank(account), fought;
+                        arenaFights.TryGetValue(account.Id, out fought);
+                        var res = new GS2C_Arena_Magic_Info_Res { errorCode = Codec.Success, roleRank = rank, challengeNum = Math.Max(0, FreeChallenges - fought), buyNum = Math.Max(0, fought - FreeChallenges), remainTime = 3600000 };
                         for (int r = Math.Max(1, rank - 3); r < rank; r++)
-                            res.playerRanking.Add(new GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking { isNpc = true, roleId = -r, admiralName = "Rival " + r, admiralAvatar = string.Empty, ranking = r, roleAddress = string.Empty, level = 1 });
+                            res.playerRanking.Add(new GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking { isNpc = true, roleId = -r, admiralName = Rival(r).name, admiralAvatar = string.Empty, ranking = r, roleAddress = string.Empty, level = Rival(r).level });
+                        int owed;
+                        g_arena_reward reward = arenaRewards.TryGetValue(account.Id, out owed) ? Tables.Rows<g_arena_reward>().Find(x => x.Rank == owed) : null;
+                        if (reward != null)
+                            res.lastReward = new GS2C_Arena_Magic_Info_Res.Arena_Magic_Reward { rank = owed, arenaMoney = reward.Add_PVP_Money, arenaDiamond = reward.Add_PVP_Diamond, addContact = reward.Add_PVP_Score };
                         c.Send(opcode, res);
                         return true;
                     }
                     case PacketOpcode.ARENA_MAGIC_BATTLE_REQ:
                     {
+                        // A challenge of a rival ranked above: free five times a day, then for diamonds
+                        // (g_system_property 79 more each, at most 78). Beating the rival takes its
+                        // rank, whose g_arena_reward row can then be claimed.
                         var req = (C2GS_Arena_Magic_Battle_Req)Codec.Deserialize(typeof(C2GS_Arena_Magic_Battle_Req), body);
-                        int before = Rank(account);
-                        GS2C_BattleNew_Res fight = Fight(Fighter(account), Npc((int)-req.targetRoleId, "Rival " + req.targetRank, 80, 10));
+                        int before = Rank(account), fought;
+                        arenaFights.TryGetValue(account.Id, out fought);
+                        int cost = fought < FreeChallenges ? 0 : Math.Min((fought - FreeChallenges + 1) * Property(79), Property(78));
+                        if (req.targetRank < 1 || req.targetRank >= before || req.targetRank < before - 3 || !RoleState.Spend(account.Role, 0, cost))
+                        {
+                            c.Send(opcode, new GS2C_Arena_Magic_Battle_Res { errorCode = cost > 0 ? RoleState.NotEnoughDiamonds : NotAllowed });
+                            return true;
+                        }
+                        arenaFights[account.Id] = fought + 1;
+                        if (cost > 0)
+                            RoleState.PushRole(c, account);
+                        g_battle_npc rival = Rival(req.targetRank);
+                        BattleBaseInfo npc = Npc((int)-req.targetRoleId, rival.name, rival.HP, rival.attack);
+                        npc.level = rival.level;
+                        GS2C_BattleNew_Res fight = Fight(Fighter(account), npc);
                         bool won = fight.result == 0;
-                        if (won && req.targetRank < before)
-                            ranks[account.Id] = req.targetRank;
-                        c.Send(opcode, new GS2C_Arena_Magic_Battle_Res { errorCode = Codec.Success, defenseRoleId = req.targetRoleId, defenseRoleName = "Rival " + req.targetRank, isWin = won, rankLast = before, rankNow = Rank(account), battleRes = fight });
-                        var log = new GS2C_Arena_Battle_Log_Res.Battle_Log { attackRoleId = account.Id, attackName = account.Role.Name ?? string.Empty, defenseRoleId = req.targetRoleId, defenseName = "Rival " + req.targetRank, isWinner = won, battleTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), rankNumLast = before, rankNumNow = Rank(account) };
+                        if (won)
+                            ranks[account.Id] = arenaRewards[account.Id] = req.targetRank;
+                        c.Send(opcode, new GS2C_Arena_Magic_Battle_Res { errorCode = Codec.Success, defenseRoleId = req.targetRoleId, defenseRoleName = rival.name, isWin = won, rankLast = before, rankNow = Rank(account), battleRes = fight, buyNum = Math.Max(0, fought + 1 - FreeChallenges) });
+                        var log = new GS2C_Arena_Battle_Log_Res.Battle_Log { attackRoleId = account.Id, attackName = account.Role.Name ?? string.Empty, defenseRoleId = req.targetRoleId, defenseName = rival.name, isWinner = won, battleTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), rankNumLast = before, rankNumNow = Rank(account) };
                         Log(account).Insert(0, new KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>(log, fight));
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_ARENA_RANKING_REWARD_REQ:
+                    {
+                        // The reward of the rank last won, once: its money and diamonds.
+                        int owed;
+                        g_arena_reward reward = arenaRewards.TryGetValue(account.Id, out owed) ? Tables.Rows<g_arena_reward>().Find(x => x.Rank == owed) : null;
+                        if (reward != null)
+                        {
+                            arenaRewards.Remove(account.Id);
+                            lock (account.Role)
+                            {
+                                account.Role.Money += reward.Add_PVP_Money;
+                                account.Role.Diamond += reward.Add_PVP_Diamond;
+                            }
+                            RoleState.PushRole(c, account);
+                        }
+                        c.Send(opcode, new GS2C_Arena_Ranking_Reward_Res { errorCode = reward != null ? Codec.Success : NotAllowed });
                         return true;
                     }
                     case PacketOpcode.C2GS_ARENA_BATTLE_LOG_REQ:
@@ -273,6 +405,62 @@ namespace GameServerStandIn
             g_role_rank_feat feat = Feat(r.Level);
             var attributes = new GS2C_Magic_Attribute_Info_Res.Magic_Attritube { att = feat.Attack, spe = feat.Speed, hp = feat.HPMax, mp = feat.MPMax };
             c.Send((int)PacketOpcode.MAGIC_ATTRIBUTE_RES, new GS2C_Magic_Attribute_Info_Res { errorCode = Codec.Success, type = 1, Attribute = attributes });
+        }
+
+        /// <summary>A map's cells, a path from the start: the building's fight (monster or boss), its chest,
+        /// its task cell (a g_maps_buffer_cell of its group), the end.</summary>
+        static void Cells(GS2C_BattleLevelMap_Res res, g_building stage)
+        {
+            bool boss = stage.bossGroupId > 0;
+            g_maps_buffer_cell task = Tables.Rows<g_maps_buffer_cell>().Find(t => t.bufferCellId == stage.bufferCellId);
+            res.battleCellInfo.Add(new BattleCellInfo { isFirstCell = true, type = 0 });
+            res.battleCellInfo.Add(new BattleCellInfo { type = boss ? 4 : 2, id = boss ? stage.bossGroupId : stage.monsterGroupId });
+            if (stage.exploreChestRewardId > 0)
+                res.battleCellInfo.Add(new BattleCellInfo { type = 3, id = stage.exploreChestRewardId });
+            if (task != null)
+                res.battleCellInfo.Add(new BattleCellInfo { type = 8, id = task.Id });
+            res.battleCellInfo.Add(new BattleCellInfo { isLastCell = true, type = 0 });
+            for (int i = 0; i < res.battleCellInfo.Count; i++)
+            {
+                res.battleCellInfo[i].cellNum = i + 1;
+                if (i + 1 < res.battleCellInfo.Count)
+                    res.battleCellInfo[i].nextPositions.Add(i + 2);
+            }
+        }
+
+        /// <summary>A role's climbs: the tower it is in and on which floor, the day's tries, each tower's
+        /// best floor, the attack buff gathered; the ladder floor it is on and its tower score.</summary>
+        sealed class Climb
+        {
+            public int Tower, Floor, Tries, Attack, Ladder = 1, TowerScore;
+            public readonly Dictionary<int, int> MaxFloor = new Dictionary<int, int>();
+        }
+
+        Climb Climbing(Account account)
+        {
+            Climb climb;
+            if (!climbs.TryGetValue(account.Id, out climb))
+                climbs[account.Id] = climb = new Climb();
+            return climb;
+        }
+
+        static bool TowerOpen(Climb climb, g_tower tower)
+        {
+            int before;
+            g_tower first = Tables.Rows<g_tower>().Find(t => t.TowerId.ToString() == tower.UnlockTower);
+            return first == null || climb.MaxFloor.TryGetValue(first.TowerId, out before) && before >= first.TowerFloor;
+        }
+
+        /// <summary>The arena rival at a rank: one of the g_battle_npc rows of NPCType 2, in turn.</summary>
+        static g_battle_npc Rival(int rank)
+        {
+            List<g_battle_npc> rivals = Tables.Rows<g_battle_npc>().FindAll(n => n.NPCType == 2);
+            return rivals[(rank - 1) % rivals.Count];
+        }
+
+        static int Property(int id)
+        {
+            return Tables.Rows<g_system_property>().Find(p => p.ID == id).Conf_Value;
         }
 
         static g_role_rank_feat Feat(int level)

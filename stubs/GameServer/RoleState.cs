@@ -43,8 +43,8 @@ namespace GameServerStandIn
             // The girl's gifts and flowers (stubs/GameServer/Girls.cs).
             Give(r, 13002, 2);
             Give(r, 13201, 2);
-            // The bag's and magic's jobs: a gift pack, a recipe with its materials, spell stones.
-            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 22001, 22001, 22002, 22002, 22003, 22003 })
+            // The bag's, magic's and dark seed's jobs: a gift pack, recipes with materials, spell stones, seed food, a crystal.
+            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 12200401, 12200401, 12200301, 12200301, 12200501, 12200501, 15101, 15101, 15102, 21002 })
                 Give(r, itemId, 1);
             // Home (stubs/GameServer/Home.cs): invitations.
             Give(r, Home.Invitation, 2);
@@ -72,6 +72,9 @@ namespace GameServerStandIn
             }
         }
 
+        /// <summary>The role's company as the company stand-in (Company.cs) has it; id -1 without one.</summary>
+        public static Func<long, Player_Role.Player_Role_Company> CompanyOf = id => new Player_Role.Player_Role_Company { companyId = -1, companyName = string.Empty };
+
         /// <summary>The role as the client reads it (enter game, create role, the role push).</summary>
         public static Player_Role PlayerRole(Account account)
         {
@@ -94,6 +97,7 @@ namespace GameServerStandIn
                 playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = Math.Max(r.Level, 1), generalExp = r.Exp, nextLevelExp = Tables.Rows<g_role_rank_feat>().Where(f => f.Role_Rank == Math.Max(r.Level, 1)).Select(f => f.Feat).FirstOrDefault() },
                 playerRoleVip = new Player_Role.Player_Role_Vip(),
                 playerRoleRank = new Player_Role.Player_Role_Rank(),
+                playerCompany = CompanyOf(account.Id),
             };
         }
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using static Game.Tests.GameFixture;
 
@@ -126,13 +127,13 @@ public class AdventureJobTests
 
     /// <summary>Sweep x1 of a cleared stage (102), confirmed: the server's run is shown line by line with
     /// its rewards, its chest holds the stage's item, and it ends in the explore-win result box. A stage
-    /// in progress (101) can't be swept, and a second sweep is refused for want of energy (tip 90004).</summary>
+    /// in progress (301) can't be swept, and a second sweep is refused for want of energy (tip 90004).</summary>
     [Fact]
     public void ClearedStageIsSwept()
     {
         UI_Building map = WorldMap(game.AtHome());
-        map.building_Dic[101].buttonGo.onClick.Invoke();
-        Assert.False(map.messageBox.buttonSweep.IsInteractable());
+        map.building_Dic[301].buttonGo.onClick.Invoke();   // the elite stage, in progress
+        Assert.False(map.eliteMessageBox.buttonSweep.IsInteractable());
         map.building_Dic[102].buttonGo.onClick.Invoke();
         Assert.True(map.messageBox.buttonSweep.IsInteractable());
         int energy = Wealth.Energy;
@@ -158,5 +159,208 @@ public class AdventureJobTests
         confirm.buttonYes.onClick.Invoke();
         Assert.Equal("90004", UIWindowMgr._inst.Tips.ErrorTips.content.text);
         Close<UI_Building>();
+    }
+
+    /// <summary>Exploring the Old Library (101): its fight won; a cell further on can't be stepped on; its
+    /// chest cell opened (the stage's chest item), its task cell's talk played to the end (the task's
+    /// money), then its end cell ends the stage and brings back the map.</summary>
+    [Fact]
+    public void StageIsExploredWithChestAndTask()
+    {
+        UI_Building map = WorldMap(game.AtHome());
+        map.building_Dic[101].buttonGo.onClick.Invoke();
+        UI_Battle_Detail battle = FightOn(map.messageBox);
+        UI_BuildExplore explore = UIWindowMgr.GetUIWindow<UI_BuildExplore>();
+        string log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
+        Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
+        Open<UI_BattleNew>().OnQuit();
+        Cell(explore, 4).btn.onClick.Invoke();   // not the next cell: nothing happens
+        GameFixture.Frames(60);
+        Assert.Null(Open<UI_Task>());
+
+        Cell(explore, 3).btn.onClick.Invoke();
+        log = Until(() => Globals.Instance.MGameDataManager.MPlayerData.playerRewardData.DicReward.Count > 0);
+        Assert.True(Globals.Instance.MGameDataManager.MPlayerData.playerRewardData.DicReward.Count > 0, log);
+
+        Cell(explore, 4).btn.onClick.Invoke();
+        log = Until(() => Open<UI_Task>() != null);
+        Assert.True(Open<UI_Task>() != null, log);
+        int money = Wealth.Money;
+        for (int i = 0; i < 5 && Open<UI_Task>() != null; i++)
+        {
+            Open<UI_Task>().NextBtn.onClick.Invoke();   // the talk's box: the line typed out, then on to the end
+            log = Until(() => Open<UI_Task>() == null, 60);
+        }
+        Assert.True(Open<UI_Task>() == null && Open<UI_BuildExplore>() == explore, log);
+        Assert.Equal(money + GameMgr.inst.g_task_k[91501].Reward_Money, Wealth.Money);
+
+        ResultBox result = UIWindowMgr._inst.ResultBox;
+        result.gameObject.SetActive(false);
+        Cell(explore, 5).btn.onClick.Invoke();
+        log = Until(() => result.gameObject.activeSelf);
+        Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
+        GameFixture.Frames(30);
+        result.block.onClick.Invoke();
+        log = Until(() => Open<UI_Building>() != null);
+        Assert.True(Open<UI_Building>() == map, log);
+        Close<UI_Building>();
+    }
+
+    static List<UI_Arena_PlayerPerfab> Rivals(UI_Arena_DekaronPanel panel) =>
+        panel.Group.GetComponentsInChildren<UI_Arena_PlayerPerfab>().ToList();
+
+    /// <summary>The arena from its activity tile: three rivals above the player, named; no ranking reward
+    /// to claim yet (tip 90002). Challenging the next one plays the server's fight to the win and
+    /// moves the player up; that rank's reward is then claimed. The arena shop sells its goods; the
+    /// replays tab lists the fight and plays it back. The arena's daily task opens it too.</summary>
+    [Fact]
+    public void ArenaChallengeIsWonRewardedAndReplayed()
+    {
+        UI_Dormitory home = game.AtHome();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityKendo/StartBtn");
+        UI_Arena arena = Open<UI_Arena>();
+        Assert.NotNull(arena);
+        UI_Arena_DekaronPanel panel = arena.DekaronPanel;
+        string log = Until(() => Rivals(panel).Count == 3);
+        Assert.True(Rivals(panel).Count == 3, log);
+        Assert.All(Rivals(panel), r => Assert.StartsWith("Rival ", r.Name.text));
+        panel.ReceiveAwards();
+        Assert.Equal("90002", UIWindowMgr._inst.Tips.ErrorTips.content.text);
+
+        int rank = panel.changeRank;
+        Rivals(panel).Single(r => r.Info.ranking == rank - 1).OnBtnClick();
+        log = Until(() => Open<UI_BattleNew>() != null);
+        UI_Battle_Detail battle = Open<UI_BattleNew>()?.battleDetail;
+        Assert.True(battle != null, log);
+        battle.PvpWinShow.SetActive(false);   // hidden in the prefab, until the fight's end shows it
+        while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
+        log = Until(() => battle.PvpWinShow.activeSelf, 3000);
+        Assert.True(battle.PvpWinShow.activeSelf && battle.Enemy.CHpNumber == 0, log);
+        Assert.Equal(rank - 1, panel.changeRank);
+        Close<UI_BattleNew>();
+
+        int money = Wealth.Money;
+        panel.ArenaReceive.gameObject.SetActive(false);
+        panel.ReceiveAwards();
+        log = Until(() => panel.ArenaReceive.gameObject.activeSelf);
+        Assert.True(panel.ArenaReceive.gameObject.activeSelf, log);
+        Assert.Equal(money + GameMgr.inst.g_arena_reward_k[rank - 1].Add_PVP_Money, Wealth.Money);
+
+        panel.OpenShop();
+        log = Until(() => Open<UI_Shop>()?.shopName.text == "Arena shop");
+        Assert.True(Open<UI_Shop>()?.shopName.text == "Arena shop", log);
+        Assert.Contains(Open<UI_Shop>().GetComponentsInChildren<UI_Shop_Perfab>(), g => g.Number.text == "300");   // g_shop_item 91501
+        Close<UI_Shop>();
+
+        arena.OnVideoBtnClick();
+        log = Until(() => arena.VideoPanel.Group.GetComponentsInChildren<UI_Arena_VideoPerfab>().Any());
+        UI_Arena_VideoPerfab replay = arena.VideoPanel.Group.GetComponentsInChildren<UI_Arena_VideoPerfab>().FirstOrDefault();
+        Assert.True(replay != null, log);
+        replay.Look();
+        log = Until(() => Open<UI_BattleNew>() != null);
+        battle = Open<UI_BattleNew>()?.battleDetail;
+        Assert.True(battle != null && Open<UI_BattleNew>().battleType == GameData.BattleGameData.BattleType.Look, log);
+        battle.PvpWinShow.SetActive(false);
+        log = Until(() => battle.PvpWinShow.activeSelf, 3000);
+        Assert.True(battle.PvpWinShow.activeSelf && battle.Enemy.CHpNumber == 0, log);
+        Close<UI_BattleNew>();
+        Close<UI_Arena>();
+
+        Run("click UI_Dormitory/DailyRewardBtn");
+        home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1].OnclickGoTo();   // the arena's (g_task_daily 8)
+        Assert.NotNull(Open<UI_Arena>());
+        Close<UI_Arena>();
+    }
+
+    static BuildExploreCell Cell(UI_LadderBattle ladder, int n) =>
+        ladder.wht.nodeParent.GetComponentsInChildren<BuildExploreCell>().FirstOrDefault(c => c.cellNum == n && c.visible);
+
+    /// <summary>The fight on a map's cell 2, played to its end (won) and left.</summary>
+    static void WinFight(BuildExploreCell cell)
+    {
+        cell.btn.onClick.Invoke();
+        string log = Until(() => Open<UI_BattleNew>() != null);
+        UI_Battle_Detail battle = Open<UI_BattleNew>()?.battleDetail;
+        Assert.True(battle != null, log);
+        battle.RelultPanel.gameObject.SetActive(false);
+        while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
+        log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
+        Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
+        Open<UI_BattleNew>().OnQuit();
+    }
+
+    /// <summary>The result box's close, once it has opened.</summary>
+    static void CloseResult(ResultBox result)
+    {
+        GameFixture.Frames(30);
+        result.block.onClick.Invoke();
+        GameFixture.Frames(30);
+    }
+
+    /// <summary>The tower from its activity tile: three tries a day; the Bell Tower is locked until the
+    /// Clock Tower is climbed. The Clock Tower's first floor: its fight, its chest's attack buff (the
+    /// buff panel shows it), its end; the next floor follows. The ladder from home's button: its
+    /// floor's map is drawn, its fight won and its end reached, which moves the ladder a floor up.</summary>
+    [Fact]
+    public void TowerAndLadderFloorsAreClimbed()
+    {
+        UI_Dormitory home = game.AtHome();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityTower/StartBtn");
+        UI_Tower tower = Open<UI_Tower>();
+        string log = Until(() => tower.TextLeaveTimes.text == "3/3");
+        Assert.True(tower.TextLeaveTimes.text == "3/3", log);
+        Toggle[] towers = tower.TowerGroup.GetComponentsInChildren<Toggle>();
+        towers[1].isOn = true;   // the Bell Tower
+        tower.ButtonEnter.onClick.Invoke();
+        Assert.Equal("91500035", UIWindowMgr._inst.Tips.ErrorTips.content.text);
+        towers[0].isOn = true;
+        Assert.Equal("0/2", tower.TextMaxFloor.text);
+        tower.ButtonEnter.onClick.Invoke();
+        log = Until(() => Open<UI_BuildExplore>() != null && Cell(Open<UI_BuildExplore>(), 2) != null);
+        UI_BuildExplore explore = Open<UI_BuildExplore>();
+        Assert.True(explore != null && Cell(explore, 2) != null, log);
+        Assert.Equal(Localization.findLocText("91500036"), Localization.findLocText(explore.BuildName.text));
+
+        WinFight(Cell(explore, 2));
+        Cell(explore, 3).btn.onClick.Invoke();   // the chest: an attack buff
+        GameFixture.Frames(60);
+        explore.OnOpenBufferInfo();
+        log = Until(() => explore.towerBuffInfo.TextAttack.text == "+10");
+        Assert.True(explore.towerBuffInfo.TextAttack.text == "+10", log);
+        ResultBox result = UIWindowMgr._inst.ResultBox;
+        result.gameObject.SetActive(false);
+        Cell(explore, 4).btn.onClick.Invoke();
+        log = Until(() => result.gameObject.activeSelf);
+        Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
+        CloseResult(result);
+        log = Until(() => explore.BuildName.text == "91500037");
+        Assert.True(explore.BuildName.text == "91500037", log);   // floor 2
+        explore.buttonExit.onClick.Invoke();
+        UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
+        log = Until(() => Open<UI_Tower>() != null && tower.TextMaxFloor.text == "1/2");
+        Assert.True(tower.TextMaxFloor.text == "1/2" && tower.TextLeaveTimes.text == "2/2", log);   // a try taken
+        Close<UI_Tower>();
+
+        home.buttonLadder.onClick.Invoke();
+        UI_Ladder ladder = Open<UI_Ladder>();
+        log = Until(() => ladder.TextFloor.text == "1/2");
+        Assert.True(ladder.TextFloor.text == "1/2", log);
+        ladder.ButtonStart.onClick.Invoke();
+        log = Until(() => Open<UI_LadderBattle>() != null && Cell(Open<UI_LadderBattle>(), 2) != null);
+        UI_LadderBattle floor = Open<UI_LadderBattle>();
+        Assert.True(floor != null && Cell(floor, 2) != null, log);
+        Assert.False(UIWindowMgr._inst.Waiting.activeSelf);
+        WinFight(Cell(floor, 2));
+        result.gameObject.SetActive(false);
+        Cell(floor, 3).btn.onClick.Invoke();
+        log = Until(() => result.gameObject.activeSelf);
+        Assert.True(result.gameObject.activeSelf && result.gameObjectFloorEnd.activeSelf, log);
+        CloseResult(result);
+        floor.buttonReturn.onClick.Invoke();
+        UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
+        log = Until(() => Open<UI_Ladder>() != null && ladder.TextFloor.text == "2/2");
+        Assert.True(ladder.TextFloor.text == "2/2", log);
+        Close<UI_LadderBattle>();
+        Close<UI_Ladder>();
     }
 }
