@@ -81,8 +81,6 @@ public static class PlayerShell
     public static void BuildBootScene(PlayerSettings s)
     {
         ActivityWriter.Install();
-        // Labels that the code fills with finished text are plain (untranslated) in their prefabs.
-        PlayerLoop.LabelMade = label => { if (label is UIText) ((UIText)label).translate = false; };
         Application.isEditor = s.Editor;
         if (s.DataDir != null) Application.persistentDataPath = s.DataDir;
         Resources.Root = s.ResourcesRoot ?? FindResources();

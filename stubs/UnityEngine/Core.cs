@@ -261,7 +261,6 @@ namespace UnityEngine
                     FieldUse use = UseOf(c.GetType(), f);
                     // A field the code compares to null and fills itself stays null, as the prefab left it.
                     if ((use & (FieldUse.NullChecked | FieldUse.Stored)) == (FieldUse.NullChecked | FieldUse.Stored) && IsUnityObjectType(f.FieldType)) continue;
-                    if (HasText(f.FieldType)) use |= TextUse(f);
                     object v = (use & FieldUse.Prefab) != 0 ? BlankPrefab(f.FieldType, f.Name, c) : Blank(f.FieldType, f.Name, c, use);
                     if (v != null) f.SetValue(c, v);
                 }
@@ -281,8 +280,6 @@ namespace UnityEngine
             Parent = 16,       // field(.transform).parent read
             Grandparent = 32,  // field(.transform).parent.parent read
             ShownTrue = 64, Hidden = 128,   // SetActive(true), SetActive(false): read per method
-            TextSet = 256,     // field.text = a value the code makes (its own or another type's code)
-            TextLiteral = 512, // field.text = "a string literal" (a key to translate)
         }
 
         sealed class TypeUses
@@ -360,35 +357,6 @@ namespace UnityEngine
             return uses;
         }
 
-        static readonly Dictionary<Type, bool> hasText = new Dictionary<Type, bool>();
-        static bool HasText(Type t)
-        {
-            bool has;
-            if (!hasText.TryGetValue(t, out has)) hasText[t] = has = typeof(Component).IsAssignableFrom(t) && t.GetProperty("text", typeof(string)) != null;
-            return has;
-        }
-
-        static Dictionary<FieldInfo, FieldUse> textUses;
-
-        /// <summary>How the code of any type of the program sets the field's text (TextSet, TextLiteral).</summary>
-        static FieldUse TextUse(FieldInfo f)
-        {
-            if (textUses == null)
-            {
-                textUses = new Dictionary<FieldInfo, FieldUse>();
-                Type[] types;
-                try { types = f.DeclaringType.Assembly.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(x => x != null).ToArray(); }
-                foreach (Type t in types)
-                    foreach (var pair in Uses(t).fields)
-                    {
-                        FieldUse u = pair.Value & (FieldUse.TextSet | FieldUse.TextLiteral), had;
-                        if (u != 0) textUses[pair.Key] = (textUses.TryGetValue(pair.Key, out had) ? had : 0) | u;
-                    }
-            }
-            FieldUse use;
-            return textUses.TryGetValue(f, out use) ? use : FieldUse.None;
-        }
-
         static void Add(TypeUses uses, FieldInfo f, FieldUse u)
         {
             FieldUse had;
@@ -410,14 +378,6 @@ namespace UnityEngine
                 if (name == "get_parent") parents++;
             if (parents > 0) return parents > 1 ? FieldUse.Parent | FieldUse.Grandparent : FieldUse.Parent;
             if (i >= n) return FieldUse.None;
-            // field.text = value: the first call on the field's own type after the load is its setter.
-            for (int j = i; HasText(f.FieldType) && j + 5 <= n && j < i + 80; j++)
-            {
-                MethodBase m = callee(j);
-                if (m == null || m.DeclaringType == null || !m.DeclaringType.IsAssignableFrom(f.FieldType)) continue;
-                if (m.Name == "set_text") return j >= 5 && il[j - 5] == 0x72 ? FieldUse.TextLiteral : FieldUse.TextSet;   // ldstr
-                break;
-            }
             // SetActive(true or false), or SetActive(a parameter), as a toggle's handler passes it on.
             if (il[i] == 0x17 && call(i + 1) == "SetActive") return FieldUse.ShownTrue;
             if (il[i] == 0x16 && call(i + 1) == "SetActive") return FieldUse.Hidden;
@@ -497,9 +457,7 @@ namespace UnityEngine
                 GameObject go = NewChild(owner, fieldName, use).gameObject;
                 // A panel of the program's that the code shows itself (the owner's code, or its own) starts hidden.
                 if (typeof(MonoBehaviour).IsAssignableFrom(t) && !IsEngineType(t) && ((use & FieldUse.Shown) != 0 || Uses(t).showsItself)) go.activeSelfValue = false;
-                Component made = go.AddComponent(t);
-                if ((use & (FieldUse.TextSet | FieldUse.TextLiteral)) == FieldUse.TextSet && PlayerLoop.LabelMade != null) PlayerLoop.LabelMade(made);
-                return made;
+                return go.AddComponent(t);
             }
             if (typeof(Object).IsAssignableFrom(t))
             {
@@ -1029,10 +987,6 @@ namespace UnityEngine
     {
         /// <summary>Exceptions the engine caught in the game's callbacks (also logged), oldest first.</summary>
         public static readonly List<Exception> Exceptions = new List<Exception>();
-
-        /// <summary>Called with each blank label made for an inspector field whose text the code sets to
-        /// what it makes (never to a literal), so that the Player gives it its prefab values.</summary>
-        public static Action<Component> LabelMade;
 
         public static void Run(int frames)
         {

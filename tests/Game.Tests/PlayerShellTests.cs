@@ -41,7 +41,7 @@ public class PlayerShellTests
         game.AtHome();
         string output = Run("click UI_Dormitory/ButtonChat", "wait 160", "type UI_Chat/Talk/WorldPanel/Input hello all", "call UI_Chat/Talk/WorldPanel OnEnterBtn",
             "call WorldPanel/Group/R_Perfab(Clone) OnClick", "call WorldPanel/Group/R_Perfab(Clone)/Tips OnMineTalkBtn",
-            "type UI_Chat/Talk/MineTalkPanel/Input hi me", "call UI_Chat/Talk/MineTalkPanel OnEnterBtn", "show UIWindows/UI_Chat/Talk/MineTalkPanel/Group");
+            "type UI_Chat/Talk/MineTalkPanel/Input hi me", "call UI_Chat/Talk/MineTalkPanel OnEnterBtn", "show UIWindows/UI_Chat/Talk/MineTalkPanel/Group", "wait 160");
         Close<UI_Chat>();
         Assert.Contains("TalkText  [Text, UIText] text=", output);
         Assert.Contains("hi me", output);
@@ -58,5 +58,18 @@ public class PlayerShellTests
         Close<UI_Mail>();
         Assert.Contains("MessageBox/messageBoxTwoIcon/buttonYes  [Button]", output);
         Assert.EndsWith("no active object at messageBoxTwoIcon/buttonYes\n", output);
+    }
+
+    /// <summary>A click on the girl's model is a touch that reaches her pointer handlers: a new role's
+    /// girl, who has a task to give, starts it.</summary>
+    [Fact]
+    public void TouchOnTheGirlReachesHerHandlers()
+    {
+        ToLogin();
+        game.FirstLogin("Toucher");
+        Run("click SchoolHome/CharacterParent/MCharacterCustomizeOneProcessor(Clone)");
+        bool task = Open<UI_Task>() != null;
+        Close<UI_Task>();
+        Assert.True(task);
     }
 }

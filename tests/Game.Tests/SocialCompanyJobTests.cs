@@ -282,7 +282,7 @@ public class SocialCompanyJobTests : IDisposable
         UI_Chat_Talk_MineTalk talk = TalkToFriend(chat);
         Assert.True(talk.gameObject.activeInHierarchy);
         // An empty line is not sent.
-        Run("call UIWindows/UI_Chat/Minepanel OnEnterBtn", "type UIWindows/UI_Chat/Minepanel/Input hi pax", "call UIWindows/UI_Chat/Minepanel OnEnterBtn");
+        Run("call UIWindows/UI_Chat/Talk/MineTalkPanel OnEnterBtn", "type UIWindows/UI_Chat/Talk/MineTalkPanel/Input hi pax", "call UIWindows/UI_Chat/Talk/MineTalkPanel OnEnterBtn");
         Assert.Equal(new[] { "hi pax" }, Lines(talk.Group));
 
         // Company chat needs a company (the client's check), then reaches its members.
@@ -299,7 +299,7 @@ public class SocialCompanyJobTests : IDisposable
         As("Pax");
         talk = TalkToFriend(OpenChat());
         Assert.Equal(new[] { "hi pax" }, Lines(talk.Group));
-        Run("type UIWindows/UI_Chat/Minepanel/Input hi pia", "call UIWindows/UI_Chat/Minepanel OnEnterBtn");
+        Run("type UIWindows/UI_Chat/Talk/MineTalkPanel/Input hi pia", "call UIWindows/UI_Chat/Talk/MineTalkPanel OnEnterBtn");
         Assert.Equal(new[] { "hi pax", "hi pia" }, Lines(talk.Group));
     }
 
