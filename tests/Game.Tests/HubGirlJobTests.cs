@@ -27,7 +27,7 @@ public class HubGirlJobTests
     static void Confirm()
     {
         if (UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.activeSelf)
-            GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes");
+            GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes");
     }
 
     /// <summary>The home screen with no window over it.</summary>
@@ -52,7 +52,7 @@ public class HubGirlJobTests
         return Window<UI_Girl>();
     }
 
-    const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes", Dream = "UIWindows/UI_Girl/MGirlDream/";
+    const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes", Dream = "UIWindows/UI_Girl/MGirlDream/";
 
     /// <summary>The date at her place dialled, hurried for diamonds and started: its task opens.</summary>
     static UI_Task Date(UI_Girl girl)

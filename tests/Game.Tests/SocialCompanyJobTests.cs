@@ -13,7 +13,7 @@ public class SocialCompanyJobTests : IDisposable
     readonly GameFixture fixture;
     public SocialCompanyJobTests(GameFixture fixture) { this.fixture = fixture; }
 
-    const string Login = "UIWindows/UI_Login/", Co = "UIWindows/UI_Company/", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+    const string Login = "UIWindows/UI_Login/", Co = "UIWindows/UI_Company/", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
     static readonly HashSet<string> made = new HashSet<string>();
 
     /// <summary>Player command lines; none may miss its control (the Player writes the tips that show).</summary>

@@ -160,16 +160,16 @@ public class WelfareJobTests
         Assert.True(result.LuckOne.activeSelf);
         Assert.Equal(diamonds, Diamonds);
 
-        Run("call " + Luck + "/LuckInfo OnBarkBtn", "call " + Luck + " OnBtn1Click", "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes");
+        Run("call " + Luck + "/LuckInfo OnBarkBtn", "call " + Luck + " OnBtn1Click", "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes");
         Assert.Equal(diamonds - 20, Diamonds);
         int exceptions = PlayerLoop.Exceptions.Count;
-        Run("call " + Luck + "/LuckInfo OnBarkBtn", "call " + Luck + " OnBtn10Click", "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes");
+        Run("call " + Luck + "/LuckInfo OnBarkBtn", "call " + Luck + " OnBtn10Click", "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes");
         Assert.True(result.LuckTen.activeSelf && PlayerLoop.Exceptions.Count == exceptions);
         Assert.Equal(diamonds - 120, Diamonds);
 
         Run("call " + Luck + "/LuckInfo OnBarkBtn", "call UIWindows/UI_LuckyBox OnTimerBtn");
         Assert.True(box.LuckPanel.IslimitTime && box.LuckPanel.Group1.GetComponentsInChildren<BagItemPrefab>().Length == 1);
-        Run("call " + Luck + " OnBtn1Click", "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes");
+        Run("call " + Luck + " OnBtn1Click", "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes");
         Assert.Equal(diamonds - 140, Diamonds);
         Assert.Contains("tip: " + Localization.findErrorCode("50004"), Run("call " + Luck + "/LuckInfo OnBarkBtn", "call " + Luck + " OnBtn10Click"));
         Assert.Equal(diamonds - 140, Diamonds);
