@@ -102,7 +102,7 @@ public class StartSessionJobTests
             GameFixture.Until(() => box.messageBoxTwoIcon.activeSelf && box.text.textComp.text == elsewhere);
             Assert.Equal(elsewhere, box.text.textComp.text);
             Assert.False(Globals.Instance.MGSNetManager.Connected);
-            Assert.Equal("", GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes"));
+            Assert.Equal("", GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes"));
             Assert.NotNull(GameFixture.Open<UI_Login>());
         }
 
