@@ -17,14 +17,18 @@ namespace GameServerStandIn
         readonly Home home = new Home();
         readonly Welfare welfare = new Welfare();
         readonly Beginners beginners;
+        readonly Naming naming;
         readonly Girls girls = new Girls();
         readonly Shops shops = new Shops();
         readonly Career career = new Career();
+        readonly Magic magic = new Magic();
+        readonly DarkSeeds darkSeeds = new DarkSeeds();
 
         public GameServer(Accounts accounts)
         {
             this.accounts = accounts;
             beginners = new Beginners(accounts);
+            naming = new Naming(accounts);
             social = new Social(accounts);
         }
 
@@ -159,9 +163,11 @@ namespace GameServerStandIn
                             Home.PushRooms(c, account.Role);
                             Home.PushTips(c, account.Role);
                             c.Send((int)PacketOpcode.C2GS_GIRL_INFO_REQ, Girls.List(account));
+                            Naming.PushTasks(c, account.Role);
                             Home.PushInteractions(c, account.Role);
                             Girls.PushPowerLove(c, account.Role);
                             RoleState.PushBag(c, account.Role);
+                            magic.Push(c, account);
                             battles.Loaded(c, account);
                             PayShop.Push(c);
                             welfare.Loaded(c, account);
@@ -175,11 +181,14 @@ namespace GameServerStandIn
                         if (!social.Answer(c, account, opcode, body)
                             && !home.Answer(c, account, opcode, body)
                             && !beginners.Answer(c, account, opcode, body)
+                            && !naming.Answer(c, account, opcode, body)
                             && !girls.Answer(c, account, opcode, body)
                             && !welfare.Answer(c, account, opcode, body)
                             && !battles.Answer(c, account, opcode, body)
                             && !shops.Answer(c, account, opcode, body)
                             && !Items.Answer(c, account, opcode, body)
+                            && !magic.Answer(c, account, opcode, body)
+                            && !darkSeeds.Answer(c, account, opcode, body)
                             && !career.Answer(c, account, opcode, body))
                             Generic.Answer(c, opcode, body);
                         break;

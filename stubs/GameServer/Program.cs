@@ -5,6 +5,7 @@
 //       [--resource-port N] [--resource-dir DIR]
 // The accounts are kept in DIR/accounts.json (default: beside the program). The line "drop" on
 // stdin closes every game client's link, as a network fault would; "kick" kicks every client out;
+// "pageant" moves the pageant on a stage;
 // "say TEXT" sends TEXT to every client as the system message (the marquee).
 // With --client-version, a client of any other version is told to upgrade. The resource server
 // (ResourceServer.cs, for the hot update) listens on --resource-port, by default the login port + 2.
@@ -50,6 +51,7 @@ namespace GameServerStandIn
             {
                 for (string line; (line = Console.ReadLine()) != null;)
                     if (line.Trim() == "drop") servers.Game.DropAll();
+                    else if (line.Trim() == "pageant") Pageant.Advance();
                     else if (line.Trim() == "kick") servers.Game.KickAll();
                     else if (line.StartsWith("say ")) servers.Game.Marquee(line.Substring(4).Trim());
             });

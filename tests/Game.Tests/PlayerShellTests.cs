@@ -33,4 +33,30 @@ public class PlayerShellTests
         Assert.DoesNotContain("uiWelfareGift", output);
         Assert.DoesNotContain("uiBuyHouse", output);
     }
+
+    /// <summary>A chat line's popup starts a private chat in the chat window's own private panel.</summary>
+    [Fact]
+    public void PrivateChatStartsFromAChatLine()
+    {
+        game.AtHome();
+        string output = Run("click UI_Dormitory/ButtonChat", "wait 160", "type UI_Chat/Talk/WorldPanel/Input hello all", "call UI_Chat/Talk/WorldPanel OnEnterBtn",
+            "call WorldPanel/Group/R_Perfab(Clone) OnClick", "call WorldPanel/Group/R_Perfab(Clone)/Tips OnMineTalkBtn",
+            "type UI_Chat/Talk/MineTalkPanel/Input hi me", "call UI_Chat/Talk/MineTalkPanel OnEnterBtn", "show UIWindows/UI_Chat/Talk/MineTalkPanel/Group");
+        Close<UI_Chat>();
+        Assert.Contains("TalkText  [Text, UIText] text=", output);
+        Assert.Contains("hi me", output);
+    }
+
+    /// <summary>The message box's Yes and No stand in its panel: once it closes, neither is there to click.</summary>
+    [Fact]
+    public void MessageBoxClosesWithItsButtons()
+    {
+        ToLogin();
+        game.FirstLogin("Boxer");   // a new role's mailbox holds its welcome mail
+        string output = Run("click UI_Dormitory/ButtonMail", "call ListPanel/Group/MailPerfab(Clone) OnBtnClick",
+            "call MailPerfab(Clone)/InfoPanel OnDeleteMailBtnClick", "show UIWindowMgr/MUIDialogManage", "click messageBoxTwoIcon/buttonNo", "click messageBoxTwoIcon/buttonYes");
+        Close<UI_Mail>();
+        Assert.Contains("MessageBox/messageBoxTwoIcon/buttonYes  [Button]", output);
+        Assert.EndsWith("no active object at messageBoxTwoIcon/buttonYes\n", output);
+    }
 }
