@@ -128,7 +128,7 @@ public class HomeJobTests
     {
         UI_Dormitory home = game.AtHome();
         var rooms = Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic;
-        const string Invite = "click UIWindows/UI_DormitoryChangeGirl/ButtonInvite", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+        const string Invite = "click UIWindows/UI_DormitoryChangeGirl/ButtonInvite", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
         Assert.Contains("tip: Dormitory change girl: notice", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", Invite));
         GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave");
         if (Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).BasicData.IntimateLevel < 2)
@@ -173,7 +173,7 @@ public class HomeJobTests
     public void PotIsPlantedHurriedPickedAndCleared()
     {
         game.AtHome();
-        const string Pots = "UIWindows/UI_Pot/", Pot = Pots + "FlowerPotGroup/FlowerPotPerfab(Clone)", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+        const string Pots = "UIWindows/UI_Pot/", Pot = Pots + "FlowerPotGroup/FlowerPotPerfab(Clone)", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
         GameFixture.Run("click UI_Dormitory/ButtonPot/Btn", "click " + Pot + "/PurchasedBtn", "toggle " + Pots + "SeedPanel/SeedGroup/SeedPerfab(Clone)/PotTog");
         UI_Pot_FlowerPotPerfab pot = GameFixture.Open<UI_Pot>().FlowerPotGroup.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>()[0];
         Assert.Equal(11702001, pot.PotData.seedId);
@@ -181,7 +181,7 @@ public class HomeJobTests
 
         GameFixture.Run("click " + Pot + "/PurchasedBtn", "click " + Pot + "/SpeedUpBtn", "call " + Pots + "CatalyzerPanel OnClickBoutiqueBtn");
         Assert.Equal("Not enough catalyst.", UIWindowMgr._inst.MUIDialogManage.MessageBox.text.textComp.text);
-        GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonNo");
+        GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonNo");
         Assert.True(pot.PotData.growLeftTime > 0);
         for (int bloom = 1; bloom <= 2; bloom++)
         {
