@@ -649,3 +649,7 @@ INSERT INTO `g_loc_text` VALUES ('1170100102','Makes a growing flower bloom half
 INSERT INTO `g_loc_text` VALUES ('1170100201','Fine plant food','Fine plant food');
 INSERT INTO `g_loc_text` VALUES ('1170100202','Makes a growing flower bloom at once.','Makes a growing flower bloom at once.');
 INSERT INTO `g_loc_text` VALUES ('91340001','A rose: blooms in half an hour, picked twice','A rose: blooms in half an hour, picked twice');
+INSERT INTO `g_loc_text` VALUES ('1200101','Summer dress','Summer dress');
+INSERT INTO `g_loc_text` VALUES ('1200102','A light dress for sunny days.','A light dress for sunny days.');
+INSERT INTO `g_loc_text` VALUES ('1200201','Lace blouse','Lace blouse');
+INSERT INTO `g_loc_text` VALUES ('1200202','A white blouse with lace.','A white blouse with lace.');

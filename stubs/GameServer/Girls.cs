@@ -8,7 +8,8 @@
 // LovePoint_Sub), prepares for Prepare_Time seconds (or Ingot_Sub diamonds), then starts its task
 // (one of its g_dating_task rows, or the lock row's Task_ID on a declare date). A task (g_task) is
 // accepted, played by the client and completed: its rewards, the story (g_task_play) it ends, and
-// the next task of its chain, or for a branching task its choices (the tasks that follow it).
+// the next task of its chain, or for a branching task its choices (the tasks that follow it). She
+// wears clothes (g_item type 12) the role holds.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -42,6 +43,9 @@ namespace GameServerStandIn
         public int Task { get; set; }
         /// <summary>The stories (g_task_play ids) seen to their end.</summary>
         public List<int> Cgs { get; set; } = new List<int>();
+        /// <summary>The clothes (g_item ids) she has been given, and those she wears.</summary>
+        public List<int> Wardrobe { get; set; } = new List<int>();
+        public List<int> Clothes { get; set; } = new List<int>();
     }
 
     public sealed class Girls
@@ -124,6 +128,7 @@ namespace GameServerStandIn
                 dreamInfo = new Role_Girl.Role_Girl_Dream { dreamId = g.DreamId },
             };
             girl.dreamInfo.dreamItemLst.AddRange(g.DreamGiven.Select(d => new Dream_Info { ItemId = d.Key, ItemNum = d.Value }));
+            girl.roleGirlEquipmentList.AddRange(Worn(g));
             return girl;
         }
 
@@ -393,6 +398,34 @@ namespace GameServerStandIn
                         }
                         return true;
                     }
+                    case PacketOpcode.C2GS_WARSHIP_EQUIPMENTS_REQ:
+                    {
+                        // Her wardrobe: the clothes she has (the role's own are in its cloth bag).
+                        var res = new Pack_Warship_Get_Clothes_Res { errorCode = Codec.Success, roleGirlId = RoleGirlId };
+                        res.itemPackList.AddRange(g.Wardrobe.Select((id, i) => new Item_Pack { packType = RoleState.ClothBag, serialNumber = 1000 + i, playerItem = new Player_Item { Player_Item_ID = -1000 - i, playerItemBase = new Player_Item.Player_Item_Base { itemId = id, amount = 1 } } }));
+                        c.Send(opcode, res);
+                        return true;
+                    }
+                    case PacketOpcode.C2GS_WARSHIP_CHANGE_EQUIPMENT_REQ:
+                    {
+                        // She puts on clothes she has or the role gives her from its cloth bag, nothing else.
+                        var req = (Pack_Warship_Change_Equipment_Req)Codec.Deserialize(typeof(Pack_Warship_Change_Equipment_Req), body);
+                        List<int> clothes = req.itemPackList.Where(p => p.playerItem != null && p.playerItem.playerItemBase != null).Select(p => p.playerItem.playerItemBase.itemId).Distinct().ToList();
+                        bool owned = req.roleWarshipId == RoleGirlId && clothes.All(id => Tables.Item(id) != null && Tables.Item(id).Item_Type == 12 && (g.Wardrobe.Contains(id) || RoleState.Count(r, id) > 0));
+                        var res = new Pack_Warship_Change_Equipment_Res { errorCode = owned ? Codec.Success : RoleState.NotEnoughItems, roleWarshipId = req.roleWarshipId };
+                        if (owned)
+                        {
+                            foreach (int id in clothes.Where(id => !g.Wardrobe.Contains(id)))
+                            {
+                                res.itemPackList.Add(RoleState.Take(r, id, 1));
+                                g.Wardrobe.Add(id);
+                            }
+                            g.Clothes = clothes;
+                            Push(c, r);
+                        }
+                        c.Send(opcode, res);
+                        return true;
+                    }
                     case PacketOpcode.SYSTEM_CG_REQ:
                     {
                         // The stories seen, which the gallery replays.
@@ -404,6 +437,12 @@ namespace GameServerStandIn
                 }
             }
             return false;
+        }
+
+        /// <summary>The clothes she wears, a slot each (the client's ship-equipment slots).</summary>
+        static IEnumerable<Item_Pack> Worn(GirlState g)
+        {
+            return g.Clothes.Select((id, i) => new Item_Pack { packType = 1, serialNumber = i + 1, playerItem = new Player_Item { Player_Item_ID = -(i + 1), playerItemBase = new Player_Item.Player_Item_Base { itemId = id, amount = 1 } } });
         }
 
         static g_task Task(int taskId)
