@@ -86,4 +86,89 @@ public class CareerJobTests
         Assert.Equal("Spells", items[0].title.text);
         Close<UI_Magic>();
     }
+
+    /// <summary>From its tile: two orders completed with the items they need (the shop's exp
+    /// rises), the girl invited, the daily reward taken once and refused the second time.</summary>
+    [Fact]
+    public void FlowerShopCompletesOrdersInvitesAGirlAndPaysTheDailyRewardOnce()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityFlowerShop/StartBtn");
+        UI_FlowerShop shop = Await<UI_FlowerShop>();
+        string exp = shop.ExpText.text;
+        Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn", "call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
+        Assert.True(shop.CompleteOrder.activeSelf);
+        Assert.NotEqual(exp, shop.ExpText.text);
+
+        Run("click UI_FlowerShop/GirlUIGrid/GirlInvitationItem(Clone)/InvitationBtn",
+            "click UI_FlowerShop/InvitationObj/InvitationUIGrid/InvitationItemPrefab(Clone)/InvitationBtn", "call UI_FlowerShop/InvitationObj OnClickOkInvitationBtn");
+        Until(() => !shop.InvitationObj.gameObject.activeSelf);
+        Assert.Equal(Localization.findLocText("34005") + "1/3", shop.InvitationNum.text);
+
+        Run("click UI_FlowerShop/ReceiveBtn", "click UI_FlowerShop/ReceiveBtn");
+        Assert.Equal("4061", Tip());
+    }
+
+    /// <summary>From its tile: the audition, the shoot with the girl, three photos, then the score
+    /// and the reward of a passed round (and one round fewer to pass).</summary>
+    [Fact]
+    public void ModelRoundAuditionsShootsAndRewardsAPassedRound()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
+        UI_Stage stage = Await<UI_Stage>();
+        string left = stage.Startpanel.RemainingNum.text;
+        Run("call UI_Stage/Startpanel OnClickAuditionBtn", "call UI_Stage/ModelInfo OnClickStartBtn", "wait 200");
+        for (int i = 0; i < 3; i++)
+            Run("call UI_Stage/ModelInfo OnClickPhotograph", "call UI_Stage ShootContinue");
+        Assert.True(stage.SettlementInfo.activeSelf);
+        Run("call UI_Stage ShowRewardInfo");
+        Assert.True(stage.RewardInfo.gameObject.activeSelf);
+        Run("call UI_Stage OnSuccessBtnClick");
+        Until(() => stage.Startpanel.RemainingNum.text != left);
+        Assert.Equal(int.Parse(left.Split('/')[0]) + 1 + "/3", stage.Startpanel.RemainingNum.text);
+    }
+
+    /// <summary>From its tile: a visit with the girl started, played (three taps: three liking,
+    /// one charm) until its time is up, and its reward shown; the girl's visit is then used up.</summary>
+    [Fact]
+    public void SpaVisitIsPlayedAndRewardedOnceAGirl()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityHotSpring/StartBtn");
+        UI_Spa spa = Await<UI_Spa>();
+        UI_Spa_StartGame game = spa.LoginPanel.StartGamePanel;
+        Run("click UI_Spa/LoginPanel/ButtonStart");
+        Until(() => game.gameObject.activeSelf);
+        for (int i = 0; i < 3; i++)
+            Run("call UI_Spa/LoginPanel/StartGamePanel OnClickGirl");
+        Until(() => game.GameOverPanel.gameObject.activeSelf);
+        Assert.Equal("3", game.GameOverPanel.LikingNumber.text);
+        Assert.Equal("1", game.GameOverPanel.CharmNumber.text);
+
+        Run("click UI_Spa/LoginPanel/ButtonStart");
+        Assert.Equal(Localization.findLocText("15019"), Tip());
+        Close<UI_Spa>();
+    }
+
+    /// <summary>From its tile: the auditions joined, a T-show before the four judges, and the
+    /// round's score passing it with its money and opening the next round.</summary>
+    [Fact]
+    public void PageantAuditionRoundIsShownJudgedAndPassed()
+    {
+        Home();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityBeauty/StartBtn");
+        UI_PageantAudition pageant = Await<UI_PageantAudition>();
+        Run("click UI_PageantAudition/ButtonJoin");
+        Assert.True(pageant.ChooseGirl.activeSelf);
+        string round = pageant.TextRoundNum.text;
+
+        Run("click UI_PageantAudition/ButtonTShow");
+        Assert.True(pageant.TShowGameObject.activeSelf);
+        for (int i = 0; i < 6; i++)
+            Run("call UI_PageantAudition OnClickNextBtn");
+        Until(() => pageant.RewardInfo.activeSelf);
+        Run("call UI_PageantAudition OnClickRewardBackBtn");
+        Assert.NotEqual(round, pageant.TextRoundNum.text);
+    }
 }

@@ -55,9 +55,9 @@ public class ItemsMagicShopJobTests
     public void IngotsBuyCoinsAndEnergyNotWithTooFewDiamonds()
     {
         game.AtHome();
-        const string Girl = Windows + "/UI_Girl/prefabPositon/WealthGroup", Ingot = Windows + "/UI_IngotBuyMoneyOrEnergy/Group/ShopPerfab(Clone)";
+        const string Bar = Windows + "/UI_ShipBag/WealthGroup", Ingot = Windows + "/UI_IngotBuyMoneyOrEnergy/Group/ShopPerfab(Clone)";
         int money = Wealth.Money, energy = Wealth.Energy, diamonds = Wealth.Diamond;
-        string log = Run("click " + Home + "/ButtonGirl/Btn", "click " + Girl + "/buttonMoney", "call " + Ingot + " OnButtonClick", Yes);
+        string log = Run("click " + Home + "/ButtonBag/Btn", "click " + Bar + "/buttonMoney", "call " + Ingot + " OnButtonClick", Yes);
         Assert.True(Wealth.Money == money + 1000 && Wealth.Diamond == diamonds - 10, log);
 
         // The coin vault costs more diamonds than the role has: refused before asking.
@@ -65,11 +65,11 @@ public class ItemsMagicShopJobTests
         Assert.Contains("tip: Not enough diamonds.", log);
         Close<UI_IngotBuyMoneyOrEnergy>();
 
-        log = Run("click " + Girl + "/buttonEnergy", "call " + Ingot + " OnButtonClick", Yes, "call " + Ingot + "#2 OnButtonClick", Yes);
+        log = Run("click " + Bar + "/buttonEnergy", "call " + Ingot + " OnButtonClick", Yes, "call " + Ingot + "#2 OnButtonClick", Yes);
         Assert.True(Wealth.Energy == energy + 90 && Wealth.Diamond == diamonds - 38, log);
         Assert.Equal("4", Open<UI_IngotBuyMoneyOrEnergy>().GetComponentInChildren<BuyMoneyOrEnergyItem>().leaveTimes.text);
         Close<UI_IngotBuyMoneyOrEnergy>();
-        Close<UI_Girl>();
+        Close<UI_ShipBag>();
     }
 
     [Fact]
@@ -94,5 +94,61 @@ public class ItemsMagicShopJobTests
         Assert.True(Has(13003) == 1 && Has(21001) == 0 && Has(20001) == 1, log);
         Assert.False(Open<UI_ShipBag>().SynthesisPanel.MaterialPanel.SynthesisBtn.interactable);
         Close<UI_ShipBag>();
+    }
+
+    /// <summary>Jobs 34-36 in turn, as each needs the spell of the one before.</summary>
+    [Fact]
+    public void SpellIsMadeUpgradedAdvancedSlottedAndDecomposed()
+    {
+        game.AtHome();
+        const string Magic = Windows + "/UI_Magic", Stones = Magic + "/AddPanel/MagicSynGemstoneBag";
+        Dictionary<int, LvAndRank> spells = Globals.Instance.mPlayerMagicManager.PlayerMagicDic;
+        // 34: two stones make no spell; the third (fire, wind, water: g_combines_magic) makes spell 2001.
+        string log = Run("click " + Home + "/ButtonMagic/Btn", "call " + Magic + " AddMagicBtnClick", "call " + Stones + "/Gemstone12200401 OnBtnClick",
+            "call " + Stones + "/Gemstone12200301 OnBtnClick", "call " + Magic + "/AddPanel OnSynthesisBtnClick");
+        Assert.Contains("tip: These stones make no spell.", log);
+        log = Run("call " + Stones + "/Gemstone12200501 OnBtnClick", "call " + Magic + "/AddPanel OnSynthesisBtnClick");
+        Assert.True(spells.ContainsKey(2001) && Has(12200401) == 1, log);
+        Assert.Equal("Fireball", Open<UI_Magic>().MagicBox.Name.text);
+
+        // 35: rank 2 is the last rank; advancing takes the three stones again, which a second lacks.
+        log = Run("call " + Magic + " OnAddPanelBackBtn", "call " + Magic + " OnOpenUpgradePanel", "call " + Magic + "/UpgradePanel OnClickUpgrade", "wait 40",
+            "call " + Magic + "/UpgradePanel OnClickUpgrade");
+        Assert.True(spells[2001].rank == 2, log);
+        Assert.Contains("tip: This spell is at its highest rank.", log);
+        log = Run("call " + Magic + " OnOpenAdvancePanel", "call " + Magic + "/AdvancePanel OnClickAdvance", "wait 40", "call " + Magic + "/AdvancePanel OnClickAdvance");
+        Assert.True(spells[2001].lv == 2 && Has(12200401) == 0, log);
+        Assert.Contains("tip: Not enough items.", log);
+
+        // 36: saved in a slot, then decomposed twice: level 1, then gone from the list and the slot.
+        log = Run("call " + Magic + "/AdvancePanel OnClickBack", "call " + Magic + "/UIMagicList OnClickEquipBtn", "call " + Magic + "/MemoryPanel OnClickSaveMagic");
+        Assert.True(Globals.Instance.mPlayerMagicManager.MagicSlotDic.TryGetValue(1, out int saved) && saved == 2001, log);
+        int diamonds = Wealth.Diamond;
+        log = Run("call " + Magic + "/UIMagicList OnClickDecomposeBtn");
+        Assert.True(spells[2001].lv == 1 && Has(12200401) == 1 && Wealth.Diamond == diamonds - 10, log);
+        log = Run("call " + Magic + "/UIMagicList OnClickDecomposeBtn");
+        Assert.True(!spells.ContainsKey(2001) && Globals.Instance.mPlayerMagicManager.MagicSlotDic.Count == 0, log);
+        Assert.True(Open<UI_Magic>().MemoryPanel.GetComponentsInChildren<UI_MagicMemory_perfab>().All(slot => slot.MagicId <= 0));
+        Close<UI_Magic>();
+    }
+
+    [Fact]
+    public void DarkSeedGrowsOnTwoSeedFoodsAndEvolvesOnceItMayNotBefore()
+    {
+        game.AtHome();
+        const string Seed = Windows + "/UI_DarkSeed", AddExp = Seed + "/MDarkSeedAddExp", Choice = AddExp + "/MDarkSeedChoice";
+        string log = Run("click " + Home + "/ButtonActivity/Btn", "click " + Home + "/ActivityGrid/ActivityDarkSeed/StartBtn", "call " + Seed + " OnClickUpgradeBtn");
+        Assert.Contains("tip: The seed does not meet the evolve conditions.", log);
+
+        // Two seed foods of 60 exp reach level 2, the rarity's highest; more food is refused there.
+        log = Run("call " + Seed + " ShowDarkSeedAddExp", "call " + AddExp + " OnClickAddExp", "call " + Choice + " OnClickMaxBtn", "call " + Choice + " OnClickOkBtn");
+        Assert.True(Open<UI_DarkSeed>().CurrentLevel.text == "Lv.2/2" && Has(15101) == 0, log);
+        log = Run("call " + AddExp + " OnClickAddExp");
+        Assert.Contains("tip: The seed is at its highest level.", log);
+
+        log = Run("call " + AddExp + " OnClickBack", "call " + Seed + " OnClickUpgradeBtn");
+        Assert.Contains("tip: Seed of light has evolved!", log);
+        Assert.True(Open<UI_DarkSeed>().CurrentLevel.text == "Lv.2/4" && Has(21002) == 0, log);
+        Close<UI_DarkSeed>();
     }
 }
