@@ -27,7 +27,7 @@ public class HubGirlJobTests
     static void Confirm()
     {
         if (UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.activeSelf)
-            GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes");
+            GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes");
     }
 
     /// <summary>The home screen with no window over it.</summary>
@@ -52,7 +52,7 @@ public class HubGirlJobTests
         return Window<UI_Girl>();
     }
 
-    const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes", Dream = "UIWindows/UI_Girl/MGirlDream/";
+    const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes", Dream = "UIWindows/UI_Girl/MGirlDream/";
 
     /// <summary>The date at her place dialled, hurried for diamonds and started: its task opens.</summary>
     static UI_Task Date(UI_Girl girl)
@@ -197,6 +197,28 @@ public class HubGirlJobTests
             "click UIWindows/UI_Girl/MUIGirlStory/ChapterGridTrans/StoryChapterItem1#2/StoryBtn", "click UIWindows/UI_Girl/MUIGirlStory/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
         GameFixture.Until(() => Window<UI_Task>()?.TalkText.textComp.text == "What a fine day for the park.");
         Assert.Equal("What a fine day for the park.", Window<UI_Task>()?.TalkText.textComp.text);
+    }
+
+    /// <summary>Job 26: the wardrobe's tabs open at intimacy rank 2, so a new girl's are refused; a dress
+    /// bought in the wardrobe's shop (5101) is put on her once two music boxes have lifted her a rank,
+    /// and her photo is taken.</summary>
+    [Fact]
+    public void DressBoughtInTheWardrobeShopIsPutOn()
+    {
+        const string Cloth = "UIWindows/UI_ChangeCloth/", Suits = Cloth + "clothGrid/bagTypeItemPrefab(Clone)#3/toggle";
+        NewGirl();
+        GameFixture.Run("click UIWindows/UI_Girl/buttonExit", "click UI_Dormitory/ButtonChangeClothes/Btn");
+        Assert.Contains("tip: ", GameFixture.Run("toggle " + Suits));
+        Assert.Empty(Window<UI_ChangeCloth>().bagGrid.GetComponentsInChildren<ChangeItem>());
+
+        GameFixture.Run("click " + Cloth + "buttonClothShop", "call UIWindows/UI_Shop/Group/ShopPerfab(Clone)#3 OnButtonClick", "call UIWindows/UI_Shop/ShowPanel BuyBtnClick", Yes,
+            "call UIWindows/UI_Shop OnClickBackBtn", "click " + Cloth + "buttonExit", "click UI_Dormitory/ButtonGirl/Btn", "click UIWindows/UI_Girl/buttonShowGift",
+            "toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes, "click UIWindows/UI_Girl/buttonExit");
+        GameFixture.Run("click UI_Dormitory/ButtonChangeClothes/Btn", "toggle " + Suits);
+        Assert.Equal(12001, Assert.Single(Window<UI_ChangeCloth>().bagGrid.GetComponentsInChildren<ChangeItem>()).Data.MItemData.BasicData.LogicID);
+        GameFixture.Run("click " + Cloth + "bagGrid/itemPrefab(Clone)/Btn", "click " + Cloth + "buttonSave", Yes);
+        Assert.Equal(12001, Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).ClothDatas[11].MItemData.BasicData.LogicID);
+        GameFixture.Run("click " + Cloth + "buttonPhoto");
     }
 
     /// <summary>Job 11: a function button opens its window over the home screen, which hides; the
