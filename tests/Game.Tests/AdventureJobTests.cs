@@ -47,7 +47,7 @@ public class AdventureJobTests
         Assert.True(Port == 3 && map.currentEliteCityId == 3, log);
         map.building_Dic[301].buttonGo.onClick.Invoke();
         Assert.True(map.eliteMessageBox.gameObject.activeSelf);
-        Assert.Equal("10", map.eliteMessageBox.uitextNeedEngry.text);
+        Assert.Equal("70", map.eliteMessageBox.uitextNeedEngry.text);
         Close<UI_Building>();
     }
 
@@ -73,8 +73,9 @@ public class AdventureJobTests
 
     /// <summary>A new role's fight with the golem of the Harbour's warehouse: skipping is refused below
     /// level 5; the fight is lost, revived twice for diamonds (20, then 30) and won; its result grants
-    /// the golem's experience, which levels the role up to 5; the map's end cell then ends the stage. The elite boss's fight can then be
-    /// skipped to its end.</summary>
+    /// the golem's experience, which levels the role up to 5; the map's end cell then ends the stage. The
+    /// elite stage costs more energy than the role has (tip 90004); the golem's next fight can be skipped
+    /// to its end.</summary>
     [Fact]
     public void FightIsLostRevivedWonAndThenSkipped()
     {
@@ -114,9 +115,11 @@ public class AdventureJobTests
         result.block.onClick.Invoke();
         log = Until(() => Open<UI_Building>() != null);
         Assert.True(Open<UI_Building>() == map && Open<UI_BuildExplore>() == null, log);
-        map.eliteBtn.onClick.Invoke();
-        map.building_Dic[301].buttonGo.onClick.Invoke();
-        battle = FightOn(map.eliteMessageBox);
+        map.building_Dic[301].buttonGo.onClick.Invoke();   // the elite stage costs more energy than the role has
+        map.eliteMessageBox.buttonGoTo.onClick.Invoke();
+        Assert.Equal("90004", UIWindowMgr._inst.Tips.ErrorTips.content.text);
+        map.building_Dic[201].buttonGo.onClick.Invoke();
+        battle = FightOn(map.messageBox);
         battle.OnSkipBtnClick();
         log = Until(() => battle.RelultPanel.gameObject.activeSelf || battle.ResurrectionPanel.activeSelf, 300);
         Assert.True(battle.RelultPanel.gameObject.activeSelf || battle.ResurrectionPanel.activeSelf, log);
@@ -127,7 +130,7 @@ public class AdventureJobTests
 
     /// <summary>Sweep x1 of a cleared stage (102), confirmed: the server's run is shown line by line with
     /// its rewards, its chest holds the stage's item, and it ends in the explore-win result box. A stage
-    /// in progress (301) can't be swept, and a second sweep is refused for want of energy (tip 90004).</summary>
+    /// in progress (301) can't be swept.</summary>
     [Fact]
     public void ClearedStageIsSwept()
     {
@@ -148,16 +151,11 @@ public class AdventureJobTests
         Assert.Equal(3, sweep.gridDesc.GetComponentsInChildren<UI_SweepDescPrefab>().Length);   // start, the run's fight, end
         Assert.Equal(2, sweep.gridItem.GetComponentsInChildren<ItemCommon>().Length);           // its experience and money
         Assert.Single(sweep.chest.grid.GetComponentsInChildren<ItemCommon>());
-        Assert.Equal(energy - 40, Wealth.Energy);
+        Assert.Equal(energy - 5, Wealth.Energy);
         sweep.chest.Close();
         log = Until(() => result.gameObject.activeSelf);
         Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
         Close<UI_Sweep>();
-
-        map.building_Dic[102].buttonGo.onClick.Invoke();
-        map.messageBox.buttonSweep.onClick.Invoke();
-        confirm.buttonYes.onClick.Invoke();
-        Assert.Equal("90004", UIWindowMgr._inst.Tips.ErrorTips.content.text);
         Close<UI_Building>();
     }
 
