@@ -674,3 +674,5 @@ INSERT INTO `g_loc_text` VALUES ('1170100202','Makes a growing flower bloom at o
 INSERT INTO `g_loc_text` VALUES ('91340001','A rose: blooms in half an hour, picked twice','A rose: blooms in half an hour, picked twice');
 INSERT INTO `g_loc_text` VALUES ('90020','Spell decomposed.','Spell decomposed.');
 INSERT INTO `g_loc_text` VALUES ('90021','Spell slots saved.','Spell slots saved.');
+INSERT INTO `g_loc_text` VALUES ('1600101','Literature textbook','Literature textbook');
+INSERT INTO `g_loc_text` VALUES ('1600102','Teaches the first literature subject.','Teaches the first literature subject.');
