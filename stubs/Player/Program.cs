@@ -141,22 +141,6 @@ public static class PlayerShell
         task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
         // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
         if (task.character1 != null) Object.DestroyImmediate(task.character1.gameObject);
-        // The magic screen's stone panel: a button for each spell stone (the ids UI_MagicAdvance names) and three slots.
-        UI_AddMagicPanel addMagic = Resources.Load<GameObject>("Scenes/UI_Magic").GetComponent<UI_Magic>().AddPanel;
-        foreach (string stone in new[] { "12200101 Light", "12200201 Dark", "12200301 Wind", "12200401 Fire", "12200501 Water", "12200601 Land" })
-        {
-            var gem = addMagic.MagicSynGemstoneBag.transform.Find("Gemstone" + stone.Split(' ')[0]).gameObject.AddComponent<UI_Magic_AddMagicPerfab>();
-            gem.MagicItemId = int.Parse(stone.Split(' ')[0]);
-            gem.IconName = "Stone_" + stone.Split(' ')[1];
-            gem.MagicPanel = addMagic;
-            addMagic.MagicSynGemstoneBag.GemstoneLst.Add(gem);
-        }
-        for (int i = 1; i <= 3; i++)
-        {
-            var slot = addMagic.MagicCombinesSlot.transform.Find("Slot" + i).gameObject.AddComponent<UI_Magic_Choice>();
-            slot.MagicPanel = addMagic;
-            addMagic.MagicCombinesSlot.CombinesSlot.Add(slot);
-        }
         // The bag's recipe cell is a template inside the bag's prefab, wired to the prefab's material panel.
         UI_ShipBag_Synthesis synthesis = Resources.Load<GameObject>("Scenes/UI_ShipBag").GetComponent<UI_ShipBag>().SynthesisPanel;
         synthesis.Formula.Perfab.transform.SetParent(synthesis.Formula.transform, false);
@@ -164,10 +148,10 @@ public static class PlayerShell
         synthesis.Formula.Perfab.MaterPanel = synthesis.MaterialPanel;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
         // Lists and arrays that the prefabs fill, with as many parts as the code reads: the spell
-        // window's stone buttons (one per stone that g_combines_magic combines: 1, 2, 3) and the three
+        // window's stone buttons (one per stone that g_combines_magic combines: fire, wind, water) and the three
         // slots they fill, the ten-draw's 10 cards.
         UI_AddMagicPanel spells = Resources.Load<GameObject>("Scenes/UI_Magic").GetComponent<UI_Magic>().AddPanel;
-        foreach (int stone in new[] { 1, 2, 3 })
+        foreach (int stone in new[] { 12200401, 12200301, 12200501 })
         {
             var button = Part<UI_Magic_AddMagicPerfab>(spells.MagicSynGemstoneBag, "Gemstone" + stone);
             button.MagicItemId = stone;

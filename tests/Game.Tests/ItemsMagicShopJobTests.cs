@@ -10,7 +10,7 @@ namespace Game.Tests;
 public class ItemsMagicShopJobTests
 {
     const string Home = "UIWindowMgr/Scenes/UIS_Town(Clone)/UI_Dormitory", Windows = "UIWindowMgr/Scenes/UIS_Town(Clone)/UIWindows",
-        Shop = Windows + "/UI_Shop", BuyDialog = "UIWindowMgr/MUIDialogManage/MBuyDialog", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+        Shop = Windows + "/UI_Shop", BuyDialog = "UIWindowMgr/MUIDialogManage/MBuyDialog", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
     readonly GameFixture game;
     public ItemsMagicShopJobTests(GameFixture game) { this.game = game; }
 
