@@ -714,3 +714,5 @@ INSERT INTO `g_loc_text` VALUES ('91500041','Ladder, floor 1','Ladder, floor 1')
 INSERT INTO `g_loc_text` VALUES ('91500042','Ladder, floor 2','Ladder, floor 2');
 INSERT INTO `g_loc_text` VALUES ('90020','Spell decomposed.','Spell decomposed.');
 INSERT INTO `g_loc_text` VALUES ('90021','Spell slots saved.','Spell slots saved.');
+INSERT INTO `g_loc_text` VALUES ('1600101','Literature textbook','Literature textbook');
+INSERT INTO `g_loc_text` VALUES ('1600102','Teaches the first literature subject.','Teaches the first literature subject.');
