@@ -13,7 +13,7 @@ public class SocialCompanyJobTests : IDisposable
     readonly GameFixture fixture;
     public SocialCompanyJobTests(GameFixture fixture) { this.fixture = fixture; }
 
-    const string Login = "UIWindows/UI_Login/", Co = "UIWindows/UI_Company/", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+    const string Login = "UIWindows/UI_Login/", Co = "UIWindows/UI_Company/", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
     static readonly HashSet<string> made = new HashSet<string>();
 
     /// <summary>Player command lines; none may miss its control (the Player writes the tips that show).</summary>
@@ -266,6 +266,14 @@ public class SocialCompanyJobTests : IDisposable
         return chat.Minepanel;
     }
 
+    /// <summary>The Player's path of the object, from the window layer.</summary>
+    static string PathOf(Component c)
+    {
+        string path = c.name;
+        for (Transform t = c.transform.parent; t != null && t.name != "UIWindows"; t = t.parent) path = t.name + "/" + path;
+        return "UIWindows/" + path;
+    }
+
     static List<string> Lines(Transform group) => Texts<UI_ChatPerfab>(group, p => p.TalkText);
 
     [Fact]
@@ -282,7 +290,8 @@ public class SocialCompanyJobTests : IDisposable
         UI_Chat_Talk_MineTalk talk = TalkToFriend(chat);
         Assert.True(talk.gameObject.activeInHierarchy);
         // An empty line is not sent.
-        Run("call UIWindows/UI_Chat/Minepanel OnEnterBtn", "type UIWindows/UI_Chat/Minepanel/Input hi pax", "call UIWindows/UI_Chat/Minepanel OnEnterBtn");
+        string mine = PathOf(talk);
+        Run("call " + mine + " OnEnterBtn", "type " + mine + "/Input hi pax", "call " + mine + " OnEnterBtn");
         Assert.Equal(new[] { "hi pax" }, Lines(talk.Group));
 
         // Company chat needs a company (the client's check), then reaches its members.
@@ -299,7 +308,7 @@ public class SocialCompanyJobTests : IDisposable
         As("Pax");
         talk = TalkToFriend(OpenChat());
         Assert.Equal(new[] { "hi pax" }, Lines(talk.Group));
-        Run("type UIWindows/UI_Chat/Minepanel/Input hi pia", "call UIWindows/UI_Chat/Minepanel OnEnterBtn");
+        Run("type " + PathOf(talk) + "/Input hi pia", "call " + PathOf(talk) + " OnEnterBtn");
         Assert.Equal(new[] { "hi pax", "hi pia" }, Lines(talk.Group));
     }
 
