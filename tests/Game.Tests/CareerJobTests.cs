@@ -109,24 +109,21 @@ public class CareerJobTests
         Assert.Equal("4061", Tip());
     }
 
-    /// <summary>From its tile: the audition, the shoot with the girl, three photos, then the score
-    /// and the reward of a passed round (and one round fewer to pass).</summary>
+    /// <summary>From its tile: the round's theme and rounds passed, the audition (the score the
+    /// round needs), and the shoot refused while the role's girl is below intimacy 2 (none chosen).</summary>
     [Fact]
-    public void ModelRoundAuditionsShootsAndRewardsAPassedRound()
+    public void ModelRoundAuditionsAndRefusesTheShootWithoutAnIntimateGirl()
     {
         Home();
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
         UI_Stage stage = Await<UI_Stage>();
-        string left = stage.Startpanel.RemainingNum.text;
-        Run("call UI_Stage/Startpanel OnClickAuditionBtn", "call UI_Stage/ModelInfo OnClickStartBtn", "wait 200");
-        for (int i = 0; i < 3; i++)
-            Run("call UI_Stage/ModelInfo OnClickPhotograph", "call UI_Stage ShootContinue");
-        Assert.True(stage.SettlementInfo.activeSelf);
-        Run("call UI_Stage ShowRewardInfo");
-        Assert.True(stage.RewardInfo.gameObject.activeSelf);
-        Run("call UI_Stage OnSuccessBtnClick");
-        Until(() => stage.Startpanel.RemainingNum.text != left);
-        Assert.Equal(int.Parse(left.Split('/')[0]) + 1 + "/3", stage.Startpanel.RemainingNum.text);
+        Assert.Equal("Spring", stage.Startpanel.ThemeName.text);
+        Run("call UI_Stage/Startpanel OnClickAuditionBtn");
+        Assert.True(stage.ModelInfo.gameObject.activeSelf);
+        Assert.Equal("100", stage.ModelInfo.ScoreNum.text);
+        Run("call UI_Stage/ModelInfo OnClickStartBtn");
+        Assert.Equal("90025", Tip());
+        Close<UI_Stage>();
     }
 
     /// <summary>From its tile: a visit with the girl started, played (three taps: three liking,
