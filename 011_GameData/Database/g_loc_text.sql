@@ -646,3 +646,5 @@ INSERT INTO `g_loc_text` VALUES ('1170100102','Makes a growing flower bloom half
 INSERT INTO `g_loc_text` VALUES ('1170100201','Fine plant food','Fine plant food');
 INSERT INTO `g_loc_text` VALUES ('1170100202','Makes a growing flower bloom at once.','Makes a growing flower bloom at once.');
 INSERT INTO `g_loc_text` VALUES ('91340001','A rose: blooms in half an hour, picked twice','A rose: blooms in half an hour, picked twice');
+INSERT INTO `g_loc_text` VALUES ('1310101','Fashion magazine','Fashion magazine');
+INSERT INTO `g_loc_text` VALUES ('1310102','This week''s issue. A gift that raises a girl''s intimacy and charm.','This week''s issue. A gift that raises a girl''s intimacy and charm.');

@@ -5,7 +5,11 @@
 // photos and the score needed; the shoot costs the level's energy and gives a base, attribute and dress score;
 // each photo scores by the moment it is taken on the pose's score curve (g_pos_score Pos_Score,
 // "ms:score" points, 100 the floor); after the theme's Progress_Count photos (or the time running
-// out) the round is passed (isEnd 1, money for a reward) or failed (isEnd 2).
+// out) the round is passed (isEnd 1, money for a reward) or failed (isEnd 2). A passed round puts
+// the role's girl in the magazine: its shop sells each role's issue (goods 510701 of g_shop_item,
+// the magazine item, a gift) while its stock lasts; the week's magazine ranks the issues by copies
+// sold, the theme ranking the roles by their best score, and a role whose issue sold takes ten
+// money a copy once.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,6 +27,17 @@ namespace GameServerStandIn
         }
 
         readonly Dictionary<long, Round> rounds = new Dictionary<long, Round>();
+
+        /// <summary>A role's magazine issue: its girl, best score, copies sold, reward taken.</summary>
+        sealed class Issue
+        {
+            public string RoleName;
+            public int GirlId, Score, Sold;
+            public bool RewardTaken;
+        }
+
+        const int Goods = 510701, CopyReward = 10;
+        readonly Dictionary<long, Issue> issues = new Dictionary<long, Issue>();
 
         /// <summary>Answers the model round requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -77,6 +92,10 @@ namespace GameServerStandIn
                         if (passed)
                         {
                             s.Passed++;
+                            Issue issue;
+                            if (!issues.TryGetValue(account.Id, out issue))
+                                issues[account.Id] = issue = new Issue { RoleName = account.Role.Name ?? string.Empty, GirlId = account.Role.WarshipId };
+                            issue.Score = Math.Max(issue.Score, s.Total);
                             lock (account.Role) account.Role.Money += Reward;
                             res.rewardInfo.Add(new GS2C_Task_Take_Picture_Res.RewardInfo { rewardType = 1, rewardNum = Reward });
                             RoleState.PushRole(c, account);
@@ -87,10 +106,78 @@ namespace GameServerStandIn
                     c.Send(opcode, res);
                     return true;
                 }
+                case PacketOpcode.MAGAZINE_SHOP_REQ:
+                {
+                    var res = new GS2C_Magazine_Shop_Res { errorCode = Codec.Success };
+                    int rank = 0;
+                    foreach (var i in issues.OrderByDescending(i => i.Value.Sold))
+                        res.goosInfo.Add(new GS2C_Magazine_Shop_Res.GoodsInfo { goodsId = Goods, stockNum = i.Value.Sold, circulation = i.Value.Sold, companyName = string.Empty, modelInfo = Info(i.Key, i.Value), roleId = i.Key, rankNum = ++rank });
+                    c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.MODEL_SHOP_BUY_REQ:
+                {
+                    var req = (C2GS_Magazine_Shop_Buy_Req)Codec.Deserialize(typeof(C2GS_Magazine_Shop_Buy_Req), body);
+                    Issue issue;
+                    g_shop_item goods = Tables.Rows<g_shop_item>().First(g => g.Goods_ID == Goods);
+                    int error = !issues.TryGetValue(req.buyRoleId, out issue) || issue.Sold >= goods.Limit_Count ? NoTriesLeft
+                        : !RoleState.Spend(account.Role, goods.Price) ? RoleState.NotEnoughMoney : Codec.Success;
+                    if (error == Codec.Success)
+                    {
+                        issue.Sold++;
+                        RoleState.PushItems(c, new[] { RoleState.Give(account.Role, goods.Item_ID, 1) });
+                        RoleState.PushRole(c, account);
+                    }
+                    c.Send(opcode, new GS2C_Magazine_Shop_Buy_Res { errorCode = error, buyRoleId = req.buyRoleId, stockNum = issue != null ? issue.Sold : 0, circulation = issue != null ? issue.Sold : 0 });
+                    return true;
+                }
+                case PacketOpcode.LAST_WEEK_MAGAZINE_REQ:
+                {
+                    var res = new GS2C_Week_Magazine_Ranking_Res { errorCode = Codec.Success };
+                    int rank = 0;
+                    foreach (var i in issues.OrderByDescending(i => i.Value.Sold))
+                    {
+                        res.info.Add(new GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo { rank = ++rank, roleName = i.Value.RoleName, girlName = GirlName(i.Value.GirlId), circulation = i.Value.Sold, companyName = string.Empty, roleId = i.Key });
+                        res.modelInfo.Add(Info(i.Key, i.Value));
+                    }
+                    c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.MODEL_THEME_RANKING_REQ:
+                {
+                    Issue mine;
+                    var res = new GS2C_Model_Daily_Ranking_Res { errorCode = Codec.Success, myInfo = issues.TryGetValue(account.Id, out mine) ? Info(account.Id, mine) : new Magazine_Info { roleName = account.Role.Name ?? string.Empty, girlName = string.Empty, girlCloths = string.Empty, partnerGirlname = string.Empty, partnerGirlcloths = string.Empty, partnerName = string.Empty, companyName = string.Empty } };
+                    foreach (var i in issues.OrderByDescending(i => i.Value.Score))
+                        res.info.Add(new GS2C_Model_Daily_Ranking_Res.ModelInfo { roleName = i.Value.RoleName, girlName = GirlName(i.Value.GirlId), companyName = string.Empty, roleId = i.Key, totalScore = i.Value.Score });
+                    c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.MODEL_ISSUSE_REWARD_REQ:
+                {
+                    var req = (C2GS_Magazine_Issue_Reward_Req)Codec.Deserialize(typeof(C2GS_Magazine_Issue_Reward_Req), body);
+                    Issue mine;
+                    bool sold = issues.TryGetValue(account.Id, out mine) && mine.Sold > 0;
+                    if (sold && req.isReceive && !mine.RewardTaken)
+                    {
+                        mine.RewardTaken = true;
+                        lock (account.Role) account.Role.Money += mine.Sold * CopyReward;
+                        RoleState.PushRole(c, account);
+                    }
+                    c.Send(opcode, new GS2C_Magazine_Issue_Reward_Res { errorCode = Codec.Success, isMagazine = sold, isReceive = sold && mine.RewardTaken, girlId = sold ? mine.GirlId : 0, circulation = sold ? mine.Sold : 0, rewardNum = sold ? mine.Sold * CopyReward : 0 });
+                    return true;
+                }
                 default:
                     return false;
             }
         }
+
+        static Magazine_Info Info(long roleId, Issue i) => new Magazine_Info
+        {
+            themeId = Theme, roleId = roleId, roleName = i.RoleName, girlId = i.GirlId, girlName = GirlName(i.GirlId), girlCloths = string.Empty,
+            partnerGirlname = string.Empty, partnerGirlcloths = string.Empty, partnerName = string.Empty, posId = 1, companyName = string.Empty,
+        };
+
+        static string GirlName(int girlId) => Tables.Rows<g_war_ship>().Where(g => g.WarShip_ID == girlId).Select(g => g.WarShip_Name).FirstOrDefault() ?? string.Empty;
 
         /// <summary>The pose's score curve at that moment (ms), above its floor of 100.</summary>
         static int PhotoScore(int pose, float ms)
