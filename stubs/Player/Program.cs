@@ -33,11 +33,12 @@ public class PlayerSettings
     public string DataDir;         // Application.persistentDataPath (PlayerPrefs, saved settings)
     public string Channel;         // an OutputVersionDefs name; null keeps GameMgr's own
     public string DbHost;          // the editor's table database host (GameDefines.ConfigDbHost)
+    public bool DynamicChannel;    // GameMgr.IsDynamicChannelVersion: the channel id comes from the SDK
     public bool Teach;             // TeachManager.IsOpenTeach_: the new-player tutorial is on
     public bool HotUpdate;         // GameMgr.Enable_Hot_Update: resources from the resource server first
     public string WebUrl;          // GameDefines.WebUrl, the resource server's address
 
-    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo] [--teach] [--hot-update] [--web-url http://127.0.0.1:7003/]";
+    public const string Usage = "Player [--host 127.0.0.1] [--port 7001] [--resources DIR] [--data DIR] [--editor] [--db-host 127.0.0.1] [--channel Android_Oppo] [--teach] [--hot-update] [--web-url http://127.0.0.1:7003/] [--dynamic-channel]";
 
     public static PlayerSettings Parse(string[] args)
     {
@@ -57,6 +58,7 @@ public class PlayerSettings
                 case "--hot-update": s.HotUpdate = true; break;
                 case "--web-url": s.WebUrl = value(); break;
                 case "--channel": s.Channel = Enum.Parse(typeof(OutputVersionDefs), value(), true).ToString(); break;
+                case "--dynamic-channel": s.DynamicChannel = true; break;
                 default: throw new ArgumentException("unknown option " + args[i]);
             }
         }
@@ -94,11 +96,19 @@ public static class PlayerShell
         game.Enable_Hot_Update = s.HotUpdate;
         if (s.Channel != null) game.MOutputVersionDefs = (OutputVersionDefs)Enum.Parse(typeof(OutputVersionDefs), s.Channel);
         if (s.Channel != null) ChannelSdk.Channel.Id = s.Channel;   // the SDKs' side of that channel's build
+        game.IsDynamicChannelVersion = s.DynamicChannel;
         var ui = Inactive("UIWindowMgr");
         ui.AddComponent<Canvas>();
         ui.AddComponent<CanvasScaler>();
         var windows = ui.AddComponent<UIWindowMgr>();
         foreach (GameObject hidden in new[] { windows.Waiting, windows.Message, windows.Black, windows.Tips.ErrorTips.gameObject }) if (hidden != null) hidden.SetActive(false);
+        // The message box's panel holds its text and its Yes and No buttons (each with its label),
+        // and is hidden until the code shows it.
+        MessageBoxText box = windows.MUIDialogManage.MessageBox;
+        foreach (Component part in new Component[] { box.text, box.buttonYes, box.buttonNo }) part.transform.SetParent(box.messageBoxTwoIcon.transform, false);
+        box.textYes.transform.SetParent(box.buttonYes.transform, false);
+        box.textNo.transform.SetParent(box.buttonNo.transform, false);
+        box.messageBoxTwoIcon.SetActive(false);
         // The town scene: a template under Scenes that UIWindowMgr.openScene("UIS_Town") clones once
         // the server list is in; its window layer "UIWindows" is where UIWindowMgr opens windows.
         var town = Inactive("UIS_Town").AddComponent<UIS_Town>();
@@ -129,13 +139,44 @@ public static class PlayerShell
         // The task window's dialogue box is its "next" button (one object in that prefab).
         var task = Resources.Load<GameObject>("Scenes/UI_Task").GetComponent<UI_Task>();
         task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
-        task.TaskLabelGrid.SetParent(task.TaskLabelGameObject.transform, false);   // the choices sit in their panel
+        // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
+        if (task.character1 != null) Object.DestroyImmediate(task.character1.gameObject);
+        // The magic screen's stone panel: a button for each spell stone (the ids UI_MagicAdvance names) and three slots.
+        UI_AddMagicPanel addMagic = Resources.Load<GameObject>("Scenes/UI_Magic").GetComponent<UI_Magic>().AddPanel;
+        foreach (string stone in new[] { "12200101 Light", "12200201 Dark", "12200301 Wind", "12200401 Fire", "12200501 Water", "12200601 Land" })
+        {
+            var gem = addMagic.MagicSynGemstoneBag.transform.Find("Gemstone" + stone.Split(' ')[0]).gameObject.AddComponent<UI_Magic_AddMagicPerfab>();
+            gem.MagicItemId = int.Parse(stone.Split(' ')[0]);
+            gem.IconName = "Stone_" + stone.Split(' ')[1];
+            gem.MagicPanel = addMagic;
+            addMagic.MagicSynGemstoneBag.GemstoneLst.Add(gem);
+        }
+        for (int i = 1; i <= 3; i++)
+        {
+            var slot = addMagic.MagicCombinesSlot.transform.Find("Slot" + i).gameObject.AddComponent<UI_Magic_Choice>();
+            slot.MagicPanel = addMagic;
+            addMagic.MagicCombinesSlot.CombinesSlot.Add(slot);
+        }
         // The bag's recipe cell is a template inside the bag's prefab, wired to the prefab's material panel.
         UI_ShipBag_Synthesis synthesis = Resources.Load<GameObject>("Scenes/UI_ShipBag").GetComponent<UI_ShipBag>().SynthesisPanel;
         synthesis.Formula.Perfab.transform.SetParent(synthesis.Formula.transform, false);
         synthesis.Formula.Perfab.gameObject.SetActive(false);
         synthesis.Formula.Perfab.MaterPanel = synthesis.MaterialPanel;
         foreach (UIText label in windows.ResourceUpdate.gameObject.GetComponentsInChildren<UIText>(true)) label.translate = false;
+        // Lists and arrays that the prefabs fill, with as many parts as the code reads: the spell
+        // window's stone buttons (one per stone that g_combines_magic combines: 1, 2, 3) and the three
+        // slots they fill, the ten-draw's 10 cards.
+        UI_AddMagicPanel spells = Resources.Load<GameObject>("Scenes/UI_Magic").GetComponent<UI_Magic>().AddPanel;
+        foreach (int stone in new[] { 1, 2, 3 })
+        {
+            var button = Part<UI_Magic_AddMagicPerfab>(spells.MagicSynGemstoneBag, "Gemstone" + stone);
+            button.MagicItemId = stone;
+            button.MagicPanel = spells;
+            spells.MagicSynGemstoneBag.GemstoneLst.Add(button);
+            spells.MagicCombinesSlot.CombinesSlot.Add(Part<UI_Magic_Choice>(spells.MagicCombinesSlot, "Slot" + stone));
+        }
+        UI_LuckyBox_GetLuck draw = Resources.Load<GameObject>("Scenes/UI_LuckyBox").GetComponent<UI_LuckyBox>().LuckPanel.LuckInfo;
+        draw.TenLuckItem.AddRange(Enumerable.Range(1, 10).Select(i => Part<UI_ItemPerfab>(draw, "TenLuckItem" + i)));
         // The daily login wheel's eight slots (45 degrees each, as UI_DailyDraw turns it).
         UI_DailyDraw wheel = Resources.Load<GameObject>("Scenes/UI_Welfare").GetComponent<UI_Welfare>().uiDailyDraw;
         wheel.DailyItemDic = Enumerable.Range(1, 8).Select(i => wheel.transform.Find("DailyItem" + i).gameObject.AddComponent<DailyItemInfo>()).ToArray();
@@ -172,11 +213,56 @@ public static class PlayerShell
         var company = Resources.Load<GameObject>("Scenes/UI_Company").GetComponent<UI_Company>();
         for (int i = 1; i <= 3; i++) company.LstSign.Add(Child(company.CompanySignScene, "Sign" + i).AddComponent<CompanySignItem>());
         for (int i = 1; i <= 4; i++) company.LiveNessScene.BoxLst.Add(Child(company.LiveNessScene.gameObject, "Box" + i).AddComponent<LivenessBox>());
+        // The arena's memory slots, one a g_magic_unlock slot (three), which show the saved spells.
+        UI_Arena_DekaronPanel arena = Resources.Load<GameObject>("Scenes/UI_Arena").GetComponent<UI_Arena>().DekaronPanel;
+        for (int i = 1; i <= 3; i++) arena.MagicMemoryLst.Add(Child(arena.gameObject, "MagicMemory" + i).AddComponent<UI_MagicMemory_perfab>());
+        for (int i = 0; i < 3; i++) arena.MagicMemoryLst[i].SlotId = i + 1;
+        WireChat(Resources.Load<GameObject>("Scenes/UI_Chat").GetComponent<UI_Chat>());
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name
         foreach (Component c in new Component[] { game, windows, pool, events, receiver }) c.gameObject.SetActive(true);
         if (s.Teach) Globals.Instance.MTeachManager.IsOpenTeach = true;   // made by GameMgr's wake; holds until a restart
+    }
+
+    /// <summary>A part of a prefab: a child of that name carrying T.</summary>
+    static T Part<T>(Component owner, string name) where T : Component { return owner.transform.Find(name).gameObject.AddComponent<T>(); }
+    /// <summary>The chat window as its prefab holds it: one window, one private talk panel and one list of
+    /// talks, which all its parts refer to; the rows' templates (UI_Chat* prefabs) lie inside the window.</summary>
+    static void WireChat(UI_Chat chat)
+    {
+        var one = new Dictionary<Type, Component> { { typeof(UI_Chat), chat }, { typeof(UI_Chat_Talk_MineTalk), chat.Minepanel }, { typeof(UI_Chat_Talk_MineTalkLest), chat.Talk.MineTalkLestPanel } };
+        var todo = new Queue<MonoBehaviour>(All(chat.transform));
+        var seen = new HashSet<MonoBehaviour>();
+        while (todo.Count > 0)
+        {
+            MonoBehaviour c = todo.Dequeue();
+            if (c == null || !seen.Add(c)) continue;
+            foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+            {
+                var v = f.GetValue(c) as MonoBehaviour;
+                Component the;
+                if (one.TryGetValue(f.FieldType, out the))
+                {
+                    if (v != null && v != the && v.transform != chat.transform && !Under(the.transform, v.transform)) Object.DestroyImmediate(v.gameObject);
+                    f.SetValue(c, the);
+                }
+                else if (v != null && v.GetType().Name.StartsWith("UI_Chat") && !Under(v.transform, chat.transform))
+                {
+                    v.transform.SetParent(chat.transform, false);
+                    v.gameObject.SetActive(false);
+                    foreach (MonoBehaviour m in All(v.transform)) todo.Enqueue(m);
+                }
+            }
+        }
+    }
+
+    static bool Under(Transform t, Transform root) { for (; t != null; t = t.parent) if (t == root) return true; return false; }
+
+    static IEnumerable<MonoBehaviour> All(Transform t)
+    {
+        foreach (MonoBehaviour m in t.gameObject.GetComponents<MonoBehaviour>()) yield return m;
+        for (int i = 0; i < t.childCount; i++) foreach (MonoBehaviour m in All(t.GetChild(i))) yield return m;
     }
 
     static GameObject Child(GameObject parent, string name) { var go = new GameObject(name); go.transform.SetParent(parent.transform, false); return go; }

@@ -120,19 +120,32 @@ public class HomeJobTests
         Assert.Equal(1, Globals.Instance.MGameDataManager.MPlayerData.CurrentApartId);
     }
 
-    /// <summary>Job 16: inviting takes an invitation and intimacy level 2: inviting the girl into the
-    /// apartment she lives in is refused (tip 90009), and so is a new role's invite elsewhere (90026).</summary>
+    /// <summary>Job 16: inviting takes an invitation and intimacy level 2 (the phone's message gives
+    /// it): her own apartment is refused (tip 90009); she moves into the second apartment and back,
+    /// and home shows her; with both invitations used a third invite is refused (55001).</summary>
     [Fact]
-    public void InviteRefusesHerOwnApartmentAndTooLittleIntimacy()
+    public void InviteMovesTheGirlForAnInvitation()
     {
-        game.AtHome();
-        Assert.Contains("tip: Dormitory change girl: notice", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", "click UIWindows/UI_DormitoryChangeGirl/ButtonInvite"));
-        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "click UI_Dormitory/ButtonChangeHouse/Btn");
-        if (!Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic.ContainsKey(2))
+        UI_Dormitory home = game.AtHome();
+        var rooms = Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic;
+        const string Invite = "click UIWindows/UI_DormitoryChangeGirl/ButtonInvite", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/buttonYes";
+        Assert.Contains("tip: Dormitory change girl: notice", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", Invite));
+        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave");
+        if (Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).BasicData.IntimateLevel < 2)
+            GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn", "click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)/Btn", "click UIWindows/UI_PlayerTipsCg/BackBtn");
+        GameFixture.Run("click UI_Dormitory/ButtonChangeHouse/Btn");
+        if (!rooms.ContainsKey(2))
             GameFixture.Run("click " + House + "#2/HouseCanBuy", "click " + Choose + "uiDormitoryBuy/BuyBtn");
-        GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonChangeGirl");
-        Assert.Contains("tip: Intimacy too low.", GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonInvite"));
-        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "call UIWindows/UI_DormitoryChoose OnClickGoHome");
+
+        GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonChangeGirl", Invite, Yes);
+        Assert.Equal(1, rooms[2].girlId);
+        Assert.Equal(0, rooms[1].girlId);
+        GameFixture.Run("toggle " + House + "/ChoiceTog", "click " + Choose + "ButtonChangeGirl", Invite, Yes);
+        Assert.Equal(1, rooms[1].girlId);
+        Assert.Contains("tip: Not enough items.", GameFixture.Run("toggle " + House + "#2/ChoiceTog", "click " + Choose + "ButtonChangeGirl", Invite));
+        GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave", "toggle " + House + "/ChoiceTog", "click " + Choose + "ButtonGoto");
+        Assert.True(home.CurrentHouse.CharacterParent.gameObject.activeSelf);
+        Assert.True(home.CurrentGirlId > 0);
     }
 
     /// <summary>Job 19: the phone lists the server's unread message; opening it accepts its task,
@@ -180,5 +193,39 @@ public class HomeJobTests
         GameFixture.Run("click " + Pot + "/PurchasedBtn", Yes);
         Assert.Equal(-1, pot.PotData.seedId);
         GameFixture.Close<UI_Pot>();
+    }
+
+    /// <summary>Job 17: a rest from the Rest tile (the girl's talk, then resting) is stopped for its
+    /// reward; the minute rested brings the next rest's event, whose choice the role cannot pay is
+    /// refused (tip 90007) and whose other choice is completed for its reward.</summary>
+    [Fact]
+    public void RestBringsAnEventAndAReward()
+    {
+        UI_Dormitory home = game.AtHome();
+        UI_Dormitory_Rest rest = home.DormitoryRest;
+        const string Rest = "UI_Dormitory/DormitoryRest", Next = "click " + Rest + "/TalkNextObj";
+        void Start()
+        {
+            GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityRest/StartBtn", "call UIWindows/UI_Rest OnClickRestBtn");
+            GameFixture.Until(() => rest.TalkNextObj.gameObject.activeInHierarchy);
+            GameFixture.Run(Next);
+            GameFixture.Until(() => rest.Resting.activeInHierarchy);
+        }
+        Start();
+        GameFixture.Run("call " + Rest + " OnClickStopBtn", "call " + Rest + " OnClickStopOkBtn");
+        Assert.True(rest.RestReward.activeSelf);
+        GameFixture.Run("call UI_Dormitory OnClickRewardOkBtn");
+        GameFixture.Until(() => !rest.gameObject.activeSelf);
+
+        Start();
+        Assert.True(rest.GirlIconObj.activeSelf);
+        GameFixture.Run("call " + Rest + " OnClickEventBtn");
+        for (int i = 0; i < 6 && !rest.LabelGrid.gameObject.activeSelf; i++) GameFixture.Run(Next);
+        Assert.Contains("tip: Not enough diamonds", GameFixture.Run("click " + Rest + "/LabelGrid/LableItem(Clone)#2"));
+        int money = Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money;
+        GameFixture.Run("click " + Rest + "/LabelGrid/LableItem(Clone)");
+        for (int i = 0; i < 6 && rest.TalkNextObj.gameObject.activeSelf; i++) GameFixture.Run(Next);
+        Assert.Equal(money + 100, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money);
+        GameFixture.Run("call " + Rest + " OnClickStopBtn", "call " + Rest + " OnClickStopOkBtn", "call UI_Dormitory OnClickRewardOkBtn");
     }
 }
