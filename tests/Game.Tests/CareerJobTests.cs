@@ -57,6 +57,7 @@ public class CareerJobTests
         Assert.NotNull(Open<UI_Work>());
         Until(() => Money == money + 360);
         Assert.Equal(money + 360, Money);
+        Close<UI_Work>();
     }
 
     /// <summary>A subject studied with the girl: the reward shows and its score rises by the
@@ -72,6 +73,7 @@ public class CareerJobTests
             "click UI_Study/toggleGroupFriendList/InviteFriendItemPrefab(Clone)/buttonInvite");
         Assert.True(study.RewardPanel.activeSelf);
         Assert.Equal(int.Parse(before.Split('/')[0]) + 15 + "/100", study.textProgress.text);
+        Close<UI_Study>();
     }
 
     /// <summary>The magic screen's help button opens help page 104 with its two paragraphs.</summary>
@@ -84,6 +86,7 @@ public class CareerJobTests
         HelpItem[] items = help.group.GetComponentsInChildren<HelpItem>();
         Assert.Equal(2, items.Length);
         Assert.Equal("Spells", items[0].title.text);
+        Close<UI_Help>();
         Close<UI_Magic>();
     }
 
@@ -107,6 +110,7 @@ public class CareerJobTests
 
         Run("click UI_FlowerShop/ReceiveBtn", "click UI_FlowerShop/ReceiveBtn");
         Assert.Equal("4061", Tip());
+        Close<UI_FlowerShop>();
     }
 
     /// <summary>From its tile: the round's theme and rounds passed, the audition (the score the
@@ -167,5 +171,6 @@ public class CareerJobTests
         Until(() => pageant.RewardInfo.activeSelf);
         Run("call UI_PageantAudition OnClickRewardBackBtn");
         Assert.NotEqual(round, pageant.TextRoundNum.text);
+        Close<UI_PageantAudition>();
     }
 }
