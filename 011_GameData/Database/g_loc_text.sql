@@ -683,6 +683,8 @@ INSERT INTO `g_loc_text` VALUES ('1200101','Summer dress','Summer dress');
 INSERT INTO `g_loc_text` VALUES ('1200102','A light dress for sunny days.','A light dress for sunny days.');
 INSERT INTO `g_loc_text` VALUES ('1200201','Lace blouse','Lace blouse');
 INSERT INTO `g_loc_text` VALUES ('1200202','A white blouse with lace.','A white blouse with lace.');
+INSERT INTO `g_loc_text` VALUES ('1310101','Fashion magazine','Fashion magazine');
+INSERT INTO `g_loc_text` VALUES ('1310102','This week''s issue. A gift that raises a girl''s intimacy and charm.','This week''s issue. A gift that raises a girl''s intimacy and charm.');
 INSERT INTO `g_loc_text` VALUES ('91350001','Let us rest together for a while.','Let us rest together for a while.');
 INSERT INTO `g_loc_text` VALUES ('91350011','She yawns and leans on your shoulder.','She yawns and leans on your shoulder.');
 INSERT INTO `g_loc_text` VALUES ('91350012','"Shall we do something?"','"Shall we do something?"');
