@@ -679,6 +679,12 @@ INSERT INTO `g_loc_text` VALUES ('1170100102','Makes a growing flower bloom half
 INSERT INTO `g_loc_text` VALUES ('1170100201','Fine plant food','Fine plant food');
 INSERT INTO `g_loc_text` VALUES ('1170100202','Makes a growing flower bloom at once.','Makes a growing flower bloom at once.');
 INSERT INTO `g_loc_text` VALUES ('91340001','A rose: blooms in half an hour, picked twice','A rose: blooms in half an hour, picked twice');
+INSERT INTO `g_loc_text` VALUES ('1200101','Summer dress','Summer dress');
+INSERT INTO `g_loc_text` VALUES ('1200102','A light dress for sunny days.','A light dress for sunny days.');
+INSERT INTO `g_loc_text` VALUES ('1200201','Lace blouse','Lace blouse');
+INSERT INTO `g_loc_text` VALUES ('1200202','A white blouse with lace.','A white blouse with lace.');
+INSERT INTO `g_loc_text` VALUES ('1310101','Fashion magazine','Fashion magazine');
+INSERT INTO `g_loc_text` VALUES ('1310102','This week''s issue. A gift that raises a girl''s intimacy and charm.','This week''s issue. A gift that raises a girl''s intimacy and charm.');
 INSERT INTO `g_loc_text` VALUES ('91350001','Let us rest together for a while.','Let us rest together for a while.');
 INSERT INTO `g_loc_text` VALUES ('91350011','She yawns and leans on your shoulder.','She yawns and leans on your shoulder.');
 INSERT INTO `g_loc_text` VALUES ('91350012','"Shall we do something?"','"Shall we do something?"');
@@ -710,3 +716,5 @@ INSERT INTO `g_loc_text` VALUES ('91500041','Ladder, floor 1','Ladder, floor 1')
 INSERT INTO `g_loc_text` VALUES ('91500042','Ladder, floor 2','Ladder, floor 2');
 INSERT INTO `g_loc_text` VALUES ('90020','Spell decomposed.','Spell decomposed.');
 INSERT INTO `g_loc_text` VALUES ('90021','Spell slots saved.','Spell slots saved.');
+INSERT INTO `g_loc_text` VALUES ('1600101','Literature textbook','Literature textbook');
+INSERT INTO `g_loc_text` VALUES ('1600102','Teaches the first literature subject.','Teaches the first literature subject.');

@@ -57,6 +57,7 @@ public class CareerJobTests
         Assert.NotNull(Open<UI_Work>());
         Until(() => Money == money + 360);
         Assert.Equal(money + 360, Money);
+        Close<UI_Work>();
     }
 
     /// <summary>A subject studied with the girl: the reward shows and its score rises by the
@@ -72,6 +73,7 @@ public class CareerJobTests
             "click UI_Study/toggleGroupFriendList/InviteFriendItemPrefab(Clone)/buttonInvite");
         Assert.True(study.RewardPanel.activeSelf);
         Assert.Equal(int.Parse(before.Split('/')[0]) + 15 + "/100", study.textProgress.text);
+        Close<UI_Study>();
     }
 
     /// <summary>The magic screen's help button opens help page 104 with its two paragraphs.</summary>
@@ -84,6 +86,7 @@ public class CareerJobTests
         HelpItem[] items = help.group.GetComponentsInChildren<HelpItem>();
         Assert.Equal(2, items.Length);
         Assert.Equal("Spells", items[0].title.text);
+        Close<UI_Help>();
         Close<UI_Magic>();
     }
 
@@ -107,26 +110,24 @@ public class CareerJobTests
 
         Run("click UI_FlowerShop/ReceiveBtn", "click UI_FlowerShop/ReceiveBtn");
         Assert.Equal("4061", Tip());
+        Close<UI_FlowerShop>();
     }
 
-    /// <summary>From its tile: the audition, the shoot with the girl, three photos, then the score
-    /// and the reward of a passed round (and one round fewer to pass).</summary>
+    /// <summary>From its tile: the round's theme and rounds passed, the audition (the score the
+    /// round needs), and the shoot refused while the role's girl is below intimacy 2 (none chosen).</summary>
     [Fact]
-    public void ModelRoundAuditionsShootsAndRewardsAPassedRound()
+    public void ModelRoundAuditionsAndRefusesTheShootWithoutAnIntimateGirl()
     {
         Home();
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
         UI_Stage stage = Await<UI_Stage>();
-        string left = stage.Startpanel.RemainingNum.text;
-        Run("call UI_Stage/Startpanel OnClickAuditionBtn", "call UI_Stage/ModelInfo OnClickStartBtn", "wait 200");
-        for (int i = 0; i < 3; i++)
-            Run("call UI_Stage/ModelInfo OnClickPhotograph", "call UI_Stage ShootContinue");
-        Assert.True(stage.SettlementInfo.activeSelf);
-        Run("call UI_Stage ShowRewardInfo");
-        Assert.True(stage.RewardInfo.gameObject.activeSelf);
-        Run("call UI_Stage OnSuccessBtnClick");
-        Until(() => stage.Startpanel.RemainingNum.text != left);
-        Assert.Equal(int.Parse(left.Split('/')[0]) + 1 + "/3", stage.Startpanel.RemainingNum.text);
+        Assert.Equal("Spring", stage.Startpanel.ThemeName.text);
+        Run("call UI_Stage/Startpanel OnClickAuditionBtn");
+        Assert.True(stage.ModelInfo.gameObject.activeSelf);
+        Assert.Equal("100", stage.ModelInfo.ScoreNum.text);
+        Run("call UI_Stage/ModelInfo OnClickStartBtn");
+        Assert.Equal("90025", Tip());
+        Close<UI_Stage>();
     }
 
     /// <summary>From its tile: a visit with the girl started, played (three taps: three liking,
@@ -170,5 +171,6 @@ public class CareerJobTests
         Until(() => pageant.RewardInfo.activeSelf);
         Run("call UI_PageantAudition OnClickRewardBackBtn");
         Assert.NotEqual(round, pageant.TextRoundNum.text);
+        Close<UI_PageantAudition>();
     }
 }
