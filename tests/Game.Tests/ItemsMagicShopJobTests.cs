@@ -46,7 +46,7 @@ public class ItemsMagicShopJobTests
 
         // Another shop from the shop's own tabs; the arena's stays shut until the arena opens.
         log = Run("call " + Shop + " OnClickShopBtn 5601", "call " + Shop + " OnClickShopBtn 5701");
-        Assert.Equal("Magic stone", Open<UI_Shop>().ShowPanel.ItemName.textComp.text);
+        Assert.Equal("Magic stone", Localization.findLocText(Open<UI_Shop>().ShowPanel.ItemName.text));
         Assert.Contains("tip: Not open yet.", log);
         Close<UI_Shop>();
     }
