@@ -20,12 +20,13 @@ public class EconomySocialJobTests
     {
         game.AtHome().ButtonChat.onClick.Invoke();
         UI_Chat_Talk_WorldTalk world = Open<UI_Chat>().Talk.WorldPanel;
-        world.Input.text = "hello all";
+        GameFixture.Frames(160);   // a line an earlier chat sent leaves the sender's 5 s wait behind
+        world.Input.text = "hello from the world test";
         world.OnEnterBtn();
-        string log = Until(() => Texts(world.Group).Contains("hello all"));
-        Assert.True(Texts(world.Group).Contains("hello all"), log);
+        string log = Until(() => Texts(world.Group).Contains("hello from the world test"));
+        Assert.True(Texts(world.Group).Contains("hello from the world test"), log);
         Assert.Equal("", world.Input.text);
-        Assert.Equal("hello all", Globals.Instance.mChatManager.WorldChatDetail.Last().messages[0].message);
+        Assert.Equal("hello from the world test", Globals.Instance.mChatManager.WorldChatDetail.Last().messages[0].message);
 
         // A second line within the 5 s that a sender has to wait is not sent.
         world.Input.text = "again";
