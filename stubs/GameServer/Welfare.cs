@@ -21,6 +21,8 @@ namespace GameServerStandIn
         const int Day = 24 * 3600, CardDays = 30, DrawCost = 20, TenDrawCost = 100;
         const string Batch = "WELCOME";
         static readonly string[] Codes = { "WELCOME-1", "WELCOME-2" };
+        /// <summary>What a code gives (type, id, count), as the code list shows it and the redeem gives it.</summary>
+        static readonly int[][] CodeRewards = { new[] { 2, 2, 30 }, new[] { 901, 13001, 1 } };
         /// <summary>The wheel's rewards: type,id,count (1 money, 2 diamonds, 3 energy, 901 an item).</summary>
         static readonly string[] Wheel = { "1,1,500", "2,2,20", "3,3,10", "901,13001,1", "1,1,1000", "2,2,50", "3,3,20", "901,15001,1" };
 
@@ -164,8 +166,7 @@ namespace GameServerStandIn
                     {
                         var res = new GS2C_Get_RedeemLst_Res { errorCode = Codec.Success };
                         var info = new GS2C_Get_RedeemLst_Res.RedeemInfo { batchId = Batch, batchDesc = "Welcome gift", packName = "Welcome gift", packIcon = string.Empty, codeCount = Codes.Length, canUseCount = 1, howManyPeopleCanUse = 1, startTime = Now - Day * 1000L, endTime = Now + 30L * Day * 1000 };
-                        info.packInfo.Add(new GS2C_Get_RedeemLst_Res.PackInfo { type = 2, itemId = 2, num = 30 });
-                        info.packInfo.Add(new GS2C_Get_RedeemLst_Res.PackInfo { type = 901, itemId = 13001, num = 1 });
+                        info.packInfo.AddRange(CodeRewards.Select(x => new GS2C_Get_RedeemLst_Res.PackInfo { type = x[0], itemId = x[1], num = x[2] }));
                         res.redeemInfoLst.Add(info);
                         c.Send(opcode, res);
                         return true;
@@ -178,7 +179,7 @@ namespace GameServerStandIn
                         if (res.errorCode == Codec.Success)
                         {
                             s.CodesUsed.Add(code);
-                            foreach (int[] reward in new[] { new[] { 2, 2, 30 }, new[] { 901, 13001, 1 } })
+                            foreach (int[] reward in CodeRewards)
                             {
                                 Grant(c, account, reward);
                                 res.rewardItems.Add(new Code_Redeem_Res.Reward_Item { rewardType = reward[0], itemId = reward[1], rewardNum = reward[2] });
