@@ -81,6 +81,8 @@ public static class PlayerShell
     public static void BuildBootScene(PlayerSettings s)
     {
         ActivityWriter.Install();
+        // Labels that the code fills with finished text are plain (untranslated) in their prefabs (see Labels).
+        PlayerLoop.FieldFilled = (owner, field) => { var label = field.GetValue(owner) as UIText; if (label != null && Labels.Plain.Contains(field)) label.translate = false; };
         Application.isEditor = s.Editor;
         if (s.DataDir != null) Application.persistentDataPath = s.DataDir;
         Resources.Root = s.ResourcesRoot ?? FindResources();

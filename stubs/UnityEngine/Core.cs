@@ -263,6 +263,7 @@ namespace UnityEngine
                     if ((use & (FieldUse.NullChecked | FieldUse.Stored)) == (FieldUse.NullChecked | FieldUse.Stored) && IsUnityObjectType(f.FieldType)) continue;
                     object v = (use & FieldUse.Prefab) != 0 ? BlankPrefab(f.FieldType, f.Name, c) : Blank(f.FieldType, f.Name, c, use);
                     if (v != null) f.SetValue(c, v);
+                    if (v != null && PlayerLoop.FieldFilled != null) PlayerLoop.FieldFilled(c, f);
                 }
             }
             finally { autoDepth--; }
@@ -987,6 +988,10 @@ namespace UnityEngine
     {
         /// <summary>Exceptions the engine caught in the game's callbacks (also logged), oldest first.</summary>
         public static readonly List<Exception> Exceptions = new List<Exception>();
+
+        /// <summary>Called with each inspector field given a blank part (owner, field), so that the
+        /// Player gives the part the prefab's values.</summary>
+        public static Action<Component, FieldInfo> FieldFilled;
 
         public static void Run(int frames)
         {
