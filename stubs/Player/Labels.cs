@@ -52,7 +52,7 @@ public static class Labels
                 int i = site.Item2;
                 bool isFormat = ops[i].Target == (object)format;
                 // format(key, args) translates its key; text = value: the value's last instruction says what it is.
-                int valueEnd = isFormat ? Start(ops, i - 1) - 1 : i - 1;
+                int valueEnd = isFormat ? Start(ops, i - 1) - 1 : Coalesced(ops, i - 1);
                 Kind k = isFormat ? Kind.Id : Of(site.Item1, ops, valueEnd, 0);
                 FieldInfo label = Field(site.Item1, ops, Start(ops, valueEnd) - 1);
                 if (label == null || k == Kind.None) continue;
@@ -81,6 +81,7 @@ public static class Labels
     static Kind Of(MethodBase m, Op[] ops, int i, int depth)
     {
         if (i < 0 || depth > 4) return Kind.None;
+        if (Coalesced(ops, i) != i) return Of(m, ops, Coalesced(ops, i), depth);
         Op op = ops[i];
         if (op.Code == OpCodes.Ldstr) return (string)op.Target == "" ? Kind.None : Kind.Literal;
         var field = op.Target as FieldInfo;
@@ -90,8 +91,10 @@ public static class Labels
         int local = Local(op, "ldloc");
         if (local >= 0)
         {
-            for (int j = i - 1; j > 0; j--) if (Local(ops[j], "stloc") == local) return Of(m, ops, j - 1, depth + 1);
-            return Kind.None;
+            // Each value the method stores into the local (a debug build's branches each store their own).
+            Kind k = Kind.None;
+            for (int j = 1; j < ops.Length; j++) if (Local(ops[j], "stloc") == local) k = Max(k, Of(m, ops, j - 1, depth + 1));
+            return k;
         }
         int arg = Local(op, "ldarg");
         if (arg >= 0) return Passed(m, arg - (m.IsStatic ? 0 : 1), depth);
@@ -153,14 +156,25 @@ public static class Labels
 
     static Kind Max(Kind a, Kind b) { return a > b ? a : b; }
 
+    /// <summary>Where the string before a `?? "…"` ends (dup, brtrue, pop, ldstr after it, as `x + ""` compiles); else i.</summary>
+    static int Coalesced(Op[] ops, int i)
+    {
+        return i >= 4 && ops[i].Code == OpCodes.Ldstr && ops[i - 1].Code == OpCodes.Pop && ops[i - 3].Code == OpCodes.Dup
+            && (ops[i - 2].Code == OpCodes.Brtrue_S || ops[i - 2].Code == OpCodes.Brtrue) ? i - 4 : i;
+    }
+
     /// <summary>The first op of the expression whose value the op at end leaves on the stack.</summary>
     static int Start(Op[] ops, int end)
     {
         int needed = 1;
-        for (int i = end; i >= 0; i--)
+        for (int i = Coalesced(ops, end); i >= 0; i--)
         {
             needed += Pops(ops[i]) - Pushes(ops[i]);
-            if (needed <= 0) return i;
+            if (needed > 0) continue;
+            // A value stored to a local only to call its method (stloc n; ldloca n) goes on before that.
+            if (i < 1 || Local(ops[i], "ldloca") < 0 || Local(ops[i - 1], "stloc") != Local(ops[i], "ldloca")) return i;
+            needed = 1;
+            i--;
         }
         return 0;
     }
