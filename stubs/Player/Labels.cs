@@ -80,8 +80,27 @@ public static class Labels
     /// <summary>What the string left by the expression ending at op i is: an id to translate, finished text, or unknown.</summary>
     static Kind Of(MethodBase m, Op[] ops, int i, int depth)
     {
-        if (i < 0 || depth > 4) return Kind.None;
+        if (i < 0 || depth > 8) return Kind.None;   // deep enough for a server field read through its property
         if (Coalesced(ops, i) != i) return Of(m, ops, Coalesced(ops, i), depth);
+        // The last arm of c ? a : b: a counts too.
+        int arm = Arm(ops, i);
+        if (Jumps(ops, arm - 1)) return Max(Of(m, ops, arm - 2, depth), One(m, ops, i, depth));
+        return One(m, ops, i, depth);
+    }
+
+    /// <summary>Whether op i jumps over the last arm of a ternary (the other arm's value before it).</summary>
+    static bool Jumps(Op[] ops, int i) { return i >= 1 && (ops[i].Code == OpCodes.Br || ops[i].Code == OpCodes.Br_S) && Pushes(ops[i - 1]) > 0; }
+
+    /// <summary>The first op of the expression ending at i, without looking past a ternary's arms.</summary>
+    static int Arm(Op[] ops, int i)
+    {
+        int needed = 1;
+        for (; i > 0; i--) if ((needed += Pops(ops[i]) - Pushes(ops[i])) <= 0) return i;
+        return 0;
+    }
+
+    static Kind One(MethodBase m, Op[] ops, int i, int depth)
+    {
         Op op = ops[i];
         if (op.Code == OpCodes.Ldstr) return (string)op.Target == "" ? Kind.None : Kind.Literal;
         var field = op.Target as FieldInfo;
@@ -167,10 +186,14 @@ public static class Labels
     static int Start(Op[] ops, int end)
     {
         int needed = 1;
+        bool ternary = false;
         for (int i = Coalesced(ops, end); i >= 0; i--)
         {
             needed += Pops(ops[i]) - Pushes(ops[i]);
             if (needed > 0) continue;
+            // c ? a : b: past b comes a (after a br), and before a the condition (ending in a branch).
+            if (Jumps(ops, i - 1)) { needed = 1; i--; ternary = true; continue; }
+            if (ternary && i >= 1 && ops[i - 1].Code.FlowControl == FlowControl.Cond_Branch) { ternary = false; continue; }
             // A value stored to a local only to call its method (stloc n; ldloca n) goes on before that.
             if (i < 1 || Local(ops[i], "ldloca") < 0 || Local(ops[i - 1], "stloc") != Local(ops[i], "ldloca")) return i;
             needed = 1;
