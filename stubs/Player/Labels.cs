@@ -23,7 +23,7 @@ public static class Labels
     static readonly Dictionary<object, Kind> seen = new Dictionary<object, Kind>();
     static HashSet<FieldInfo> plain;
 
-    /// <summary>The UIText fields (or UIText array and list fields) whose labels are plain in the prefabs.</summary>
+    /// <summary>The UIText fields whose labels are plain in the prefabs (for labels in an array or list, that field).</summary>
     public static HashSet<FieldInfo> Plain
     {
         get

@@ -72,4 +72,17 @@ public class PlayerShellTests
         Close<UI_Task>();
         Assert.True(task);
     }
+
+    /// <summary>Labels the code fills with finished text read as it wrote them (the bag's counts, the
+    /// wealth bar), while an item's name, a g_loc_text id, shows its text.</summary>
+    [Fact]
+    public void BagShowsCountsWealthAndItemNames()
+    {
+        game.AtHome();
+        string output = Run("click UI_Dormitory/ButtonBag/Btn", "call UIWindows/UI_ShipBag OpenItemPanel", "show UIWindows/UI_ShipBag");
+        Close<UI_ShipBag>();
+        Assert.DoesNotContain("Not Found", output);
+        Assert.Contains("WealthGroup/textMoney  [Text, UIText] text=\"" + Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money + "\"", output);
+        Assert.Matches(@"ShowPanel/Name  \[Text, UIText\] text=""[^""\d]", output);   // a name, not its id
+    }
 }
