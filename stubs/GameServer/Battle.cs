@@ -28,9 +28,10 @@ namespace GameServerStandIn
         /// <summary>Each role's arena rank (a new role starts at 11).</summary>
         readonly Dictionary<long, int> ranks = new Dictionary<long, int>();
         /// <summary>Each role's arena challenges, the latest first, with their fights.</summary>
-        readonly Dictionary<long, List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>> logs = new Dictionary<long, List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>>();
-        /// <summary>Each role's open stages: building -> the map it is on (0: cleared).</summary>
-        readonly Dictionary<long, Dictionary<int, int>> stages = new Dictionary<long, Dictionary<int, int>>();
+        readonly PerRole<List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>> logs = new PerRole<List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>>(() => new List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>());
+        /// <summary>Each role's open stages: building -> the map it is on (0: cleared). A new role's: 101 and 201
+        /// (map 1) and the elite 301 (map 1) in progress, 102 cleared; 202 not opened.</summary>
+        readonly PerRole<Dictionary<int, int>> stages = new PerRole<Dictionary<int, int>>(() => new Dictionary<int, int> { { Stage, 1 }, { ClearedStage, 0 }, { 201, 1 }, { 301, 1 } });
         /// <summary>Each role's last stage fight, until its reward is taken.</summary>
         readonly Dictionary<long, GS2C_BattleNew_Res> fights = new Dictionary<long, GS2C_BattleNew_Res>();
         /// <summary>Each role's owed last chest: the stage and its runs.</summary>
@@ -40,7 +41,7 @@ namespace GameServerStandIn
         /// <summary>Each role's arena challenges today, and the rank whose reward it may claim.</summary>
         readonly Dictionary<long, int> arenaFights = new Dictionary<long, int>(), arenaRewards = new Dictionary<long, int>();
         /// <summary>Each role's tower and ladder climbs.</summary>
-        readonly Dictionary<long, Climb> climbs = new Dictionary<long, Climb>();
+        readonly PerRole<Climb> climbs = new PerRole<Climb>(() => new Climb());
 
         /// <summary>Answers the fight and arena requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -67,7 +68,7 @@ namespace GameServerStandIn
                         // g_arena_tower id; its map is that of the g_building its exploreGroup names).
                         var req = (C2GS_BattleLevelMap_Req)Codec.Deserialize(typeof(C2GS_BattleLevelMap_Req), body);
                         var res = new GS2C_BattleLevelMap_Res { errorCode = Codec.Success, mapType = req.mapType };
-                        Climb climb = Climbing(account);
+                        Climb climb = climbs.Of(account.Id);
                         g_tower tower = req.mapType == 1 ? Tables.Rows<g_tower>().Find(t => t.TowerId == req.buildingId) : null;
                         g_arena_tower ladder = req.mapType == 1 && tower == null ? Tables.Rows<g_arena_tower>().Find(t => t.towerId == req.buildingId) : null;
                         g_building stage = null;
@@ -92,7 +93,7 @@ namespace GameServerStandIn
                         else
                         {
                             stage = Tables.Rows<g_building>().Find(x => x.buildId == req.buildingId);
-                            if (stage == null || !Stages(account).ContainsKey(stage.buildId) || !RoleState.Spend(account.Role, 0, 0, stage.consumeEnergy))
+                            if (stage == null || !stages.Of(account.Id).ContainsKey(stage.buildId) || !RoleState.Spend(account.Role, 0, 0, stage.consumeEnergy))
                                 res.errorCode = NotAllowed;
                             else
                             {
@@ -116,14 +117,14 @@ namespace GameServerStandIn
                         // a tower floor climbed (the next one follows); a ladder floor climbed, for
                         // its g_arena_tower towerScore.
                         var req = (C2GS_Battle_Level_Success_Req)Codec.Deserialize(typeof(C2GS_Battle_Level_Success_Req), body);
-                        Climb climb = Climbing(account);
+                        Climb climb = climbs.Of(account.Id);
                         g_tower_maps floor = climb.Tower > 0 ? Tables.Rows<g_tower_maps>().Find(m => m.TowerId == climb.Tower && m.floor == climb.Floor) : null;
                         g_arena_tower ladder = req.mapType == 1 ? Tables.Rows<g_arena_tower>().Find(t => t.towerId == req.buildingId) : null;
                         bool towerFloor = req.mapType == 1 && floor != null && floor.buildingId == req.buildingId, ladderFloor = ladder != null && climb.Ladder == ladder.towerId;
-                        bool open = req.mapType == 0 ? Stages(account).ContainsKey(req.buildingId) : towerFloor || ladderFloor;
+                        bool open = req.mapType == 0 ? stages.Of(account.Id).ContainsKey(req.buildingId) : towerFloor || ladderFloor;
                         var res = new GS2C_Battle_Level_Success_Res { errorCode = open ? Codec.Success : NotAllowed, buildingId = req.buildingId, mapId = req.mapId, mapType = req.mapType };
                         if (open && req.mapType == 0)
-                            Stages(account)[req.buildingId] = 0;
+                            stages.Of(account.Id)[req.buildingId] = 0;
                         else if (towerFloor)
                         {
                             int best;
@@ -144,7 +145,7 @@ namespace GameServerStandIn
                     case PacketOpcode.C2GS_Tower_BaseInfo_Req:
                     {
                         // The towers: open when the one UnlockTower names has been climbed to its top.
-                        Climb climb = Climbing(account);
+                        Climb climb = climbs.Of(account.Id);
                         g_tower_maps floor = Tables.Rows<g_tower_maps>().Find(m => m.TowerId == climb.Tower && m.floor == climb.Floor);
                         var res = new GS2C_Tower_BaseInfo_Res { errorCode = Codec.Success, towerId = climb.Tower, currentBuildingId = floor != null ? floor.buildingId : 0, leaveChanllegeTime = TowerTries - climb.Tries };
                         foreach (g_tower t in Tables.Rows<g_tower>())
@@ -158,13 +159,13 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.C2GS_Tower_Buff_Req:
                     {
-                        c.Send(opcode, new GS2C_Tower_Buff_Res { errorCode = Codec.Success, addAttack = Climbing(account).Attack });
+                        c.Send(opcode, new GS2C_Tower_Buff_Res { errorCode = Codec.Success, addAttack = climbs.Of(account.Id).Attack });
                         return true;
                     }
                     case PacketOpcode.C2GS_Tower_Exit_Req:
                     {
                         // The climb given up: its floor and buffs are lost.
-                        Climb climb = Climbing(account);
+                        Climb climb = climbs.Of(account.Id);
                         climb.Tower = climb.Floor = climb.Attack = 0;
                         c.Send(opcode, new GS2C_Tower_Exit_Res { errorCode = Codec.Success });
                         return true;
@@ -172,13 +173,13 @@ namespace GameServerStandIn
                     case PacketOpcode.C2GS_ARENA_TOWER_BASEINFO_RES:
                     {
                         // The ladder: the role's arena rank, its score and the floor it is on.
-                        Climb climb = Climbing(account);
+                        Climb climb = climbs.Of(account.Id);
                         c.Send(opcode, new GS2C_Arena_Tower_BaseInfo_Res { errorCode = Codec.Success, roleRank = Rank(account), nowTowerScore = climb.TowerScore, towerId = climb.Ladder, remainTime = 3600000 });
                         return true;
                     }
                     case PacketOpcode.C2GS_ARENA_TOWER_EXIT_REQ:
                     {
-                        Climbing(account).Ladder = 1;
+                        climbs.Of(account.Id).Ladder = 1;
                         c.Send(opcode, new GS2C_Arena_Tower_Exit_Res { errorCode = Codec.Success });
                         return true;
                     }
@@ -203,7 +204,7 @@ namespace GameServerStandIn
                         {
                             // A tower floor's chest: an attack buff (reward type 201) of its bufferNumMin percent.
                             res.chestReward.Add(new GS2C_Chest_Open_Res.ChestReward { rewardType = 201, rewardItem = 201, rewardCount = stage.bufferNumMin });
-                            Climbing(account).Attack += stage.bufferNumMin;
+                            climbs.Of(account.Id).Attack += stage.bufferNumMin;
                         }
                         else if (req.chestType == 0 && stage != null && stage.exploreChestRewardId == req.count && cellChests.Remove(account.Id))
                         {
@@ -221,7 +222,7 @@ namespace GameServerStandIn
                         var req = (C2GS_Battle_Sweep_Req)Codec.Deserialize(typeof(C2GS_Battle_Sweep_Req), body);
                         g_building stage = Tables.Rows<g_building>().Find(b => b.buildId == req.buildingId);
                         int map;
-                        if (stage == null || req.sweepTime < 1 || !Stages(account).TryGetValue(stage.buildId, out map) || map != 0
+                        if (stage == null || req.sweepTime < 1 || !stages.Of(account.Id).TryGetValue(stage.buildId, out map) || map != 0
                             || !RoleState.Spend(account.Role, 0, 0, stage.consumeEnergy * req.sweepTime))
                         {
                             c.Send(opcode, new GS2C_Battle_Sweep_Res { errorCode = NotAllowed, buildingId = req.buildingId, sweepType = req.sweepType });
@@ -332,7 +333,7 @@ namespace GameServerStandIn
                             ranks[account.Id] = arenaRewards[account.Id] = req.targetRank;
                         c.Send(opcode, new GS2C_Arena_Magic_Battle_Res { errorCode = Codec.Success, defenseRoleId = req.targetRoleId, defenseRoleName = rival.name, isWin = won, rankLast = before, rankNow = Rank(account), battleRes = fight, buyNum = Math.Max(0, fought + 1 - FreeChallenges) });
                         var log = new GS2C_Arena_Battle_Log_Res.Battle_Log { attackRoleId = account.Id, attackName = account.Role.Name ?? string.Empty, defenseRoleId = req.targetRoleId, defenseName = rival.name, isWinner = won, battleTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), rankNumLast = before, rankNumNow = Rank(account) };
-                        Log(account).Insert(0, new KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>(log, fight));
+                        logs.Of(account.Id).Insert(0, new KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>(log, fight));
                         return true;
                     }
                     case PacketOpcode.C2GS_ARENA_RANKING_REWARD_REQ:
@@ -356,7 +357,7 @@ namespace GameServerStandIn
                     case PacketOpcode.C2GS_ARENA_BATTLE_LOG_REQ:
                     {
                         var res = new GS2C_Arena_Battle_Log_Res { errorCode = Codec.Success };
-                        foreach (var entry in Log(account))
+                        foreach (var entry in logs.Of(account.Id))
                             res.battleLog.Add(entry.Key);
                         c.Send(opcode, res);
                         return true;
@@ -364,7 +365,7 @@ namespace GameServerStandIn
                     case PacketOpcode.ARENA_BATTLE_PLAYBACK_REQ:
                     {
                         var req = (C2GS_Arena_Battle_Playback_Req)Codec.Deserialize(typeof(C2GS_Arena_Battle_Playback_Req), body);
-                        var entry = Log(account).Find(e => e.Key.battleTime == req.time);
+                        var entry = logs.Of(account.Id).Find(e => e.Key.battleTime == req.time);
                         c.Send(opcode, new GS2C_Arena_Battle_Playback_Res { errorCode = entry.Value != null ? Codec.Success : NotAllowed, battleRes = entry.Value });
                         return true;
                     }
@@ -381,20 +382,10 @@ namespace GameServerStandIn
             Attributes(c, account.Role);
         }
 
-        /// <summary>A new role's stages: 101 and 201 (map 1) and the elite 301 (map 1) in progress, 102
-        /// cleared; 202 not opened.</summary>
-        Dictionary<int, int> Stages(Account account)
-        {
-            Dictionary<int, int> open;
-            if (!stages.TryGetValue(account.Id, out open))
-                stages[account.Id] = open = new Dictionary<int, int> { { Stage, 1 }, { ClearedStage, 0 }, { 201, 1 }, { 301, 1 } };
-            return open;
-        }
-
         void Positions(Connection c, Account account)
         {
             var res = new GS2C_Building_Position_Res { errorCode = Codec.Success };
-            foreach (var stage in Stages(account))
+            foreach (var stage in stages.Of(account.Id))
                 res.buildingPosition.Add(new GS2C_Building_Position_Res.Building_Position { buildingId = stage.Key, currentMapid = stage.Value, showMapid = 1 });
             c.Send((int)PacketOpcode.BUILDING_POSITION_REQ, res);
         }
@@ -434,14 +425,6 @@ namespace GameServerStandIn
         {
             public int Tower, Floor, Tries, Attack, Ladder = 1, TowerScore;
             public readonly Dictionary<int, int> MaxFloor = new Dictionary<int, int>();
-        }
-
-        Climb Climbing(Account account)
-        {
-            Climb climb;
-            if (!climbs.TryGetValue(account.Id, out climb))
-                climbs[account.Id] = climb = new Climb();
-            return climb;
         }
 
         static bool TowerOpen(Climb climb, g_tower tower)
@@ -512,14 +495,6 @@ namespace GameServerStandIn
                 c.Send((int)PacketOpcode.G2CS_SEND_ROLE_LEVEL_UP_RES, new GS2C_Role_Level_Up_Res { errorCode = Codec.Success, oldRoleRank = level, newRoleRank = r.Level, oldMostEnergy = r.MaxEnergy, newMostEnergy = r.MaxEnergy });
                 Attributes(c, r);
             }
-        }
-
-        List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>> Log(Account account)
-        {
-            List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>> log;
-            if (!logs.TryGetValue(account.Id, out log))
-                logs[account.Id] = log = new List<KeyValuePair<GS2C_Arena_Battle_Log_Res.Battle_Log, GS2C_BattleNew_Res>>();
-            return log;
         }
 
         int Rank(Account account)

@@ -15,7 +15,7 @@ namespace GameServerStandIn
         const int FirstSeed = 1, NotAllowed = 10001, LevelKey = 36004, ItemKey = 901;
 
         /// <summary>Each role's seeds: id -> {rarity, level, exp}.</summary>
-        readonly Dictionary<long, Dictionary<int, int[]>> seeds = new Dictionary<long, Dictionary<int, int[]>>();
+        readonly PerRole<Dictionary<int, int[]>> seeds = new PerRole<Dictionary<int, int[]>>(() => new Dictionary<int, int[]> { { FirstSeed, new[] { 1, 1, 0 } } });
 
         /// <summary>Answers the dark seed requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -24,9 +24,7 @@ namespace GameServerStandIn
                 return false;
             lock (this)
             {
-                Dictionary<int, int[]> own;
-                if (!seeds.TryGetValue(account.Id, out own))
-                    seeds[account.Id] = own = new Dictionary<int, int[]> { { FirstSeed, new[] { 1, 1, 0 } } };
+                Dictionary<int, int[]> own = seeds.Of(account.Id);
                 Role r = account.Role;
                 switch ((PacketOpcode)opcode)
                 {

@@ -23,17 +23,12 @@ namespace GameServerStandIn
             public readonly List<long> Girls = new List<long>();
         }
 
-        readonly Dictionary<long, Shop> shops = new Dictionary<long, Shop>();
+        readonly PerRole<Shop> shops = new PerRole<Shop>(() => { var s = new Shop(); Deal(s); return s; });
 
         /// <summary>Answers the flower shop requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
         {
-            Shop s;
-            if (!shops.TryGetValue(account.Id, out s))
-            {
-                shops[account.Id] = s = new Shop();
-                Deal(s);
-            }
+            Shop s = shops.Of(account.Id);
             Role r = account.Role;
             switch ((PacketOpcode)opcode)
             {

@@ -18,9 +18,9 @@ namespace GameServerStandIn
         const int Synthesise = 1, Advance = 2, Upgrade = 3, NotAllowed = 10001, DecomposeCost = 56;
 
         /// <summary>Each role's spells: id -> {level, rank}.</summary>
-        readonly Dictionary<long, Dictionary<int, int[]>> spells = new Dictionary<long, Dictionary<int, int[]>>();
+        readonly PerRole<Dictionary<int, int[]>> spells = new PerRole<Dictionary<int, int[]>>(() => new Dictionary<int, int[]>());
         /// <summary>Each role's saved slots per bar (mapType 0 PvE, 1 PvP): slot id -> spell id.</summary>
-        readonly Dictionary<long, Dictionary<int, Dictionary<int, int>>> slots = new Dictionary<long, Dictionary<int, Dictionary<int, int>>>();
+        readonly PerRole<Dictionary<int, Dictionary<int, int>>> slots = new PerRole<Dictionary<int, Dictionary<int, int>>>(() => new Dictionary<int, Dictionary<int, int>>());
 
         /// <summary>Answers the spell requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -29,7 +29,7 @@ namespace GameServerStandIn
                 return false;
             lock (this)
             {
-                Dictionary<int, int[]> own = Spells(account);
+                Dictionary<int, int[]> own = spells.Of(account.Id);
                 switch ((PacketOpcode)opcode)
                 {
                     case PacketOpcode.COMBINES_MAGIC_REQ:
@@ -52,7 +52,7 @@ namespace GameServerStandIn
                         var res = new GS2C_Save_Magic_Slot_Res { errorCode = owned ? Codec.Success : NotAllowed, mapType = req.mapType };
                         if (owned)
                         {
-                            Slots(account)[req.mapType] = req.magicSlot.ToDictionary(s => s.slotId, s => s.magicId);
+                            slots.Of(account.Id)[req.mapType] = req.magicSlot.ToDictionary(s => s.slotId, s => s.magicId);
                             res.magicSlot.AddRange(req.magicSlot);
                         }
                         c.Send(opcode, res);
@@ -75,7 +75,7 @@ namespace GameServerStandIn
                                 if (--spell[0] <= 0)
                                 {
                                     own.Remove(req.magicId);
-                                    foreach (Dictionary<int, int> bar in Slots(account).Values)
+                                    foreach (Dictionary<int, int> bar in slots.Of(account.Id).Values)
                                         foreach (int slot in bar.Where(s => s.Value == req.magicId).Select(s => s.Key).ToList())
                                             bar.Remove(slot);
                                     Push(c, account);
@@ -143,31 +143,15 @@ namespace GameServerStandIn
             lock (this)
             {
                 var res = new GS2C_Magic_Info_Res { errorCode = Codec.Success };
-                foreach (KeyValuePair<int, int[]> spell in Spells(account))
+                foreach (KeyValuePair<int, int[]> spell in spells.Of(account.Id))
                     res.ownMagic.Add(new GS2C_Magic_Info_Res.Own_Magic { magicId = spell.Key, magicLv = spell.Value[0], magicRank = spell.Value[1] });
                 Dictionary<int, int> bar;
-                if (Slots(account).TryGetValue(0, out bar))
+                if (slots.Of(account.Id).TryGetValue(0, out bar))
                     res.magicSlot.AddRange(bar.Select(s => new Magic_Slot { slotId = s.Key, magicId = s.Value }));
-                if (Slots(account).TryGetValue(1, out bar))
+                if (slots.Of(account.Id).TryGetValue(1, out bar))
                     res.pvpMagicSlot.AddRange(bar.Select(s => new Magic_Slot { slotId = s.Key, magicId = s.Value }));
                 c.Send((int)PacketOpcode.MAGIC_INFO_REQ, res);
             }
-        }
-
-        Dictionary<int, int[]> Spells(Account account)
-        {
-            Dictionary<int, int[]> own;
-            if (!spells.TryGetValue(account.Id, out own))
-                spells[account.Id] = own = new Dictionary<int, int[]>();
-            return own;
-        }
-
-        Dictionary<int, Dictionary<int, int>> Slots(Account account)
-        {
-            Dictionary<int, Dictionary<int, int>> bars;
-            if (!slots.TryGetValue(account.Id, out bars))
-                slots[account.Id] = bars = new Dictionary<int, Dictionary<int, int>>();
-            return bars;
         }
     }
 }

@@ -4,7 +4,8 @@
 // (G2CS_SEND_PLAYER_ROLE for wealth and level, G2CS_SEND_ITEM_PACK for bag slots, the whole bag
 // after the game data). The server reads the item table (g_item) the client ships, to know where
 // an item goes: clothes (Item_Type 12) to the cloth bag, the rest to the item bag, unless a job's
-// own code puts it elsewhere (seeds, spell stones).
+// own code puts it elsewhere (seeds, spell stones). PerRole: an area's state for each role, made on
+// first use.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -175,6 +176,23 @@ namespace GameServerStandIn
         {
             g_item item = Tables.Item(itemId);
             return item != null && item.Item_Type == 12 ? ClothBag : item != null && item.Item_Type == 22 ? MagicBag : ItemBag;
+        }
+    }
+
+    /// <summary>An area's state for each role (by role id), made on first use.</summary>
+    public sealed class PerRole<T>
+    {
+        readonly Dictionary<long, T> states = new Dictionary<long, T>();
+        readonly Func<T> make;
+
+        public PerRole(Func<T> make) { this.make = make; }
+
+        public T Of(long roleId)
+        {
+            T s;
+            if (!states.TryGetValue(roleId, out s))
+                states[roleId] = s = make();
+            return s;
         }
     }
 

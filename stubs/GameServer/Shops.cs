@@ -16,7 +16,7 @@ namespace GameServerStandIn
         public const int Money = 1, Diamond = 2, CoinShop = 5801, EnergyShop = 5901, RefreshCost = 10, NoSuchGoods = 10001;
 
         /// <summary>Each role's buys today: goods id -> count.</summary>
-        readonly Dictionary<long, Dictionary<int, int>> bought = new Dictionary<long, Dictionary<int, int>>();
+        readonly PerRole<Dictionary<int, int>> bought = new PerRole<Dictionary<int, int>>(() => new Dictionary<int, int>());
 
         /// <summary>Answers the shop requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -42,7 +42,7 @@ namespace GameServerStandIn
                         var res = new GS2C_Shop_Refresh_Res { errorCode = paid ? Codec.Success : RoleState.NotEnoughDiamonds, shopId = req.shopId, refreshTime = NextDay(), refreshMoney = RefreshCost, shopName = Name(req.shopId) };
                         if (paid)
                         {
-                            Bought(account).Clear();
+                            bought.Of(account.Id).Clear();
                             res.goods.AddRange(Goods(account, req.shopId));
                             RoleState.PushRole(c, account);
                         }
@@ -68,7 +68,7 @@ namespace GameServerStandIn
             if (row == null || req.itemNum < 1)
                 return res;
             int had;
-            Bought(account).TryGetValue(row.Goods_ID, out had);
+            bought.Of(account.Id).TryGetValue(row.Goods_ID, out had);
             res.itemId = row.Item_ID;
             res.limitCount = Limit(row);
             res.haveBuyCount = had;
@@ -82,7 +82,7 @@ namespace GameServerStandIn
             else
             {
                 res.errorCode = Codec.Success;
-                res.haveBuyCount = Bought(account)[row.Goods_ID] = had + req.itemNum;
+                res.haveBuyCount = bought.Of(account.Id)[row.Goods_ID] = had + req.itemNum;
                 int amount = Tables.Item(row.Item_ID).Param_Extend * req.itemNum;
                 if (req.shopId == CoinShop)
                     lock (r) r.Money += amount;
@@ -103,7 +103,7 @@ namespace GameServerStandIn
             foreach (g_shop_item row in Tables.Rows<g_shop_item>().Where(g => g.Group_ID == shopId))
             {
                 int had;
-                Bought(account).TryGetValue(row.Goods_ID, out had);
+                bought.Of(account.Id).TryGetValue(row.Goods_ID, out had);
                 yield return new Shop_Goods
                 {
                     goodsId = row.Goods_ID, itemId = row.Item_ID, currencyType = row.Currency_Type, price = row.Price,
@@ -116,14 +116,6 @@ namespace GameServerStandIn
         static int Limit(g_shop_item row)
         {
             return row.Limit_Count > 0 ? row.Limit_Count : row.Max_Count;
-        }
-
-        Dictionary<int, int> Bought(Account account)
-        {
-            Dictionary<int, int> counts;
-            if (!bought.TryGetValue(account.Id, out counts))
-                bought[account.Id] = counts = new Dictionary<int, int>();
-            return counts;
         }
 
         static string Name(int shopId)

@@ -21,9 +21,9 @@ namespace GameServerStandIn
         readonly Accounts accounts;
         readonly Company company;
         readonly Dictionary<long, long> lastSeen = new Dictionary<long, long>();
-        readonly Dictionary<long, HashSet<long>> friends = new Dictionary<long, HashSet<long>>();
+        readonly PerRole<HashSet<long>> friends = new PerRole<HashSet<long>>(() => new HashSet<long>());
         /// <summary>Friend requests: whom to, from whom (in order).</summary>
-        readonly Dictionary<long, List<long>> requests = new Dictionary<long, List<long>>();
+        readonly PerRole<List<long>> requests = new PerRole<List<long>>(() => new List<long>());
         /// <summary>Private lines to roles that were offline, handed over when they next ask for their chats.</summary>
         readonly Dictionary<long, List<GS2C_Notify_Send_Res>> unread = new Dictionary<long, List<GS2C_Notify_Send_Res>>();
         readonly Dictionary<long, List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>>> companyChats = new Dictionary<long, List<KeyValuePair<BI_Chat_Detail, BI_Chat_Player>>>();
@@ -166,14 +166,14 @@ namespace GameServerStandIn
                     case PacketOpcode.C2GS_Friend_List_Req:
                     {
                         var res = new GS2C_Friend_List_Res { errorCode = Codec.Success, maxFriendCount = MaxFriends };
-                        res.friendRes.AddRange(Friends(account.Id).Select(Friend));
+                        res.friendRes.AddRange(friends.Of(account.Id).Select(Friend));
                         c.Send(opcode, res);
                         return true;
                     }
                     case PacketOpcode.FRIEND_ADDMESSAGE_LIST_REQ:
                     {
                         var res = new GS2C_Friend_AddMessage_List_Res { errorCode = Codec.Success };
-                        res.friendRes.AddRange(Requests(account.Id).Select(Friend));
+                        res.friendRes.AddRange(requests.Of(account.Id).Select(Friend));
                         c.Send(opcode, res);
                         return true;
                     }
@@ -183,10 +183,10 @@ namespace GameServerStandIn
                         // oneself or a request already made is refused.
                         var req = (C2GS_Add_Friend_Req)Codec.Deserialize(typeof(C2GS_Add_Friend_Req), body);
                         Account to = req.friendId > 0 ? accounts.Find(req.friendId) : Named(req.Admiral_Name);
-                        bool ok = to != null && to.Role != null && to.Id != account.Id && !Friends(account.Id).Contains(to.Id) && !Requests(to.Id).Contains(account.Id)
-                            && Friends(account.Id).Count < MaxFriends;
+                        bool ok = to != null && to.Role != null && to.Id != account.Id && !friends.Of(account.Id).Contains(to.Id) && !requests.Of(to.Id).Contains(account.Id)
+                            && friends.Of(account.Id).Count < MaxFriends;
                         if (ok)
-                            Requests(to.Id).Add(account.Id);
+                            requests.Of(to.Id).Add(account.Id);
                         c.Send(opcode, new GS2C_Add_Friend_Res { errorCode = ok ? Codec.Success : Refused });
                         return true;
                     }
@@ -194,12 +194,12 @@ namespace GameServerStandIn
                     {
                         // 1 accepts the request, 2 refuses it.
                         var req = (C2GS_Friend_Message_Operate_Req)Codec.Deserialize(typeof(C2GS_Friend_Message_Operate_Req), body);
-                        bool ok = Requests(account.Id).Remove(req.targetFriendId) && (req.operateType == 1 || req.operateType == 2);
+                        bool ok = requests.Of(account.Id).Remove(req.targetFriendId) && (req.operateType == 1 || req.operateType == 2);
                         if (ok && req.operateType == 1)
                         {
-                            Friends(account.Id).Add(req.targetFriendId);
-                            Friends(req.targetFriendId).Add(account.Id);
-                            Requests(req.targetFriendId).Remove(account.Id);
+                            friends.Of(account.Id).Add(req.targetFriendId);
+                            friends.Of(req.targetFriendId).Add(account.Id);
+                            requests.Of(req.targetFriendId).Remove(account.Id);
                         }
                         c.Send(opcode, new GS2C_Friend_Message_Operate_Res { errorCode = ok ? Codec.Success : NotFound, targetRoleId = req.targetFriendId, operateType = req.operateType });
                         return true;
@@ -207,8 +207,8 @@ namespace GameServerStandIn
                     case PacketOpcode.C2GS_Delete_Friend_Req:
                     {
                         var req = (C2GS_Delete_Friend_Req)Codec.Deserialize(typeof(C2GS_Delete_Friend_Req), body);
-                        bool ok = Friends(account.Id).Remove(req.friendId);
-                        Friends(req.friendId).Remove(account.Id);
+                        bool ok = friends.Of(account.Id).Remove(req.friendId);
+                        friends.Of(req.friendId).Remove(account.Id);
                         c.Send(opcode, new GS2C_Delete_Friend_Res { errorCode = ok ? Codec.Success : NotFound, roleId = req.friendId });
                         return true;
                     }
@@ -218,7 +218,7 @@ namespace GameServerStandIn
                         var req = (C2GS_Nearby_Friend_List_Req)Codec.Deserialize(typeof(C2GS_Nearby_Friend_List_Req), body);
                         string text = (req.targetName ?? string.Empty).Trim();
                         IEnumerable<Account> found = req.nearSearch
-                            ? online.Keys.Where(id => id != account.Id && !Friends(account.Id).Contains(id)).Select(accounts.Find)
+                            ? online.Keys.Where(id => id != account.Id && !friends.Of(account.Id).Contains(id)).Select(accounts.Find)
                             : accounts.All().Where(a => a.Id != account.Id && text.Length > 0 && (a.Role?.Name ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
                         var res = new GS2C_Nearby_Friend_List_Res { errorCode = Codec.Success };
                         foreach (Account a in found.Where(a => a != null && a.Role != null))
@@ -229,22 +229,6 @@ namespace GameServerStandIn
                 }
                 return company.Answer(c, account, opcode, body);
             }
-        }
-
-        HashSet<long> Friends(long roleId)
-        {
-            HashSet<long> set;
-            if (!friends.TryGetValue(roleId, out set))
-                friends[roleId] = set = new HashSet<long>();
-            return set;
-        }
-
-        List<long> Requests(long roleId)
-        {
-            List<long> list;
-            if (!requests.TryGetValue(roleId, out list))
-                requests[roleId] = list = new List<long>();
-            return list;
         }
 
         Account Named(string roleName)

@@ -19,14 +19,12 @@ namespace GameServerStandIn
             public readonly List<long> Taken = new List<long>();
         }
 
-        readonly Dictionary<long, Visit> visits = new Dictionary<long, Visit>();
+        readonly PerRole<Visit> visits = new PerRole<Visit>(() => new Visit());
 
         /// <summary>Answers the spa requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
         {
-            Visit v;
-            if (!visits.TryGetValue(account.Id, out v))
-                visits[account.Id] = v = new Visit();
+            Visit v = visits.Of(account.Id);
             switch ((PacketOpcode)opcode)
             {
                 case PacketOpcode.ACTIVICY_INFO_REQ:

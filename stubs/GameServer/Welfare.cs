@@ -37,27 +37,19 @@ namespace GameServerStandIn
             public int Days;
         }
 
-        readonly Dictionary<long, State> states = new Dictionary<long, State>();
+        readonly PerRole<State> states = new PerRole<State>(() => new State());
         readonly Random random = new Random();
         int nextOrder;
 
         static long Now { get { return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); } }
         static long Today { get { return Now / (Day * 1000L); } }
 
-        State Of(Account account)
-        {
-            State s;
-            if (!states.TryGetValue(account.Id, out s))
-                states[account.Id] = s = new State();
-            return s;
-        }
-
         /// <summary>What the server pushes after the game data: the role's cards and the gift pack's state.</summary>
         public void Loaded(Connection c, Account account)
         {
             lock (this)
             {
-                State s = Of(account);
+                State s = states.Of(account.Id);
                 c.Send((int)PacketOpcode.VIP_GET_PLAYER_INFO_REQ, Cards(s));
                 var packs = new Preferential_Package_Res { errorCode = Codec.Success };
                 packs.packageInfo.Add(new Preferential_Package_Res.Package_Info { packagePayPoint = PayShop.GiftPack, packageStatus = s.Orders.ContainsValue(-PayShop.GiftPackId), countTime = Now });
@@ -84,7 +76,7 @@ namespace GameServerStandIn
                 return false;
             lock (this)
             {
-                State s = Of(account);
+                State s = states.Of(account.Id);
                 Role r = account.Role;
                 switch ((PacketOpcode)opcode)
                 {
