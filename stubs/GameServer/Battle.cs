@@ -265,11 +265,7 @@ namespace GameServerStandIn
                             c.Send(opcode, new GS2C_BattleNew_Res { errorCode = RoleState.NotEnoughDiamonds });
                             return true;
                         }
-                        BattleBaseInfo monster = Npc(npc.id, npc.name, npc.HP, npc.attack);
-                        monster.level = npc.level;
-                        if (revive)
-                            monster.hp = last.finalOtherhp;
-                        GS2C_BattleNew_Res res = Fight(Fighter(account), monster);
+                        GS2C_BattleNew_Res res = Fight(account, npc.id, npc, revive ? last.finalOtherhp : npc.HP);
                         res.mapType = req.mapType;
                         res.rebornTimes = revive ? last.rebornTimes + 1 : 0;
                         fights[account.Id] = res;
@@ -325,9 +321,7 @@ namespace GameServerStandIn
                         if (cost > 0)
                             RoleState.PushRole(c, account);
                         g_battle_npc rival = Rival(req.targetRank);
-                        BattleBaseInfo npc = Npc((int)-req.targetRoleId, rival.name, rival.HP, rival.attack);
-                        npc.level = rival.level;
-                        GS2C_BattleNew_Res fight = Fight(Fighter(account), npc);
+                        GS2C_BattleNew_Res fight = Fight(account, (int)-req.targetRoleId, rival, rival.HP);
                         bool won = fight.result == 0;
                         if (won)
                             ranks[account.Id] = arenaRewards[account.Id] = req.targetRank;
@@ -509,9 +503,10 @@ namespace GameServerStandIn
             return new BattleBaseInfo { Id = (int)account.Id, name = account.Role.Name ?? string.Empty, icon = account.Role.Avatar ?? string.Empty, level = account.Role.Level, hp = feat.HPMax, hpMax = feat.HPMax, mp = feat.MPMax, mpMax = feat.MPMax, attack = feat.Attack, speed = feat.Speed };
         }
 
-        static BattleBaseInfo Npc(int id, string name, int hp, int attack)
+        /// <summary>The role's fight with a g_battle_npc row (under the enemy id given), the row starting at hp.</summary>
+        static GS2C_BattleNew_Res Fight(Account account, int id, g_battle_npc row, int hp)
         {
-            return new BattleBaseInfo { Id = id, name = name, icon = string.Empty, level = 1, hp = hp, hpMax = hp, attack = attack, speed = 10, isNpc = true };
+            return Fight(Fighter(account), new BattleBaseInfo { Id = id, name = row.name, icon = string.Empty, level = row.level, hp = hp, hpMax = row.HP, attack = row.attack, speed = 10, isNpc = true });
         }
 
         /// <summary>Blows in turn, self first, each taking the striker's attack from the other's hp, until one
