@@ -13,7 +13,7 @@ namespace GameServerStandIn
 {
     public sealed class FlowerShop
     {
-        const int Slots = 3, RefreshSpend = 10, Personal = 1, NotFound = 10106, Taken = 10117, TooMany = 10117;
+        const int Slots = 3, RefreshSpend = 10, Personal = 1, NotFound = 10106, NotAllowed = 10117;
 
         sealed class Shop
         {
@@ -52,10 +52,7 @@ namespace GameServerStandIn
                     }
                     RoleState.PushItems(c, needs.Select(n => RoleState.Take(r, n.Key, n.Value)).ToList());
                     int[] reward = row.RewardMoney.Split(',').Select(int.Parse).ToArray();
-                    lock (r)
-                    {
-                        if (reward[0] == 2) r.Diamond += reward[1]; else r.Money += reward[1];
-                    }
+                    Pay(r, reward);
                     order.orderStatus = 1;
                     s.Exp += row.RewardExp;
                     RoleState.PushRole(c, account);
@@ -84,7 +81,7 @@ namespace GameServerStandIn
                         s.Girls.Clear();
                         s.Girls.AddRange(req.invitationGirl);
                     }
-                    var res = new GS2C_Flower_Invitation_Girl_Res { errorCode = allowed ? Codec.Success : TooMany };
+                    var res = new GS2C_Flower_Invitation_Girl_Res { errorCode = allowed ? Codec.Success : NotAllowed };
                     res.invitationGirl.AddRange(s.Girls);
                     c.Send(opcode, res);
                     return true;
@@ -95,20 +92,26 @@ namespace GameServerStandIn
                     int[] reward = Rank(s).Daily_Reward.Split(',').Select(int.Parse).ToArray();
                     if (s.RewardTaken)
                     {
-                        c.Send(opcode, new GS2C_Flower_Shop_GetReward_Res { errorCode = Taken });
+                        c.Send(opcode, new GS2C_Flower_Shop_GetReward_Res { errorCode = NotAllowed });
                         return true;
                     }
                     s.RewardTaken = true;
-                    lock (r)
-                    {
-                        if (reward[0] == 2) r.Diamond += reward[1]; else r.Money += reward[1];
-                    }
+                    Pay(r, reward);
                     RoleState.PushRole(c, account);
                     c.Send(opcode, new GS2C_Flower_Shop_GetReward_Res { errorCode = Codec.Success, rewardNum = reward[1] });
                     return true;
                 }
                 default:
                     return false;
+            }
+        }
+
+        /// <summary>Pays a reward "type,amount" (1 money, 2 diamonds).</summary>
+        static void Pay(Role r, int[] reward)
+        {
+            lock (r)
+            {
+                if (reward[0] == 2) r.Diamond += reward[1]; else r.Money += reward[1];
             }
         }
 
