@@ -13,7 +13,6 @@ public class AdventureJobTests
     readonly GameFixture game;
     public AdventureJobTests(GameFixture game) { this.game = game; }
 
-    static PlayerWealthData.WealthlyDetailData Wealth => Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData;
     static int Port => Globals.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID;
 
     static UI_Building WorldMap(UI_Dormitory home)
@@ -117,7 +116,7 @@ public class AdventureJobTests
         Assert.True(Open<UI_Building>() == map && Open<UI_BuildExplore>() == null, log);
         map.building_Dic[301].buttonGo.onClick.Invoke();   // the elite stage costs more energy than the role has
         map.eliteMessageBox.buttonGoTo.onClick.Invoke();
-        Assert.Equal("90004", UIWindowMgr._inst.Tips.ErrorTips.content.text);
+        Assert.Equal("90004", Tip());
         map.building_Dic[201].buttonGo.onClick.Invoke();
         battle = FightOn(map.messageBox);
         battle.OnSkipBtnClick();
@@ -223,7 +222,7 @@ public class AdventureJobTests
         Assert.True(Rivals(panel).Count == 3, log);
         Assert.All(Rivals(panel), r => Assert.StartsWith("Rival ", r.Name.text));
         panel.ReceiveAwards();
-        Assert.Equal("90002", UIWindowMgr._inst.Tips.ErrorTips.content.text);
+        Assert.Equal("90002", Tip());
 
         int rank = panel.changeRank;
         Rivals(panel).Single(r => r.Info.ranking == rank - 1).OnBtnClick();
@@ -310,7 +309,7 @@ public class AdventureJobTests
         Toggle[] towers = tower.TowerGroup.GetComponentsInChildren<Toggle>();
         towers[1].isOn = true;   // the Bell Tower
         tower.ButtonEnter.onClick.Invoke();
-        Assert.Equal("91500035", UIWindowMgr._inst.Tips.ErrorTips.content.text);
+        Assert.Equal("91500035", Tip());
         towers[0].isOn = true;
         Assert.Equal("0/2", tower.TextMaxFloor.text);
         tower.ButtonEnter.onClick.Invoke();

@@ -56,6 +56,11 @@ public sealed class GameFixture : IDisposable
         return window != null && window.gameObject.activeInHierarchy ? window : null;
     }
 
+    /// <summary>The text of the tip last shown.</summary>
+    public static string Tip() => UIWindowMgr._inst.Tips.ErrorTips.content.text;
+
+    public static PlayerWealthData.WealthlyDetailData Wealth => Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData;
+
     public static void Close<T>() where T : MonoBehaviour
     {
         T window = UIWindowMgr.GetUIWindow<T>();

@@ -17,12 +17,6 @@ public class HubGirlJobTests
     /// <summary>The girl the role was created with (UI_CreatRole's choice).</summary>
     const int FirstGirl = 1217001000;
 
-    static T Window<T>() where T : MonoBehaviour
-    {
-        T window = UIWindowMgr.GetUIWindow<T>();
-        return window != null && window.gameObject.activeInHierarchy ? window : null;
-    }
-
     /// <summary>Yes on the confirmation box, when it is showing.</summary>
     static void Confirm()
     {
@@ -33,8 +27,8 @@ public class HubGirlJobTests
     /// <summary>The home screen with no window over it.</summary>
     UI_Dormitory Home()
     {
-        foreach (MonoBehaviour w in new MonoBehaviour[] { Window<UI_Girl>(), Window<UI_DormitoryChoose>(), Window<UI_Pot>(),
-                     Window<UI_DormitoryChangeGirl>(), Window<UI_PlayerTipsCg>(), Window<UI_PowerLove>() })
+        foreach (MonoBehaviour w in new MonoBehaviour[] { GameFixture.Open<UI_Girl>(), GameFixture.Open<UI_DormitoryChoose>(), GameFixture.Open<UI_Pot>(),
+                     GameFixture.Open<UI_DormitoryChangeGirl>(), GameFixture.Open<UI_PlayerTipsCg>(), GameFixture.Open<UI_PowerLove>() })
             if (w != null) UIWindowMgr.close(w, true);
         UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.SetActive(false);
         PlayerShell.RunUntilIdle();
@@ -49,7 +43,7 @@ public class HubGirlJobTests
         game.FirstLogin("Tester");
         Home();
         GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn");
-        return Window<UI_Girl>();
+        return GameFixture.Open<UI_Girl>();
     }
 
     const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes", Dream = "UIWindows/UI_Girl/MGirlDream/";
@@ -62,15 +56,15 @@ public class HubGirlJobTests
         GameFixture.Run("click UIWindows/UI_Girl/buttonDate", Yes);
         Assert.Equal(3, girl.CurrentGirlData.DatingData.DatingStatus);
         GameFixture.Run("click UIWindows/UI_Girl/buttonDate");
-        string log = GameFixture.Until(() => Window<UI_Task>() != null);
-        Assert.True(Window<UI_Task>() != null, log);
-        return Window<UI_Task>();
+        string log = GameFixture.Until(() => GameFixture.Open<UI_Task>() != null);
+        Assert.True(GameFixture.Open<UI_Task>() != null, log);
+        return GameFixture.Open<UI_Task>();
     }
 
     /// <summary>The task window's dialogue box pressed until the condition holds (a line, the choices, a fight).</summary>
     static void Talk(Func<bool> until)
     {
-        Func<bool> talking = () => Window<UI_Task>() != null && Window<UI_Task>().TaskDialogGameObject.activeInHierarchy;
+        Func<bool> talking = () => GameFixture.Open<UI_Task>() != null && GameFixture.Open<UI_Task>().TaskDialogGameObject.activeInHierarchy;
         string log = "";
         for (int i = 0; i < 12 && !until(); i++)
         {
@@ -152,7 +146,7 @@ public class HubGirlJobTests
     {
         NewGirl();
         GameFixture.Run("click UIWindows/UI_Girl/buttonShowGift", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "BackBtn", "click UIWindows/UI_Girl/PowerLoveBtn");
-        UI_PowerLove love = Window<UI_PowerLove>();
+        UI_PowerLove love = GameFixture.Open<UI_PowerLove>();
         PowerLoveItem[] items = love.PowerLoveGrid.GetComponentsInChildren<PowerLoveItem>();
         Assert.False(items.Single(i => i.GTaskGirl.needType == 4).ReceiveBtn.interactable);
         PowerLoveItem reached = items.Single(i => i.GTaskGirl.needType == 1);
@@ -183,20 +177,20 @@ public class HubGirlJobTests
         Choices().Single(c => c.taskId == 91403).buttonPress.onClick.Invoke();
         Assert.Contains("tip: Not enough diamonds.", GameFixture.Run("wait 1"));
         Choices().Single(c => c.taskId == 91402).buttonPress.onClick.Invoke();
-        Talk(() => Window<UI_BattleNew>() != null);
-        UI_BattleNew battle = Window<UI_BattleNew>();
+        Talk(() => GameFixture.Open<UI_BattleNew>() != null);
+        UI_BattleNew battle = GameFixture.Open<UI_BattleNew>();
         battle.battleDetail.RelultPanel.gameObject.SetActive(false);   // hidden in the prefab, until the result shows it
         while (battle.battleDetail.GameSpeed != battle.battleDetail.X3Speed) battle.battleDetail.OnAccelerateBtnClick();
         GameFixture.Until(() => battle.battleDetail.RelultPanel.gameObject.activeSelf, 3000);
         battle.OnQuit();
-        Talk(() => Window<UI_Task>()?.TalkText.textComp.text == "The sun is setting. I had a lovely day.");
-        Talk(() => Window<UI_Task>() == null);
-        Assert.NotNull(Window<UI_Girl>());
+        Talk(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "The sun is setting. I had a lovely day.");
+        Talk(() => GameFixture.Open<UI_Task>() == null);
+        Assert.NotNull(GameFixture.Open<UI_Girl>());
 
         GameFixture.Run("click UIWindows/UI_Girl/StoryBtn", "toggle UIWindows/UI_Girl/MUIGirlStory/GirlGridTrans/GirlItem1217001000/ItemTog",
             "click UIWindows/UI_Girl/MUIGirlStory/ChapterGridTrans/StoryChapterItem1#2/StoryBtn", "click UIWindows/UI_Girl/MUIGirlStory/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
-        GameFixture.Until(() => Window<UI_Task>()?.TalkText.textComp.text == "What a fine day for the park.");
-        Assert.Equal("What a fine day for the park.", Window<UI_Task>()?.TalkText.textComp.text);
+        GameFixture.Until(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "What a fine day for the park.");
+        Assert.Equal("What a fine day for the park.", GameFixture.Open<UI_Task>()?.TalkText.textComp.text);
     }
 
     /// <summary>Job 26: the wardrobe's tabs open at intimacy rank 2, so a new girl's are refused; a dress
@@ -209,13 +203,13 @@ public class HubGirlJobTests
         NewGirl();
         GameFixture.Run("click UIWindows/UI_Girl/buttonExit", "click UI_Dormitory/ButtonChangeClothes/Btn");
         Assert.Contains("tip: ", GameFixture.Run("toggle " + Suits));
-        Assert.Empty(Window<UI_ChangeCloth>().bagGrid.GetComponentsInChildren<ChangeItem>());
+        Assert.Empty(GameFixture.Open<UI_ChangeCloth>().bagGrid.GetComponentsInChildren<ChangeItem>());
 
         GameFixture.Run("click " + Cloth + "buttonClothShop", "call UIWindows/UI_Shop/Group/ShopPerfab(Clone)#3 OnButtonClick", "call UIWindows/UI_Shop/ShowPanel BuyBtnClick", Yes,
             "call UIWindows/UI_Shop OnClickBackBtn", "click " + Cloth + "buttonExit", "click UI_Dormitory/ButtonGirl/Btn", "click UIWindows/UI_Girl/buttonShowGift",
             "toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes, "click UIWindows/UI_Girl/buttonExit");
         GameFixture.Run("click UI_Dormitory/ButtonChangeClothes/Btn", "toggle " + Suits);
-        Assert.Equal(12001, Assert.Single(Window<UI_ChangeCloth>().bagGrid.GetComponentsInChildren<ChangeItem>()).Data.MItemData.BasicData.LogicID);
+        Assert.Equal(12001, Assert.Single(GameFixture.Open<UI_ChangeCloth>().bagGrid.GetComponentsInChildren<ChangeItem>()).Data.MItemData.BasicData.LogicID);
         GameFixture.Run("click " + Cloth + "bagGrid/itemPrefab(Clone)/Btn", "click " + Cloth + "buttonSave", Yes);
         Assert.Equal(12001, Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).ClothDatas[11].MItemData.BasicData.LogicID);
         GameFixture.Run("click " + Cloth + "buttonPhoto");
@@ -228,11 +222,11 @@ public class HubGirlJobTests
     {
         UI_Dormitory home = Home();
         GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn");
-        Assert.NotNull(Window<UI_Girl>());
+        Assert.NotNull(GameFixture.Open<UI_Girl>());
         Assert.False(home.gameObject.activeSelf);
 
         GameFixture.Run("click UIWindows/UI_Girl/buttonExit");
-        Assert.Null(Window<UI_Girl>());
+        Assert.Null(GameFixture.Open<UI_Girl>());
         Assert.True(home.gameObject.activeSelf);
     }
 

@@ -14,8 +14,6 @@ public class ItemsMagicShopJobTests
     readonly GameFixture game;
     public ItemsMagicShopJobTests(GameFixture game) { this.game = game; }
 
-    static PlayerWealthData.WealthlyDetailData Wealth => Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData;
-
     /// <summary>How many of an item the client's bags hold.</summary>
     static int Has(int itemId) => new[] { ItemSlotType.GIFT_MASS_BAG, ItemSlotType.MAGIC_BAG, ItemSlotType.SEED_BAG }
         .SelectMany(ItemDataManager.Instance.GetItemDataList).Where(s => s.MItemData.BasicData.LogicID == itemId).Sum(s => s.MItemData.BasicData.Count);

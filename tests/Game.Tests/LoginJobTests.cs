@@ -10,12 +10,6 @@ public class LoginJobTests
 {
     const string Login = "UIWindows/UI_Login/";
 
-    static bool Open<T>() where T : MonoBehaviour
-    {
-        T window = UIWindowMgr.GetUIWindow<T>();
-        return window != null && window.gameObject.activeInHierarchy;
-    }
-
     /// <summary>Player command lines; none may miss its control (all they print is tips).</summary>
     static void Run(params string[] lines) =>
         Assert.All(GameFixture.Run(lines).Split('\n', StringSplitOptions.RemoveEmptyEntries), line => Assert.StartsWith("tip: ", line));
@@ -35,7 +29,7 @@ public class LoginJobTests
         GameFixture.ToLogin();
         Register("login1", "secret1");
         Assert.True(Globals.Instance.MGSNetManager.HasEnterGS);
-        Assert.True(Open<UI_CreatRole>());
+        Assert.NotNull(GameFixture.Open<UI_CreatRole>());
 
         GameFixture.ToLogin();
         Run("click " + Login + "SelectServerBtn", "click " + Login + "ServerScrollListGrid/ServerBtn1/buttonServer");
@@ -46,13 +40,13 @@ public class LoginJobTests
         Assert.Equal("21014", tip.text);
         LogIn("login1", "wrong12");
         Assert.Equal(Error(GameServerStandIn.Errors.PasswordWrong), tip.text);
-        Assert.True(Open<UI_Login>());
+        Assert.NotNull(GameFixture.Open<UI_Login>());
         Assert.False(Globals.Instance.MGSNetManager.HasEnterGS);
 
         LogIn("login1", "secret1");
         GSNetManager gs = Globals.Instance.MGSNetManager;
         Assert.True(gs.Connected && gs.HasEnterGS);
-        Assert.True(Open<UI_CreatRole>());
+        Assert.NotNull(GameFixture.Open<UI_CreatRole>());
     }
 
     [Fact]

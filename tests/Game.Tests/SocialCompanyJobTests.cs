@@ -36,8 +36,6 @@ public class SocialCompanyJobTests : IDisposable
     /// <summary>Logged out after each test: the next test's home is none of these roles'.</summary>
     public void Dispose() => ToLogin();
 
-    static string Tip() => UIWindowMgr._inst.Tips.ErrorTips.content.text;
-
     static int Diamonds => Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond;
 
     static List<string> Texts<T>(Component under, Func<T, UIText> text) where T : Component =>
