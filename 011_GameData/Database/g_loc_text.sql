@@ -718,3 +718,17 @@ INSERT INTO `g_loc_text` VALUES ('90020','Spell decomposed.','Spell decomposed.'
 INSERT INTO `g_loc_text` VALUES ('90021','Spell slots saved.','Spell slots saved.');
 INSERT INTO `g_loc_text` VALUES ('1600101','Literature textbook','Literature textbook');
 INSERT INTO `g_loc_text` VALUES ('1600102','Teaches the first literature subject.','Teaches the first literature subject.');
+INSERT INTO `g_loc_text` VALUES ('91100101','Cafe waiter','Cafe waiter');
+INSERT INTO `g_loc_text` VALUES ('91100102','Flyer handout','Flyer handout');
+INSERT INTO `g_loc_text` VALUES ('91100103','Photo assistant','Photo assistant');
+INSERT INTO `g_loc_text` VALUES ('91100104','Shop clerk','Shop clerk');
+INSERT INTO `g_loc_text` VALUES ('91100201','Leo','Leo');
+INSERT INTO `g_loc_text` VALUES ('91100202','Music and hairpins','Music and hairpins');
+INSERT INTO `g_loc_text` VALUES ('91100203','Dresses','Dresses');
+INSERT INTO `g_loc_text` VALUES ('91100204','17','17');
+INSERT INTO `g_loc_text` VALUES ('91100301','Intimacy 5','Intimacy 5');
+INSERT INTO `g_loc_text` VALUES ('91100302','100 coins','100 coins');
+INSERT INTO `g_loc_text` VALUES ('91100303','Intimacy 50','Intimacy 50');
+INSERT INTO `g_loc_text` VALUES ('91100304','10 diamonds','10 diamonds');
+INSERT INTO `g_loc_text` VALUES ('91100305','Charm 2','Charm 2');
+INSERT INTO `g_loc_text` VALUES ('91100306','200 coins','200 coins');

@@ -1,6 +1,6 @@
 DROP TABLE IF EXISTS `g_work`;
 CREATE TABLE `g_work` (`Job_ID` INT NOT NULL, `Rarity_Level` INT NOT NULL, `Probability` INT NOT NULL, `Limit_Cont` INT NOT NULL, `Industry` INT NOT NULL, `Job_Name` TEXT NOT NULL, `Job_Describe` TEXT NOT NULL, `Job_Icon` TEXT NOT NULL, `Cost_Time` INT NOT NULL, `Need_RoleLv` INT NOT NULL, `Need_Staff` INT NOT NULL, `Need_Energy` INT NOT NULL, `Reward_Exp` INT NOT NULL, `Reward_Money` INT NOT NULL, `Reward_Company_Money` INT NOT NULL, `Reward_Company_Exp` INT NOT NULL, `Reward_Contribution` INT NOT NULL, `Reward_Liveness` INT NOT NULL);
-INSERT INTO `g_work` VALUES (80101,1,40,3,801,'Cafe waiter','Serve coffee at the corner cafe.','Work80101',600,1,0,5,20,300,0,0,0,0);
-INSERT INTO `g_work` VALUES (80102,2,30,2,801,'Flyer handout','Hand out flyers at the station.','Work80102',1800,1,0,10,40,600,0,0,0,0);
-INSERT INTO `g_work` VALUES (80103,3,20,1,801,'Photo assistant','Help at a studio photo shoot.','Work80103',3600,1,0,15,80,1200,0,0,0,0);
-INSERT INTO `g_work` VALUES (80104,2,30,2,801,'Shop clerk','Mind the shop counter.','Work80104',1200,1,0,8,30,450,0,0,0,0);
+INSERT INTO `g_work` VALUES (80101,1,40,3,801,'91100101','Serve coffee at the corner cafe.','Work80101',600,1,0,5,20,300,0,0,0,0);
+INSERT INTO `g_work` VALUES (80102,2,30,2,801,'91100102','Hand out flyers at the station.','Work80102',1800,1,0,10,40,600,0,0,0,0);
+INSERT INTO `g_work` VALUES (80103,3,20,1,801,'91100103','Help at a studio photo shoot.','Work80103',3600,1,0,15,80,1200,0,0,0,0);
+INSERT INTO `g_work` VALUES (80104,2,30,2,801,'91100104','Mind the shop counter.','Work80104',1200,1,0,8,30,450,0,0,0,0);
