@@ -4,8 +4,8 @@
 // role's apartments (g_room: apartment, room level, the girl living there) start with the first
 // apartment and the role's girl in it; apartments are bought and upgraded for the g_room row's
 // money or diamonds, moved to, and a girl is invited into one with an invitation (item 15002).
-// A girl not yet interacted with can be touched for an interaction, once: it hands her first
-// g_task row to the client. The phone holds the role's messages (tasks, first unread: task 1301);
+// A girl not yet interacted with can be touched for an interaction, once: it hands her own
+// task InteractTask to the client. The phone holds the role's messages (tasks, first unread: task 1301);
 // accepting one marks it read. Each apartment has a flower pot: a seed (g_room_flowerpot) planted
 // from the seed bag grows for its Grow_Time (seconds), plant food (11701001 half an hour, 11701002
 // all of it) hurries it, a bloom is picked for the seed's reward up to Max_Pick_Count times, and a
@@ -50,7 +50,7 @@ namespace GameServerStandIn
     {
         /// <summary>The role's one girl (GameServer's girl push).</summary>
         public const long RoleGirl = 1;
-        public const int Invitation = 15002, PhoneTask = 1301;
+        public const int Invitation = 15002, PhoneTask = 1301, InteractTask = 91301;
         const int NotFound = 10106, PlantFood = 11701001, FinePlantFood = 11701002;
         const long Day = 24 * 3600 * 1000L;
         const int RestPay = 10;
@@ -199,10 +199,10 @@ namespace GameServerStandIn
                     return true;
                 case PacketOpcode.ROOM_INTERACTIVE_REQ:
                 {
-                    // The girl's first task (g_task by TaskGirlId) is the interaction's story; once.
+                    // The girl's interaction task (g_task, hers by TaskGirlId) is the interaction's story; once.
                     var req = (C2GS_Room_Interactive_Req)Codec.Deserialize(typeof(C2GS_Room_Interactive_Req), body);
                     RoomState room = home.Rooms.FirstOrDefault(o => o.ApartmentId == req.apartmentId && o.GirlId > 0 && !o.Interacted);
-                    g_task task = Tables.Rows<g_task>().FirstOrDefault(t => t.TaskGirlId == req.girlId);
+                    g_task task = Tables.Rows<g_task>().FirstOrDefault(t => t.Task_ID == InteractTask && t.TaskGirlId == req.girlId);
                     if (room != null && task != null)
                     {
                         room.Interacted = true;

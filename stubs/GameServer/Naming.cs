@@ -2,7 +2,8 @@
 // server for running the client. Not the real servers' code. This file: naming the role's girl.
 // Until the player has named her, her acceptable tasks (GS2C_ALL_GIRL_TASK_RES) hold the rename
 // task of g_task_rename_girl; its dialogue ends in the client's naming window, whose rename request
-// (0x1206) names her (an empty name is refused); the task is then completed as any other (Girls.cs).
+// (0x1206) names her (an empty name is refused); her task list (GS2C_GIRL_TASK_RES, which the home
+// screen takes its girl's task from) then no longer holds it, and the task is completed as any other (Girls.cs).
 using System;
 using System.Linq;
 using rennotia;
@@ -51,7 +52,7 @@ namespace GameServerStandIn
             }
             c.Send(opcode, new GS2C_Update_Role_Girl_Name_Res { errorCode = error, roleGirlId = req.roleGirlId, roleGirlName = req.roleGirlName, useChangeNameCard = req.useChangeNameCard });
             if (error == Codec.Success)
-                PushTasks(c, r);
+                c.Send((int)PacketOpcode.GS2C_GIRL_TASK_RES, new GS2C_Girl_Task_Res { errorCode = Codec.Success, girlId = r.WarshipId });
             return true;
         }
     }

@@ -228,4 +228,31 @@ public class HomeJobTests
         Assert.Equal(money + 100, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money);
         GameFixture.Run("call " + Rest + " OnClickStopBtn", "call " + Rest + " OnClickStopOkBtn", "call UI_Dormitory OnClickRewardOkBtn");
     }
+
+    /// <summary>Job 12: once her rename task is done, a touch on the girl is her interaction (0x3904),
+    /// whose task plays and gives her intimacy; the interaction spent, a touch on her head plays her
+    /// touch reaction (g_girlactionandsoundconfig) instead.</summary>
+    [Fact]
+    public void TouchOnTheGirlIsHerInteractionThenHerReaction()
+    {
+        const string Girl = "click SchoolHome/CharacterParent/MCharacterCustomizeOneProcessor(Clone)", Talk = "click UIWindows/UI_Task/TaskDialogGameObject";
+        GameFixture.ToLogin();
+        game.FirstLogin("Toucher");
+        GameFixture.Run(Girl);
+        for (int i = 0; i < 5 && GameFixture.Open<UI_CreatRole>() == null; i++) GameFixture.Run(Talk);
+        GameFixture.Run("type UIWindows/UI_CreatRole/InputName Rosa", "call UIWindows/UI_CreatRole OnClickGiveNameBtn");
+        UI_Dormitory home = Globals.Instance.UISTown.MUIDormitory;
+        GirlData girl = Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1);
+        int intimacy = girl.BasicData.Intimacy;
+        Assert.True(home.CharacterInteract.activeSelf);
+
+        GameFixture.Run(Girl);
+        for (int i = 0; i < 5 && GameFixture.Open<UI_Task>() != null; i++) GameFixture.Run(Talk);
+        Assert.Equal(intimacy + 5, Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).BasicData.Intimacy);
+        Assert.False(home.CharacterInteract.activeSelf);
+
+        GameFixture.Run(Girl + "/A001/TAXA");
+        Assert.Null(GameFixture.Open<UI_Task>());
+        Assert.StartsWith("Touch_Head_", GameObject.Find("SchoolHome").GetComponentInChildren<Animator>().runtimeAnimatorController.name);
+    }
 }
