@@ -251,8 +251,14 @@ public class HomeJobTests
         Assert.Equal(intimacy + 5, Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).BasicData.Intimacy);
         Assert.False(home.CharacterInteract.activeSelf);
 
-        GameFixture.Run(Girl + "/A001/TAXA");
+        // Her reactions come one in 5 s at most, counted from the home screen's start too.
+        Animator animator = GameObject.Find("SchoolHome").GetComponentInChildren<Animator>();
+        for (int i = 0; i < 7 && !animator.runtimeAnimatorController.name.StartsWith("Touch_Head_"); i++)
+        {
+            if (i > 0) System.Threading.Thread.Sleep(1000);
+            GameFixture.Run(Girl + "/A001/TAXA");
+        }
         Assert.Null(GameFixture.Open<UI_Task>());
-        Assert.StartsWith("Touch_Head_", GameObject.Find("SchoolHome").GetComponentInChildren<Animator>().runtimeAnimatorController.name);
+        Assert.StartsWith("Touch_Head_", animator.runtimeAnimatorController.name);
     }
 }
