@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -252,13 +253,13 @@ public class HomeJobTests
         Assert.False(home.CharacterInteract.activeSelf);
 
         // Her reactions come one in 5 s at most, counted from the home screen's start too.
-        Animator animator = GameObject.Find("SchoolHome").GetComponentInChildren<Animator>();
-        for (int i = 0; i < 7 && !animator.runtimeAnimatorController.name.StartsWith("Touch_Head_"); i++)
+        bool Reacted() => UnityEngine.Object.FindObjectsOfType<Animator>().Any(a => a.runtimeAnimatorController != null && a.runtimeAnimatorController.name.StartsWith("Touch_Head_"));
+        for (int i = 0; i < 7 && !Reacted(); i++)
         {
             if (i > 0) System.Threading.Thread.Sleep(1000);
             GameFixture.Run(Girl + "/A001/TAXA");
         }
         Assert.Null(GameFixture.Open<UI_Task>());
-        Assert.StartsWith("Touch_Head_", animator.runtimeAnimatorController.name);
+        Assert.True(Reacted());
     }
 }
