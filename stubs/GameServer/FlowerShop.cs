@@ -13,7 +13,7 @@ namespace GameServerStandIn
 {
     public sealed class FlowerShop
     {
-        const int Slots = 3, RefreshSpend = 10, Personal = 1, NotFound = 10106, Taken = 10117, TooMany = 10117;
+        const int Slots = 3, RefreshSpend = 10, Personal = 1, NotFound = 10106, NotAllowed = 10117;
 
         sealed class Shop
         {
@@ -23,17 +23,12 @@ namespace GameServerStandIn
             public readonly List<long> Girls = new List<long>();
         }
 
-        readonly Dictionary<long, Shop> shops = new Dictionary<long, Shop>();
+        readonly PerRole<Shop> shops = new PerRole<Shop>(() => { var s = new Shop(); Deal(s); return s; });
 
         /// <summary>Answers the flower shop requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
         {
-            Shop s;
-            if (!shops.TryGetValue(account.Id, out s))
-            {
-                shops[account.Id] = s = new Shop();
-                Deal(s);
-            }
+            Shop s = shops.Of(account.Id);
             Role r = account.Role;
             switch ((PacketOpcode)opcode)
             {
@@ -57,10 +52,7 @@ namespace GameServerStandIn
                     }
                     RoleState.PushItems(c, needs.Select(n => RoleState.Take(r, n.Key, n.Value)).ToList());
                     int[] reward = row.RewardMoney.Split(',').Select(int.Parse).ToArray();
-                    lock (r)
-                    {
-                        if (reward[0] == 2) r.Diamond += reward[1]; else r.Money += reward[1];
-                    }
+                    Pay(r, reward);
                     order.orderStatus = 1;
                     s.Exp += row.RewardExp;
                     RoleState.PushRole(c, account);
@@ -89,7 +81,7 @@ namespace GameServerStandIn
                         s.Girls.Clear();
                         s.Girls.AddRange(req.invitationGirl);
                     }
-                    var res = new GS2C_Flower_Invitation_Girl_Res { errorCode = allowed ? Codec.Success : TooMany };
+                    var res = new GS2C_Flower_Invitation_Girl_Res { errorCode = allowed ? Codec.Success : NotAllowed };
                     res.invitationGirl.AddRange(s.Girls);
                     c.Send(opcode, res);
                     return true;
@@ -100,20 +92,26 @@ namespace GameServerStandIn
                     int[] reward = Rank(s).Daily_Reward.Split(',').Select(int.Parse).ToArray();
                     if (s.RewardTaken)
                     {
-                        c.Send(opcode, new GS2C_Flower_Shop_GetReward_Res { errorCode = Taken });
+                        c.Send(opcode, new GS2C_Flower_Shop_GetReward_Res { errorCode = NotAllowed });
                         return true;
                     }
                     s.RewardTaken = true;
-                    lock (r)
-                    {
-                        if (reward[0] == 2) r.Diamond += reward[1]; else r.Money += reward[1];
-                    }
+                    Pay(r, reward);
                     RoleState.PushRole(c, account);
                     c.Send(opcode, new GS2C_Flower_Shop_GetReward_Res { errorCode = Codec.Success, rewardNum = reward[1] });
                     return true;
                 }
                 default:
                     return false;
+            }
+        }
+
+        /// <summary>Pays a reward "type,amount" (1 money, 2 diamonds).</summary>
+        static void Pay(Role r, int[] reward)
+        {
+            lock (r)
+            {
+                if (reward[0] == 2) r.Diamond += reward[1]; else r.Money += reward[1];
             }
         }
 
