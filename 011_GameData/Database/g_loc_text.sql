@@ -732,3 +732,4 @@ INSERT INTO `g_loc_text` VALUES ('91100303','Intimacy 50','Intimacy 50');
 INSERT INTO `g_loc_text` VALUES ('91100304','10 diamonds','10 diamonds');
 INSERT INTO `g_loc_text` VALUES ('91100305','Charm 2','Charm 2');
 INSERT INTO `g_loc_text` VALUES ('91100306','200 coins','200 coins');
+INSERT INTO `g_loc_text` VALUES ('需等级{0}','Needs level {0}','Needs level {0}');
