@@ -306,7 +306,7 @@ namespace rennotia
     /// <summary>Ids of the g_system_property rows the pageant's third stage reads.</summary>
     public enum System_Res
     {
-        BEAUTY_THIRD_VOTE_YBAO = 101,    // 第三轮投票花费的钻石
-        BEAUTY_THIRD_SUPPORT_YBAO = 102, // 第三轮支持奖励的金币
+        BEAUTY_THIRD_VOTE_YBAO = 71,    // 第三轮投票花费的钻石
+        BEAUTY_THIRD_SUPPORT_YBAO = 70, // 第三轮支持奖励的金币
     }
 }
