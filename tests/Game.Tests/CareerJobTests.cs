@@ -173,4 +173,70 @@ public class CareerJobTests
         Assert.NotEqual(round, pageant.TextRoundNum.text);
         Close<UI_PageantAudition>();
     }
+
+    /// <summary>A new role through the five audition rounds waits for the second stage; the
+    /// server's "pageant" line moves it on: votes in the rank list (three free, then the diamond
+    /// box), a billboard bid and the billboard's show; the judging refused with one finalist and her
+    /// showcase; the finals' screen; the end reward taken once; then a new pageant.</summary>
+    [Fact]
+    public void PageantStagesFollowInTurnToTheEndReward()
+    {
+        GameFixture.ToLogin();
+        game.FirstLogin("Tester");
+        Home();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityBeauty/StartBtn", "click UI_PageantAudition/ButtonJoin");
+        UI_PageantAudition audition = Await<UI_PageantAudition>();
+        for (int round = 0; round < 5; round++)
+        {
+            Run("click UI_PageantAudition/ButtonTShow");
+            for (int i = 0; i < 6; i++)
+                Run("call UI_PageantAudition OnClickNextBtn");
+            Until(() => audition.RewardInfo.activeSelf);
+            Run("call UI_PageantAudition OnClickRewardBackBtn");
+        }
+        Run("click UI_PageantAudition/ButtonNext");
+        Until(() => audition.NoAdition.activeSelf);
+        Assert.True(audition.NoAdition.activeSelf);
+
+        GameServerStandIn.Pageant.Advance();
+        Run("click UI_PageantAudition/ButtonReturn");
+        UI_PageantSecondStage second = Await<UI_PageantSecondStage>();
+        Assert.Equal("0", second.TextVotte.text);
+        Run("click UI_PageantSecondStage/ButtonVote", "click UI_PageantRankList/RankUIGrid/RankListItemPrefab(Clone)/Btn");
+        for (int i = 0; i < 3; i++)
+            Run("click UI_PageantRankList/ButtonVote");
+        Assert.Equal("0", Await<UI_PageantRankList>().FreeNum.text);
+        Run("click UI_PageantRankList/ButtonVote");
+        Assert.True(UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.activeSelf);
+        Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonNo", "click UI_PageantRankList/ButtonReturn", "click UI_PageantSecondStage/ButtonBillboard");
+        Await<UI_PageantBillboard>();
+        Assert.Contains("tip: Your bid is the highest.", Run("click UI_PageantBillboard/ButtonAuction"));
+        Run("click UI_PageantBillboard/ButtonReturn", "click UI_PageantSecondStage/ButtonShowGirl");
+        Assert.Equal("3", Await<UI_PageantShowBillboard>().TextScore.text);
+
+        GameServerStandIn.Pageant.Advance();
+        Run("click UI_PageantShowBillboard/ButtonReturn");
+        UI_PageantJudge judge = Await<UI_PageantJudge>();
+        Assert.Contains("tip: There are not two finalists to judge yet.", Run("click UI_PageantJudge/ButtonJudge"));
+        Run("click UI_PageantJudge/ButtonShowGirl");
+        Assert.True(judge.SetJudgeGirl.activeSelf);
+
+        GameServerStandIn.Pageant.Advance();
+        Run("click UI_PageantJudge/ButtonReturn");
+        Until(() => Open<UI_PageantAudition>() != null && Open<UI_PageantAudition>().EndShow.activeSelf);
+        Assert.True(Open<UI_PageantAudition>().EndShow.activeSelf);
+
+        GameServerStandIn.Pageant.Advance();
+        Run("click UI_PageantAudition/ButtonReturn");
+        UI_PageantEnd end = Await<UI_PageantEnd>();
+        Assert.Equal("2000", end.MoneyNum.text);
+        int money = Money;
+        Assert.Contains("tip: Pageant reward received.", Run("click UI_PageantEnd/ReceiveBtn"));
+        Until(() => Money == money + 2000);
+        Assert.Equal(money + 2000, Money);
+
+        GameServerStandIn.Pageant.Advance();
+        Close<UI_PageantEnd>();
+        Close<UI_PageantAudition>();
+    }
 }
