@@ -239,4 +239,29 @@ public class CareerJobTests
         Close<UI_PageantEnd>();
         Close<UI_PageantAudition>();
     }
+
+    /// <summary>A new role's girl raised to intimacy 2 by gifts on the girl screen (as the shoot
+    /// needs): the model round picks her, the shoot starts for the level's energy and a photo
+    /// moves the round on.</summary>
+    [Fact]
+    public void ModelRoundShootsWithTheGirlRaisedByGifts()
+    {
+        const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes", Dream = "UIWindows/UI_Girl/MGirlDream/";
+        GameFixture.ToLogin();
+        game.FirstLogin("Tester");
+        Home();
+        Run("click UI_Dormitory/ButtonGirl/Btn", "click UIWindows/UI_Girl/buttonShowGift", "click " + Dream + "GiveBtn", Yes,
+            "toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes, "click UIWindows/UI_Girl/buttonExit");
+        Home();
+        int energy = Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Energy;
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
+        UI_Stage stage = Await<UI_Stage>();
+        Run("call UI_Stage/Startpanel OnClickAuditionBtn", "call UI_Stage/ModelInfo OnClickStartBtn");
+        Until(() => stage.ModelInfo.GameInfo.activeSelf);
+        Assert.True(Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Energy < energy);
+        Run("call UI_Stage/ModelInfo OnClickPhotograph");
+        Until(() => stage.ModelInfo.ProgressNum.text.StartsWith("2"));
+        Assert.Equal("2 / 3", stage.ModelInfo.ProgressNum.text);
+        Close<UI_Stage>();
+    }
 }
