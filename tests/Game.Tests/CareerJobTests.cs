@@ -114,10 +114,12 @@ public class CareerJobTests
     }
 
     /// <summary>From its tile: the round's theme and rounds passed, the audition (the score the
-    /// round needs), and the shoot refused while the role's girl is below intimacy 2 (none chosen).</summary>
+    /// round needs), and the shoot refused while a new role's girl is below intimacy 2 (none chosen).</summary>
     [Fact]
     public void ModelRoundAuditionsAndRefusesTheShootWithoutAnIntimateGirl()
     {
+        GameFixture.ToLogin();
+        game.FirstLogin("Tester");
         Home();
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
         UI_Stage stage = Await<UI_Stage>();
