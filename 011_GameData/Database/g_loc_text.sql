@@ -724,3 +724,17 @@ INSERT INTO `g_loc_text` VALUES ('19099','There are not two finalists to judge y
 INSERT INTO `g_loc_text` VALUES ('19170','Pageant reward received.','Pageant reward received.');
 INSERT INTO `g_loc_text` VALUES ('24013','No one is on the billboards yet.','No one is on the billboards yet.');
 INSERT INTO `g_loc_text` VALUES ('91900301','Spring Gala','Spring Gala');
+INSERT INTO `g_loc_text` VALUES ('91100101','Cafe waiter','Cafe waiter');
+INSERT INTO `g_loc_text` VALUES ('91100102','Flyer handout','Flyer handout');
+INSERT INTO `g_loc_text` VALUES ('91100103','Photo assistant','Photo assistant');
+INSERT INTO `g_loc_text` VALUES ('91100104','Shop clerk','Shop clerk');
+INSERT INTO `g_loc_text` VALUES ('91100201','Leo','Leo');
+INSERT INTO `g_loc_text` VALUES ('91100202','Music and hairpins','Music and hairpins');
+INSERT INTO `g_loc_text` VALUES ('91100203','Dresses','Dresses');
+INSERT INTO `g_loc_text` VALUES ('91100204','17','17');
+INSERT INTO `g_loc_text` VALUES ('91100301','Intimacy 5','Intimacy 5');
+INSERT INTO `g_loc_text` VALUES ('91100302','100 coins','100 coins');
+INSERT INTO `g_loc_text` VALUES ('91100303','Intimacy 50','Intimacy 50');
+INSERT INTO `g_loc_text` VALUES ('91100304','10 diamonds','10 diamonds');
+INSERT INTO `g_loc_text` VALUES ('91100305','Charm 2','Charm 2');
+INSERT INTO `g_loc_text` VALUES ('91100306','200 coins','200 coins');
