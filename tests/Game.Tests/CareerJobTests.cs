@@ -181,7 +181,7 @@ public class CareerJobTests
     /// box), a billboard bid and the billboard's show; the judging refused with one finalist and her
     /// showcase; the finals' screen; the end reward taken once; then a new pageant.</summary>
     [Fact]
-    public void PageantStagesFollowInTurnToTheEndReward()
+    public void PageantStagesFollowInTurnToTheEndRewardAndItsHistory()
     {
         GameFixture.ToLogin();
         game.FirstLogin("Tester");
@@ -239,6 +239,9 @@ public class CareerJobTests
 
         GameServerStandIn.Pageant.Advance();
         Close<UI_PageantEnd>();
+        Run("click UI_PageantAudition/ButtonHistory");
+        Assert.Equal("Tester", Await<UI_PageantHistory>().textBoyFriend.text);
+        Close<UI_PageantHistory>();
         Close<UI_PageantAudition>();
     }
 
