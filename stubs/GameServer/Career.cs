@@ -33,19 +33,13 @@ namespace GameServerStandIn
             public readonly Dictionary<int, int[]> Subjects = new Dictionary<int, int[]>();
         }
 
-        readonly Dictionary<long, State> states = new Dictionary<long, State>();
+        readonly PerRole<State> states = new PerRole<State>(() => new State());
         readonly FlowerShop flowers = new FlowerShop();
         readonly ModelRounds models = new ModelRounds();
         readonly Spa spa = new Spa();
         readonly Pageant pageant = new Pageant();
 
-        State Of(Account account)
-        {
-            State s;
-            if (!states.TryGetValue(account.Id, out s))
-                states[account.Id] = s = new State();
-            return s;
-        }
+        State Of(Account account) => states.Of(account.Id);
 
         /// <summary>Answers the career requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)

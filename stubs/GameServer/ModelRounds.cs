@@ -26,7 +26,7 @@ namespace GameServerStandIn
             public int Passed, Progress, Total;
         }
 
-        readonly Dictionary<long, Round> rounds = new Dictionary<long, Round>();
+        readonly PerRole<Round> rounds = new PerRole<Round>(() => new Round());
 
         /// <summary>A role's magazine issue: its girl, best score, copies sold, reward taken.</summary>
         sealed class Issue
@@ -42,9 +42,7 @@ namespace GameServerStandIn
         /// <summary>Answers the model round requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
         {
-            Round s;
-            if (!rounds.TryGetValue(account.Id, out s))
-                rounds[account.Id] = s = new Round();
+            Round s = rounds.Of(account.Id);
             g_model_round_theme theme = Tables.Rows<g_model_round_theme>().First(t => t.Theme_ID == Theme && t.Level_ID == Level);
             g_model_round_level level = Tables.Rows<g_model_round_level>().First(l => l.Level == Level);
             switch ((PacketOpcode)opcode)
