@@ -85,14 +85,14 @@ namespace GameServerStandIn
 
         static void Accept(TcpListener listener, string name, Action<Connection> serve)
         {
-            Task.Run(() =>
+            Background(() =>
             {
                 while (true)
                 {
                     Socket socket;
                     try { socket = listener.AcceptSocket(); }
                     catch (Exception) { return; }
-                    Task.Run(() =>
+                    Background(() =>
                     {
                         using (var c = new Connection(socket))
                         {
@@ -106,6 +106,10 @@ namespace GameServerStandIn
                 }
             });
         }
+
+        /// <summary>Runs blocking work (an accept loop, a link's reads) on a thread of its own, so that
+        /// open links never hold the thread pool that the client's socket callbacks wait for.</summary>
+        internal static void Background(ThreadStart work) => new Thread(work) { IsBackground = true }.Start();
 
         public sealed class Running
         {

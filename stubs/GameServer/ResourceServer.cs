@@ -40,7 +40,7 @@ namespace GameServerStandIn
             Port = port;
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
-            Task.Run(Serve);
+            Program.Background(Serve);
         }
 
         /// <summary>How often a file of the set (e.g. "android_alipay.upk") has been fetched.</summary>
