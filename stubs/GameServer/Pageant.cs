@@ -7,7 +7,9 @@
 // stage (after the end a new pageant starts). The auditions are five rounds of a T-show each: four
 // judges score the role's girl (an energy a show), a paid extra raises one judge's score, and
 // leaving a show that reached the round's score passes the round with its money. A role through
-// the fifth round is a contestant; until the second stage starts it is told so (0x4531). In the
+// the fifth round is a contestant; until the second stage starts it is told so (0x4531). A passed
+// round may be shown again while the auditions last (its record, 0x4506): a better score is kept,
+// the role's round stays. In the
 // second stage each role has three free votes (more cost diamonds) for the contestants, who rank
 // by votes, and bids money on three billboards, whose top bidders are shown. The four best
 // contestants are the finalists: in the judging each role votes on them in pairs (three votes free,
@@ -43,7 +45,9 @@ namespace GameServerStandIn
         {
             public long RoleId;
             public string Name = string.Empty;
-            public int Round, WarshipId;
+            public int Round, WarshipId, ShowRound;
+            /// <summary>Passed audition round -> its best score.</summary>
+            public readonly SortedDictionary<int, int> Passed = new SortedDictionary<int, int>();
             public long Girl = 1;
             public readonly int[] Judges = new int[4];
             public bool Showing, RewardTaken;
@@ -111,16 +115,19 @@ namespace GameServerStandIn
                 case PacketOpcode.C2GS_GOTSHOW_REQ:
                 {
                     var req = (C2GS_Beauty_Go_TShow_Req)Codec.Deserialize(typeof(C2GS_Beauty_Go_TShow_Req), body);
-                    if (Stage != 1 || e.Round < 1 || e.Round > Rounds || !RoleState.Spend(r, 0, 0, ShowEnergy))
+                    int round = req.isAgain ? req.themeNumber : e.Round;
+                    bool open = Stage == 1 && (req.isAgain ? e.Passed.ContainsKey(round) : round >= 1 && round <= Rounds);
+                    if (!open || !RoleState.Spend(r, 0, 0, ShowEnergy))
                     {
-                        c.Send(opcode, new GS2C_Beauty_Go_TShow_Res { errorCode = Stage != 1 || e.Round < 1 || e.Round > Rounds ? NotAllowed : 31002 });
+                        c.Send(opcode, new GS2C_Beauty_Go_TShow_Res { errorCode = open ? 31002 : NotAllowed });
                         return true;
                     }
                     e.Girl = req.girlId;
                     e.Showing = true;
+                    e.ShowRound = round;
                     // Each judge gives a quarter of the round's score and five points more.
                     for (int i = 0; i < e.Judges.Length; i++)
-                        e.Judges[i] = NeedScore(e.Round) / 4 + 5;
+                        e.Judges[i] = NeedScore(round) / 4 + 5;
                     RoleState.PushRole(c, account);
                     c.Send(opcode, Show(e, false));
                     return true;
@@ -145,8 +152,11 @@ namespace GameServerStandIn
                 case PacketOpcode.C2GS_EXIT_TSHOW_REQ:
                 {
                     int reward = 0;
-                    if (e.Showing && e.Judges.Sum() >= NeedScore(e.Round))
+                    if (e.Showing && e.ShowRound < e.Round)
+                        e.Passed[e.ShowRound] = Math.Max(e.Passed[e.ShowRound], e.Judges.Sum());
+                    else if (e.Showing && e.Judges.Sum() >= NeedScore(e.Round))
                     {
+                        e.Passed[e.Round] = e.Judges.Sum();
                         reward = 100 * e.Round;
                         lock (r) r.Money += reward;
                         e.Score += e.Judges.Sum();
@@ -156,6 +166,13 @@ namespace GameServerStandIn
                     bool showing = e.Showing;
                     e.Showing = false;
                     c.Send((int)PacketOpcode.GS2C_PAGEANT_JOIN_RES, Joined(e, showing ? Codec.Success : NotAllowed, reward));
+                    return true;
+                }
+                case PacketOpcode.C2GS_ROUND_RECORD_REQ:
+                {
+                    var res = new GS2C_Beauty_First_Stage_Pass_Record_Res { errorCode = Stage == 1 ? Codec.Success : NotAllowed };
+                    res.record.AddRange(e.Passed.Select(p => new GS2C_Beauty_First_Stage_Pass_Record_Res.PassRecord { round = p.Key, themeId = p.Key, themeName = "Round " + p.Key, score = p.Value }));
+                    c.Send(opcode, res);
                     return true;
                 }
                 case PacketOpcode.BEAUTY_ENTER_SECOND_STAGE_REQ:

@@ -196,6 +196,14 @@ public class CareerJobTests
             Until(() => audition.RewardInfo.activeSelf);
             Run("call UI_PageantAudition OnClickRewardBackBtn");
         }
+        // A passed round is shown again from its record; the role's round stays past the fifth.
+        Run("click UI_PageantAudition/ButtonAgainBtn");
+        Assert.Equal(5, audition.AgainInfoUIGrid.GetComponentsInChildren<BeautyAgainItem>().Length);
+        Run("click UI_PageantAudition/AgainInfoUIGrid/BeautyAgainItem(Clone)/AgainBtn");
+        Assert.True(audition.TShowGameObject.activeSelf);
+        for (int i = 0; i < 6; i++)
+            Run("call UI_PageantAudition OnClickNextBtn");
+        Until(() => audition.ButtonNext.gameObject.activeSelf);
         Run("click UI_PageantAudition/ButtonNext");
         Until(() => audition.NoAdition.activeSelf);
         Assert.True(audition.NoAdition.activeSelf);
