@@ -70,8 +70,8 @@ namespace GameServerStandIn
         readonly Dictionary<long, Entry> entries = new Dictionary<long, Entry>();
         readonly List<Board> boards = new List<Board>();
         int contest, jackpot;
-        /// <summary>The ended pageants' finalists by their placing, the champions first.</summary>
-        readonly List<GS2C_Beauty_History_Record_Res.RecordInfo> history = new List<GS2C_Beauty_History_Record_Res.RecordInfo>();
+        /// <summary>The ended pageants' finalists (role id, record) by their placing, the champions first.</summary>
+        readonly List<(long RoleId, GS2C_Beauty_History_Record_Res.RecordInfo Record)> history = new List<(long, GS2C_Beauty_History_Record_Res.RecordInfo)>();
 
         /// <summary>Answers the pageant requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -80,7 +80,7 @@ namespace GameServerStandIn
             {
                 List<Entry> finals = Ranked(4, null);
                 for (int i = 0; i < finals.Count; i++)
-                    history.Add(new GS2C_Beauty_History_Record_Res.RecordInfo { contestNumber = contest, themeNumber = 1, themeName = ThemeName(), girlId = finals[i].WarshipId, girlName = GirlName(finals[i].WarshipId), roleName = finals[i].Name, rank = i + 1 });
+                    history.Add((finals[i].RoleId, new GS2C_Beauty_History_Record_Res.RecordInfo { contestNumber = contest, themeNumber = 1, themeName = ThemeName(), girlId = finals[i].WarshipId, girlName = GirlName(finals[i].WarshipId), roleName = finals[i].Name, rank = i + 1 }));
                 contest = Contest;
                 entries.Clear();
                 boards.Clear();
@@ -102,8 +102,8 @@ namespace GameServerStandIn
                 case PacketOpcode.C2GS_BEAUTY_FIRST_HISTOTY_RECORD_REQ:
                 {
                     var res = new GS2C_Beauty_History_Record_Res { errorCode = Codec.Success };
-                    res.championList.AddRange(history.Where(x => x.rank == 1));
-                    res.myList.AddRange(history.Where(x => x.roleName == e.Name));
+                    res.championList.AddRange(history.Where(x => x.Record.rank == 1).Select(x => x.Record));
+                    res.myList.AddRange(history.Where(x => x.RoleId == e.RoleId).Select(x => x.Record));
                     c.Send(opcode, res);
                     return true;
                 }
