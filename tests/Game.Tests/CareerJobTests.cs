@@ -33,10 +33,6 @@ public class CareerJobTests
         game.AtHome();
     }
 
-    static string Tip() => UIWindowMgr._inst.Tips.ErrorTips.content.text;
-
-    static int Money => Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money;
-
     /// <summary>A job from the list with the girl invited, sped up to its end, pays its salary and
     /// the girl's share; company jobs need a company.</summary>
     [Fact]
@@ -48,15 +44,15 @@ public class CareerJobTests
         work.OnclickCompanyWork();
         Assert.Equal("26729", Tip());
 
-        int money = Money;
+        int money = Wealth.Money;
         Run("call UI_Work/gridWorkList/workItemPrefab(Clone) OnclickWork", "click UI_Work/gridInviteList/workInviteFriendItemPrefab(Clone)/buttonInvite");
         Assert.True(work.GameObjectWorking.activeSelf);
         Run("click UI_Work/buttonWorkingSpeedUp", "click UI_Work/toggleAtOnce");
         Until(() => work.RewardInfo.activeSelf);
         Assert.Equal("360", work.MoneyText.text);
         Assert.NotNull(Open<UI_Work>());
-        Until(() => Money == money + 360);
-        Assert.Equal(money + 360, Money);
+        Until(() => Wealth.Money == money + 360);
+        Assert.Equal(money + 360, Wealth.Money);
         Close<UI_Work>();
     }
 
@@ -240,10 +236,10 @@ public class CareerJobTests
         Run("click UI_PageantAudition/ButtonReturn");
         UI_PageantEnd end = Await<UI_PageantEnd>();
         Assert.Equal("2000", end.MoneyNum.text);
-        int money = Money;
+        int money = Wealth.Money;
         Assert.Contains("tip: Pageant reward received.", Run("click UI_PageantEnd/ReceiveBtn"));
-        Until(() => Money == money + 2000);
-        Assert.Equal(money + 2000, Money);
+        Until(() => Wealth.Money == money + 2000);
+        Assert.Equal(money + 2000, Wealth.Money);
 
         GameServerStandIn.Pageant.Advance();
         Close<UI_PageantEnd>();

@@ -13,12 +13,6 @@ public class HomeJobTests
     readonly GameFixture game;
     public HomeJobTests(GameFixture game) { this.game = game; }
 
-    static bool Open<T>() where T : MonoBehaviour
-    {
-        T window = UIWindowMgr.GetUIWindow<T>();
-        return window != null && window.gameObject.activeInHierarchy;
-    }
-
     [Fact]
     public void FirstLoginCreatesTheRoleAndShowsHome()
     {
@@ -27,8 +21,8 @@ public class HomeJobTests
 
         UI_Dormitory home = Globals.Instance.UISTown.MUIDormitory;
         Assert.True(home.gameObject.activeInHierarchy);
-        Assert.False(Open<UI_CreatRole>());
-        Assert.False(Open<UI_Login>());
+        Assert.Null(GameFixture.Open<UI_CreatRole>());
+        Assert.Null(GameFixture.Open<UI_Login>());
         Assert.Equal("Alice", home.uitextName.textComp.text);
         Assert.Equal("1", home.uitextLevel.textComp.text);
         Assert.Equal(1, Globals.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID);
@@ -72,7 +66,7 @@ public class HomeJobTests
 
             Assert.Equal(ChannelSdk.Channel.TestUser, Globals.Instance.MGameDataManager.MPlayerData.OppoSsoid);
             Assert.True(Globals.Instance.MGSNetManager.HasEnterGS);
-            Assert.True(Open<UI_CreatRole>());
+            Assert.NotNull(GameFixture.Open<UI_CreatRole>());
         }
         finally
         {
