@@ -68,8 +68,8 @@ public class PlayerSettings
 
 public static class PlayerShell
 {
-    /// <summary>The game is idle after this many frames with no log output and no waiting panel
-    /// (the panel counts for WaitingFrames at most),</summary>
+    /// <summary>The game is idle after this many frames with no log output, no connection being made
+    /// and no waiting panel (the panel counts for WaitingFrames at most),</summary>
     public static int QuietFrames = 90, WaitingFrames = 300;
     /// <summary>or after this many frames in all.</summary>
     public static int MaxFrames = 3000;
@@ -280,11 +280,15 @@ public static class PlayerShell
             // A resource-update tip without its button (loading game data, unpacking) is a wait too.
             ResourceUpdateManager update = UIWindowMgr._inst == null ? null : UIWindowMgr._inst.ResourceUpdate;
             waiting |= frames < MaxFrames && update != null && update.UpdateTips != null && update.UpdateTips.activeInHierarchy && !update.OkBtn.gameObject.activeSelf;
+            // So is a connection that the game is still making (it gives up after its own timeout).
+            waiting |= Connecting(Globals.Instance.MLSNetManager) || Connecting(Globals.Instance.MGSNetManager);
             quiet = seen != ActivityWriter.Count || waiting ? 0 : quiet + 1;
             seen = ActivityWriter.Count;
         }
         return frames;
     }
+
+    static bool Connecting(NetManager net) => net != null && net.State == NetManager.ConnectionState.Connecting;
 
     static string tipShown;
 
