@@ -9,9 +9,9 @@
 // leaving a show that reached the round's score passes the round with its money. A role through
 // the fifth round is a contestant; until the second stage starts it is told so (0x4531). A passed
 // round may be shown again while the auditions last (its record, 0x4506): a better score is kept,
-// the role's round stays. In the
-// second stage each role has three free votes (more cost diamonds) for the contestants, who rank
-// by votes, and bids money on three billboards, whose top bidders are shown. The four best
+// the role's round stays. In the second stage each role has three free votes (more cost diamonds)
+// for the contestants, who rank by votes, and bids money on three billboards, whose top bidders
+// are shown. The four best
 // contestants are the finalists: in the judging each role votes on them in pairs (three votes free,
 // then money; each vote pays the voter and fills the jackpot) and a finalist sets her showcase
 // outfit. At the end a finalist takes her placing's money, a contestant a smaller sum, a judge her
@@ -395,8 +395,8 @@ namespace GameServerStandIn
         /// the finalist she backed most (type 1); null for a role with none.</summary>
         GS2C_Beauty_Second_Reward_Res Reward(Entry e)
         {
-            var res = new GS2C_Beauty_Second_Reward_Res { errorCode = Codec.Success, contestNumber = Contest, girlName = GirlName(e.WarshipId), girlId = e.WarshipId, voteRoleName = string.Empty, totalJackpotNum = jackpot, totalVoteGirl = Ranked(4, e).Count };
             List<Entry> finals = Ranked(4, e);
+            var res = new GS2C_Beauty_Second_Reward_Res { errorCode = Codec.Success, contestNumber = Contest, girlName = GirlName(e.WarshipId), girlId = e.WarshipId, voteRoleName = string.Empty, totalJackpotNum = jackpot, totalVoteGirl = finals.Count };
             if (finals.Contains(e))
             {
                 res.rewardType = 2;

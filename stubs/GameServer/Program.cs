@@ -14,7 +14,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using System.Threading.Tasks;
 
 namespace GameServerStandIn
 {
@@ -47,7 +46,7 @@ namespace GameServerStandIn
             servers.Login.RequiredVersion = version;
             Console.WriteLine("login server on 127.0.0.1:" + servers.LoginPort + ", game server on 127.0.0.1:" + servers.GamePort
                 + ", resources on http://127.0.0.1:" + servers.Resources.Port + "/ from " + servers.Resources.Folder + " (Ctrl+C stops)");
-            Task.Run(() =>
+            Background(() =>
             {
                 for (string line; (line = Console.ReadLine()) != null;)
                     if (line.Trim() == "drop") servers.Game.DropAll();

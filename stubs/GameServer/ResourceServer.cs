@@ -11,7 +11,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
-using System.Threading.Tasks;
 using ELSANIA.Compress.UPK;
 
 namespace GameServerStandIn

@@ -172,7 +172,8 @@ public class CareerJobTests
         Close<UI_PageantAudition>();
     }
 
-    /// <summary>A new role through the five audition rounds waits for the second stage; the
+    /// <summary>A new role through the five audition rounds shows a passed one again from its record
+    /// and waits for the second stage; the
     /// server's "pageant" line moves it on: votes in the rank list (three free, then the diamond
     /// box), a billboard bid and the billboard's show; the judging refused with one finalist and her
     /// showcase; the finals' screen; the end reward taken once; then a new pageant.</summary>
@@ -262,12 +263,12 @@ public class CareerJobTests
         Run("click UI_Dormitory/ButtonGirl/Btn", "click UIWindows/UI_Girl/buttonShowGift", "click " + Dream + "GiveBtn", Yes,
             "toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes, "click UIWindows/UI_Girl/buttonExit");
         Home();
-        int energy = Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Energy;
+        int energy = Wealth.Energy;
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
         UI_Stage stage = Await<UI_Stage>();
         Run("call UI_Stage/Startpanel OnClickAuditionBtn", "call UI_Stage/ModelInfo OnClickStartBtn");
         Until(() => stage.ModelInfo.GameInfo.activeSelf);
-        Assert.True(Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Energy < energy);
+        Assert.True(Wealth.Energy < energy);
         Run("call UI_Stage/ModelInfo OnClickPhotograph");
         Until(() => stage.ModelInfo.ProgressNum.text.StartsWith("2"));
         Assert.Equal("2 / 3", stage.ModelInfo.ProgressNum.text);
