@@ -124,7 +124,7 @@ public class HomeJobTests
         UI_Dormitory home = game.AtHome();
         var rooms = Globals.Instance.mPlayerRoomManger.PlayerRoomsInfoDic;
         const string Invite = "click UIWindows/UI_DormitoryChangeGirl/ButtonInvite", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
-        Assert.Contains("tip: Dormitory change girl: notice", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", Invite));
+        Assert.Contains("tip: She already lives in this apartment.", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", Invite));
         GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave");
         if (Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).BasicData.IntimateLevel < 2)
             GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn", "click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)/Btn", "click UIWindows/UI_PlayerTipsCg/BackBtn");

@@ -202,7 +202,7 @@ public class HubGirlJobTests
         const string Cloth = "UIWindows/UI_ChangeCloth/", Suits = Cloth + "clothGrid/bagTypeItemPrefab(Clone)#3/toggle";
         NewGirl();
         GameFixture.Run("click UIWindows/UI_Girl/buttonExit", "click UI_Dormitory/ButtonChangeClothes/Btn");
-        Assert.Contains("tip: ", GameFixture.Run("toggle " + Suits));
+        Assert.Contains("to open Suits.", GameFixture.Run("toggle " + Suits));   // the tab's own name (4017)
         Assert.Empty(GameFixture.Open<UI_ChangeCloth>().bagGrid.GetComponentsInChildren<ChangeItem>());
 
         GameFixture.Run("click " + Cloth + "buttonClothShop", "call UIWindows/UI_Shop/Group/ShopPerfab(Clone)#3 OnButtonClick", "call UIWindows/UI_Shop/ShowPanel BuyBtnClick", Yes,
