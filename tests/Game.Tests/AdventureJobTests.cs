@@ -148,6 +148,7 @@ public class AdventureJobTests
         UI_Sweep sweep = Open<UI_Sweep>();
         Assert.True(sweep?.chest.grid.GetComponentsInChildren<ItemCommon>().Length > 0, log);
         Assert.Equal(3, sweep.gridDesc.GetComponentsInChildren<UI_SweepDescPrefab>().Length);   // start, the run's fight, end
+        Assert.Contains("Old Garden", sweep.gridDesc.GetComponentsInChildren<UI_SweepDescPrefab>()[0].lastDesc);   // the start names the stage (14017)
         Assert.Equal(2, sweep.gridItem.GetComponentsInChildren<ItemCommon>().Length);           // its experience and money
         Assert.Single(sweep.chest.grid.GetComponentsInChildren<ItemCommon>());
         Assert.Equal(energy - 5, Wealth.Energy);
