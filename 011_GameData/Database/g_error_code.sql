@@ -29,4 +29,5 @@ INSERT INTO `g_error_code` VALUES ('73106','Your attributes are too low for the 
 INSERT INTO `g_error_code` VALUES ('73107','This spell is at its highest rank.','This spell is at its highest rank.');
 INSERT INTO `g_error_code` VALUES ('72107','The seed does not meet the evolve conditions.','The seed does not meet the evolve conditions.');
 INSERT INTO `g_error_code` VALUES ('50018','You lack the items this order needs.','You lack the items this order needs.');
+INSERT INTO `g_error_code` VALUES ('6909','Your staff rank is too low for this job.','Your staff rank is too low for this job.');
 INSERT INTO `g_error_code` VALUES ('33011','You cannot challenge yourself.','You cannot challenge yourself.');
