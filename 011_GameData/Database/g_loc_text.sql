@@ -167,7 +167,7 @@ INSERT INTO `g_loc_text` VALUES ('10105','Please log in first.','Please log in f
 INSERT INTO `g_loc_text` VALUES ('10106','Not found.','Not found.');
 INSERT INTO `g_loc_text` VALUES ('10114','Not enough contribution.','Not enough contribution.');
 INSERT INTO `g_loc_text` VALUES ('10117','Not allowed.','Not allowed.');
-INSERT INTO `g_loc_text` VALUES ('12001','Contacts','Contacts');
+INSERT INTO `g_loc_text` VALUES ('12001','Contacts: ','Contacts: ');
 INSERT INTO `g_loc_text` VALUES ('12006','Other','Other');
 INSERT INTO `g_loc_text` VALUES ('12014',' likes it',' likes it');
 INSERT INTO `g_loc_text` VALUES ('12015','Charm','Charm');
