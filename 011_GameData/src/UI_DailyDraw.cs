@@ -59,7 +59,7 @@ public class UI_DailyDraw : MonoBehaviour
 
 			if (todayCanReceiveCount <= 0)
 			{
-				UIWindowMgr.showTips("22119");
+				UIWindowMgr.showTips("22119", true);
 				return;
 			}
             // Cleared before the request goes out, so the press is swallowed until

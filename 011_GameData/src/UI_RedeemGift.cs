@@ -62,13 +62,13 @@ public class UI_RedeemGift : MonoBehaviour
 		// empty-length tip below is never reached.
 		if (!redeemCode.text.Contains(info_.batchId))
 		{
-			UIWindowMgr.showTips("1075");
+			UIWindowMgr.showTips("1075", true);
 			return;
 		}
 		
 		if (redeemCode.text.Length <= 0)
 		{
-			UIWindowMgr.showTips("1074");
+			UIWindowMgr.showTips("1074", true);
 			return;
 		}
 		

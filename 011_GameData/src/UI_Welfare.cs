@@ -61,7 +61,7 @@ public class UI_Welfare : MonoBehaviour
 
 	public void SetBtnState()
 	{
-		UIWindowMgr.showTips("90024");
+		UIWindowMgr.showTips("90024", true);
 		uiBuyHouse.SetBtnGrey();
 	}
 

@@ -114,7 +114,7 @@ public class WelfareJobTests
         Assert.True(draw.RewardInfo.activeSelf);
         Assert.StartsWith("x ", draw.RewardNum.text);
         Assert.Equal(Localization.findLocText("19014") + "0", draw.RemainingText.text);
-        Assert.Contains("tip: 22119", Run("click " + Welfare + "uiDailyDraw/StartBtn"));
+        Assert.Contains("tip: " + Localization.findLocText("22119"), Run("click " + Welfare + "uiDailyDraw/StartBtn"));
         Close<UI_Welfare>();
     }
 
@@ -133,7 +133,7 @@ public class WelfareJobTests
         int diamonds = Diamonds;
         Run("toggle " + Welfare + "toggleGroup/TogglePrefab(Clone)/MToggle");
         Assert.Equal(2, welfare.uiRedeemGift.group.GetComponentsInChildren<ItemCommon>().Length);
-        Assert.Contains("tip: 1075", Run("call " + Welfare + "uiRedeemGift OnClickRedeem"));
+        Assert.Contains("tip: " + Localization.findLocText("1075"), Run("call " + Welfare + "uiRedeemGift OnClickRedeem"));
         Run("type " + Welfare + "uiRedeemGift/redeemCode WELCOME-9", "call " + Welfare + "uiRedeemGift OnClickRedeem");
         Assert.Equal(diamonds, Diamonds);
         string output = Run("type " + Welfare + "uiRedeemGift/redeemCode WELCOME-1", "call " + Welfare + "uiRedeemGift OnClickRedeem");
