@@ -15,9 +15,28 @@ public class PacketManager : Singleton<PacketManager>
 {
     /// <summary>
     /// Requests that show the waiting spinner when sent (NetManager.SendPacket); it is hidden when
-    /// their reply is handled. The screens show and hide it themselves, so no opcode is listed.
+    /// their reply is handled. Listed: those whose senders show it and whose handlers leave it up
+    /// on some branch (a refusal, or a success that hides nothing).
     /// </summary>
-    public static int[] ShowHideRadarOpcode = new int[0];
+    public static int[] ShowHideRadarOpcode = new int[]
+    {
+        (int)PacketOpcode.SHOP_GET_GOODS_REQ, (int)PacketOpcode.SHOP_BUY_REQ, (int)PacketOpcode.C2GS_CODE_REDEEM_REQ,
+        (int)PacketOpcode.C2GS_UPDATE_ROLE_GIRL_NAME_REQ, (int)PacketOpcode.C2GS_LOGIN_PACKAGE_LIST_REQ, (int)PacketOpcode.C2GS_RECEIVE_LOGIN_PACKAGE_REQ,
+        (int)PacketOpcode.C2GS_JOB_BEGIN_REQ, (int)PacketOpcode.C2GS_GET_BUILD_JOB_LIST_REQ, (int)PacketOpcode.C2GS_JOB_INVITE_LIST_REQ,
+        (int)PacketOpcode.C2GS_SUBJECT_STUDY_REQ, (int)PacketOpcode.C2GS_GIRL_DATING_LIST_REQ, (int)PacketOpcode.GET_GIRLDATING_SPEND_REQ,
+        (int)PacketOpcode.GIRLDATING_SPEND_REQ, (int)PacketOpcode.PACKET_ITEM_GIVE_GIRL_REQ, (int)PacketOpcode.C2GS_WARSHIP_EQUIPMENTS_REQ,
+        (int)PacketOpcode.ROOM_INVITEORCHANGEGIRL_REQ, (int)PacketOpcode.MODELROUND_LIST_REQ, (int)PacketOpcode.MODELROUND_PHOTOGRAPH_REQ,
+        (int)PacketOpcode.MODEL_THEME_RANKING_REQ, (int)PacketOpcode.ACTIVICY_SPA_REQ, (int)PacketOpcode.ACTIVICY_SPA_BUY_REQ,
+        (int)PacketOpcode.FLOWER_SHOP_INFO_REQ, (int)PacketOpcode.CHEST_GET_LIST_REQ, (int)PacketOpcode.CHEST_OPEN_REQ,
+        (int)PacketOpcode.ARENA_MAGIC_RANKING_INFO_REQ, (int)PacketOpcode.ARENA_MAGIC_BATTLE_REQ, (int)PacketOpcode.C2GS_ARENA_RANKING_REWARD_REQ,
+        (int)PacketOpcode.C2GS_ARENA_TOWER_BASEINFO_RES, (int)PacketOpcode.C2GS_Tower_BaseInfo_Req, (int)PacketOpcode.BATTLE_LEVEL_MAP_REQ,
+        (int)PacketOpcode.BATTLE_RESULT_REQ, (int)PacketOpcode.BATTLE_SWEEP_REQ, (int)PacketOpcode.C2GS_TASK_ACCEPT_REQ,
+        (int)PacketOpcode.C2GS_TASK_GETCOMPLETE_REQ, (int)PacketOpcode.PLAYER_COMPANY_INFO_REQ, (int)PacketOpcode.C2GS_Nearby_Friend_List_Req,
+        (int)PacketOpcode.FRIEND_ADDMESSAGE_LIST_REQ, (int)PacketOpcode.C2GS_GET_EMAIL_ATTACHMENT_REQ, (int)PacketOpcode.C2GS_GOTSHOW_REQ,
+        (int)PacketOpcode.C2GS_AUDITIONS_JOIN_REQ, (int)PacketOpcode.C2GS_ROUND_RECORD_REQ, (int)PacketOpcode.C2GS_Beauty_Second_Vote_Req,
+        (int)PacketOpcode.C2GS_Beauty_Enter_BillBoard_Info_Req, (int)PacketOpcode.C2GS_BEAUTY_THIRD_ENTER_JUDGE_REQ, (int)PacketOpcode.C2GS_BEAUTY_THIRD_VOTE_REQ,
+        (int)PacketOpcode.C2GS_BEAUTY_SECOND_SEE_RANK_REQ, (int)PacketOpcode.C2GS_BEAUTY_FIRST_HISTOTY_RECORD_REQ,
+    };
 
     class Handler
     {

@@ -35,7 +35,7 @@ public class ItemsMagicShopJobTests
         Assert.True(Has(15001) == drinks + 1 && Wealth.Money == money - 250, log);
         log = Run("call " + Shop + "/Group/ShopPerfab(Clone) OnButtonClick", "call " + Shop + "/ShowPanel BuyBtnClick",
             "type " + BuyDialog + "/BuyNumText " + (Wealth.Money / 100 + 1), "call " + BuyDialog + " OnClickOkBtn", "wait 30");
-        Assert.True(Has(13001) == hairpins + 2 && Wealth.Money == money - 250, log);
+        Assert.True(Has(13001) == hairpins + 2 && Wealth.Money == money - 250 && !UIWindowMgr._inst.Waiting.activeSelf, log);
         Assert.DoesNotContain("tip: Purchase successful.", log);
 
         int diamonds = Wealth.Diamond;
@@ -56,7 +56,7 @@ public class ItemsMagicShopJobTests
         const string Bar = Windows + "/UI_ShipBag/WealthGroup", Ingot = Windows + "/UI_IngotBuyMoneyOrEnergy/Group/ShopPerfab(Clone)";
         int money = Wealth.Money, energy = Wealth.Energy, diamonds = Wealth.Diamond;
         string log = Run("click " + Home + "/ButtonBag/Btn", "click " + Bar + "/buttonMoney", "call " + Ingot + " OnButtonClick", Yes);
-        Assert.True(Wealth.Money == money + 1000 && Wealth.Diamond == diamonds - 10, log);
+        Assert.True(Wealth.Money == money + 1000 && Wealth.Diamond == diamonds - 10 && !UIWindowMgr._inst.Waiting.activeSelf, log);
 
         // The coin vault costs more diamonds than the role has: refused before asking.
         log = Run("call " + Ingot + "#3 OnButtonClick");

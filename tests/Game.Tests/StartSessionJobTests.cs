@@ -70,8 +70,8 @@ public class StartSessionJobTests
     }
 
     /// <summary>Job 3: until she is named, the girl at home offers her rename task; touching her
-    /// plays its dialogue, which ends in the naming window; the name given is hers and the task
-    /// is no longer offered.</summary>
+    /// plays its dialogue, which ends in the naming window; an empty name is refused, the name
+    /// given is hers and the task is no longer offered.</summary>
     [Fact]
     public void GirlIsNamedThroughHerRenameTask()
     {
@@ -82,6 +82,9 @@ public class StartSessionJobTests
         for (int i = 0; i < 5 && GameFixture.Open<UI_CreatRole>() == null; i++)
             GameFixture.Run("click UIWindows/UI_Task/TaskDialogGameObject");
         Assert.Equal(UI_CreatRole.NameType.GirlName, GameFixture.Open<UI_CreatRole>().mCurrentType);
+        // An empty name is refused by the server: the window stays, its spinner goes.
+        GameFixture.Run("type " + CreatRole + "/InputName ", "call " + CreatRole + " OnClickGiveNameBtn");
+        Assert.True(GameFixture.Open<UI_CreatRole>() != null && !UIWindowMgr._inst.Waiting.activeSelf);
 
         Assert.Contains("tip: " + Localization.findLocText("90005"), GameFixture.Run("type " + CreatRole + "/InputName Rosa", "call " + CreatRole + " OnClickGiveNameBtn"));
         Assert.Null(GameFixture.Open<UI_CreatRole>());

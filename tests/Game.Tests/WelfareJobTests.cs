@@ -135,7 +135,7 @@ public class WelfareJobTests
         Assert.Equal(2, welfare.uiRedeemGift.group.GetComponentsInChildren<ItemCommon>().Length);
         Assert.Contains("tip: " + Localization.findLocText("1075"), Run("call " + Welfare + "uiRedeemGift OnClickRedeem"));
         Run("type " + Welfare + "uiRedeemGift/redeemCode WELCOME-9", "call " + Welfare + "uiRedeemGift OnClickRedeem");
-        Assert.Equal(diamonds, Diamonds);
+        Assert.True(Diamonds == diamonds && !UIWindowMgr._inst.Waiting.activeSelf);
         string output = Run("type " + Welfare + "uiRedeemGift/redeemCode WELCOME-1", "call " + Welfare + "uiRedeemGift OnClickRedeem");
         Assert.Contains("tip: " + Localization.findLocText("4058"), output);
         Assert.Equal(diamonds + 30, Diamonds);
