@@ -780,13 +780,9 @@ public partial class NetReceiver : Singleton<NetReceiver>
         rennotia.GS2C_Login_Package_List_Res pb = pak.m_object as rennotia.GS2C_Login_Package_List_Res;
         if (pb.errorCode == 10000)
         {
-            // The welfare window may be closed. In that case the reply is dropped and no data is
-            // kept.
-            UI_Welfare dwzuiWelfare = UIWindowMgr.GetUIWindow<UI_Welfare>();
-            if (dwzuiWelfare != null)
-            {
-                dwzuiWelfare.DailyLoginInResPonse(pb);
-            }
+            // The welfare window takes the reply; the activity list's Daily tile asks before it is
+            // open, so the reply opens it (an open one is reused).
+            UIWindowMgr.open<UI_Welfare>(dwzuiWelfare => dwzuiWelfare.DailyLoginInResPonse(pb));
         }
     }
 

@@ -75,7 +75,7 @@ public class HomeJobTests
         }
     }
 
-    /// <summary>Job 13: the activity button lists every activity of g_activity, open; a tile's start button opens its job.</summary>
+    /// <summary>Job 13: the activity button lists every activity of g_activity, open; a tile's start button opens its job, the Daily tile on its request's reply.</summary>
     [Fact]
     public void ActivityListShowsEveryActivityOpenAndATileOpensItsJob()
     {
@@ -89,6 +89,11 @@ public class HomeJobTests
         GameFixture.Run("click UI_Dormitory/ActivityGrid/ActivityTower/StartBtn");
         Assert.NotNull(GameFixture.Open<UI_Tower>());
         GameFixture.Close<UI_Tower>();
+        // A request-driven tile: the reply opens its window (the daily draw) and its spinner goes.
+        GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityDaily/StartBtn");
+        UI_Welfare welfare = GameFixture.Open<UI_Welfare>();
+        Assert.True(welfare != null && welfare.uiDailyDraw.RemainingText.text.StartsWith(Localization.findLocText("19014")) && !UIWindowMgr._inst.Waiting.activeSelf);
+        GameFixture.Close<UI_Welfare>();
     }
 
     const string Choose = "UIWindows/UI_DormitoryChoose/", House = Choose + "HouseItenGrid/HouseItemPrefab(Clone)";
