@@ -21,8 +21,8 @@ public class UI_ChatMinePerfab : MonoBehaviour
 
 
     /// <summary>
-    /// Shows the last message of the first private conversation whose first message has a non-zero
-    /// talkId.
+    /// Shows the last message of the player's own private conversation (ChatManager keeps each
+    /// conversation at its player's index).
     /// </summary>
     public void Init(rennotia.BI_Chat_Player player)
     {
@@ -30,7 +30,7 @@ public class UI_ChatMinePerfab : MonoBehaviour
         List<rennotia.BI_Chat_Detail> d = Singleton<Globals>.Instance.mChatManager.PrivateChat;
         for (int i = 0; i < d.Count; i++)
         {
-            if (d[i].messages[0].talkId != 0)
+            if (Singleton<Globals>.Instance.mChatManager.PrivatePlayer[i].roleId == player.roleId)
             {
                 messages = d[i];
                 break;

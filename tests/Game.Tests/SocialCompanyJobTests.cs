@@ -302,12 +302,26 @@ public class SocialCompanyJobTests : IDisposable
         Run("call UIWindows/UI_Chat/Talk OnCompanyChat True", "wait 160", "type UIWindows/UI_Chat/Talk/companyPanel/Input all hands", "call UIWindows/UI_Chat/Talk/companyPanel OnEnterBtn");
         Assert.Contains("all hands", Lines(chat.Talk.companyPanel.Group));
 
+        As("Pio");
+        OpenChat().AddFriends_Btn();
+        Run("type UIWindows/UI_Chat/AddFriend/FriendUIInput pax", "call UIWindows/UI_Chat/AddFriend OnBtnClick", "call UIWindows/UI_Chat/AddFriend/Group/Perfab(Clone) AddFriendBtn");
+
         // Pax was away: the line waits for him, and his answer comes back in his window.
         As("Pax");
-        talk = TalkToFriend(OpenChat());
+        chat = OpenChat();
+        talk = TalkToFriend(chat);
         Assert.Equal(new[] { "hi pax" }, Lines(talk.Group));
         Run("type " + PathOf(talk) + "/Input hi pia", "call " + PathOf(talk) + " OnEnterBtn");
         Assert.Equal(new[] { "hi pax", "hi pia" }, Lines(talk.Group));
+
+        // A talk with a second friend: each row of the talk list shows its own player's last line.
+        chat.Friends_Btn();
+        Run("call UIWindows/UI_Chat/Friend OnAddFriend_Btn True", "call UIWindows/UI_Chat/Friend/FriendAddGroup/FriendAddPerfab(Clone) Ok_Btn");
+        chat.Friends_Btn();
+        Until(() => chat.Friend.FriendListGroup.GetComponentsInChildren<UI_Chat_FriendPerfab>().Length == 2);
+        chat.Friend.FriendListGroup.GetComponentsInChildren<UI_Chat_FriendPerfab>().Single(f => f.Info.Admiral_Name == "Pio").MineTalk_Btn();
+        Run("type " + PathOf(talk) + "/Input hi pio", "call " + PathOf(talk) + " OnEnterBtn", "call UIWindows/UI_Chat OnMineTalkOpen");
+        Assert.Equal(new[] { "Pia: hi pia", "Pio: hi pio" }, chat.Talk.MineTalkLestPanel.Group.GetComponentsInChildren<UI_ChatMinePerfab>().Select(r => r.Name.text + ": " + r.TalkText.text));
     }
 
     [Fact]
