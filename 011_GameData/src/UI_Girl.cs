@@ -728,8 +728,10 @@ public class UI_Girl : MonoBehaviour {
             PowerLoveBtn.onClick.AddListener(() => {
                 UIWindowMgr.open<UI_PowerLove>(obj => {
                     obj.LoadGirlInfo();
+                    // The profile's girl is set by ShowGirlData alone, and the profile may not
+                    // have been opened: it is drawn for the current girl, her task grid with it.
                     obj.CloseAction = delegate {
-                        girl_Data.ShowGirlTask();
+                        girl_Data.ShowGirlData(mCurrentGirlId);
                     };
 
                 }, null);

@@ -140,7 +140,7 @@ public class HubGirlJobTests
     }
 
     /// <summary>Job 23: a power-love reward she has reached (intimacy 5, by a hairpin) is claimed once;
-    /// one not reached cannot be.</summary>
+    /// one not reached cannot be; Back closes the window.</summary>
     [Fact]
     public void PowerLoveRewardIsClaimedOnceReached()
     {
@@ -159,6 +159,10 @@ public class HubGirlJobTests
         Assert.Equal(money + 100, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money);
         Assert.Contains(1, Globals.Instance.mPushMessageManager.PowerLoveCompleteDic[1]);
         Assert.False(reached.ReceiveBtn.interactable);
+        // Back closes the window, her profile never opened.
+        int exceptions = PlayerLoop.Exceptions.Count;
+        GameFixture.Run("click UIWindows/UI_PowerLove/BackBtn");
+        Assert.True(GameFixture.Open<UI_PowerLove>() == null && PlayerLoop.Exceptions.Count == exceptions);
     }
 
     /// <summary>Jobs 24 and 25: a date's task plays its talk and a CG, then offers two choices: the boat,
