@@ -1,7 +1,7 @@
 DROP TABLE IF EXISTS `g_building`;
 CREATE TABLE `g_building` (`buildId` INT NOT NULL, `name` TEXT NOT NULL, `needSP` SMALLINT NOT NULL, `treasureChestRewardId` INT NOT NULL, `treasureChestNumMin` SMALLINT NOT NULL, `treasureChestNumMax` SMALLINT NOT NULL, `bossGroupId` INT NOT NULL, `bossNumMin` SMALLINT NOT NULL, `bossNumMax` SMALLINT NOT NULL, `monsterGroupId` INT NOT NULL, `monsterNumMin` SMALLINT NOT NULL, `monsterNumMax` SMALLINT NOT NULL, `levelNum` SMALLINT NOT NULL, `placeId` INT NOT NULL, `consumeEnergy` SMALLINT NOT NULL, `cellCount` SMALLINT NOT NULL, `isHide` TINYINT NOT NULL, `picture` TEXT NOT NULL, `monsterLVUpperLimit` INT NOT NULL, `monsterLVLowerLimit` INT NOT NULL, `cityId` INT NOT NULL, `positionX` FLOAT NOT NULL, `positionY` FLOAT NOT NULL, `availableReward` TEXT NOT NULL, `exploreChestRewardId` INT NOT NULL, `exploreChestNumMin` INT NOT NULL, `exploreChestNumMax` INT NOT NULL, `bufferNumMin` INT NOT NULL, `bufferNumMax` INT NOT NULL, `bufferCellId` INT NOT NULL, `isTower` TINYINT NOT NULL);
-INSERT INTO `g_building` VALUES (101,'Old Library',0,0,0,0,0,0,0,1001,1,1,1,0,5,0,0,'',1,1,1,0,0,'',14001,1,1,1,1,1,0);
-INSERT INTO `g_building` VALUES (102,'Old Garden',0,13001,1,1,0,0,0,1001,1,1,1,0,5,0,0,'',0,0,1,100,0,'',0,0,0,0,0,0,0);
+INSERT INTO `g_building` VALUES (101,'Old Library',0,0,0,0,0,0,0,1001,1,1,1,0,5,0,0,'',1,1,1600000001,0,0,'',14001,1,1,1,1,1,0);
+INSERT INTO `g_building` VALUES (102,'Old Garden',0,13001,1,1,0,0,0,1001,1,1,1,0,5,0,0,'',0,0,1600000001,100,0,'',0,0,0,0,0,0,0);
 INSERT INTO `g_building` VALUES (201,'91500003',0,0,0,0,0,0,0,1002,1,1,1,0,5,0,0,'',1,1,2,0,0,'',0,0,0,0,0,0,0);
 INSERT INTO `g_building` VALUES (202,'91500004',20,0,0,0,0,0,0,1002,1,1,1,0,5,0,0,'',2,2,2,100,0,'',0,0,0,0,0,0,0);
 INSERT INTO `g_building` VALUES (301,'91500005',0,0,0,0,1003,1,1,0,0,0,1,0,70,0,0,'',3,3,3,0,0,'',0,0,0,0,0,0,0);

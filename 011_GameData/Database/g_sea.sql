@@ -1,5 +1,5 @@
 DROP TABLE IF EXISTS `g_sea`;
 CREATE TABLE `g_sea` (`Sea_ID` INT NOT NULL, `Flourish_Level` SMALLINT NOT NULL, `City_ID` INT NOT NULL, `City_Name` TEXT NOT NULL, `Sea_Name` TEXT NOT NULL, `Is_Elite` TINYINT NOT NULL, `Is_Has_Port` TINYINT NOT NULL, `Port_Name` TEXT NOT NULL, `Flourish_Value` BIGINT NOT NULL, `Port_Map` TEXT NOT NULL, `Camp_ID` SMALLINT NOT NULL, `Camp_Change` TINYINT NOT NULL, `Allies_Reputation` BIGINT NOT NULL, `Axis_Reputation` BIGINT NOT NULL, `Neutral_Reputation` BIGINT NOT NULL, `Flourish_Money_Count` BIGINT NOT NULL, `Level_Require` SMALLINT NOT NULL, `Feat_Require` INT NOT NULL, `Allies_Task_Require` INT NOT NULL, `Axis_Task_Require` INT NOT NULL, `Camp_Require` SMALLINT NOT NULL, `Is_Create` TINYINT NOT NULL, `Change_Build_ID` INT NOT NULL, `Change_Build_Time` BIGINT NOT NULL, `Winner_Player_Name` TEXT NOT NULL);
-INSERT INTO `g_sea` VALUES (1,1,1,'Town','Town',0,1,'Town',0,'',0,0,0,0,0,0,1,0,0,0,0,0,0,0,'');
+INSERT INTO `g_sea` VALUES (1600000001,1,1600000001,'Town','Town',0,1,'Town',0,'',0,0,0,0,0,0,1,0,0,0,0,0,0,0,'');
 INSERT INTO `g_sea` VALUES (2,1,2,'91500001','91500001',0,1,'91500001',0,'',0,0,0,0,0,0,1,0,0,0,0,0,0,0,'');
 INSERT INTO `g_sea` VALUES (3,1,3,'91500002','91500002',1,1,'91500002',0,'',0,0,0,0,0,0,1,0,0,0,0,0,0,0,'');

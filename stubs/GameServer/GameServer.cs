@@ -207,7 +207,7 @@ namespace GameServerStandIn
         {
             return new Sea_Port
             {
-                seaId = 1,
+                seaId = 1600000001,
                 seaPortBase = new Sea_Port.Sea_Port_Base { seaName = "Town", portName = "Town" },
                 seaPortFlourish = new Sea_Port.Sea_Port_Flourish { flourishLevel = 1 },
             };

@@ -26,12 +26,13 @@ public class AdventureJobTests
 
     /// <summary>The world map: picking the second city enters its port; a stage the role has not opened
     /// only tells so; the elite button switches to the elite city, whose stage in progress opens the
-    /// elite stage dialog.</summary>
+    /// elite stage dialog. Left from the elite city, the map reopens on the first normal city, and the
+    /// elite button goes there and back.</summary>
     [Fact]
     public void CityAndEliteStageArePicked()
     {
         UI_Building map = WorldMap(game.AtHome());
-        Assert.Equal(1, Port);
+        Assert.Equal(1600000001, Port);
         map.chooseItemDic[2].OntToggleCity(true);
         string log = Until(() => Port == 2);
         Assert.True(Port == 2, log);
@@ -47,6 +48,13 @@ public class AdventureJobTests
         map.building_Dic[301].buttonGo.onClick.Invoke();
         Assert.True(map.eliteMessageBox.gameObject.activeSelf);
         Assert.Equal("70", map.eliteMessageBox.uitextNeedEngry.text);
+        Close<UI_Building>();
+
+        map = WorldMap(game.AtHome());
+        Assert.True(map.chooseItemDic[1600000001].toggle.isOn);
+        map.eliteBtn.onClick.Invoke();
+        map.eliteBtn.onClick.Invoke();
+        Assert.Equal(1600000001, map.currentCityId);
         Close<UI_Building>();
     }
 
