@@ -162,6 +162,10 @@ public class SocialCompanyJobTests : IDisposable
         Run("call " + Co + " OpenFlowerShop");
         Assert.NotNull(Open<UI_FlowerShop>());
         Close<UI_FlowerShop>();
+        OpenCompany();
+        Run("call " + Co + " OpenWorkBtn");
+        Assert.Equal(new[] { "91100105", "91100106", "91100107" }, Texts<WorkItem>(Open<UI_Work>().gridWorkList, i => i.textWorkName));
+        Close<UI_Work>();
     }
 
     [Fact]
