@@ -251,8 +251,8 @@ public class CareerJobTests
     }
 
     /// <summary>A new role's girl raised to intimacy 2 by gifts on the girl screen (as the shoot
-    /// needs): the model round picks her, the shoot starts for the level's energy and a photo
-    /// moves the round on.</summary>
+    /// needs): the model round picks her, the shoot starts for the level's energy, the slow motion
+    /// bought in the photo shop (5107) is used, and a photo moves the round on.</summary>
     [Fact]
     public void ModelRoundShootsWithTheGirlRaisedByGifts()
     {
@@ -266,9 +266,14 @@ public class CareerJobTests
         int energy = Wealth.Energy;
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
         UI_Stage stage = Await<UI_Stage>();
+        Run("call UI_Stage OnClickShop", "call UIWindows/UI_Shop/Group/ShopPerfab(Clone)#2 OnButtonClick", "call UIWindows/UI_Shop/ShowPanel BuyBtnClick",
+            "call UIWindowMgr/MUIDialogManage/MBuyDialog OnClickOkBtn", "call UIWindows/UI_Shop OnClickBackBtn");
         Run("call UI_Stage/Startpanel OnClickAuditionBtn", "call UI_Stage/ModelInfo OnClickStartBtn");
         Until(() => stage.ModelInfo.GameInfo.activeSelf);
         Assert.True(Wealth.Energy < energy);
+        Until(() => stage.ModelInfo.Countdown.text == "1" && !stage.ModelInfo.Countdown.gameObject.activeSelf);
+        Run("call UI_Stage/ModelInfo OnSpeedBtnClick", Yes);
+        Assert.False(stage.ModelInfo.SlowBtn.gameObject.activeSelf);
         Run("call UI_Stage/ModelInfo OnClickPhotograph");
         Until(() => stage.ModelInfo.ProgressNum.text.StartsWith("2"));
         Assert.Equal("2 / 3", stage.ModelInfo.ProgressNum.text);
