@@ -194,8 +194,8 @@ public class HubGirlJobTests
     }
 
     /// <summary>Job 26: the wardrobe's tabs open at intimacy rank 2, so a new girl's are refused; a dress
-    /// bought in the wardrobe's shop (5101) is put on her once two music boxes have lifted her a rank,
-    /// and her photo is taken.</summary>
+    /// bought in the wardrobe's shop (5101) is put on her (its model's bones found) once two music boxes
+    /// have lifted her a rank, and her photo is taken.</summary>
     [Fact]
     public void DressBoughtInTheWardrobeShopIsPutOn()
     {
@@ -210,7 +210,9 @@ public class HubGirlJobTests
             "toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes, "click UIWindows/UI_Girl/buttonExit");
         GameFixture.Run("click UI_Dormitory/ButtonChangeClothes/Btn", "toggle " + Suits);
         Assert.Equal(12001, Assert.Single(GameFixture.Open<UI_ChangeCloth>().bagGrid.GetComponentsInChildren<ChangeItem>()).Data.MItemData.BasicData.LogicID);
-        GameFixture.Run("click " + Cloth + "bagGrid/itemPrefab(Clone)/Btn", "click " + Cloth + "buttonSave", Yes);
+        int faults = PlayerLoop.Exceptions.Count;
+        GameFixture.Run("click " + Cloth + "bagGrid/itemPrefab(Clone)/Btn", "wait 10", "click " + Cloth + "buttonSave", Yes);
+        Assert.True(PlayerLoop.Exceptions.Count == faults, string.Join("\n", PlayerLoop.Exceptions.Skip(faults)));
         Assert.Equal(12001, Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).ClothDatas[11].MItemData.BasicData.LogicID);
         GameFixture.Run("click " + Cloth + "buttonPhoto");
     }
