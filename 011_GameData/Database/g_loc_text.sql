@@ -641,6 +641,11 @@ INSERT INTO `g_loc_text` VALUES ('1011','Not enough diamonds','Not enough diamon
 INSERT INTO `g_loc_text` VALUES ('2018','This apartment is at its highest level','This apartment is at its highest level');
 INSERT INTO `g_loc_text` VALUES ('91330001','Are you home tonight? I bought flowers for the pot.','Are you home tonight? I bought flowers for the pot.');
 INSERT INTO `g_loc_text` VALUES ('91330002','She sent you a photo of the flowers.','She sent you a photo of the flowers.');
+INSERT INTO `g_loc_text` VALUES ('91330003','I am free tomorrow. Where shall we go?','I am free tomorrow. Where shall we go?');
+INSERT INTO `g_loc_text` VALUES ('91330004','The cinema','The cinema');
+INSERT INTO `g_loc_text` VALUES ('91330005','A walk in the park','A walk in the park');
+INSERT INTO `g_loc_text` VALUES ('91330006','The cinema it is! I will keep you a seat.','The cinema it is! I will keep you a seat.');
+INSERT INTO `g_loc_text` VALUES ('91330007','The park then. I will bring sandwiches.','The park then. I will bring sandwiches.');
 INSERT INTO `g_loc_text` VALUES ('22008','Today''s reward has already been taken.','Today''s reward has already been taken.');
 INSERT INTO `g_loc_text` VALUES ('22009','You already hold this card.','You already hold this card.');
 INSERT INTO `g_loc_text` VALUES ('91700001','VIP: 10 diamonds every day','VIP: 10 diamonds every day');

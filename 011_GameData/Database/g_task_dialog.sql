@@ -15,6 +15,9 @@ INSERT INTO `g_task_dialog` VALUES (91404,1,3,'BG-Park','',0,'',0,'',0,'Girl One
 INSERT INTO `g_task_dialog` VALUES (91411,1,3,'BG-Park','',0,'',0,'',0,'Girl One','Roses... for me? I feel the same way about you.','','',0,0,'BG-78');
 INSERT INTO `g_task_dialog` VALUES (1301,1,3,'','',0,'',0,'',0,'1217001000','91330001','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (1301,2,3,'','',0,'',0,'',0,'','91330002','','',0,0,'');
+INSERT INTO `g_task_dialog` VALUES (1302,1,3,'','',0,'',0,'',0,'1217001000','91330003','','',0,0,'');
+INSERT INTO `g_task_dialog` VALUES (1303,1,3,'','',0,'',0,'',0,'1217001000','91330006','','',0,0,'');
+INSERT INTO `g_task_dialog` VALUES (1304,1,3,'','',0,'',0,'',0,'1217001000','91330007','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (91301,1,3,'','',0,'',0,'',0,'Girl One','Oh! You startled me... but I do not mind.','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (91201,1,3,'','',0,'',0,'',0,'Girl One','We have known each other a while now. Will you give me a name of your own?','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (91501,1,3,'','',0,'',0,'',0,'91500013','91500014','','',0,0,'');

@@ -1,2 +1,4 @@
 DROP TABLE IF EXISTS `g_task_label`;
 CREATE TABLE `g_task_label` (`Task_ID` INT NOT NULL, `Label_ID` INT NOT NULL, `Prob` INT NOT NULL, `Title` TEXT NOT NULL, `Give_Up` TINYINT NOT NULL, `Group_Id` INT NOT NULL);
+INSERT INTO `g_task_label` VALUES (1302,1303,50,'91330004',0,0);
+INSERT INTO `g_task_label` VALUES (1302,1304,50,'91330005',0,0);

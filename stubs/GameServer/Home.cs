@@ -5,8 +5,9 @@
 // apartment and the role's girl in it; apartments are bought and upgraded for the g_room row's
 // money or diamonds, moved to, and a girl is invited into one with an invitation (item 15002).
 // A girl not yet interacted with can be touched for an interaction, once: it hands her own
-// task InteractTask to the client. The phone holds the role's messages (tasks, first unread: task 1301);
-// accepting one marks it read. Each apartment has a flower pot: a seed (g_room_flowerpot) planted
+// task InteractTask to the client. The phone holds the role's messages (tasks, first unread: task 1301,
+// and 1302, whose talk ends in its choices); accepting one marks it read. Each apartment has a
+// flower pot: a seed (g_room_flowerpot) planted
 // from the seed bag grows for its Grow_Time (seconds), plant food (11701001 half an hour, 11701002
 // all of it) hurries it, a bloom is picked for the seed's reward up to Max_Pick_Count times, and a
 // pot is cleared for the next seed. A rest is taken in an apartment with a girl, for up to its
@@ -37,7 +38,7 @@ namespace GameServerStandIn
     {
         public List<RoomState> Rooms { get; set; } = new List<RoomState>();
         /// <summary>The phone's messages: task id, read (TipsType 0) or not (1).</summary>
-        public Dictionary<int, int> Tips { get; set; } = new Dictionary<int, int> { { Home.PhoneTask, 1 } };
+        public Dictionary<int, int> Tips { get; set; } = new Dictionary<int, int> { { Home.PhoneTask, 1 }, { Home.PhoneChoiceTask, 1 } };
         /// <summary>The rest under way: its apartment (0 none), start (Unix ms); the minutes rested
         /// before (they count toward the rest events' points) and the last event point passed.</summary>
         public int RestApartment { get; set; }
@@ -50,7 +51,7 @@ namespace GameServerStandIn
     {
         /// <summary>The role's one girl (GameServer's girl push).</summary>
         public const long RoleGirl = 1;
-        public const int Invitation = 15002, PhoneTask = 1301, InteractTask = 91301;
+        public const int Invitation = 15002, PhoneTask = 1301, PhoneChoiceTask = 1302, InteractTask = 91301;
         const int NotFound = 10106, PlantFood = 11701001, FinePlantFood = 11701002;
         const long Day = 24 * 3600 * 1000L;
         const int RestPay = 10;

@@ -143,8 +143,9 @@ public class HomeJobTests
         Assert.True(home.CurrentGirlId > 0);
     }
 
-    /// <summary>Job 19: the phone lists the server's unread message; opening it accepts its task,
-    /// whose talk plays in the phone, and the message is read.</summary>
+    /// <summary>Job 19: the phone lists the server's two messages; opening one accepts its task,
+    /// whose talk plays in the phone under her name, and the message is read. The second's talk ends
+    /// in its two choices; the one picked plays its line.</summary>
     [Fact]
     public void PhoneMessageOpensItsTask()
     {
@@ -152,12 +153,20 @@ public class HomeJobTests
         GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn");
         UI_PlayerTipsCg phone = GameFixture.Open<UI_PlayerTipsCg>();
         Assert.False(phone.NoInfo.activeSelf);
-        Assert.Single(phone.TipsUIGrid.GetComponentsInChildren<TipsCgItem>());
+        Assert.Equal(2, phone.TipsUIGrid.GetComponentsInChildren<TipsCgItem>().Length);
 
         GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)/Btn");
         GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Length > 0);
         Assert.True(phone.ShowTaskInfo.activeSelf);
         Assert.True(home.TipsCgDic[0].ContainsKey(1301));
+        Assert.Equal(Globals.Instance.MGameDataManager.MPlayerData.GetGirlDataByLogicID(1217001000).BasicData.Name, phone.GirlName.text);
+
+        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)#2/Btn");
+        GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Any(i => i.TaskLabelInfo.activeSelf));
+        Assert.Equal(new[] { "91330004", "91330005" }, phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Single(i => i.TaskLabelInfo.activeSelf).TaskLabelInfo.GetComponentsInChildren<UIText>().Select(t => t.text));
+        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TaskUIGrid/MTaskTipsItem(Clone)#2/TaskLabelInfo/TipsCgTaskLabelItem(Clone)");
+        GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Any(i => i.GirlDialogText.text == "91330006"));
+        Assert.Contains(phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>(), i => i.GirlDialogText.text == "91330006");
         GameFixture.Close<UI_PlayerTipsCg>();
     }
 
