@@ -44,8 +44,9 @@ namespace GameServerStandIn
             // The girl's gifts and flowers (stubs/GameServer/Girls.cs).
             Give(r, 13002, 2);
             Give(r, 13201, 2);
-            // The bag's, magic's and dark seed's jobs: a gift pack, recipes with materials, spell stones, seed food, a crystal.
-            foreach (int itemId in new[] { 24001, 20001, 20001, 21001, 21001, 12200401, 12200401, 12200301, 12200301, 12200501, 12200501, 15101, 15101, 15102, 21002 })
+            // The bag's, magic's and dark seed's jobs: two gift packs, recipes of two kinds with materials, spell stones
+            // for both spells, seed food, a crystal.
+            foreach (int itemId in new[] { 24001, 24002, 20001, 20001, 20002, 21001, 21001, 12200401, 12200401, 12200301, 12200301, 12200501, 12200501, 12200501, 15101, 15101, 15102, 21002 })
                 Give(r, itemId, 1);
             // Home (stubs/GameServer/Home.cs): invitations.
             Give(r, Home.Invitation, 2);

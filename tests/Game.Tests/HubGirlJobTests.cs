@@ -91,7 +91,8 @@ public class HubGirlJobTests
     }
 
     /// <summary>Job 21: a date is dialled (energy), hurried (diamonds) and started, which plays its task;
-    /// each place has two dates, and a place with none left is refused before any dial.</summary>
+    /// each place has two dates, and a place with none left is refused before any dial; her second place
+    /// is still dialled.</summary>
     [Fact]
     public void DatesAtAPlaceRunOut()
     {
@@ -100,16 +101,18 @@ public class HubGirlJobTests
         for (int left = 2; left > 0; left--)
         {
             GameFixture.Run("click UIWindows/UI_Girl/buttonDate");
-            Assert.Equal(left, Assert.Single(girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()).countLeft);
+            Assert.Equal(left, girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()[0].countLeft);
             Date(girl).OnClose();
             girl.ShowMode();
         }
         Assert.Equal(energy - 10, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Energy);
 
         GameFixture.Run("click UIWindows/UI_Girl/buttonDate");
-        Assert.Equal(0, Assert.Single(girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()).countLeft);
+        Assert.Equal(new[] { 0, 2 }, girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>().Select(p => p.countLeft));
         Assert.Contains("tip: No dates left at this place today.", GameFixture.Run("click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)/Btn"));
         Assert.Equal(-1, Globals.Instance.MGameDataManager.mCurDatingGirlID);
+        GameFixture.Run("click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)#2/Btn", Yes);
+        Assert.Equal(2, girl.CurrentGirlData.DatingData.DatingStatus);
     }
 
     /// <summary>Jobs 22 and 20: gifts raise her intimacy (two music boxes lift her a rank, which the

@@ -81,20 +81,24 @@ public class ItemsMagicShopJobTests
             "call " + Show + " OnClickSellBtn", "type " + Sell + "/SellNumText 2", "call " + Sell + " OnClickOkBtn");
         Assert.True(Has(13001) == hairpins - 2 && Wealth.Money == money + 20, log);
 
-        // An energy drink is used; the gift pack opens into a hairpin and two drinks.
+        // An energy drink is used; the gift pack opens into a hairpin and two drinks, the second pack into two hairpins.
         log = Run("toggle " + Tabs + "/Bag2/toggle", "toggle " + Bag + "/ItemPanel/GroupHolder/Group/goods15001/Btn", "call " + Show + " OnClickUseBtn");
         Assert.True(Has(15001) == drinks - 1 && Wealth.Energy == energy + 10, log);
-        log = Run("toggle " + Tabs + "/Bag4/toggle", "call " + Show + " OnClickUseBtn");
-        Assert.True(Has(24001) == 0 && Has(13001) == hairpins - 1 && Has(15001) == drinks + 1, log);
+        log = Run("toggle " + Tabs + "/Bag4/toggle", "call " + Show + " OnClickUseBtn", "toggle " + Bag + "/ItemPanel/GroupHolder/Group/goods24002/Btn", "call " + Show + " OnClickUseBtn");
+        Assert.True(Has(24001) == 0 && Has(24002) == 0 && Has(13001) == hairpins + 1 && Has(15001) == drinks + 1, log);
 
-        // Two magic stones make a bracelet; the second recipe then lacks them and cannot be made.
+        // Two magic stones make a bracelet; the second bracelet recipe then lacks them and cannot be made;
+        // the other kind of recipe makes a music box of two hairpins.
+        int boxes = Has(13002);
         log = Run("click " + Bag + "/SynthesisBtn", "call " + Recipes + "/Formula/Group/Perfab(Clone) OnBtnClick", "call " + Recipes + "/MaterialPanel OnClickSynthesisBtn");
         Assert.True(Has(13003) == 1 && Has(21001) == 0 && Has(20001) == 1, log);
         Assert.False(Open<UI_ShipBag>().SynthesisPanel.MaterialPanel.SynthesisBtn.interactable);
+        log = Run("call " + Recipes + "/Formula/Group/Perfab(Clone)#2 OnBtnClick", "call " + Recipes + "/MaterialPanel OnClickSynthesisBtn");
+        Assert.True(Has(13002) == boxes + 1 && Has(20002) == 0 && Has(13001) == hairpins - 1, log);
         Close<UI_ShipBag>();
     }
 
-    /// <summary>Jobs 34-36 in turn, as each needs the spell of the one before.</summary>
+    /// <summary>Jobs 34-36 in turn, as each needs the spell of the one before; then the second spell.</summary>
     [Fact]
     public void SpellIsMadeUpgradedAdvancedSlottedAndDecomposed()
     {
@@ -127,6 +131,12 @@ public class ItemsMagicShopJobTests
         log = Run("call " + Magic + "/UIMagicList OnClickDecomposeBtn");
         Assert.True(!spells.ContainsKey(2001) && Globals.Instance.mPlayerMagicManager.MagicSlotDic.Count == 0, log);
         Assert.True(Open<UI_Magic>().MemoryPanel.GetComponentsInChildren<UI_MagicMemory_perfab>().All(slot => slot.MagicId <= 0));
+
+        // 34 again: the stones back, two water and a wind make the second spell, 2002.
+        log = Run("call " + Magic + " AddMagicBtnClick", "call " + Stones + "/Gemstone12200501 OnBtnClick", "call " + Stones + "/Gemstone12200501 OnBtnClick",
+            "call " + Stones + "/Gemstone12200301 OnBtnClick", "call " + Magic + "/AddPanel OnSynthesisBtnClick");
+        Assert.True(spells.ContainsKey(2002), log);
+        Assert.Equal("200201", Open<UI_Magic>().MagicBox.Name.text);
         Close<UI_Magic>();
     }
 
