@@ -20,4 +20,4 @@ INSERT INTO `g_task_dialog` VALUES (1303,1,3,'','',0,'',0,'',0,'1217001000','913
 INSERT INTO `g_task_dialog` VALUES (1304,1,3,'','',0,'',0,'',0,'1217001000','91330007','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (91301,1,3,'','',0,'',0,'',0,'Girl One','Oh! You startled me... but I do not mind.','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (91201,1,3,'','',0,'',0,'',0,'Girl One','We have known each other a while now. Will you give me a name of your own?','','',0,0,'');
-INSERT INTO `g_task_dialog` VALUES (91501,1,3,'','',0,'',0,'',0,'91500013','91500014','','',0,0,'');
+INSERT INTO `g_task_dialog` VALUES (91501,1,3,'','',0,'',0,'',0,'91500013','You found the page I lost. Thank you!','','',0,0,'');

@@ -190,6 +190,8 @@ public class AdventureJobTests
         Cell(explore, 4).btn.onClick.Invoke();
         log = Until(() => Open<UI_Task>() != null);
         Assert.True(Open<UI_Task>() != null, log);
+        Until(() => Open<UI_Task>().TalkText.textComp.text == "You found the page I lost. Thank you!");
+        Assert.Equal("You found the page I lost. Thank you!", Open<UI_Task>().TalkText.textComp.text);
         int money = Wealth.Money;
         for (int i = 0; i < 5 && Open<UI_Task>() != null; i++)
         {

@@ -123,6 +123,7 @@ public class CareerJobTests
         Run("call UI_Stage/Startpanel OnClickAuditionBtn");
         Assert.True(stage.ModelInfo.gameObject.activeSelf);
         Assert.Equal("100", stage.ModelInfo.ScoreNum.text);
+        Assert.Equal("Light spring dresses suit this theme.", Localization.findLocText(stage.ModelInfo.ClothsTips.text));
         Run("call UI_Stage/ModelInfo OnClickStartBtn");
         Assert.Equal("90025", Tip());
         Close<UI_Stage>();

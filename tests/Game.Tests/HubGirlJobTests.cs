@@ -176,6 +176,7 @@ public class HubGirlJobTests
         Assert.Equal("What a fine day for the park.", task.TalkText.textComp.text);
         TaskLabelItem[] Choices() => task.TaskLabelGameObject.activeInHierarchy ? task.TaskLabelGrid.GetComponentsInChildren<TaskLabelItem>() : new TaskLabelItem[0];
         Talk(() => Choices().Length == 2);
+        Assert.Equal("Walk by the lake", Localization.findLocText(Choices().Single(c => c.taskId == 91402).uitextTalk.text));
 
         Choices().Single(c => c.taskId == 91403).buttonPress.onClick.Invoke();
         Assert.Contains("tip: Not enough diamonds.", GameFixture.Run("wait 1"));
@@ -191,7 +192,11 @@ public class HubGirlJobTests
         Assert.NotNull(GameFixture.Open<UI_Girl>());
 
         GameFixture.Run("click UIWindows/UI_Girl/StoryBtn", "toggle UIWindows/UI_Girl/MUIGirlStory/GirlGridTrans/GirlItem1217001000/ItemTog",
-            "click UIWindows/UI_Girl/MUIGirlStory/ChapterGridTrans/StoryChapterItem1#2/StoryBtn", "click UIWindows/UI_Girl/MUIGirlStory/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
+            "click UIWindows/UI_Girl/MUIGirlStory/ChapterGridTrans/StoryChapterItem1#2/StoryBtn");
+        var shown = girl.MUIGirlStory.GetComponentsInChildren<StoryItem>().SelectMany(s => new[] { s.ChapterTips, s.TitleTips }).Select(t => Localization.findLocText(t.text)).ToList();
+        Assert.Contains("Chapter 1: First dates", shown);
+        Assert.Contains("A day at the park", shown);
+        GameFixture.Run("click UIWindows/UI_Girl/MUIGirlStory/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
         GameFixture.Until(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "What a fine day for the park.");
         Assert.Equal("What a fine day for the park.", GameFixture.Open<UI_Task>()?.TalkText.textComp.text);
     }
