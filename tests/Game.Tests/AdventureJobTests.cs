@@ -174,6 +174,7 @@ public class AdventureJobTests
     {
         UI_Building map = WorldMap(game.AtHome());
         map.building_Dic[101].buttonGo.onClick.Invoke();
+        Assert.Equal("Dusty shelves, and something stirs among the books.", map.messageBox.mapDesc.text);
         UI_Battle_Detail battle = FightOn(map.messageBox);
         UI_BuildExplore explore = UIWindowMgr.GetUIWindow<UI_BuildExplore>();
         string log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);

@@ -173,7 +173,7 @@ public class CareerJobTests
         Close<UI_PageantAudition>();
     }
 
-    /// <summary>A new role through the five audition rounds shows a passed one again from its record
+    /// <summary>A new role, refused a record of its own in the history, through the five audition rounds shows a passed one again from its record
     /// and waits for the second stage; the
     /// server's "pageant" line moves it on: votes in the rank list (three free, then the diamond
     /// box), a billboard bid and the billboard's show; the judging refused with one finalist and her
@@ -183,6 +183,11 @@ public class CareerJobTests
     {
         GameFixture.ToLogin();
         game.FirstLogin("Tester");
+        Home();
+        // No final of its own yet: its record is refused.
+        Assert.Contains("tip: You have no pageant record yet.", Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityBeauty/StartBtn",
+            "click UI_PageantAudition/ButtonHistory", "click UI_PageantHistory/buttonMyRecordl"));
+        Close<UI_PageantHistory>();
         Home();
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityBeauty/StartBtn", "click UI_PageantAudition/ButtonJoin");
         UI_PageantAudition audition = Await<UI_PageantAudition>();

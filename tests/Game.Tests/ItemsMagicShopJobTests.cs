@@ -112,6 +112,7 @@ public class ItemsMagicShopJobTests
         log = Run("call " + Stones + "/Gemstone12200501 OnBtnClick", "call " + Magic + "/AddPanel OnSynthesisBtnClick");
         Assert.True(spells.ContainsKey(2001) && Has(12200401) == 1, log);
         Assert.Equal("Fireball", Open<UI_Magic>().MagicBox.Name.text);
+        Assert.Equal("Hurls a ball of fire for 20 damage.", Open<UI_Magic>().MagicBox.Des.text);
 
         // 35: rank 2 is the last rank; advancing takes the three stones again, which a second lacks.
         log = Run("call " + Magic + " OnAddPanelBackBtn", "call " + Magic + " OnOpenUpgradePanel", "call " + Magic + "/UpgradePanel OnClickUpgrade", "wait 40",
