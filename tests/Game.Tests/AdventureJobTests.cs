@@ -26,12 +26,13 @@ public class AdventureJobTests
 
     /// <summary>The world map: picking the second city enters its port; a stage the role has not opened
     /// only tells so; the elite button switches to the elite city, whose stage in progress opens the
-    /// elite stage dialog.</summary>
+    /// elite stage dialog. Left from the elite city, the map reopens on the first normal city, and the
+    /// elite button goes there and back.</summary>
     [Fact]
     public void CityAndEliteStageArePicked()
     {
         UI_Building map = WorldMap(game.AtHome());
-        Assert.Equal(1, Port);
+        Assert.Equal(1600000001, Port);
         map.chooseItemDic[2].OntToggleCity(true);
         string log = Until(() => Port == 2);
         Assert.True(Port == 2, log);
@@ -47,6 +48,13 @@ public class AdventureJobTests
         map.building_Dic[301].buttonGo.onClick.Invoke();
         Assert.True(map.eliteMessageBox.gameObject.activeSelf);
         Assert.Equal("70", map.eliteMessageBox.uitextNeedEngry.text);
+        Close<UI_Building>();
+
+        map = WorldMap(game.AtHome());
+        Assert.True(map.chooseItemDic[1600000001].toggle.isOn);
+        map.eliteBtn.onClick.Invoke();
+        map.eliteBtn.onClick.Invoke();
+        Assert.Equal(1600000001, map.currentCityId);
         Close<UI_Building>();
     }
 
@@ -167,6 +175,7 @@ public class AdventureJobTests
     {
         UI_Building map = WorldMap(game.AtHome());
         map.building_Dic[101].buttonGo.onClick.Invoke();
+        Assert.Equal("Dusty shelves, and something stirs among the books.", map.messageBox.mapDesc.text);
         UI_Battle_Detail battle = FightOn(map.messageBox);
         UI_BuildExplore explore = UIWindowMgr.GetUIWindow<UI_BuildExplore>();
         string log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
@@ -183,6 +192,8 @@ public class AdventureJobTests
         Cell(explore, 4).btn.onClick.Invoke();
         log = Until(() => Open<UI_Task>() != null);
         Assert.True(Open<UI_Task>() != null, log);
+        Until(() => Open<UI_Task>().TalkText.textComp.text == "You found the page I lost. Thank you!");
+        Assert.Equal("You found the page I lost. Thank you!", Open<UI_Task>().TalkText.textComp.text);
         int money = Wealth.Money;
         for (int i = 0; i < 5 && Open<UI_Task>() != null; i++)
         {

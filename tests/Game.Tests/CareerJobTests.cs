@@ -123,6 +123,7 @@ public class CareerJobTests
         Run("call UI_Stage/Startpanel OnClickAuditionBtn");
         Assert.True(stage.ModelInfo.gameObject.activeSelf);
         Assert.Equal("100", stage.ModelInfo.ScoreNum.text);
+        Assert.Equal("Light spring dresses suit this theme.", Localization.findLocText(stage.ModelInfo.ClothsTips.text));
         Run("call UI_Stage/ModelInfo OnClickStartBtn");
         Assert.Equal("90025", Tip());
         Close<UI_Stage>();
@@ -172,7 +173,7 @@ public class CareerJobTests
         Close<UI_PageantAudition>();
     }
 
-    /// <summary>A new role through the five audition rounds shows a passed one again from its record
+    /// <summary>A new role, refused a record of its own in the history, through the five audition rounds shows a passed one again from its record
     /// and waits for the second stage; the
     /// server's "pageant" line moves it on: votes in the rank list (three free, then the diamond
     /// box), a billboard bid and the billboard's show; the judging refused with one finalist and her
@@ -182,6 +183,11 @@ public class CareerJobTests
     {
         GameFixture.ToLogin();
         game.FirstLogin("Tester");
+        Home();
+        // No final of its own yet: its record is refused.
+        Assert.Contains("tip: You have no pageant record yet.", Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityBeauty/StartBtn",
+            "click UI_PageantAudition/ButtonHistory", "click UI_PageantHistory/buttonMyRecordl"));
+        Close<UI_PageantHistory>();
         Home();
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityBeauty/StartBtn", "click UI_PageantAudition/ButtonJoin");
         UI_PageantAudition audition = Await<UI_PageantAudition>();
@@ -251,8 +257,8 @@ public class CareerJobTests
     }
 
     /// <summary>A new role's girl raised to intimacy 2 by gifts on the girl screen (as the shoot
-    /// needs): the model round picks her, the shoot starts for the level's energy and a photo
-    /// moves the round on.</summary>
+    /// needs): the model round picks her, the shoot starts for the level's energy, the slow motion
+    /// bought in the photo shop (5107) is used, and a photo moves the round on.</summary>
     [Fact]
     public void ModelRoundShootsWithTheGirlRaisedByGifts()
     {
@@ -266,9 +272,14 @@ public class CareerJobTests
         int energy = Wealth.Energy;
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
         UI_Stage stage = Await<UI_Stage>();
+        Run("call UI_Stage OnClickShop", "call UIWindows/UI_Shop/Group/ShopPerfab(Clone)#2 OnButtonClick", "call UIWindows/UI_Shop/ShowPanel BuyBtnClick",
+            "call UIWindowMgr/MUIDialogManage/MBuyDialog OnClickOkBtn", "call UIWindows/UI_Shop OnClickBackBtn");
         Run("call UI_Stage/Startpanel OnClickAuditionBtn", "call UI_Stage/ModelInfo OnClickStartBtn");
         Until(() => stage.ModelInfo.GameInfo.activeSelf);
         Assert.True(Wealth.Energy < energy);
+        Until(() => stage.ModelInfo.Countdown.text == "1" && !stage.ModelInfo.Countdown.gameObject.activeSelf);
+        Run("call UI_Stage/ModelInfo OnSpeedBtnClick", Yes);
+        Assert.False(stage.ModelInfo.SlowBtn.gameObject.activeSelf);
         Run("call UI_Stage/ModelInfo OnClickPhotograph");
         Until(() => stage.ModelInfo.ProgressNum.text.StartsWith("2"));
         Assert.Equal("2 / 3", stage.ModelInfo.ProgressNum.text);

@@ -91,7 +91,8 @@ public class HubGirlJobTests
     }
 
     /// <summary>Job 21: a date is dialled (energy), hurried (diamonds) and started, which plays its task;
-    /// each place has two dates, and a place with none left is refused before any dial.</summary>
+    /// each place has two dates, and a place with none left is refused before any dial; her second place
+    /// is still dialled.</summary>
     [Fact]
     public void DatesAtAPlaceRunOut()
     {
@@ -100,16 +101,18 @@ public class HubGirlJobTests
         for (int left = 2; left > 0; left--)
         {
             GameFixture.Run("click UIWindows/UI_Girl/buttonDate");
-            Assert.Equal(left, Assert.Single(girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()).countLeft);
+            Assert.Equal(left, girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()[0].countLeft);
             Date(girl).OnClose();
             girl.ShowMode();
         }
         Assert.Equal(energy - 10, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Energy);
 
         GameFixture.Run("click UIWindows/UI_Girl/buttonDate");
-        Assert.Equal(0, Assert.Single(girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()).countLeft);
+        Assert.Equal(new[] { 0, 2 }, girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>().Select(p => p.countLeft));
         Assert.Contains("tip: No dates left at this place today.", GameFixture.Run("click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)/Btn"));
         Assert.Equal(-1, Globals.Instance.MGameDataManager.mCurDatingGirlID);
+        GameFixture.Run("click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)#2/Btn", Yes);
+        Assert.Equal(2, girl.CurrentGirlData.DatingData.DatingStatus);
     }
 
     /// <summary>Jobs 22 and 20: gifts raise her intimacy (two music boxes lift her a rank, which the
@@ -177,6 +180,7 @@ public class HubGirlJobTests
         Assert.Equal("What a fine day for the park.", task.TalkText.textComp.text);
         TaskLabelItem[] Choices() => task.TaskLabelGameObject.activeInHierarchy ? task.TaskLabelGrid.GetComponentsInChildren<TaskLabelItem>() : new TaskLabelItem[0];
         Talk(() => Choices().Length == 2);
+        Assert.Equal("Walk by the lake", Localization.findLocText(Choices().Single(c => c.taskId == 91402).uitextTalk.text));
 
         Choices().Single(c => c.taskId == 91403).buttonPress.onClick.Invoke();
         Assert.Contains("tip: Not enough diamonds.", GameFixture.Run("wait 1"));
@@ -192,14 +196,18 @@ public class HubGirlJobTests
         Assert.NotNull(GameFixture.Open<UI_Girl>());
 
         GameFixture.Run("click UIWindows/UI_Girl/StoryBtn", "toggle UIWindows/UI_Girl/MUIGirlStory/GirlGridTrans/GirlItem1217001000/ItemTog",
-            "click UIWindows/UI_Girl/MUIGirlStory/ChapterGridTrans/StoryChapterItem1#2/StoryBtn", "click UIWindows/UI_Girl/MUIGirlStory/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
+            "click UIWindows/UI_Girl/MUIGirlStory/ChapterGridTrans/StoryChapterItem1#2/StoryBtn");
+        var shown = girl.MUIGirlStory.GetComponentsInChildren<StoryItem>().SelectMany(s => new[] { s.ChapterTips, s.TitleTips }).Select(t => Localization.findLocText(t.text)).ToList();
+        Assert.Contains("Chapter 1: First dates", shown);
+        Assert.Contains("A day at the park", shown);
+        GameFixture.Run("click UIWindows/UI_Girl/MUIGirlStory/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
         GameFixture.Until(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "What a fine day for the park.");
         Assert.Equal("What a fine day for the park.", GameFixture.Open<UI_Task>()?.TalkText.textComp.text);
     }
 
     /// <summary>Job 26: the wardrobe's tabs open at intimacy rank 2, so a new girl's are refused; a dress
-    /// bought in the wardrobe's shop (5101) is put on her once two music boxes have lifted her a rank,
-    /// and her photo is taken.</summary>
+    /// bought in the wardrobe's shop (5101) is put on her (its model's bones found) once two music boxes
+    /// have lifted her a rank, and her photo is taken.</summary>
     [Fact]
     public void DressBoughtInTheWardrobeShopIsPutOn()
     {
@@ -214,7 +222,9 @@ public class HubGirlJobTests
             "toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes, "click UIWindows/UI_Girl/buttonExit");
         GameFixture.Run("click UI_Dormitory/ButtonChangeClothes/Btn", "toggle " + Suits);
         Assert.Equal(12001, Assert.Single(GameFixture.Open<UI_ChangeCloth>().bagGrid.GetComponentsInChildren<ChangeItem>()).Data.MItemData.BasicData.LogicID);
-        GameFixture.Run("click " + Cloth + "bagGrid/itemPrefab(Clone)/Btn", "click " + Cloth + "buttonSave", Yes);
+        int faults = PlayerLoop.Exceptions.Count;
+        GameFixture.Run("click " + Cloth + "bagGrid/itemPrefab(Clone)/Btn", "wait 10", "click " + Cloth + "buttonSave", Yes);
+        Assert.True(PlayerLoop.Exceptions.Count == faults, string.Join("\n", PlayerLoop.Exceptions.Skip(faults)));
         Assert.Equal(12001, Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).ClothDatas[11].MItemData.BasicData.LogicID);
         GameFixture.Run("click " + Cloth + "buttonPhoto");
     }
