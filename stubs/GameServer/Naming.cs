@@ -4,6 +4,8 @@
 // task of g_task_rename_girl; its dialogue ends in the client's naming window, whose rename request
 // (0x1206) names her (an empty name is refused); her task list (GS2C_GIRL_TASK_RES, which the home
 // screen takes its girl's task from) then no longer holds it, and the task is completed as any other (Girls.cs).
+// The role's own rename (0x1005) keeps the new name with the role; an empty one is refused, as at
+// role creation.
 using System;
 using System.Linq;
 using rennotia;
@@ -35,6 +37,20 @@ namespace GameServerStandIn
 
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
         {
+            if ((PacketOpcode)opcode == PacketOpcode.C2GS_UPDATE_FLEET_NAME_REQ && account != null && account.Role != null)
+            {
+                var rename = (C2GS_Update_Role_Fleet_Name_Req)Codec.Deserialize(typeof(C2GS_Update_Role_Fleet_Name_Req), body);
+                bool named = !string.IsNullOrWhiteSpace(rename.roleFleetName);
+                if (named)
+                {
+                    lock (account.Role)
+                        account.Role.Name = rename.roleFleetName;
+                    accounts.Save();
+                    Console.WriteLine("[game] " + account.Name + " renamed the role " + rename.roleFleetName);
+                }
+                c.Send(opcode, new GS2C_Update_Role_Fleet_Name_Res { errorCode = named ? Codec.Success : Errors.NameEmpty });
+                return true;
+            }
             if ((PacketOpcode)opcode != PacketOpcode.C2GS_UPDATE_ROLE_GIRL_NAME_REQ || account == null || account.Role == null)
                 return false;
             var req = (C2GS_Update_Role_Girl_Name_Req)Codec.Deserialize(typeof(C2GS_Update_Role_Girl_Name_Req), body);

@@ -71,7 +71,8 @@ public class StartSessionJobTests
 
     /// <summary>Job 3: until she is named, the girl at home offers her rename task; touching her
     /// plays its dialogue, which ends in the naming window; the name given is hers and the task
-    /// is no longer offered.</summary>
+    /// is no longer offered. The player's own rename from home's card: an empty name is refused, the new
+    /// one is kept over a new login.</summary>
     [Fact]
     public void GirlIsNamedThroughHerRenameTask()
     {
@@ -87,6 +88,13 @@ public class StartSessionJobTests
         Assert.Null(GameFixture.Open<UI_CreatRole>());
         Assert.Equal("Rosa", Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(Girls.RoleGirlId).BasicData.Name);
         Assert.DoesNotContain(Globals.Instance.MTaskManager.mCanAcceptTaskDic.Values, tasks => tasks.Count > 0);
+
+        GameFixture.Run("click UI_Dormitory/ButtonShowPlayerData", "click UIWindows/UI_PlayerData/ButtonRename", "type " + CreatRole + "/InputName ", "call " + CreatRole + " OnClickGiveNameBtn");
+        Assert.NotNull(GameFixture.Open<UI_CreatRole>());
+        GameFixture.Run("type " + CreatRole + "/InputName Bobby", "call " + CreatRole + " OnClickGiveNameBtn", "click UIWindows/UI_PlayerData/ButtonClose");
+        GameFixture.ToLogin(restart: true);
+        GameFixture.Run("click " + Login + "StartBtn");
+        Assert.Equal("Bobby", Globals.Instance.UISTown.MUIDormitory.uitextName.textComp.text);
     }
 
     /// <summary>Job 4: a second login of the account tells the first client, whose message box
