@@ -318,6 +318,7 @@ namespace GameServerStandIn
                             return true;
                         }
                         arenaFights[account.Id] = fought + 1;
+                        Home.CountDaily(account.Role, Home.DailyArena);
                         if (cost > 0)
                             RoleState.PushRole(c, account);
                         g_battle_npc rival = Rival(req.targetRank);

@@ -268,6 +268,7 @@ namespace GameServerStandIn
                         bool declare = g.DatingDeclare && l != null && l.Dating_Place == p.Place_ID && g.Flowers >= l.Need_Item_Num;
                         c.Send(opcode, new GS2C_Girl_Dating_Start_Res { errorCode = Codec.Success, taskId = g.Task = declare ? l.Task_ID : DateTask(p.QiaoDuan_ID) });
                         g.DatingStatus = 1;
+                        Home.CountDaily(r, Home.DailyDate);
                         if (declare)
                         {
                             g.Flowers -= l.Need_Item_Num;

@@ -12,7 +12,10 @@
 // pot is cleared for the next seed. A rest is taken in an apartment with a girl, for up to its
 // g_room Rest_Time minutes in all; the minutes rested count toward the rest events' points (g_rest_event
 // Event_Point), across rests. A rest event's choice (g_rest_event_lable) costs and gives what its row
-// says, and the rest pays 10 money a minute begun when it stops.
+// says, and the rest pays 10 money a minute begun when it stops. The daily tasks (g_task_daily) count,
+// each day, the jobs of their Task_Type that the role does (a date, an arena challenge) up to their
+// Need_Count; a task done brings its Reward_Liveness, and a g_task_daily_reward row the day's
+// liveness reaches pays its reward once.
 using System.Collections.Generic;
 using System.Linq;
 using rennotia;
@@ -44,6 +47,10 @@ namespace GameServerStandIn
         public long RestStartedAt { get; set; }
         public int RestUsed { get; set; }
         public int RestPoint { get; set; }
+        /// <summary>The daily tasks' day (UTC), each g_task_daily task's count that day and the liveness rewards claimed.</summary>
+        public string DailyDay { get; set; }
+        public Dictionary<int, int> DailyCounts { get; set; } = new Dictionary<int, int>();
+        public List<int> DailyClaimed { get; set; } = new List<int>();
     }
 
     public sealed class Home
@@ -51,6 +58,8 @@ namespace GameServerStandIn
         /// <summary>The role's one girl (GameServer's girl push).</summary>
         public const long RoleGirl = 1;
         public const int Invitation = 15002, PhoneTask = 1301, InteractTask = 91301;
+        /// <summary>The g_task_daily Task_Type that a date and an arena challenge count for.</summary>
+        public const int DailyDate = 1, DailyArena = 8;
         const int NotFound = 10106, PlantFood = 11701001, FinePlantFood = 11701002;
         const long Day = 24 * 3600 * 1000L;
         const int RestPay = 10;
@@ -93,6 +102,36 @@ namespace GameServerStandIn
             foreach (KeyValuePair<int, int> tip in Of(r).Tips)
                 res.tipsCg.Add(new Player_Tips_Cg_Res.TipsCg { TipsId = tip.Key, TipsType = tip.Value });
             c.Send((int)PacketOpcode.PLAYER_TIPS_CG_RES, res);
+        }
+
+        /// <summary>The role's daily tasks, started over on a new day.</summary>
+        static HomeState Today(Role r)
+        {
+            HomeState home = Of(r);
+            string day = System.DateTime.UtcNow.ToString("yyyy-MM-dd");
+            lock (r)
+                if (home.DailyDay != day)
+                {
+                    home.DailyDay = day;
+                    home.DailyCounts.Clear();
+                    home.DailyClaimed.Clear();
+                }
+            return home;
+        }
+
+        /// <summary>A job done, counted for the day's g_task_daily tasks of its Task_Type, up to their Need_Count.</summary>
+        public static void CountDaily(Role r, int taskType)
+        {
+            HomeState home = Today(r);
+            lock (r)
+                foreach (g_task_daily t in Tables.Rows<g_task_daily>().Where(t => t.Task_Type == taskType))
+                    home.DailyCounts[t.Task_Daily_ID] = System.Math.Min(t.Need_Count, home.DailyCounts.GetValueOrDefault(t.Task_Daily_ID) + 1);
+        }
+
+        /// <summary>The liveness that the day's tasks done bring.</summary>
+        static int Liveness(HomeState home)
+        {
+            return Tables.Rows<g_task_daily>().Where(t => home.DailyCounts.GetValueOrDefault(t.Task_Daily_ID) >= t.Need_Count).Sum(t => t.Reward_Liveness);
         }
 
         static long Now() { return System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
@@ -358,6 +397,47 @@ namespace GameServerStandIn
                     lock (r) r.Money += minutes * RestPay;
                     RoleState.PushRole(c, account);
                     c.Send(opcode, new GS2C_Apartment_Rest_Stop_Res { errorCode = Codec.Success, useRestTime = minutes, rewardNum = minutes * RestPay });
+                    return true;
+                }
+                case PacketOpcode.TASKDAILY_INFO_REQ:
+                {
+                    HomeState today = Today(r);
+                    var res = new GS2C_Player_Daily_Info_Res { errorCode = Codec.Success };
+                    lock (r)
+                    {
+                        res.liveness = Liveness(today);
+                        foreach (g_task_daily t in Tables.Rows<g_task_daily>())
+                        {
+                            int count = today.DailyCounts.GetValueOrDefault(t.Task_Daily_ID);
+                            res.tasks.Add(new GS2C_Player_Daily_Info_Res.DaliyTask { taskId = t.Task_Daily_ID, completeCount = count, isCompleteTask = count >= t.Need_Count });
+                        }
+                        res.rewardId.AddRange(today.DailyClaimed);
+                    }
+                    c.Send(opcode, res);
+                    return true;
+                }
+                case PacketOpcode.TASKDAILY_RECEIVE_REQ:
+                {
+                    // A liveness reward (1 money, 2 diamonds, 901 an item), once a day, when the day's liveness reaches it.
+                    var req = (C2GS_Receive_Daily_Reward_Req)Codec.Deserialize(typeof(C2GS_Receive_Daily_Reward_Req), body);
+                    HomeState today = Today(r);
+                    g_task_daily_reward reward = Tables.Rows<g_task_daily_reward>().FirstOrDefault(o => o.Id == req.rewardId);
+                    bool paid;
+                    lock (r)
+                    {
+                        paid = reward != null && !today.DailyClaimed.Contains(reward.Id) && Liveness(today) >= reward.NeedLiveness;
+                        if (paid)
+                        {
+                            today.DailyClaimed.Add(reward.Id);
+                            if (reward.RewardType == 1) r.Money += reward.RewardCount;
+                            if (reward.RewardType == 2) r.Diamond += reward.RewardCount;
+                        }
+                    }
+                    if (paid && reward.RewardType == 901)
+                        RoleState.PushItems(c, new[] { RoleState.Give(r, reward.RewardId, reward.RewardCount) });
+                    if (paid)
+                        RoleState.PushRole(c, account);
+                    c.Send(opcode, new GS2C_Receive_Daily_Reward_Res { errorCode = paid ? Codec.Success : NotFound, rewardId = req.rewardId });
                     return true;
                 }
                 case PacketOpcode.C2GS_TASK_ACCEPT_REQ:

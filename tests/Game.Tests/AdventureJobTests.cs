@@ -209,7 +209,7 @@ public class AdventureJobTests
     /// <summary>The arena from its activity tile: three rivals above the player, named; no ranking reward
     /// to claim yet (tip 90002). Challenging the next one plays the server's fight to the win and
     /// moves the player up; that rank's reward is then claimed. The arena shop sells its goods; the
-    /// replays tab lists the fight and plays it back. The arena's daily task opens it too.</summary>
+    /// replays tab lists the fight and plays it back. The arena's daily task, done by the challenge, opens it too.</summary>
     [Fact]
     public void ArenaChallengeIsWonRewardedAndReplayed()
     {
@@ -264,7 +264,9 @@ public class AdventureJobTests
         Close<UI_Arena>();
 
         Run("click UI_Dormitory/DailyRewardBtn");
-        home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1].OnclickGoTo();   // the arena's (g_task_daily 8)
+        DailyTaskItem task = home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1];   // the arena's (g_task_daily 8), done
+        Assert.True(task.jinDu.text.EndsWith(" 1/1") && task.completeObj.activeSelf, task.jinDu.text);
+        task.OnclickGoTo();
         Assert.NotNull(Open<UI_Arena>());
         Close<UI_Arena>();
     }

@@ -230,7 +230,8 @@ public class HubGirlJobTests
         Assert.True(home.gameObject.activeSelf);
     }
 
-    /// <summary>Job 14: the daily tasks and the liveness rewards; the reward the liveness reaches is lit and claimed.</summary>
+    /// <summary>Job 14: the daily tasks and the liveness rewards; the reward the liveness reaches is lit and claimed for its
+    /// money, and stays claimed when the list is opened again; the one above the liveness is refused.</summary>
     [Fact]
     public void DailyTasksShowAndClaimAReachedReward()
     {
@@ -241,9 +242,19 @@ public class HubGirlJobTests
         Assert.Equal(GameMgr.inst.g_task_daily_k.Count, daily.grid.GetComponentsInChildren<DailyTaskItem>().Length);
         Assert.True(daily.item1.light.gameObject.activeSelf);
 
+        int money = GameFixture.Wealth.Money;
         daily.item1.OnclickIcon();
         PlayerShell.RunUntilIdle();
         Assert.False(daily.item1.light.gameObject.activeSelf);
+        Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
+
+        GameFixture.Run("click UI_Dormitory/DailyRewardBtn");
+        Assert.False(daily.item1.light.gameObject.activeSelf);
+        daily.item1.OnclickIcon();
+        Assert.Equal("19096", GameFixture.Tip());
+        daily.item2.OnclickIcon();
+        Assert.Equal("26702", GameFixture.Tip());
+        Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
     }
 
 }
