@@ -386,7 +386,7 @@ namespace GameServerStandIn
         }
 
         /// <summary>The role's base attributes: its level's row of g_role_rank_feat.</summary>
-        static void Attributes(Connection c, Role r)
+        public static void Attributes(Connection c, Role r)
         {
             g_role_rank_feat feat = Feat(r.Level);
             var attributes = new GS2C_Magic_Attribute_Info_Res.Magic_Attritube { att = feat.Attack, spe = feat.Speed, hp = feat.HPMax, mp = feat.MPMax };
@@ -441,7 +441,7 @@ namespace GameServerStandIn
             return Tables.Rows<g_system_property>().Find(p => p.ID == id).Conf_Value;
         }
 
-        static g_role_rank_feat Feat(int level)
+        public static g_role_rank_feat Feat(int level)
         {
             return Tables.Rows<g_role_rank_feat>().Find(f => f.Role_Rank == level);
         }
@@ -468,28 +468,12 @@ namespace GameServerStandIn
             return res;
         }
 
-        /// <summary>Gives the role experience and money; past its level's g_role_rank_feat Feat the role
-        /// levels up (the level-up push, then its new attributes).</summary>
+        /// <summary>Gives the role money and experience (which may level it up).</summary>
         static void Gain(Connection c, Account account, int exp, int money)
         {
-            Role r = account.Role;
-            int level = r.Level;
-            lock (r)
-            {
-                r.Money += money;
-                r.Exp += exp;
-                for (g_role_rank_feat feat = Feat(r.Level); feat != null && Feat(r.Level + 1) != null && r.Exp >= feat.Feat; feat = Feat(r.Level))
-                {
-                    r.Exp -= feat.Feat;
-                    r.Level++;
-                }
-            }
-            RoleState.PushRole(c, account);
-            if (r.Level > level)
-            {
-                c.Send((int)PacketOpcode.G2CS_SEND_ROLE_LEVEL_UP_RES, new GS2C_Role_Level_Up_Res { errorCode = Codec.Success, oldRoleRank = level, newRoleRank = r.Level, oldMostEnergy = r.MaxEnergy, newMostEnergy = r.MaxEnergy });
-                Attributes(c, r);
-            }
+            lock (account.Role)
+                account.Role.Money += money;
+            RoleState.AddExp(c, account, exp);
         }
 
         int Rank(Account account)

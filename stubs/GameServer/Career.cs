@@ -148,13 +148,10 @@ namespace GameServerStandIn
                         int share = s.JobFriend == 1 ? 5 : s.JobFriend == 2 ? 10 : 0;
                         int money = job.Reward_Money + (share > 0 ? job.Reward_Money / share : 0), exp = job.Reward_Exp + (share > 0 ? job.Reward_Exp / share : 0);
                         lock (r)
-                        {
                             r.Money += money;
-                            r.Exp += exp;
-                        }
                         s.Tries[job.Job_ID] = Tries(s, job.Job_ID) + 1;
                         s.JobId = 0;
-                        RoleState.PushRole(c, account);
+                        RoleState.AddExp(c, account, exp);
                         c.Send(opcode, new GS2C_Job_Salary_Res { errorCode = Codec.Success, MyMoney = money, MyExp = exp, JobId = job.Job_ID });
                         return true;
                     }
@@ -197,14 +194,11 @@ namespace GameServerStandIn
                         }
                         int bonus = req.inviteBuddyId == 1 ? 5 : req.inviteBuddyId == 2 ? 2 : 0;
                         lock (r)
-                        {
                             r.Essence -= subject.Energy_Need;
-                            r.Exp += subject.Reward_Exp;
-                        }
                         done[0] = Math.Min(subject.Total_Score, done[0] + 10 + bonus);
                         done[1]++;
                         bool complete = done[0] >= subject.Total_Score;
-                        RoleState.PushRole(c, account);
+                        RoleState.AddExp(c, account, subject.Reward_Exp);
                         c.Send(opcode, new GS2C_Subject_Study_Res
                         {
                             errorCode = Codec.Success, subjectId = subject.Subject_ID, needEnergy = subject.Energy_Need, isComplete = complete,

@@ -366,7 +366,6 @@ namespace GameServerStandIn
                         var res = new GS2C_Task_Complete_Res { errorCode = Codec.Success, taskId = t.Task_ID, Reward_Money = t.Reward_Money, Reward_Ingot = t.Reward_Ingot, Reward_Exp = t.Reward_Exp, Reward_Girl_ID = t.Reward_Girl_ID, Reward_Girl_Intimacy = t.Reward_Girl_Intimacy, nextTaskId = t.Next_Task_ID };
                         r.Money += t.Reward_Money;
                         r.Diamond += t.Reward_Ingot;
-                        r.Exp += t.Reward_Exp;
                         var items = new List<Item_Pack>();
                         foreach (var reward in new[] { new[] { t.Reward_Item_1_ID, t.Reward_Item_1_Num }, new[] { t.Reward_Item_2_ID, t.Reward_Item_2_Num } })
                             if (reward[0] > 0 && reward[1] > 0)
@@ -381,7 +380,7 @@ namespace GameServerStandIn
                             res.Reward_CG = play.ID;
                         }
                         g.Task = t.Next_Task_ID;
-                        RoleState.PushRole(c, account);
+                        RoleState.AddExp(c, account, t.Reward_Exp);
                         if (items.Count > 0)
                             RoleState.PushItems(c, items);
                         if (t.Reward_Girl_ID == r.WarshipId && t.Reward_Girl_Intimacy > 0)

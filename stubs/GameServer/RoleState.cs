@@ -73,6 +73,30 @@ namespace GameServerStandIn
             }
         }
 
+        /// <summary>Gives the role experience (a won fight, a task's reward, a salary, study): past its level's
+        /// g_role_rank_feat Feat the role levels up. The role is pushed, and on a level-up the level-up push
+        /// and the new level's attributes.</summary>
+        public static void AddExp(Connection c, Account account, int exp)
+        {
+            Role r = account.Role;
+            int level = r.Level;
+            lock (r)
+            {
+                r.Exp += exp;
+                for (g_role_rank_feat feat = Battles.Feat(r.Level); feat != null && Battles.Feat(r.Level + 1) != null && r.Exp >= feat.Feat; feat = Battles.Feat(r.Level))
+                {
+                    r.Exp -= feat.Feat;
+                    r.Level++;
+                }
+            }
+            PushRole(c, account);
+            if (r.Level > level)
+            {
+                c.Send((int)PacketOpcode.G2CS_SEND_ROLE_LEVEL_UP_RES, new GS2C_Role_Level_Up_Res { errorCode = Codec.Success, oldRoleRank = level, newRoleRank = r.Level, oldMostEnergy = r.MaxEnergy, newMostEnergy = r.MaxEnergy });
+                Battles.Attributes(c, r);
+            }
+        }
+
         /// <summary>The role's company as the company stand-in (Company.cs) has it; id -1 without one.</summary>
         public static Func<long, Player_Role.Player_Role_Company> CompanyOf = id => new Player_Role.Player_Role_Company { companyId = -1, companyName = string.Empty };
 

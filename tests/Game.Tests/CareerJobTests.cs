@@ -34,11 +34,13 @@ public class CareerJobTests
     }
 
     /// <summary>A job from the list with the girl invited, sped up to its end, pays its salary and
-    /// the girl's share; company jobs need a company.</summary>
+    /// the girl's share, whose experience takes a new role up a level; company jobs need a company.</summary>
     [Fact]
     public void WorkRunsAJobWithAFriendAndPaysTheSalary()
     {
         Home();
+        ToLogin();
+        game.FirstLogin("Worker");
         Run("click UI_Dormitory/ButtonWork/Btn");
         UI_Work work = Await<UI_Work>();
         work.OnclickCompanyWork();
@@ -53,15 +55,19 @@ public class CareerJobTests
         Assert.NotNull(Open<UI_Work>());
         Until(() => Wealth.Money == money + 360);
         Assert.Equal(money + 360, Wealth.Money);
+        PlayerBasicData role = Globals.Instance.MGameDataManager.MPlayerData.BasicData;
+        Assert.Equal((2, 14), (role.Level, role.CurrentExp));   // 24 exp: level 1's 10, then 14
         Close<UI_Work>();
     }
 
     /// <summary>A subject studied with the girl: the reward shows and its score rises by the
-    /// subject's 10 and her 5.</summary>
+    /// subject's 10 and her 5; its experience takes a new role up a level.</summary>
     [Fact]
     public void StudyWithTheGirlRaisesTheSubjectsScore()
     {
         Home();
+        ToLogin();
+        game.FirstLogin("Student");
         Run("click UI_Dormitory/ButtonStudy/Btn");
         UI_Study study = Await<UI_Study>();
         string before = study.textProgress.text;
@@ -69,6 +75,8 @@ public class CareerJobTests
             "click UI_Study/toggleGroupFriendList/InviteFriendItemPrefab(Clone)/buttonInvite");
         Assert.True(study.RewardPanel.activeSelf);
         Assert.Equal(int.Parse(before.Split('/')[0]) + 15 + "/100", study.textProgress.text);
+        PlayerBasicData role = Globals.Instance.MGameDataManager.MPlayerData.BasicData;
+        Assert.Equal((2, 10), (role.Level, role.CurrentExp));   // 20 exp: level 1's 10, then 10
         Close<UI_Study>();
     }
 

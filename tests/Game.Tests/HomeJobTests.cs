@@ -144,10 +144,13 @@ public class HomeJobTests
     }
 
     /// <summary>Job 19: the phone lists the server's unread message; opening it accepts its task,
-    /// whose talk plays in the phone, and the message is read.</summary>
+    /// whose talk plays in the phone, and the message is read. The task's experience takes a new
+    /// role up a level.</summary>
     [Fact]
     public void PhoneMessageOpensItsTask()
     {
+        GameFixture.ToLogin();
+        game.FirstLogin("Caller");
         UI_Dormitory home = game.AtHome();
         GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn");
         UI_PlayerTipsCg phone = GameFixture.Open<UI_PlayerTipsCg>();
@@ -159,6 +162,8 @@ public class HomeJobTests
         Assert.True(phone.ShowTaskInfo.activeSelf);
         Assert.True(home.TipsCgDic[0].ContainsKey(1301));
         GameFixture.Close<UI_PlayerTipsCg>();
+        Assert.Equal("2", home.uitextLevel.textComp.text);   // 20 exp: level 1's 10, then 10 of level 2's 20
+        Assert.Equal("50%", home.percent.textComp.text);
     }
 
     /// <summary>Job 18: a seed from the bag is planted in the home's pot; plant food it has none of
