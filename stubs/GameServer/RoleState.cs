@@ -54,9 +54,11 @@ namespace GameServerStandIn
             Give(r, 11701001, 2, SeedBag);
         }
 
+        /// <summary>The role's wealth, with its hp and mp: full, its level's g_role_rank_feat maxima, as its fights start.</summary>
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
         {
-            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy, roleEssence = r.Essence };
+            g_role_rank_feat feat = Battles.Feat(Math.Max(r.Level, 1));
+            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy, roleEssence = r.Essence, HP = feat.HPMax, HPMax = feat.HPMax, MP = feat.MPMax, MPMax = feat.MPMax };
         }
 
         /// <summary>Takes the amounts from the role if it has them all; false (nothing taken) otherwise.</summary>

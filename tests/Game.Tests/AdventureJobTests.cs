@@ -158,9 +158,9 @@ public class AdventureJobTests
         Close<UI_Building>();
     }
 
-    /// <summary>Exploring the Old Library (101): its fight won; a cell further on can't be stepped on; its
-    /// chest cell opened (the stage's chest item), its task cell's talk played to the end (the task's
-    /// money), then its end cell ends the stage and brings back the map.</summary>
+    /// <summary>Exploring the Old Library (101): its fight won, the map's hp reads what it left of the role's
+    /// most; a cell further on can't be stepped on; its chest cell opened (the stage's chest item), its task
+    /// cell's talk played to the end (the task's money), then its end cell ends the stage and brings back the map.</summary>
     [Fact]
     public void StageIsExploredWithChestAndTask()
     {
@@ -171,6 +171,7 @@ public class AdventureJobTests
         string log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
         Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
         Open<UI_BattleNew>().OnQuit();
+        Assert.Equal(Wealth.CurrentHP + "/" + Globals.Instance.mPlayerMagicManager.MagicBaseAttributeDic[1].hp, explore.textHP.text);   // of the role's most
         Cell(explore, 4).btn.onClick.Invoke();   // not the next cell: nothing happens
         GameFixture.Frames(60);
         Assert.Null(Open<UI_Task>());
