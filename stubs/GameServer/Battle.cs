@@ -133,8 +133,10 @@ namespace GameServerStandIn
                         }
                         else if (ladderFloor)
                         {
+                            // The climb goes on to the next row, and ends at the last.
                             climb.TowerScore += ladder.towerScore;
-                            climb.Ladder++;
+                            if (Tables.Rows<g_arena_tower>().Exists(t => t.towerId == climb.Ladder + 1))
+                                climb.Ladder++;
                             res.nextBuilding = climb.Ladder;
                         }
                         c.Send(opcode, res);

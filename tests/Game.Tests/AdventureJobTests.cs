@@ -300,7 +300,8 @@ public class AdventureJobTests
     /// <summary>The tower from its activity tile: three tries a day; the Bell Tower is locked until the
     /// Clock Tower is climbed. The Clock Tower's first floor: its fight, its chest's attack buff (the
     /// buff panel shows it), its end; the next floor follows. The ladder from home's button: its
-    /// floor's map is drawn, its fight won and its end reached, which moves the ladder a floor up.</summary>
+    /// floor's map is drawn, its fight won and its end reached, which moves the ladder a floor up, up to
+    /// its last floor, where the climb stays.</summary>
     [Fact]
     public void TowerAndLadderFloorsAreClimbed()
     {
@@ -345,22 +346,25 @@ public class AdventureJobTests
         UI_Ladder ladder = Open<UI_Ladder>();
         log = Until(() => ladder.TextFloor.text == "1/2");
         Assert.True(ladder.TextFloor.text == "1/2", log);
-        ladder.ButtonStart.onClick.Invoke();
-        log = Until(() => Open<UI_LadderBattle>() != null && Cell(Open<UI_LadderBattle>(), 2) != null);
-        UI_LadderBattle floor = Open<UI_LadderBattle>();
-        Assert.True(floor != null && Cell(floor, 2) != null, log);
-        Assert.False(UIWindowMgr._inst.Waiting.activeSelf);
-        WinFight(Cell(floor, 2));
-        result.gameObject.SetActive(false);
-        Cell(floor, 3).btn.onClick.Invoke();
-        log = Until(() => result.gameObject.activeSelf);
-        Assert.True(result.gameObject.activeSelf && result.gameObjectFloorEnd.activeSelf, log);
-        CloseResult(result);
-        floor.buttonReturn.onClick.Invoke();
-        UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
-        log = Until(() => Open<UI_Ladder>() != null && ladder.TextFloor.text == "2/2");
-        Assert.True(ladder.TextFloor.text == "2/2", log);
-        Close<UI_LadderBattle>();
+        foreach (string next in new[] { "2/2", "2/2" })   // the climb ends at the last floor (g_arena_tower 2)
+        {
+            ladder.ButtonStart.onClick.Invoke();
+            log = Until(() => Open<UI_LadderBattle>() != null && Cell(Open<UI_LadderBattle>(), 2) != null);
+            UI_LadderBattle floor = Open<UI_LadderBattle>();
+            Assert.True(floor != null && Cell(floor, 2) != null, log);
+            Assert.False(UIWindowMgr._inst.Waiting.activeSelf);
+            WinFight(Cell(floor, 2));
+            result.gameObject.SetActive(false);
+            Cell(floor, 3).btn.onClick.Invoke();
+            log = Until(() => result.gameObject.activeSelf);
+            Assert.True(result.gameObject.activeSelf && result.gameObjectFloorEnd.activeSelf, log);
+            CloseResult(result);
+            floor.buttonReturn.onClick.Invoke();
+            UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
+            log = Until(() => Open<UI_Ladder>() != null && ladder.TextFloor.text == next);
+            Assert.True(ladder.TextFloor.text == next, log);
+            Close<UI_LadderBattle>();
+        }
         Close<UI_Ladder>();
     }
 }
