@@ -28,6 +28,8 @@ namespace GameServerStandIn
         public int MaxEnergy { get; set; }
         /// <summary>Vigour, which study spends.</summary>
         public int Essence { get; set; }
+        /// <summary>The arena score its ranking rewards bring (stubs/GameServer/Battle.cs).</summary>
+        public int PvpScore { get; set; }
         public List<BagSlot> Bag { get; set; } = new List<BagSlot>();
         public long LastItemGuid { get; set; }
         /// <summary>Tutorial guide id -> its step (stubs/GameServer/Beginners.cs).</summary>

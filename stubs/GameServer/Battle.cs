@@ -174,9 +174,9 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.C2GS_ARENA_TOWER_BASEINFO_RES:
                     {
-                        // The ladder: the role's arena rank, its score and the floor it is on.
+                        // The ladder: the role's arena rank and score, its tower score and the floor it is on.
                         Climb climb = climbs.Of(account.Id);
-                        c.Send(opcode, new GS2C_Arena_Tower_BaseInfo_Res { errorCode = Codec.Success, roleRank = Rank(account), nowTowerScore = climb.TowerScore, towerId = climb.Ladder, remainTime = 3600000 });
+                        c.Send(opcode, new GS2C_Arena_Tower_BaseInfo_Res { errorCode = Codec.Success, roleRank = Rank(account), SelfpvpScore = account.Role.PvpScore, nowTowerScore = climb.TowerScore, towerId = climb.Ladder, remainTime = 3600000 });
                         return true;
                     }
                     case PacketOpcode.C2GS_ARENA_TOWER_EXIT_REQ:
@@ -335,7 +335,7 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.C2GS_ARENA_RANKING_REWARD_REQ:
                     {
-                        // The reward of the rank last won, once: its money and diamonds.
+                        // The reward of the rank last won, once: its money, diamonds and arena score.
                         int owed;
                         g_arena_reward reward = arenaRewards.TryGetValue(account.Id, out owed) ? Tables.Rows<g_arena_reward>().Find(x => x.Rank == owed) : null;
                         if (reward != null)
@@ -345,6 +345,7 @@ namespace GameServerStandIn
                             {
                                 account.Role.Money += reward.Add_PVP_Money;
                                 account.Role.Diamond += reward.Add_PVP_Diamond;
+                                account.Role.PvpScore += reward.Add_PVP_Score;
                             }
                             RoleState.PushRole(c, account);
                         }

@@ -58,7 +58,7 @@ namespace GameServerStandIn
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
         {
             g_role_rank_feat feat = Battles.Feat(Math.Max(r.Level, 1));
-            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy, roleEssence = r.Essence, HP = feat.HPMax, HPMax = feat.HPMax, MP = feat.MPMax, MPMax = feat.MPMax };
+            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy, roleEssence = r.Essence, rankScore = r.PvpScore, HP = feat.HPMax, HPMax = feat.HPMax, MP = feat.MPMax, MPMax = feat.MPMax };
         }
 
         /// <summary>Takes the amounts from the role if it has them all; false (nothing taken) otherwise.</summary>

@@ -209,8 +209,9 @@ public class AdventureJobTests
 
     /// <summary>The arena from its activity tile: three rivals above the player, named; no ranking reward
     /// to claim yet (tip 90002). Challenging the next one plays the server's fight to the win and
-    /// moves the player up; that rank's reward is then claimed. The arena shop sells its goods; the
-    /// replays tab lists the fight and plays it back. The arena's daily task, done by the challenge, opens it too.</summary>
+    /// moves the player up; that rank's reward is then claimed, its score too. The arena shop sells its
+    /// goods and shows the score; the replays tab lists the fight and plays it back. The arena's daily
+    /// task, done by the challenge, opens it too.</summary>
     [Fact]
     public void ArenaChallengeIsWonRewardedAndReplayed()
     {
@@ -237,17 +238,19 @@ public class AdventureJobTests
         Assert.Equal(rank - 1, panel.changeRank);
         Close<UI_BattleNew>();
 
-        int money = Wealth.Money;
+        int money = Wealth.Money, score = Wealth.PvpScore;
         panel.ArenaReceive.gameObject.SetActive(false);
         panel.ReceiveAwards();
         log = Until(() => panel.ArenaReceive.gameObject.activeSelf);
         Assert.True(panel.ArenaReceive.gameObject.activeSelf, log);
         Assert.Equal(money + GameMgr.inst.g_arena_reward_k[rank - 1].Add_PVP_Money, Wealth.Money);
+        Assert.Equal(score + GameMgr.inst.g_arena_reward_k[rank - 1].Add_PVP_Score, Wealth.PvpScore);
 
         panel.OpenShop();
         log = Until(() => Open<UI_Shop>()?.shopName.text == "Arena shop");
         Assert.True(Open<UI_Shop>()?.shopName.text == "Arena shop", log);
         Assert.Contains(Open<UI_Shop>().GetComponentsInChildren<UI_Shop_Perfab>(), g => g.Number.text == "300");   // g_shop_item 91501
+        Assert.Contains(">" + Wealth.PvpScore + "<", Open<UI_Shop>().GetComponentInChildren<WealthGroup>().textOther1.text);   // the score to spend
         Close<UI_Shop>();
 
         arena.OnVideoBtnClick();
