@@ -133,8 +133,10 @@ namespace GameServerStandIn
                         }
                         else if (ladderFloor)
                         {
+                            // The climb goes on to the next row, and ends at the last.
                             climb.TowerScore += ladder.towerScore;
-                            climb.Ladder++;
+                            if (Tables.Rows<g_arena_tower>().Exists(t => t.towerId == climb.Ladder + 1))
+                                climb.Ladder++;
                             res.nextBuilding = climb.Ladder;
                         }
                         c.Send(opcode, res);
@@ -172,9 +174,9 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.C2GS_ARENA_TOWER_BASEINFO_RES:
                     {
-                        // The ladder: the role's arena rank, its score and the floor it is on.
+                        // The ladder: the role's arena rank and score, its tower score and the floor it is on.
                         Climb climb = climbs.Of(account.Id);
-                        c.Send(opcode, new GS2C_Arena_Tower_BaseInfo_Res { errorCode = Codec.Success, roleRank = Rank(account), nowTowerScore = climb.TowerScore, towerId = climb.Ladder, remainTime = 3600000 });
+                        c.Send(opcode, new GS2C_Arena_Tower_BaseInfo_Res { errorCode = Codec.Success, roleRank = Rank(account), SelfpvpScore = account.Role.PvpScore, nowTowerScore = climb.TowerScore, towerId = climb.Ladder, remainTime = 3600000 });
                         return true;
                     }
                     case PacketOpcode.C2GS_ARENA_TOWER_EXIT_REQ:
@@ -318,6 +320,7 @@ namespace GameServerStandIn
                             return true;
                         }
                         arenaFights[account.Id] = fought + 1;
+                        Home.CountDaily(account.Role, Home.DailyArena);
                         if (cost > 0)
                             RoleState.PushRole(c, account);
                         g_battle_npc rival = Rival(req.targetRank);
@@ -332,7 +335,7 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.C2GS_ARENA_RANKING_REWARD_REQ:
                     {
-                        // The reward of the rank last won, once: its money and diamonds.
+                        // The reward of the rank last won, once: its money, diamonds and arena score.
                         int owed;
                         g_arena_reward reward = arenaRewards.TryGetValue(account.Id, out owed) ? Tables.Rows<g_arena_reward>().Find(x => x.Rank == owed) : null;
                         if (reward != null)
@@ -342,6 +345,7 @@ namespace GameServerStandIn
                             {
                                 account.Role.Money += reward.Add_PVP_Money;
                                 account.Role.Diamond += reward.Add_PVP_Diamond;
+                                account.Role.PvpScore += reward.Add_PVP_Score;
                             }
                             RoleState.PushRole(c, account);
                         }
@@ -385,7 +389,7 @@ namespace GameServerStandIn
         }
 
         /// <summary>The role's base attributes: its level's row of g_role_rank_feat.</summary>
-        static void Attributes(Connection c, Role r)
+        public static void Attributes(Connection c, Role r)
         {
             g_role_rank_feat feat = Feat(r.Level);
             var attributes = new GS2C_Magic_Attribute_Info_Res.Magic_Attritube { att = feat.Attack, spe = feat.Speed, hp = feat.HPMax, mp = feat.MPMax };
@@ -440,7 +444,7 @@ namespace GameServerStandIn
             return Tables.Rows<g_system_property>().Find(p => p.ID == id).Conf_Value;
         }
 
-        static g_role_rank_feat Feat(int level)
+        public static g_role_rank_feat Feat(int level)
         {
             return Tables.Rows<g_role_rank_feat>().Find(f => f.Role_Rank == level);
         }
@@ -467,28 +471,12 @@ namespace GameServerStandIn
             return res;
         }
 
-        /// <summary>Gives the role experience and money; past its level's g_role_rank_feat Feat the role
-        /// levels up (the level-up push, then its new attributes).</summary>
+        /// <summary>Gives the role money and experience (which may level it up).</summary>
         static void Gain(Connection c, Account account, int exp, int money)
         {
-            Role r = account.Role;
-            int level = r.Level;
-            lock (r)
-            {
-                r.Money += money;
-                r.Exp += exp;
-                for (g_role_rank_feat feat = Feat(r.Level); feat != null && Feat(r.Level + 1) != null && r.Exp >= feat.Feat; feat = Feat(r.Level))
-                {
-                    r.Exp -= feat.Feat;
-                    r.Level++;
-                }
-            }
-            RoleState.PushRole(c, account);
-            if (r.Level > level)
-            {
-                c.Send((int)PacketOpcode.G2CS_SEND_ROLE_LEVEL_UP_RES, new GS2C_Role_Level_Up_Res { errorCode = Codec.Success, oldRoleRank = level, newRoleRank = r.Level, oldMostEnergy = r.MaxEnergy, newMostEnergy = r.MaxEnergy });
-                Attributes(c, r);
-            }
+            lock (account.Role)
+                account.Role.Money += money;
+            RoleState.AddExp(c, account, exp);
         }
 
         int Rank(Account account)

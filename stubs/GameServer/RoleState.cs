@@ -55,9 +55,11 @@ namespace GameServerStandIn
             Give(r, 11701001, 2, SeedBag);
         }
 
+        /// <summary>The role's wealth, with its hp and mp: full, its level's g_role_rank_feat maxima, as its fights start.</summary>
         public static Player_Role.Player_Role_Wealth Wealth(Role r)
         {
-            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy, roleEssence = r.Essence };
+            g_role_rank_feat feat = Battles.Feat(Math.Max(r.Level, 1));
+            return new Player_Role.Player_Role_Wealth { roleMoney = r.Money, roleIngot = r.Diamond, roleEnergy = r.Energy, roleMostEnergy = r.MaxEnergy, roleEssence = r.Essence, rankScore = r.PvpScore, HP = feat.HPMax, HPMax = feat.HPMax, MP = feat.MPMax, MPMax = feat.MPMax };
         }
 
         /// <summary>Takes the amounts from the role if it has them all; false (nothing taken) otherwise.</summary>
@@ -71,6 +73,30 @@ namespace GameServerStandIn
                 r.Diamond -= diamond;
                 r.Energy -= energy;
                 return true;
+            }
+        }
+
+        /// <summary>Gives the role experience (a won fight, a task's reward, a salary, study): past its level's
+        /// g_role_rank_feat Feat the role levels up. The role is pushed, and on a level-up the level-up push
+        /// and the new level's attributes.</summary>
+        public static void AddExp(Connection c, Account account, int exp)
+        {
+            Role r = account.Role;
+            int level = r.Level;
+            lock (r)
+            {
+                r.Exp += exp;
+                for (g_role_rank_feat feat = Battles.Feat(r.Level); feat != null && Battles.Feat(r.Level + 1) != null && r.Exp >= feat.Feat; feat = Battles.Feat(r.Level))
+                {
+                    r.Exp -= feat.Feat;
+                    r.Level++;
+                }
+            }
+            PushRole(c, account);
+            if (r.Level > level)
+            {
+                c.Send((int)PacketOpcode.G2CS_SEND_ROLE_LEVEL_UP_RES, new GS2C_Role_Level_Up_Res { errorCode = Codec.Success, oldRoleRank = level, newRoleRank = r.Level, oldMostEnergy = r.MaxEnergy, newMostEnergy = r.MaxEnergy });
+                Battles.Attributes(c, r);
             }
         }
 

@@ -167,9 +167,9 @@ public class AdventureJobTests
         Close<UI_Building>();
     }
 
-    /// <summary>Exploring the Old Library (101): its fight won; a cell further on can't be stepped on; its
-    /// chest cell opened (the stage's chest item), its task cell's talk played to the end (the task's
-    /// money), then its end cell ends the stage and brings back the map.</summary>
+    /// <summary>Exploring the Old Library (101): its fight won, the map's hp reads what it left of the role's
+    /// most; a cell further on can't be stepped on; its chest cell opened (the stage's chest item), its task
+    /// cell's talk played to the end (the task's money), then its end cell ends the stage and brings back the map.</summary>
     [Fact]
     public void StageIsExploredWithChestAndTask()
     {
@@ -181,6 +181,7 @@ public class AdventureJobTests
         string log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
         Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
         Open<UI_BattleNew>().OnQuit();
+        Assert.Equal(Wealth.CurrentHP + "/" + Globals.Instance.mPlayerMagicManager.MagicBaseAttributeDic[1].hp, explore.textHP.text);   // of the role's most
         Cell(explore, 4).btn.onClick.Invoke();   // not the next cell: nothing happens
         GameFixture.Frames(60);
         Assert.Null(Open<UI_Task>());
@@ -220,8 +221,9 @@ public class AdventureJobTests
 
     /// <summary>The arena from its activity tile: three rivals above the player, named; no ranking reward
     /// to claim yet (tip 90002). Challenging the next one plays the server's fight to the win and
-    /// moves the player up; that rank's reward is then claimed. The arena shop sells its goods; the
-    /// replays tab lists the fight and plays it back. The arena's daily task opens it too.</summary>
+    /// moves the player up; that rank's reward is then claimed, its score too. The arena shop sells its
+    /// goods and shows the score; the replays tab lists the fight and plays it back. The arena's daily
+    /// task, done by the challenge, opens it too.</summary>
     [Fact]
     public void ArenaChallengeIsWonRewardedAndReplayed()
     {
@@ -248,17 +250,19 @@ public class AdventureJobTests
         Assert.Equal(rank - 1, panel.changeRank);
         Close<UI_BattleNew>();
 
-        int money = Wealth.Money;
+        int money = Wealth.Money, score = Wealth.PvpScore;
         panel.ArenaReceive.gameObject.SetActive(false);
         panel.ReceiveAwards();
         log = Until(() => panel.ArenaReceive.gameObject.activeSelf);
         Assert.True(panel.ArenaReceive.gameObject.activeSelf, log);
         Assert.Equal(money + GameMgr.inst.g_arena_reward_k[rank - 1].Add_PVP_Money, Wealth.Money);
+        Assert.Equal(score + GameMgr.inst.g_arena_reward_k[rank - 1].Add_PVP_Score, Wealth.PvpScore);
 
         panel.OpenShop();
         log = Until(() => Open<UI_Shop>()?.shopName.text == "Arena shop");
         Assert.True(Open<UI_Shop>()?.shopName.text == "Arena shop", log);
         Assert.Contains(Open<UI_Shop>().GetComponentsInChildren<UI_Shop_Perfab>(), g => g.Number.text == "300");   // g_shop_item 91501
+        Assert.Contains(">" + Wealth.PvpScore + "<", Open<UI_Shop>().GetComponentInChildren<WealthGroup>().textOther1.text);   // the score to spend
         Close<UI_Shop>();
 
         arena.OnVideoBtnClick();
@@ -276,7 +280,9 @@ public class AdventureJobTests
         Close<UI_Arena>();
 
         Run("click UI_Dormitory/DailyRewardBtn");
-        home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1].OnclickGoTo();   // the arena's (g_task_daily 8)
+        DailyTaskItem task = home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1];   // the arena's (g_task_daily 8), done
+        Assert.True(task.jinDu.text.EndsWith(" 1/1") && task.completeObj.activeSelf, task.jinDu.text);
+        task.OnclickGoTo();
         Assert.NotNull(Open<UI_Arena>());
         Close<UI_Arena>();
     }
@@ -309,7 +315,8 @@ public class AdventureJobTests
     /// <summary>The tower from its activity tile: three tries a day; the Bell Tower is locked until the
     /// Clock Tower is climbed. The Clock Tower's first floor: its fight, its chest's attack buff (the
     /// buff panel shows it), its end; the next floor follows. The ladder from home's button: its
-    /// floor's map is drawn, its fight won and its end reached, which moves the ladder a floor up.</summary>
+    /// floor's map is drawn, its fight won and its end reached, which moves the ladder a floor up, up to
+    /// its last floor, where the climb stays.</summary>
     [Fact]
     public void TowerAndLadderFloorsAreClimbed()
     {
@@ -354,22 +361,25 @@ public class AdventureJobTests
         UI_Ladder ladder = Open<UI_Ladder>();
         log = Until(() => ladder.TextFloor.text == "1/2");
         Assert.True(ladder.TextFloor.text == "1/2", log);
-        ladder.ButtonStart.onClick.Invoke();
-        log = Until(() => Open<UI_LadderBattle>() != null && Cell(Open<UI_LadderBattle>(), 2) != null);
-        UI_LadderBattle floor = Open<UI_LadderBattle>();
-        Assert.True(floor != null && Cell(floor, 2) != null, log);
-        Assert.False(UIWindowMgr._inst.Waiting.activeSelf);
-        WinFight(Cell(floor, 2));
-        result.gameObject.SetActive(false);
-        Cell(floor, 3).btn.onClick.Invoke();
-        log = Until(() => result.gameObject.activeSelf);
-        Assert.True(result.gameObject.activeSelf && result.gameObjectFloorEnd.activeSelf, log);
-        CloseResult(result);
-        floor.buttonReturn.onClick.Invoke();
-        UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
-        log = Until(() => Open<UI_Ladder>() != null && ladder.TextFloor.text == "2/2");
-        Assert.True(ladder.TextFloor.text == "2/2", log);
-        Close<UI_LadderBattle>();
+        foreach (string next in new[] { "2/2", "2/2" })   // the climb ends at the last floor (g_arena_tower 2)
+        {
+            ladder.ButtonStart.onClick.Invoke();
+            log = Until(() => Open<UI_LadderBattle>() != null && Cell(Open<UI_LadderBattle>(), 2) != null);
+            UI_LadderBattle floor = Open<UI_LadderBattle>();
+            Assert.True(floor != null && Cell(floor, 2) != null, log);
+            Assert.False(UIWindowMgr._inst.Waiting.activeSelf);
+            WinFight(Cell(floor, 2));
+            result.gameObject.SetActive(false);
+            Cell(floor, 3).btn.onClick.Invoke();
+            log = Until(() => result.gameObject.activeSelf);
+            Assert.True(result.gameObject.activeSelf && result.gameObjectFloorEnd.activeSelf, log);
+            CloseResult(result);
+            floor.buttonReturn.onClick.Invoke();
+            UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
+            log = Until(() => Open<UI_Ladder>() != null && ladder.TextFloor.text == next);
+            Assert.True(ladder.TextFloor.text == next, log);
+            Close<UI_LadderBattle>();
+        }
         Close<UI_Ladder>();
     }
 }

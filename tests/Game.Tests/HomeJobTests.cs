@@ -150,10 +150,12 @@ public class HomeJobTests
 
     /// <summary>Job 19: the phone lists the server's two messages; opening one accepts its task,
     /// whose talk plays in the phone under her name, and the message is read. The second's talk ends
-    /// in its two choices; the one picked plays its line.</summary>
+    /// in its two choices; the one picked plays its line. The tasks' experience takes a new role up a level.</summary>
     [Fact]
     public void PhoneMessageOpensItsTask()
     {
+        GameFixture.ToLogin();
+        game.FirstLogin("Caller");
         UI_Dormitory home = game.AtHome();
         GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn");
         UI_PlayerTipsCg phone = GameFixture.Open<UI_PlayerTipsCg>();
@@ -173,6 +175,8 @@ public class HomeJobTests
         GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Any(i => i.GirlDialogText.text == "91330006"));
         Assert.Contains(phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>(), i => i.GirlDialogText.text == "91330006");
         GameFixture.Close<UI_PlayerTipsCg>();
+        Assert.Equal("3", home.uitextLevel.textComp.text);   // 20 + 20 + 10 exp: level 1's 10, level 2's 20, then 20 of level 3's 30
+        Assert.Equal("66%", home.percent.textComp.text);
     }
 
     /// <summary>Job 18: a seed from the bag is planted in the home's pot; plant food it has none of
