@@ -1,9 +1,12 @@
 // Stand-in for the prefabs' inspector values of the game's labels (not the game's code): which
-// UIText fields a prefab holds plain (translate off). The prefab files are not written, so the
-// values follow the game's own code, read from its IL: a label the code fills with finished text
-// (a number, ToString(), a concatenation, string.Format, Localization's result, a name or line from
-// the server) is plain; one it fills with a g_loc_text id (a g_* table's string field, a literal)
-// or through format(key, args) keeps translating.
+// labels a prefab holds plain (translate off): its UIText fields, and the labels in its templates
+// that the code finds in their copies (Instantiate, then Find and GetComponent). The prefab files are
+// not written, so the values follow the game's own code, read from its IL: a label the code fills
+// with finished text (a number, ToString(), a concatenation, string.Format, Localization's result, a
+// name or line from the server, a literal that holds no letter and names no g_loc_text row, format()
+// of such a pattern or of a finished text) is plain; one it fills with a g_loc_text id (a g_* table's
+// string field or name, x + "" of one, a literal or constant naming a row) or through format(key,
+// args) keeps translating.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,15 +24,19 @@ public static class Labels
     static readonly Dictionary<MethodBase, Op[]> bodies = new Dictionary<MethodBase, Op[]>();
     static Dictionary<MethodBase, List<Tuple<MethodBase, int>>> callers;
     static readonly Dictionary<object, Kind> seen = new Dictionary<object, Kind>();
-    static HashSet<FieldInfo> plain;
+    static ILookup<FieldInfo, string> plain;
+    static HashSet<string> keys;
+    static readonly Dictionary<Tuple<FieldInfo, string>, Kind> votes = new Dictionary<Tuple<FieldInfo, string>, Kind>();
+    static readonly MethodBase getText = typeof(UIText).GetProperty("text").GetGetMethod();
 
-    /// <summary>The UIText fields whose labels are plain in the prefabs (for labels in an array or list, that field).</summary>
-    public static HashSet<FieldInfo> Plain
+    /// <summary>The labels that are plain in the prefabs: each inspector field that holds one, or holds
+    /// the template of a label's copies, with the paths under its object the code finds them at ("":
+    /// the object's own label; for labels in an array or list, that field).</summary>
+    public static ILookup<FieldInfo, string> Plain
     {
         get
         {
             if (plain != null) return plain;
-            var votes = new Dictionary<FieldInfo, Kind>();
             callers = new Dictionary<MethodBase, List<Tuple<MethodBase, int>>>();
             MethodBase setText = typeof(UIText).GetProperty("text").GetSetMethod(), format = typeof(UIText).GetMethod("format");
             var sets = new List<Tuple<MethodBase, int>>();
@@ -46,34 +53,59 @@ public static class Labels
                     if (callee == setText || callee == format) sets.Add(Tuple.Create(m, i));
                 }
             }
-            foreach (var site in sets)
+            // A label given another's text (label.text = other.text) is as that one: those come last.
+            foreach (var site in sets.OrderBy(x => Body(x.Item1)[x.Item2 - 1].Target == (object)getText))
             {
                 Op[] ops = Body(site.Item1);
                 int i = site.Item2;
                 bool isFormat = ops[i].Target == (object)format;
-                // format(key, args) translates its key; text = value: the value's last instruction says what it is.
+                // text = value: the value's last instruction says what it is; format(key, args) translates
+                // its key, but for a pattern of the code's own (a colour template, a text already translated).
                 int valueEnd = isFormat ? Start(ops, i - 1) - 1 : Coalesced(ops, i - 1);
-                Kind k = isFormat ? Kind.Id : Of(site.Item1, ops, valueEnd, 0);
-                FieldInfo label = Field(site.Item1, ops, Start(ops, valueEnd) - 1);
+                Kind k = Of(site.Item1, ops, valueEnd, 0);
+                if (isFormat && k != Kind.Plain) k = Kind.Id;
+                var label = Field(site.Item1, ops, Start(ops, valueEnd) - 1);
                 if (label == null || k == Kind.None) continue;
                 Kind had;
                 votes.TryGetValue(label, out had);
                 votes[label] = Max(had, k);
             }
-            return plain = new HashSet<FieldInfo>(votes.Where(v => v.Value == Kind.Plain).Select(v => v.Key));
+            return plain = votes.Where(v => v.Value == Kind.Plain).ToLookup(v => v.Key.Item1, v => v.Key.Item2);
         }
     }
 
-    /// <summary>The field that holds the label loaded by the expression ending at op i (a field, an element of one, a local set from one).</summary>
-    static FieldInfo Field(MethodBase m, Op[] ops, int i)
+    /// <summary>Makes the plain labels of a field the stand-in has just filled with a blank part plain.</summary>
+    public static void Apply(FieldInfo field, object value)
+    {
+        foreach (string path in Plain[field])
+        {
+            var go = value as UnityEngine.GameObject ?? (value is UnityEngine.Component ? ((UnityEngine.Component)value).gameObject : null);
+            UnityEngine.Transform at = go == null ? null : path == "" ? go.transform : go.transform.Find(path);
+            UIText label = at == null ? null : at.GetComponent<UIText>();
+            if (label != null) label.translate = false;
+        }
+    }
+
+    /// <summary>The label loaded by the expression ending at op i: the field that holds it (a field, an
+    /// element of one, a local set from one), or the field holding the template it was copied from
+    /// (Instantiate) and the path the code finds it at under that (Find, GetComponent).</summary>
+    static Tuple<FieldInfo, string> Field(MethodBase m, Op[] ops, int i, string path = "")
     {
         if (i < 0) return null;
-        if (ops[i].Target is FieldInfo) return (FieldInfo)ops[i].Target;
+        if (ops[i].Target is FieldInfo) return Tuple.Create((FieldInfo)ops[i].Target, path);
         var callee = ops[i].Target as MethodInfo;
         if (ops[i].Code == OpCodes.Ldelem_Ref || ops[i].Code == OpCodes.Ldelem || callee != null && callee.Name == "get_Item")
-            return Field(m, ops, Start(ops, i - 1) - 1);
+            return Field(m, ops, Start(ops, i - 1) - 1, path);
+        if (ops[i].Code == OpCodes.Castclass || ops[i].Code == OpCodes.Isinst) return Field(m, ops, i - 1, path);
+        if (callee != null && callee.Name == "Find" && callee.DeclaringType == typeof(UnityEngine.Transform) && ops[i - 1].Code == OpCodes.Ldstr)
+            return Field(m, ops, i - 2, path == "" ? (string)ops[i - 1].Target : ops[i - 1].Target + "/" + path);
+        // Its first argument for Instantiate, the object it is called on for the others.
+        if (callee != null && callee.Name == "Instantiate" && callee.DeclaringType == typeof(UnityEngine.Object))
+            return Field(m, ops, Receiver(ops, i, callee.GetParameters().Length - 1), path);
+        if (callee != null && !callee.IsStatic && (callee.Name == "get_transform" || callee.Name == "get_gameObject" || callee.Name.StartsWith("GetComponent")))
+            return Field(m, ops, Receiver(ops, i, callee.GetParameters().Length), path);
         int local = Local(ops[i], "ldloc");
-        if (local >= 0) for (int j = i - 1; j > 0; j--) if (Local(ops[j], "stloc") == local) return Field(m, ops, j - 1);
+        if (local >= 0) for (int j = i - 1; j > 0; j--) if (Local(ops[j], "stloc") == local) return Field(m, ops, j - 1, path);
         return null;
     }
 
@@ -102,27 +134,95 @@ public static class Labels
     static Kind One(MethodBase m, Op[] ops, int i, int depth)
     {
         Op op = ops[i];
-        if (op.Code == OpCodes.Ldstr) return (string)op.Target == "" ? Kind.None : Kind.Literal;
+        if (op.Code == OpCodes.Ldstr) return (string)op.Target == "" ? Kind.None : Written((string)op.Target);
+        string name = op.Code.Name;
+        if (name.StartsWith("ldc.i4")) return Written(name == "ldc.i4" || name == "ldc.i4.s" ? op.Arg.ToString() : name.Substring(7).Replace("m1", "-1"));
         var field = op.Target as FieldInfo;
         if (field != null && field.DeclaringType == typeof(string)) return Kind.None;   // string.Empty
         if (field != null)
             return field.FieldType != typeof(string) ? Kind.Plain : field.DeclaringType.Name.StartsWith("g_") ? Kind.Id : Stored(field, depth);
         int local = Local(op, "ldloc");
-        if (local >= 0)
-        {
-            // Each value the method stores into the local (a debug build's branches each store their own).
-            Kind k = Kind.None;
-            for (int j = 1; j < ops.Length; j++) if (Local(ops[j], "stloc") == local) k = Max(k, Of(m, ops, j - 1, depth + 1));
-            return k;
-        }
+        if (local >= 0) return Assigned(m, ops, local, depth);
         int arg = Local(op, "ldarg");
         if (arg >= 0) return Passed(m, arg - (m.IsStatic ? 0 : 1), depth);
         var callee = op.Target as MethodInfo;
-        if (callee != null && callee.Name == "ToString" && callee.DeclaringType == typeof(string)) return Of(m, ops, i - 1, depth);   // a string's own
+        Kind other;
+        if (callee == (object)getText) return votes.TryGetValue(Field(m, ops, i - 1) ?? Tuple.Create<FieldInfo, string>(null, null), out other) && other != Kind.Plain ? Kind.Id : Kind.Plain;
+        if (callee != null && callee.Name == "ToString" && callee.GetParameters().Length == 0)
+        {
+            if (Type(m, ops[i - 1]) == typeof(string)) return Of(m, ops, i - 1, depth);   // a string's own
+            // A number's is finished text, but for a constant that names a g_loc_text row (in the
+            // parameter or local it is called on) and a table's name held as a number.
+            int at = Local(ops[i - 1], "ldarga");
+            Kind k = at >= 0 ? Passed(m, at - (m.IsStatic ? 0 : 1), depth) : (at = Local(ops[i - 1], "ldloca")) >= 0 ? Assigned(m, ops, at, depth) : Kind.None;
+            var number = ops[i - 1].Target as FieldInfo;
+            if (number != null && number.DeclaringType.Name.StartsWith("g_") && number.Name.Contains("Name")) k = Kind.Id;
+            return k == Kind.Literal || k == Kind.Id ? k : Kind.Plain;
+        }
+        if (callee != null && callee.Name == "Concat" && callee.DeclaringType == typeof(string))
+        {
+            // x + string.Empty is x.
+            var parts = new List<int>();
+            for (int end = i - 1, n = callee.GetParameters().Length; n > 0 && end >= 0; n--, end = Start(ops, end) - 1)
+                if (!(ops[end].Code == OpCodes.Ldstr && (string)ops[end].Target == "") && !(ops[end].Target is FieldInfo && ((FieldInfo)ops[end].Target).DeclaringType == typeof(string))) parts.Add(end);
+            if (parts.Count == 1) return Of(m, ops, parts[0], depth);
+        }
         if (callee != null && callee.ReturnType == typeof(string) && callee.Module == typeof(UIText).Module && callee.DeclaringType != typeof(Localization)
             && !callee.IsVirtual && callee.GetMethodBody() != null)
             return Returned(callee, depth);
         return Kind.Plain;   // ToString, Concat, Format, Localization's texts, numbers
+    }
+
+    /// <summary>Each value the method stores into the local (a debug build's branches each store their
+    /// own), or, for an out argument, what the code stores into the collection it is read from.</summary>
+    static Kind Assigned(MethodBase m, Op[] ops, int local, int depth)
+    {
+        Kind k = Kind.None;
+        for (int j = 1; j < ops.Length; j++)
+        {
+            if (Local(ops[j], "stloc") == local) k = Max(k, Of(m, ops, j - 1, depth + 1));
+            var call = j + 1 < ops.Length ? ops[j + 1].Target as MethodInfo : null;
+            if (Local(ops[j], "ldloca") != local || call == null || call.Name != "TryGetValue") continue;
+            int from = Receiver(ops, j + 1, 2);
+            if (from >= 0 && ops[from].Target is FieldInfo) k = Max(k, Stored((FieldInfo)ops[from].Target, depth));
+        }
+        return k;
+    }
+
+    /// <summary>A literal (or a number the code writes as a constant) names a g_loc_text row, or, holding
+    /// no letter (a number, a sign, a colour template), is finished text.</summary>
+    static Kind Written(string literal)
+    {
+        if (keys == null) keys = LocIds();
+        return !keys.Contains(literal) && !System.Text.RegularExpressions.Regex.Replace(literal, @"<[^>]*>|\{\d+\}", "").Any(char.IsLetter) ? Kind.Plain : Kind.Literal;
+    }
+
+    /// <summary>The ids of the shipped g_loc_text table.</summary>
+    static HashSet<string> LocIds()
+    {
+        var table = new g_loc_text_table();
+        UnityEngine.TextAsset asset = UnityEngine.Resources.Load<UnityEngine.TextAsset>("tables/g_loc_text_table");
+        if (asset != null) table.deserialize(new TableReader { bytes = asset.bytes });
+        return new HashSet<string>(table.records.Select(r => r.id));
+    }
+
+    sealed class TableReader : bintalk.IReader
+    {
+        public byte[] bytes;
+        int at;
+        public bool read(uint size, out byte[] data, out int startId) { data = bytes; startId = at; at += (int)size; return at <= bytes.Length; }
+    }
+
+    /// <summary>The type of the value an op loads, where it names one.</summary>
+    static Type Type(MethodBase m, Op op)
+    {
+        int n;
+        if (op.Target is FieldInfo) return ((FieldInfo)op.Target).FieldType;
+        if (op.Target is MethodInfo) return ((MethodInfo)op.Target).ReturnType;
+        if (op.Code == OpCodes.Ldstr) return typeof(string);
+        if ((n = Local(op, "ldloc")) >= 0) return m.GetMethodBody().LocalVariables[n].LocalType;
+        if ((n = Local(op, "ldarg") - (m.IsStatic ? 0 : 1)) >= 0) return m.GetParameters()[n].ParameterType;
+        return null;
     }
 
     static Kind Returned(MethodBase m, int depth)
@@ -164,16 +264,27 @@ public static class Labels
         {
             Op[] ops = Body(m);
             for (int i = 1; i < ops.Length; i++)
-                if ((ops[i].Code == OpCodes.Stfld || ops[i].Code == OpCodes.Stsfld) && ops[i].Target == (object)f)
-                {
-                    Kind s = Of(m, ops, i - 1, depth + 1);
-                    k = k == Kind.Plain || s == Kind.Plain ? Kind.Plain : Max(k, s);
-                }
+            {
+                // f = value, or f[key] = value and f.Add(key, value) for a collection.
+                var call = ops[i].Target as MethodInfo;
+                int into = call != null && (call.Name == "set_Item" || call.Name == "Add") && call.GetParameters().Length == 2 ? Receiver(ops, i, 2) : -1;
+                if (!(into >= 0 && ops[into].Target == (object)f) && !((ops[i].Code == OpCodes.Stfld || ops[i].Code == OpCodes.Stsfld) && ops[i].Target == (object)f)) continue;
+                Kind s = Of(m, ops, i - 1, depth + 1);
+                k = k == Kind.Plain || s == Kind.Plain ? Kind.Plain : Max(k, s);
+            }
         }
         return seen[f] = k == Kind.None ? Kind.Plain : k;
     }
 
     static Kind Max(Kind a, Kind b) { return a > b ? a : b; }
+
+    /// <summary>The last op of the object a call at op i is made on, past its args (-1 if none).</summary>
+    static int Receiver(Op[] ops, int i, int args)
+    {
+        int end = i - 1;
+        for (int n = 0; n < args && end >= 0; n++) end = Start(ops, end) - 1;
+        return end;
+    }
 
     /// <summary>Where the string before a `?? "…"` ends (dup, brtrue, pop, ldstr after it, as `x + ""` compiles); else i.</summary>
     static int Coalesced(Op[] ops, int i)

@@ -82,7 +82,7 @@ public static class PlayerShell
     {
         ActivityWriter.Install();
         // Labels that the code fills with finished text are plain (untranslated) in their prefabs (see Labels).
-        PlayerLoop.FieldFilled = (owner, field) => { var label = field.GetValue(owner) as UIText; if (label != null && Labels.Plain.Contains(field)) label.translate = false; };
+        PlayerLoop.FieldFilled = (owner, field) => Labels.Apply(field, field.GetValue(owner));
         Application.isEditor = s.Editor;
         if (s.DataDir != null) Application.persistentDataPath = s.DataDir;
         Resources.Root = s.ResourcesRoot ?? FindResources();
@@ -173,8 +173,6 @@ public static class PlayerShell
         foreach (Component c in new Component[] { update.UpdateProgressText, update.ProgressSlider }) c.transform.SetParent(update.UpdateProgress.transform, false);
         foreach (Component c in new Component[] { update.TipsText, update.OkBtn, update.OkBtnText }) c.transform.SetParent(update.UpdateTips.transform, false);
         windows.MUIDialogManage.MessageBox.text.translate = false;   // callers hand it finished text
-        // The flower shop's companion slot: its lock label gets Localization's finished text (the code finds it by name).
-        Resources.Load<GameObject>("Scenes/UI_FlowerShop").GetComponent<UI_FlowerShop>().GirlInvitationItem.transform.Find("Lock").GetComponent<UIText>().translate = false;
         // The work screen's salary labels each sit in a row of their own, which the screen shows for one kind of job.
         var work = Resources.Load<GameObject>("Scenes/UI_Work").GetComponent<UI_Work>();
         foreach (UIText label in new[] { work.MoneyText, work.ExpText, work.zijinLast, work.fanRongTLast, work.contributeTLast, work.liveNessTLast })
