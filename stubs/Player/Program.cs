@@ -141,6 +141,9 @@ public static class PlayerShell
         // The task window's dialogue box is its "next" button (one object in that prefab).
         var task = Resources.Load<GameObject>("Scenes/UI_Task").GetComponent<UI_Task>();
         task.NextBtn = task.TaskDialogGameObject.GetComponent<Button>();
+        // Its choices are listed in the choice panel itself (one object too: the code clears the one and fills the other).
+        Object.DestroyImmediate(task.TaskLabelGrid.gameObject);
+        task.TaskLabelGrid = task.TaskLabelGameObject.transform;
         // Its model is fetched from the pool: the prefab holds none (a removed object reads as null, and no blank fills it).
         if (task.character1 != null) Object.DestroyImmediate(task.character1.gameObject);
         // The bag's recipe cell is a template inside the bag's prefab, wired to the prefab's material panel.
@@ -181,6 +184,16 @@ public static class PlayerShell
             row.transform.SetParent(label.transform.parent, false);
             label.transform.SetParent(row.transform, false);
         }
+        // Its lists stand in their panels (the jobs', the companions'), which stand in the panel shown before a job begins.
+        work.gridWorkList.SetParent(work.workList.transform, false);
+        work.gridInviteList.SetParent(work.friendList.transform, false);
+        foreach (GameObject list in new[] { work.workList, work.friendList }) list.transform.SetParent(work.GameObjectBeforeWork.transform, false);
+        // The fight's revive panel (its revive detail with the cost, the arena's loss) and the arena's win
+        // are hidden until a fight's end shows them.
+        UI_Battle_Detail fight = Resources.Load<GameObject>("Scenes/UI_BattleNew").GetComponent<UI_BattleNew>().battleDetail;
+        fight.rebornSpent.transform.SetParent(fight.ResurrectionDetail.transform, false);
+        foreach (GameObject part in new[] { fight.ResurrectionDetail, fight.PvpFailShow }) part.transform.SetParent(fight.ResurrectionPanel.transform, false);
+        foreach (GameObject panel in new[] { fight.ResurrectionPanel, fight.PvpFailShow, fight.PvpWinShow }) panel.SetActive(false);
         // The model round's photo is the render texture its camera draws into (an asset of the prefab).
         Resources.Load<GameObject>("Scenes/UI_Stage").GetComponent<UI_Stage>().ModelInfo.ModelRenderTexture = new RenderTexture(614, 815, 24);
         // The pageant's T-show: the host, the four judges (JudgesNum 1-4) and the total, in the prefab's list.
@@ -214,9 +227,11 @@ public static class PlayerShell
     /// <summary>A part of a prefab: a child of that name carrying T.</summary>
     static T Part<T>(Component owner, string name) where T : Component { return owner.transform.Find(name).gameObject.AddComponent<T>(); }
     /// <summary>The chat window as its prefab holds it: one window, one private talk panel and one list of
-    /// talks, which all its parts refer to; the rows' templates (UI_Chat* prefabs) lie inside the window.</summary>
+    /// talks, which all its parts refer to; the rows' templates (UI_Chat* prefabs) lie inside the window.
+    /// The list stands beside the private talk panel, whose Back hides that panel to show it.</summary>
     static void WireChat(UI_Chat chat)
     {
+        chat.Talk.MineTalkLestPanel.transform.SetParent(chat.Talk.transform, false);
         var one = new Dictionary<Type, Component> { { typeof(UI_Chat), chat }, { typeof(UI_Chat_Talk_MineTalk), chat.Minepanel }, { typeof(UI_Chat_Talk_MineTalkLest), chat.Talk.MineTalkLestPanel } };
         var todo = new Queue<MonoBehaviour>(All(chat.transform));
         var seen = new HashSet<MonoBehaviour>();

@@ -45,7 +45,7 @@ public class CareerJobTests
         Assert.Equal("26729", Tip());
 
         int money = Wealth.Money;
-        Run("call UI_Work/gridWorkList/workItemPrefab(Clone) OnclickWork", "click UI_Work/gridInviteList/workInviteFriendItemPrefab(Clone)/buttonInvite");
+        Run("call gridWorkList/workItemPrefab(Clone) OnclickWork", "click gridInviteList/workInviteFriendItemPrefab(Clone)/buttonInvite");
         Assert.True(work.GameObjectWorking.activeSelf);
         Run("click UI_Work/buttonWorkingSpeedUp", "click UI_Work/toggleAtOnce");
         Until(() => work.RewardInfo.activeSelf);
