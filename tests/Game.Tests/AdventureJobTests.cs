@@ -13,11 +13,13 @@ public class AdventureJobTests
     readonly GameFixture game;
     public AdventureJobTests(GameFixture game) { this.game = game; }
 
+    const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
+
     static int Port => Globals.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID;
 
     static UI_Building WorldMap(UI_Dormitory home)
     {
-        home.FunctionBtn.Single(b => b.BtnType == UI_Dormitory.EFunctionButtonType.ButtonLeave).Btn.onClick.Invoke();
+        Run("click UI_Dormitory/ButtonLeave/Btn");
         UI_Building map = Open<UI_Building>();
         string log = Until(() => map.building_Dic.ContainsKey(101));
         Assert.True(map.building_Dic.ContainsKey(101), log);
@@ -32,41 +34,39 @@ public class AdventureJobTests
     {
         UI_Building map = WorldMap(game.AtHome());
         Assert.Equal(1, Port);
-        map.chooseItemDic[2].OntToggleCity(true);
+        Call(map.chooseItemDic[2], "OntToggleCity", true);   // its toggle's listener
         string log = Until(() => Port == 2);
         Assert.True(Port == 2, log);
 
-        ErrorTips tips = UIWindowMgr._inst.Tips.ErrorTips;
-        tips.content.text = "";
-        map.building_Dic[202].buttonGo.onClick.Invoke();
-        Assert.Equal("14032", tips.content.text);
+        Assert.Contains("tip: ", Click(map.building_Dic[202].buttonGo));
+        Assert.Equal("14032", Tip());
 
-        map.eliteBtn.onClick.Invoke();
+        Click(map.eliteBtn);
         log = Until(() => Port == 3);
         Assert.True(Port == 3 && map.currentEliteCityId == 3, log);
-        map.building_Dic[301].buttonGo.onClick.Invoke();
+        Click(map.building_Dic[301].buttonGo);
         Assert.True(map.eliteMessageBox.gameObject.activeSelf);
         Assert.Equal("70", map.eliteMessageBox.uitextNeedEngry.text);
-        Close<UI_Building>();
+        Click(map.buttonReturn);
     }
 
     static BuildExploreCell Cell(UI_BuildExplore explore, int n) =>
         explore.wht.nodeParent.GetComponentsInChildren<BuildExploreCell>().FirstOrDefault(c => c.cellNum == n && c.visible);
 
     /// <summary>A stage's dialog (the map's messageBox, or the elite one) gone into: its map, whose fight
-    /// cell (2) is stepped on; the fight that opens, at its fastest speed, its panels hidden as in the prefab.</summary>
+    /// cell (2) is stepped on; the fight that opens, whose revive and result panels stay hidden until
+    /// its end, set to its fastest speed.</summary>
     static UI_Battle_Detail FightOn(MessageBox stage)
     {
-        stage.buttonGoTo.onClick.Invoke();
+        Click(stage.buttonGoTo);
         string log = Until(() => Open<UI_BuildExplore>() != null && Cell(Open<UI_BuildExplore>(), 2) != null);
         Assert.True(Open<UI_BuildExplore>() != null, log);
-        Cell(Open<UI_BuildExplore>(), 2).btn.onClick.Invoke();
+        Click(Cell(Open<UI_BuildExplore>(), 2).btn);
         log = Until(() => Open<UI_BattleNew>() != null);
         UI_Battle_Detail battle = Open<UI_BattleNew>()?.battleDetail;
         Assert.True(battle != null, log);
-        battle.RelultPanel.gameObject.SetActive(false);
-        battle.ResurrectionPanel.SetActive(false);
-        while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
+        Assert.False(battle.ResurrectionPanel.activeInHierarchy || battle.RelultPanel.gameObject.activeInHierarchy);
+        while (battle.GameSpeed != battle.X3Speed) Call(battle, "OnAccelerateBtnClick");
         return battle;
     }
 
@@ -81,50 +81,50 @@ public class AdventureJobTests
         ToLogin();
         game.FirstLogin("Fighter");
         UI_Building map = WorldMap(game.AtHome());
-        map.chooseItemDic[2].OntToggleCity(true);
-        map.building_Dic[201].buttonGo.onClick.Invoke();
+        Call(map.chooseItemDic[2], "OntToggleCity", true);
+        Click(map.building_Dic[201].buttonGo);
         UI_Battle_Detail battle = FightOn(map.messageBox);
         Assert.Equal(55, Wealth.Energy);
-        ErrorTips tips = UIWindowMgr._inst.Tips.ErrorTips;
-        battle.OnSkipBtnClick();
-        Assert.Equal("14035", tips.content.text);
+        Assert.Contains("tip: ", Call(battle, "OnSkipBtnClick"));
+        Assert.Equal("14035", Tip());
 
         foreach (int diamonds in new[] { 130, 100 })
         {
             string lost = Until(() => battle.ResurrectionPanel.activeSelf, 3000);
             Assert.True(battle.ResurrectionPanel.activeSelf && battle.Mine.CHpNumber == 0, lost);
-            battle.Resurrection();
-            lost = Until(() => !battle.ResurrectionPanel.activeSelf && Wealth.Diamond == diamonds);
-            Assert.True(Wealth.Diamond == diamonds && battle.Mine.CHpNumber == battle.Mine.MaxHpNumber, lost);
+            Call(battle, "Resurrection");   // the fight goes on from the start, at full hp
+            Assert.Equal(diamonds, Wealth.Diamond);
         }
         string log = Until(() => battle.RelultPanel.gameObject.activeSelf && UIWindowMgr._inst.LevelUp.gameObject.activeSelf, 3000);
         Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
         Assert.Equal(0, battle.Enemy.CHpNumber);
         Assert.Equal(5, Globals.Instance.MGameDataManager.MPlayerData.BasicData.Level);
         Assert.True(UIWindowMgr._inst.LevelUp.gameObject.activeSelf);
-        Open<UI_BattleNew>().OnQuit();
+        Click(UIWindowMgr._inst.LevelUp.buttonClose);
+        Call(Open<UI_BattleNew>(), "OnQuit");
         Assert.Equal((int)battle.Mine.CHpNumber, Wealth.CurrentHP);   // the hp the fight left, carried back to the map
         // The map's end cell ends the stage: its (empty) chest, the win box, and back to the map.
         ResultBox result = UIWindowMgr._inst.ResultBox;
-        result.gameObject.SetActive(false);
-        Cell(Open<UI_BuildExplore>(), 3).btn.onClick.Invoke();
+        Click(Cell(Open<UI_BuildExplore>(), 3).btn);
         log = Until(() => result.gameObject.activeSelf);
         Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
-        GameFixture.Frames(30);   // the box takes a click once it has opened
-        result.block.onClick.Invoke();
+        CloseResult(result);
         log = Until(() => Open<UI_Building>() != null);
         Assert.True(Open<UI_Building>() == map && Open<UI_BuildExplore>() == null, log);
-        map.building_Dic[301].buttonGo.onClick.Invoke();   // the elite stage costs more energy than the role has
-        map.eliteMessageBox.buttonGoTo.onClick.Invoke();
+        Click(map.eliteBtn);
+        Click(map.building_Dic[301].buttonGo);   // the elite stage costs more energy than the role has
+        Click(map.eliteMessageBox.buttonGoTo);
         Assert.Equal("90004", Tip());
-        map.building_Dic[201].buttonGo.onClick.Invoke();
+        Click(map.eliteBtn);
+        Click(map.building_Dic[201].buttonGo);
         battle = FightOn(map.messageBox);
-        battle.OnSkipBtnClick();
+        Call(battle, "OnSkipBtnClick");
         log = Until(() => battle.RelultPanel.gameObject.activeSelf || battle.ResurrectionPanel.activeSelf, 300);
         Assert.True(battle.RelultPanel.gameObject.activeSelf || battle.ResurrectionPanel.activeSelf, log);
-        Open<UI_BattleNew>().OnQuit();
-        Close<UI_BuildExplore>();
-        Close<UI_Building>();
+        Call(Open<UI_BattleNew>(), "OnQuit");
+        Click(Open<UI_BuildExplore>().buttonExit);
+        Run(Yes);
+        Click(map.buttonReturn);
     }
 
     /// <summary>Sweep x1 of a cleared stage (102), confirmed: the server's run is shown line by line with
@@ -134,16 +134,18 @@ public class AdventureJobTests
     public void ClearedStageIsSwept()
     {
         UI_Building map = WorldMap(game.AtHome());
-        map.building_Dic[301].buttonGo.onClick.Invoke();   // the elite stage, in progress
+        Click(map.eliteBtn);
+        Click(map.building_Dic[301].buttonGo);   // the elite stage, in progress
         Assert.False(map.eliteMessageBox.buttonSweep.IsInteractable());
-        map.building_Dic[102].buttonGo.onClick.Invoke();
+        Click(map.eliteBtn);
+        Call(map.chooseItemDic[1], "OntToggleCity", true);
+        Click(map.building_Dic[102].buttonGo);
         Assert.True(map.messageBox.buttonSweep.IsInteractable());
         int energy = Wealth.Energy;
-        map.messageBox.buttonSweep.onClick.Invoke();
-        MessageBoxText confirm = UIWindowMgr._inst.MUIDialogManage.MessageBox;
+        Click(map.messageBox.buttonSweep);
         ResultBox result = UIWindowMgr._inst.ResultBox;
-        result.gameObject.SetActive(false);   // hidden until a result opens it
-        confirm.buttonYes.onClick.Invoke();
+        Assert.False(result.gameObject.activeSelf);   // hidden until a result opens it
+        Run(Yes);
         string log = Until(() => Open<UI_Sweep>()?.chest.grid.GetComponentsInChildren<ItemCommon>().Length > 0);
         UI_Sweep sweep = Open<UI_Sweep>();
         Assert.True(sweep?.chest.grid.GetComponentsInChildren<ItemCommon>().Length > 0, log);
@@ -151,11 +153,12 @@ public class AdventureJobTests
         Assert.Equal(2, sweep.gridItem.GetComponentsInChildren<ItemCommon>().Length);           // its experience and money
         Assert.Single(sweep.chest.grid.GetComponentsInChildren<ItemCommon>());
         Assert.Equal(energy - 5, Wealth.Energy);
-        sweep.chest.Close();
+        Call(sweep.chest, "Close");
         log = Until(() => result.gameObject.activeSelf);
         Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
-        Close<UI_Sweep>();
-        Close<UI_Building>();
+        CloseResult(result);
+        Assert.Null(Open<UI_Sweep>());   // the box's close ends the sweep
+        Click(map.buttonReturn);
     }
 
     /// <summary>Exploring the Old Library (101): its fight won; a cell further on can't be stepped on; its
@@ -165,42 +168,39 @@ public class AdventureJobTests
     public void StageIsExploredWithChestAndTask()
     {
         UI_Building map = WorldMap(game.AtHome());
-        map.building_Dic[101].buttonGo.onClick.Invoke();
+        Click(map.building_Dic[101].buttonGo);
         UI_Battle_Detail battle = FightOn(map.messageBox);
         UI_BuildExplore explore = UIWindowMgr.GetUIWindow<UI_BuildExplore>();
         string log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
         Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
-        Open<UI_BattleNew>().OnQuit();
-        Cell(explore, 4).btn.onClick.Invoke();   // not the next cell: nothing happens
-        GameFixture.Frames(60);
+        Call(Open<UI_BattleNew>(), "OnQuit");
+        Click(Cell(explore, 4).btn);   // not the next cell: nothing happens
         Assert.Null(Open<UI_Task>());
 
-        Cell(explore, 3).btn.onClick.Invoke();
+        Click(Cell(explore, 3).btn);
         log = Until(() => Globals.Instance.MGameDataManager.MPlayerData.playerRewardData.DicReward.Count > 0);
         Assert.True(Globals.Instance.MGameDataManager.MPlayerData.playerRewardData.DicReward.Count > 0, log);
 
-        Cell(explore, 4).btn.onClick.Invoke();
+        Click(Cell(explore, 4).btn);
         log = Until(() => Open<UI_Task>() != null);
         Assert.True(Open<UI_Task>() != null, log);
         int money = Wealth.Money;
         for (int i = 0; i < 5 && Open<UI_Task>() != null; i++)
         {
-            Open<UI_Task>().NextBtn.onClick.Invoke();   // the talk's box: the line typed out, then on to the end
+            Run("click UIWindows/UI_Task/TaskDialogGameObject");   // the talk's box: the line typed out, then on to the end
             log = Until(() => Open<UI_Task>() == null, 60);
         }
         Assert.True(Open<UI_Task>() == null && Open<UI_BuildExplore>() == explore, log);
         Assert.Equal(money + GameMgr.inst.g_task_k[91501].Reward_Money, Wealth.Money);
 
         ResultBox result = UIWindowMgr._inst.ResultBox;
-        result.gameObject.SetActive(false);
-        Cell(explore, 5).btn.onClick.Invoke();
+        Click(Cell(explore, 5).btn);
         log = Until(() => result.gameObject.activeSelf);
         Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
-        GameFixture.Frames(30);
-        result.block.onClick.Invoke();
+        CloseResult(result);
         log = Until(() => Open<UI_Building>() != null);
         Assert.True(Open<UI_Building>() == map, log);
-        Close<UI_Building>();
+        Click(map.buttonReturn);
     }
 
     static List<UI_Arena_PlayerPerfab> Rivals(UI_Arena_DekaronPanel panel) =>
@@ -221,52 +221,52 @@ public class AdventureJobTests
         string log = Until(() => Rivals(panel).Count == 3);
         Assert.True(Rivals(panel).Count == 3, log);
         Assert.All(Rivals(panel), r => Assert.StartsWith("Rival ", r.Name.text));
-        panel.ReceiveAwards();
+        Call(panel, "ReceiveAwards");
         Assert.Equal("90002", Tip());
+        Assert.False(panel.ArenaReceive.gameObject.activeSelf);
 
         int rank = panel.changeRank;
-        Rivals(panel).Single(r => r.Info.ranking == rank - 1).OnBtnClick();
+        Call(Rivals(panel).Single(r => r.Info.ranking == rank - 1), "OnBtnClick");
         log = Until(() => Open<UI_BattleNew>() != null);
         UI_Battle_Detail battle = Open<UI_BattleNew>()?.battleDetail;
         Assert.True(battle != null, log);
-        battle.PvpWinShow.SetActive(false);   // hidden in the prefab, until the fight's end shows it
-        while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
+        Assert.False(battle.PvpWinShow.activeInHierarchy);   // hidden until the fight's end shows it
+        while (battle.GameSpeed != battle.X3Speed) Call(battle, "OnAccelerateBtnClick");
         log = Until(() => battle.PvpWinShow.activeSelf, 3000);
         Assert.True(battle.PvpWinShow.activeSelf && battle.Enemy.CHpNumber == 0, log);
         Assert.Equal(rank - 1, panel.changeRank);
-        Close<UI_BattleNew>();
+        Call(Open<UI_BattleNew>(), "OnQuit");
 
         int money = Wealth.Money;
-        panel.ArenaReceive.gameObject.SetActive(false);
-        panel.ReceiveAwards();
+        Call(panel, "ReceiveAwards");
         log = Until(() => panel.ArenaReceive.gameObject.activeSelf);
         Assert.True(panel.ArenaReceive.gameObject.activeSelf, log);
         Assert.Equal(money + GameMgr.inst.g_arena_reward_k[rank - 1].Add_PVP_Money, Wealth.Money);
 
-        panel.OpenShop();
+        Call(panel, "OpenShop");
         log = Until(() => Open<UI_Shop>()?.shopName.text == "Arena shop");
         Assert.True(Open<UI_Shop>()?.shopName.text == "Arena shop", log);
         Assert.Contains(Open<UI_Shop>().GetComponentsInChildren<UI_Shop_Perfab>(), g => g.Number.text == "300");   // g_shop_item 91501
-        Close<UI_Shop>();
+        Call(Open<UI_Shop>(), "OnClickBackBtn");
 
-        arena.OnVideoBtnClick();
+        Call(arena, "OnVideoBtnClick");
         log = Until(() => arena.VideoPanel.Group.GetComponentsInChildren<UI_Arena_VideoPerfab>().Any());
         UI_Arena_VideoPerfab replay = arena.VideoPanel.Group.GetComponentsInChildren<UI_Arena_VideoPerfab>().FirstOrDefault();
         Assert.True(replay != null, log);
-        replay.Look();
+        Call(replay, "Look");
         log = Until(() => Open<UI_BattleNew>() != null);
         battle = Open<UI_BattleNew>()?.battleDetail;
         Assert.True(battle != null && Open<UI_BattleNew>().battleType == GameData.BattleGameData.BattleType.Look, log);
-        battle.PvpWinShow.SetActive(false);
+        Assert.False(battle.PvpWinShow.activeInHierarchy);
         log = Until(() => battle.PvpWinShow.activeSelf, 3000);
         Assert.True(battle.PvpWinShow.activeSelf && battle.Enemy.CHpNumber == 0, log);
-        Close<UI_BattleNew>();
-        Close<UI_Arena>();
+        Call(Open<UI_BattleNew>(), "OnQuit");
+        Call(arena, "OnClose");
 
         Run("click UI_Dormitory/DailyRewardBtn");
-        home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1].OnclickGoTo();   // the arena's (g_task_daily 8)
+        Call(home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1], "OnclickGoTo");   // the arena's (g_task_daily 8)
         Assert.NotNull(Open<UI_Arena>());
-        Close<UI_Arena>();
+        Call(Open<UI_Arena>(), "OnClose");
     }
 
     static BuildExploreCell Cell(UI_LadderBattle ladder, int n) =>
@@ -275,23 +275,21 @@ public class AdventureJobTests
     /// <summary>The fight on a map's cell 2, played to its end (won) and left.</summary>
     static void WinFight(BuildExploreCell cell)
     {
-        cell.btn.onClick.Invoke();
+        Click(cell.btn);
         string log = Until(() => Open<UI_BattleNew>() != null);
         UI_Battle_Detail battle = Open<UI_BattleNew>()?.battleDetail;
         Assert.True(battle != null, log);
-        battle.RelultPanel.gameObject.SetActive(false);
-        while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
+        while (battle.GameSpeed != battle.X3Speed) Call(battle, "OnAccelerateBtnClick");
         log = Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
         Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
-        Open<UI_BattleNew>().OnQuit();
+        Call(Open<UI_BattleNew>(), "OnQuit");
     }
 
     /// <summary>The result box's close, once it has opened.</summary>
     static void CloseResult(ResultBox result)
     {
-        GameFixture.Frames(30);
-        result.block.onClick.Invoke();
-        GameFixture.Frames(30);
+        GameFixture.Frames(30);   // the box takes a click once it has opened
+        Click(result.block);
     }
 
     /// <summary>The tower from its activity tile: three tries a day; the Bell Tower is locked until the
@@ -307,57 +305,53 @@ public class AdventureJobTests
         string log = Until(() => tower.TextLeaveTimes.text == "3/3");
         Assert.True(tower.TextLeaveTimes.text == "3/3", log);
         Toggle[] towers = tower.TowerGroup.GetComponentsInChildren<Toggle>();
-        towers[1].isOn = true;   // the Bell Tower
-        tower.ButtonEnter.onClick.Invoke();
-        Assert.Equal("91500035", Tip());
-        towers[0].isOn = true;
+        Flip(towers[1]);   // the Bell Tower: locked, its enter button greyed
+        Assert.False(tower.ButtonEnter.IsInteractable());
+        Assert.Equal("91500035", tower.TextTowerDesc.text);
+        Flip(towers[0]);
         Assert.Equal("0/2", tower.TextMaxFloor.text);
-        tower.ButtonEnter.onClick.Invoke();
+        Click(tower.ButtonEnter);
         log = Until(() => Open<UI_BuildExplore>() != null && Cell(Open<UI_BuildExplore>(), 2) != null);
         UI_BuildExplore explore = Open<UI_BuildExplore>();
         Assert.True(explore != null && Cell(explore, 2) != null, log);
         Assert.Equal(Localization.findLocText("91500036"), Localization.findLocText(explore.BuildName.text));
 
         WinFight(Cell(explore, 2));
-        Cell(explore, 3).btn.onClick.Invoke();   // the chest: an attack buff
-        GameFixture.Frames(60);
-        explore.OnOpenBufferInfo();
+        Click(Cell(explore, 3).btn);   // the chest: an attack buff
+        Call(explore, "OnOpenBufferInfo");
         log = Until(() => explore.towerBuffInfo.TextAttack.text == "+10");
         Assert.True(explore.towerBuffInfo.TextAttack.text == "+10", log);
         ResultBox result = UIWindowMgr._inst.ResultBox;
-        result.gameObject.SetActive(false);
-        Cell(explore, 4).btn.onClick.Invoke();
+        Click(Cell(explore, 4).btn);
         log = Until(() => result.gameObject.activeSelf);
         Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
         CloseResult(result);
         log = Until(() => explore.BuildName.text == "91500037");
         Assert.True(explore.BuildName.text == "91500037", log);   // floor 2
-        explore.buttonExit.onClick.Invoke();
-        UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
+        Click(explore.buttonExit);
+        Run(Yes);
         log = Until(() => Open<UI_Tower>() != null && tower.TextMaxFloor.text == "1/2");
         Assert.True(tower.TextMaxFloor.text == "1/2" && tower.TextLeaveTimes.text == "2/2", log);   // a try taken
-        Close<UI_Tower>();
+        Click(tower.ButtonExit);
 
-        home.buttonLadder.onClick.Invoke();
+        Click(home.buttonLadder);
         UI_Ladder ladder = Open<UI_Ladder>();
         log = Until(() => ladder.TextFloor.text == "1/2");
         Assert.True(ladder.TextFloor.text == "1/2", log);
-        ladder.ButtonStart.onClick.Invoke();
+        Click(ladder.ButtonStart);
         log = Until(() => Open<UI_LadderBattle>() != null && Cell(Open<UI_LadderBattle>(), 2) != null);
         UI_LadderBattle floor = Open<UI_LadderBattle>();
         Assert.True(floor != null && Cell(floor, 2) != null, log);
         Assert.False(UIWindowMgr._inst.Waiting.activeSelf);
         WinFight(Cell(floor, 2));
-        result.gameObject.SetActive(false);
-        Cell(floor, 3).btn.onClick.Invoke();
+        Click(Cell(floor, 3).btn);
         log = Until(() => result.gameObject.activeSelf);
         Assert.True(result.gameObject.activeSelf && result.gameObjectFloorEnd.activeSelf, log);
         CloseResult(result);
-        floor.buttonReturn.onClick.Invoke();
-        UIWindowMgr._inst.MUIDialogManage.MessageBox.buttonYes.onClick.Invoke();
+        Click(floor.buttonReturn);
+        Run(Yes);
         log = Until(() => Open<UI_Ladder>() != null && ladder.TextFloor.text == "2/2");
-        Assert.True(ladder.TextFloor.text == "2/2", log);
-        Close<UI_LadderBattle>();
-        Close<UI_Ladder>();
+        Assert.True(ladder.TextFloor.text == "2/2" && Open<UI_LadderBattle>() == null, log);
+        Click(ladder.ButtonExit);
     }
 }

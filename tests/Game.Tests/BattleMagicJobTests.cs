@@ -19,14 +19,18 @@ public class BattleMagicJobTests
         while (battle.GameSpeed != battle.X3Speed) battle.OnAccelerateBtnClick();
     }
 
-    /// <summary>The dark seed activity asks the server for the seeds; its answer opens the screen.</summary>
+    /// <summary>The dark seed activity's tile asks the server for the seeds; its answer opens the screen,
+    /// whose evolve conditions (copies of its template row) read as the code wrote them.</summary>
     [Fact]
-    public void DarkSeedOpensOnTheServersAnswer()
+    public void DarkSeedOpensFromItsTileWithItsConditions()
     {
-        game.AtHome();
-        NetSender.Instance.RequestDarkSeedInfoReq();
-        string log = Until(() => Open<UI_DarkSeed>() != null);
-        Assert.True(Open<UI_DarkSeed>() != null, log);
-        Close<UI_DarkSeed>();
+        ToLogin();
+        game.FirstLogin("Seeder");
+        string log = Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityDarkSeed/StartBtn");
+        UI_DarkSeed seed = Open<UI_DarkSeed>();
+        Assert.True(seed != null, log);
+        Assert.Equal(new[] { "Seed level 2: <color=#FF0000>1</color>/2", "Dark crystal x1: <color=#4D7E00>1</color>/1" },
+            seed.DarkSeedConditionUIGrid.GetComponentsInChildren<UIText>().Select(c => c.textComp.text));
+        Call(seed, "OnClickGoHomeBtn");
     }
 }

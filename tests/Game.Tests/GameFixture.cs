@@ -71,6 +71,19 @@ public sealed class GameFixture : IDisposable
     /// <summary>The stand-in servers (Servers.Game.DropAll closes the game server's links).</summary>
     public GameServerStandIn.Program.Running Servers => servers;
 
+    /// <summary>The Player's click on a control, found by its path in the UI tree; what it prints.</summary>
+    public static string Click(Component control) => Run("click " + PathOf(control));
+
+    /// <summary>The Player's toggle of a Toggle; what it prints.</summary>
+    public static string Flip(UnityEngine.UI.Toggle toggle) => Run("toggle " + PathOf(toggle));
+
+    /// <summary>The Player's call of a component's public method on its object, as a prefab's listener
+    /// would make it; what it prints.</summary>
+    public static string Call(Component component, string method, params object[] args) =>
+        Run(string.Join(" ", new object[] { "call", PathOf(component), method }.Concat(args)));
+
+    static string PathOf(Component c) { string path = PlayerShell.PathOf(c.transform); return path.Contains(' ') ? "\"" + path + "\"" : path; }
+
     /// <summary>Player command lines, each run as stubs/Player runs a typed one; returns what they print.</summary>
     public static string Run(params string[] lines)
     {

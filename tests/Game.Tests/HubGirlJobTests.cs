@@ -17,31 +17,11 @@ public class HubGirlJobTests
     /// <summary>The girl the role was created with (UI_CreatRole's choice).</summary>
     const int FirstGirl = 1217001000;
 
-    /// <summary>Yes on the confirmation box, when it is showing.</summary>
-    static void Confirm()
-    {
-        if (UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.activeSelf)
-            GameFixture.Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes");
-    }
-
-    /// <summary>The home screen with no window over it.</summary>
-    UI_Dormitory Home()
-    {
-        foreach (MonoBehaviour w in new MonoBehaviour[] { GameFixture.Open<UI_Girl>(), GameFixture.Open<UI_DormitoryChoose>(), GameFixture.Open<UI_Pot>(),
-                     GameFixture.Open<UI_DormitoryChangeGirl>(), GameFixture.Open<UI_PlayerTipsCg>(), GameFixture.Open<UI_PowerLove>() })
-            if (w != null) UIWindowMgr.close(w, true);
-        UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.SetActive(false);
-        PlayerShell.RunUntilIdle();
-        Globals.Instance.MGameDataManager.mCurDatingGirlID = -1;
-        return game.AtHome();
-    }
-
     /// <summary>The girl screen of a new role (its girl as the server starts her, its start kit).</summary>
     UI_Girl NewGirl()
     {
         GameFixture.ToLogin();
         game.FirstLogin("Tester");
-        Home();
         GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn");
         return GameFixture.Open<UI_Girl>();
     }
@@ -49,9 +29,11 @@ public class HubGirlJobTests
     const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes", Dream = "UIWindows/UI_Girl/MGirlDream/";
 
     /// <summary>The date at her place dialled, hurried for diamonds and started: its task opens.</summary>
-    static UI_Task Date(UI_Girl girl)
+    static UI_Task Date(UI_Girl girl, int left)
     {
-        GameFixture.Run("click UIWindows/UI_Girl/buttonDate", "click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)/Btn", Yes);
+        GameFixture.Run("click UIWindows/UI_Girl/buttonDate");
+        Assert.Equal(left, Assert.Single(girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()).countLeft);
+        GameFixture.Run("click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)/Btn", Yes);
         Assert.Equal(2, girl.CurrentGirlData.DatingData.DatingStatus);
         GameFixture.Run("click UIWindows/UI_Girl/buttonDate", Yes);
         Assert.Equal(3, girl.CurrentGirlData.DatingData.DatingStatus);
@@ -61,17 +43,36 @@ public class HubGirlJobTests
         return GameFixture.Open<UI_Task>();
     }
 
-    /// <summary>The task window's dialogue box pressed until the condition holds (a line, the choices, a fight).</summary>
-    static void Talk(Func<bool> until)
+    /// <summary>The task window's dialogue box (or another of its buttons) pressed until the condition
+    /// holds (a line, the choices, a fight, the end).</summary>
+    static void Talk(Func<bool> until, string press = "click UIWindows/UI_Task/TaskDialogGameObject")
     {
         Func<bool> talking = () => GameFixture.Open<UI_Task>() != null && GameFixture.Open<UI_Task>().TaskDialogGameObject.activeInHierarchy;
         string log = "";
         for (int i = 0; i < 12 && !until(); i++)
         {
-            if (talking()) log += GameFixture.Run("click UIWindows/UI_Task/TaskDialogGameObject");
+            if (talking()) log += GameFixture.Run(press);
             log += GameFixture.Until(() => until() || talking(), 60);
         }
         Assert.True(until(), log);
+    }
+
+    /// <summary>The choices the task window lists.</summary>
+    static TaskLabelItem[] Choices() => GameFixture.Open<UI_Task>()?.TaskLabelGrid.GetComponentsInChildren<TaskLabelItem>() ?? new TaskLabelItem[0];
+
+    /// <summary>The date's walk chosen: the choices go, its talk (pressed on with press) brings a fight,
+    /// which is played at its fastest speed to the win and left.</summary>
+    static void Walk(string press)
+    {
+        GameFixture.Click(Choices().Single(c => c.taskId == 91402).buttonPress);
+        Assert.Empty(Choices());
+        Talk(() => GameFixture.Open<UI_BattleNew>() != null, press);
+        UI_Battle_Detail battle = GameFixture.Open<UI_BattleNew>().battleDetail;
+        Assert.False(battle.ResurrectionPanel.activeInHierarchy || battle.RelultPanel.gameObject.activeInHierarchy);
+        while (battle.GameSpeed != battle.X3Speed) GameFixture.Call(battle, "OnAccelerateBtnClick");
+        string log = GameFixture.Until(() => battle.RelultPanel.gameObject.activeSelf, 3000);
+        Assert.True(battle.RelultPanel.gameObject.activeSelf, log);
+        GameFixture.Call(GameFixture.Open<UI_BattleNew>(), "OnQuit");
     }
 
     /// <summary>Jobs 20 and 23: the girls' list and her profile: her name from the server, her intimacy
@@ -88,28 +89,6 @@ public class HubGirlJobTests
         Assert.Equal("Girl One", girl.girl_Data.TextName.text);
         Assert.EndsWith(">0</color>/100", girl.girl_Data.girlIntimacy.text);
         Assert.Equal(new[] { 1, 4 }, girl.girl_Data.Grid.GetComponentsInChildren<PowerLoveItem>().Select(i => i.GTaskGirl.needType).OrderBy(t => t));
-    }
-
-    /// <summary>Job 21: a date is dialled (energy), hurried (diamonds) and started, which plays its task;
-    /// each place has two dates, and a place with none left is refused before any dial.</summary>
-    [Fact]
-    public void DatesAtAPlaceRunOut()
-    {
-        UI_Girl girl = NewGirl();
-        int energy = Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Energy;
-        for (int left = 2; left > 0; left--)
-        {
-            GameFixture.Run("click UIWindows/UI_Girl/buttonDate");
-            Assert.Equal(left, Assert.Single(girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()).countLeft);
-            Date(girl).OnClose();
-            girl.ShowMode();
-        }
-        Assert.Equal(energy - 10, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Energy);
-
-        GameFixture.Run("click UIWindows/UI_Girl/buttonDate");
-        Assert.Equal(0, Assert.Single(girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()).countLeft);
-        Assert.Contains("tip: No dates left at this place today.", GameFixture.Run("click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)/Btn"));
-        Assert.Equal(-1, Globals.Instance.MGameDataManager.mCurDatingGirlID);
     }
 
     /// <summary>Jobs 22 and 20: gifts raise her intimacy (two music boxes lift her a rank, which the
@@ -153,39 +132,43 @@ public class HubGirlJobTests
         Assert.True(reached.ReceiveBtn.interactable);
         int money = Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money;
 
-        reached.ReceiveBtn.onClick.Invoke();
-        PlayerShell.RunUntilIdle();
+        GameFixture.Click(reached.ReceiveBtn);
         Assert.True(love.ReceiveInfo.activeSelf);
         Assert.Equal(money + 100, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money);
         Assert.Contains(1, Globals.Instance.mPushMessageManager.PowerLoveCompleteDic[1]);
         Assert.False(reached.ReceiveBtn.interactable);
     }
 
-    /// <summary>Jobs 24 and 25: a date's task plays its talk and a CG, then offers two choices: the boat,
-    /// which asks more diamonds than held, is refused; the walk brings a fight, then the next task of the
-    /// chain, which closes the story. The story seen is in the girl's gallery and replays there.</summary>
+    /// <summary>Jobs 21, 24 and 25: a date is dialled (energy), hurried (diamonds) and started, which plays
+    /// its task: its talk and a CG, then two choices: the boat, which asks more diamonds than held, is
+    /// refused; the walk brings a fight, then the next task of the chain, which closes the story. The
+    /// place's second date is played skipping its talk; with none left the place is refused before any
+    /// dial. The story seen is in the girl's gallery and replays there.</summary>
     [Fact]
-    public void DateStoryPlaysToItsEndAndReplaysFromTheGallery()
+    public void DatesPlayTheirStoryUntilThePlaceHasNoneLeft()
     {
         UI_Girl girl = NewGirl();
-        UI_Task task = Date(girl);
+        int energy = GameFixture.Wealth.Energy;
+        UI_Task task = Date(girl, 2);
         GameFixture.Until(() => task.TalkText.textComp.text == "What a fine day for the park.");
         Assert.Equal("What a fine day for the park.", task.TalkText.textComp.text);
-        TaskLabelItem[] Choices() => task.TaskLabelGameObject.activeInHierarchy ? task.TaskLabelGrid.GetComponentsInChildren<TaskLabelItem>() : new TaskLabelItem[0];
         Talk(() => Choices().Length == 2);
-
-        Choices().Single(c => c.taskId == 91403).buttonPress.onClick.Invoke();
-        Assert.Contains("tip: Not enough diamonds.", GameFixture.Run("wait 1"));
-        Choices().Single(c => c.taskId == 91402).buttonPress.onClick.Invoke();
-        Talk(() => GameFixture.Open<UI_BattleNew>() != null);
-        UI_BattleNew battle = GameFixture.Open<UI_BattleNew>();
-        battle.battleDetail.RelultPanel.gameObject.SetActive(false);   // hidden in the prefab, until the result shows it
-        while (battle.battleDetail.GameSpeed != battle.battleDetail.X3Speed) battle.battleDetail.OnAccelerateBtnClick();
-        GameFixture.Until(() => battle.battleDetail.RelultPanel.gameObject.activeSelf, 3000);
-        battle.OnQuit();
+        Assert.Contains("tip: Not enough diamonds.", GameFixture.Click(Choices().Single(c => c.taskId == 91403).buttonPress));
+        Walk("click UIWindows/UI_Task/TaskDialogGameObject");
         Talk(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "The sun is setting. I had a lovely day.");
         Talk(() => GameFixture.Open<UI_Task>() == null);
         Assert.NotNull(GameFixture.Open<UI_Girl>());
+
+        const string SkipAll = "click UIWindows/UI_Task/SkipAllBtn";
+        Date(girl, 1);
+        Talk(() => Choices().Length == 2, SkipAll);
+        Walk(SkipAll);
+        Talk(() => GameFixture.Open<UI_Task>() == null, SkipAll);
+        Assert.Equal(energy - 10, GameFixture.Wealth.Energy);
+        GameFixture.Run("click UIWindows/UI_Girl/buttonDate");
+        Assert.Equal(0, Assert.Single(girl.MGirlDate.GetComponentsInChildren<DatePlaceItem>()).countLeft);
+        Assert.Contains("tip: No dates left at this place today.", GameFixture.Run("click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)/Btn"));
+        Assert.Equal(-1, Globals.Instance.MGameDataManager.mCurDatingGirlID);
 
         GameFixture.Run("click UIWindows/UI_Girl/StoryBtn", "toggle UIWindows/UI_Girl/MUIGirlStory/GirlGridTrans/GirlItem1217001000/ItemTog",
             "click UIWindows/UI_Girl/MUIGirlStory/ChapterGridTrans/StoryChapterItem1#2/StoryBtn", "click UIWindows/UI_Girl/MUIGirlStory/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
@@ -220,7 +203,7 @@ public class HubGirlJobTests
     [Fact]
     public void HomeHidesUnderAWindowAndComesBackWhenItCloses()
     {
-        UI_Dormitory home = Home();
+        UI_Dormitory home = game.AtHome();
         GameFixture.Run("click UI_Dormitory/ButtonGirl/Btn");
         Assert.NotNull(GameFixture.Open<UI_Girl>());
         Assert.False(home.gameObject.activeSelf);
@@ -234,15 +217,14 @@ public class HubGirlJobTests
     [Fact]
     public void DailyTasksShowAndClaimAReachedReward()
     {
-        UI_Dormitory home = Home();
+        UI_Dormitory home = game.AtHome();
         GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/DailyRewardBtn");
         UI_DailyTask daily = home.DailyRewardInfo;
         Assert.True(daily.gameObject.activeInHierarchy);
         Assert.Equal(GameMgr.inst.g_task_daily_k.Count, daily.grid.GetComponentsInChildren<DailyTaskItem>().Length);
         Assert.True(daily.item1.light.gameObject.activeSelf);
 
-        daily.item1.OnclickIcon();
-        PlayerShell.RunUntilIdle();
+        GameFixture.Run("call UI_Dormitory/DailyRewardInfo/item1 OnclickIcon");
         Assert.False(daily.item1.light.gameObject.activeSelf);
     }
 

@@ -94,7 +94,7 @@ public class WelfareJobTests
         vip.MonthCardReceiveBtn.onClick.Invoke();
         string claim = Until(() => vip.ReceiveUIGrid.childCount > 0);
         Assert.True(vip.ReceiveInfo.activeSelf && vip.ReceiveUIGrid.childCount == 1, claim);
-        Assert.Equal("<color=#F9ABAB>x 500</color>", vip.ReceiveUIGrid.GetChild(0).Find("Name").GetComponent<UIText>().text);
+        Assert.Equal("<color=#F9ABAB>x 500</color>", vip.ReceiveUIGrid.GetChild(0).Find("Name").GetComponent<UIText>().textComp.text);
         Until(() => Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money == money + 500);
         Assert.Equal(money + 500, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money);
         vip.MonthCardReceiveBtn.onClick.Invoke();
