@@ -1,9 +1,10 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. This file: orders and what a paid one
 // delivers, the month cards, the daily login wheel, the gift pack, gift codes and the lucky box.
-// An order is only placed here: the billing stand-in cancels every purchase, so nothing is ever
-// delivered unless a store's receipt for the order comes back (PAY_GOOGLE_PLAY_REQ), which only a
-// test plays. A paid diamond pack adds its diamonds, a paid card is owned for 30 days and gives
+// An order is only placed here: no store or channel can vouch for a payment, so every store receipt
+// and pay notice is refused and nothing is ever delivered, unless a test sets StoreVerifies (the
+// tests host this server in-process): then a Google Play receipt (PAY_GOOGLE_PLAY_REQ) of an order
+// it accepts delivers the order. A paid diamond pack adds its diamonds, a paid card is owned for 30 days and gives
 // its g_vip_info Daily_Reward once a day. The wheel has eight rewards and one turn a day. The
 // gift code batch "WELCOME" knows the codes WELCOME-1 and WELCOME-2, each good once per role.
 // The lucky box costs 20 diamonds a draw (the first draw of a day is free) and 100 for ten, and
@@ -36,6 +37,10 @@ namespace GameServerStandIn
             public long WheelDay = -1, FreeDrawDay = -1;
             public int Days;
         }
+
+        /// <summary>Whether a store has verified the receipt of an order (its id). Null, as the program
+        /// leaves it, refuses every receipt; only a test sets it, for an order the test placed.</summary>
+        public static Func<string, bool> StoreVerifies;
 
         readonly PerRole<State> states = new PerRole<State>(() => new State());
         readonly Random random = new Random();
@@ -72,6 +77,22 @@ namespace GameServerStandIn
 
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
         {
+            switch ((PacketOpcode)opcode)
+            {
+                // The App Store's receipt and the channels' pay notices: refused, none can be verified here.
+                case PacketOpcode.PAY_GET_APPSTORE_RECEIPT_STATUS_REQ:
+                {
+                    var req = (C2GS_Pay_Get_Appstore_Receipt_Status_Req)Codec.Deserialize(typeof(C2GS_Pay_Get_Appstore_Receipt_Status_Req), body);
+                    c.Send(opcode, new GS2C_Pay_Get_Appstore_Receipt_Status_Res { errorCode = NoSuchOrder, orderId = req.orderId ?? string.Empty });
+                    return true;
+                }
+                case PacketOpcode.PAY_CONFIRM_NOTIFY_REQ:
+                    c.Send(opcode, new GS2C_Pay_Confirm_Notify_Res { errorCode = NoSuchOrder, orderId = string.Empty });
+                    return true;
+                case PacketOpcode.PAY_ND_SEND_STATUS_RES:
+                    c.Send(opcode, new GS2C_Pay_Send_Status_Notify_Res { errorCode = NoSuchOrder, orderId = string.Empty });
+                    return true;
+            }
             if (account == null || account.Role == null)
                 return false;
             lock (this)
@@ -95,11 +116,12 @@ namespace GameServerStandIn
                     }
                     case PacketOpcode.PAY_GOOGLE_PLAY_REQ:
                     {
-                        // The store's receipt of a placed order: its data names the order and the good's payment code.
+                        // The store's receipt of a placed, unpaid order: paid only where a test's StoreVerifies accepts it.
                         var req = (C2GS_Pay_GooglePlay_Req)Codec.Deserialize(typeof(C2GS_Pay_GooglePlay_Req), body);
                         long goodId;
+                        Func<string, bool> store = StoreVerifies;
                         bool paid = s.Orders.TryGetValue(req.orderId ?? string.Empty, out goodId) && goodId > 0
-                            && (req.purchaseData ?? string.Empty).Contains(req.orderId) && req.purchaseData.Contains(PayShop.PaymentCode(goodId));
+                            && store != null && store(req.orderId);
                         if (paid)
                         {
                             s.Orders[req.orderId] = -goodId;

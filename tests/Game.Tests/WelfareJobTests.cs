@@ -6,7 +6,7 @@ namespace Game.Tests;
 
 /// <summary>Jobs 40–45 (recharge, month cards, the daily wheel, gift packs, gift codes, the lucky
 /// box) from the home screen's buttons against the server stand-in; the billing stays unpaid, but
-/// for the tests that play the store's paid answer themselves.</summary>
+/// for the tests that play the store's paid answer and verify it by their own switch.</summary>
 [Collection("Game")]
 public class WelfareJobTests
 {
@@ -25,16 +25,24 @@ public class WelfareJobTests
         Assert.True(Globals.Instance.UISTown.MUIDormitory.gameObject.activeInHierarchy);
     }
 
-    /// <summary>The store's answer for a paid order, as the Google Play SDK sends it; only tests play it.</summary>
-    static void StorePays(string orderId, string productId)
+    /// <summary>The store's answer for a paid order, as the Google Play SDK sends it; paid only where
+    /// the test's own switch, the server's StoreVerifies, accepts the order (null refuses it).</summary>
+    static void StorePays(string orderId, string productId, bool verified = true)
     {
         string receipt = "{\"" + U3dReceiver.KEY_GOOGLE_ORDER_ID + "\":\"" + orderId + "\",\"" + U3dReceiver.KEY_GOOGLE_PURCHASE_DATA
             + "\":\"" + orderId + ":" + productId + "\",\"" + U3dReceiver.KEY_GOOGLE_PURCHASE_SIGNATURE + "\":\"test\"}";
-        GameObject.Find(ChannelSdk.Channel.Receiver).SendMessage("ReceiveGooglePurchase", receipt);
+        GameServerStandIn.Welfare.StoreVerifies = verified ? id => id == orderId : null;
+        try
+        {
+            GameObject.Find(ChannelSdk.Channel.Receiver).SendMessage("ReceiveGooglePurchase", receipt);
+            Until(() => Log.ToString().Contains("UnitySendConsumeAsync(" + orderId + ")"));
+        }
+        finally { GameServerStandIn.Welfare.StoreVerifies = null; }
     }
 
     /// <summary>Job 40: the wealth bar's diamond button lists the packs; a pack's order carries its id
-    /// and payment code to the SDK, which cancels it; a store receipt for the order delivers its diamonds.</summary>
+    /// and payment code to the SDK, which cancels it; its store receipt is refused, but where the
+    /// test's switch verifies it, when it delivers the diamonds once.</summary>
     [Fact]
     public void RechargeOrderReachesTheSdkAndOnlyAPaidOneDelivers()
     {
@@ -53,12 +61,13 @@ public class WelfareJobTests
             Assert.Contains("BuyItem(" + orderId + ", goods_1)", log);
             Assert.Equal(diamonds, Diamonds);
 
+            StorePays(orderId, "goods_1", false);
+            Assert.Equal(diamonds, Diamonds);
             StorePays(orderId, "goods_1");
             log = Until(() => Diamonds == diamonds + 60);
             Assert.True(Diamonds == diamonds + 60, log);
             // The same receipt again delivers nothing.
             StorePays(orderId, "goods_1");
-            Until(() => false, 60);
             Assert.Equal(diamonds + 60, Diamonds);
         }
         finally { GameDefines.OutputVerDefs = build; }
