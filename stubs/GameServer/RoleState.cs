@@ -3,8 +3,8 @@
 // which every job spends from and gives to, and the pushes that tell the client of a change
 // (G2CS_SEND_PLAYER_ROLE for wealth and level, G2CS_SEND_ITEM_PACK for bag slots, the whole bag
 // after the game data). The server reads the item table (g_item) the client ships, to know where
-// an item goes: clothes (Item_Type 12) to the cloth bag, the rest to the item bag, unless a job's
-// own code puts it elsewhere (seeds, spell stones). PerRole: an area's state for each role, made on
+// an item goes: clothes (Item_Type 12) to the cloth bag, spell stones (22) to the magic bag, seeds
+// and plant food (17) to the seed bag, the rest to the item bag. PerRole: an area's state for each role, made on
 // first use.
 using System;
 using System.Collections;
@@ -171,11 +171,12 @@ namespace GameServerStandIn
             c.Send((int)PacketOpcode.C2GS_GET_BAG_INFO, res);
         }
 
-        /// <summary>Clothes go to the cloth bag, spell stones (Item_Type 22) to the magic bag, everything else to the item bag.</summary>
+        /// <summary>Clothes go to the cloth bag, spell stones (Item_Type 22) to the magic bag, seeds and
+        /// plant food (17, which the pot reads from the seed bag) to the seed bag, everything else to the item bag.</summary>
         public static int PackOf(int itemId)
         {
             g_item item = Tables.Item(itemId);
-            return item != null && item.Item_Type == 12 ? ClothBag : item != null && item.Item_Type == 22 ? MagicBag : ItemBag;
+            return item != null && item.Item_Type == 12 ? ClothBag : item != null && item.Item_Type == 22 ? MagicBag : item != null && item.Item_Type == 17 ? SeedBag : ItemBag;
         }
     }
 

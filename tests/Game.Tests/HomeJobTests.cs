@@ -163,7 +163,7 @@ public class HomeJobTests
 
     /// <summary>Job 18: a seed from the bag is planted in the home's pot; plant food it has none of
     /// is refused on the client, the plant food it has makes the rose bloom, twice, each bloom is
-    /// picked, and the spent pot is cleared.</summary>
+    /// picked, and the spent pot is cleared; plant food bought from the pot's shop is counted by it.</summary>
     [Fact]
     public void PotIsPlantedHurriedPickedAndCleared()
     {
@@ -187,6 +187,12 @@ public class HomeJobTests
         }
         GameFixture.Run("click " + Pot + "/PurchasedBtn", Yes);
         Assert.Equal(-1, pot.PotData.seedId);
+
+        // Two plant foods from the pot's shop (5104; the blooms used the role's up) go to the seed bag, where the pot counts them.
+        int foods = new[] { ItemSlotType.GIFT_MASS_BAG, ItemSlotType.SEED_BAG }.SelectMany(ItemDataManager.Instance.GetItemDataList).Where(s => s.MItemData?.BasicData.LogicID == 11701001).Sum(s => s.MItemData.BasicData.Count);
+        GameFixture.Run("call " + Pots + " OnShopBtnClick", "call UIWindows/UI_Shop/Group/ShopPerfab(Clone)#2 OnButtonClick", "call UIWindows/UI_Shop/ShowPanel BuyBtnClick",
+            "type UIWindowMgr/MUIDialogManage/MBuyDialog/BuyNumText 2", "call UIWindowMgr/MUIDialogManage/MBuyDialog OnClickOkBtn", "call UIWindows/UI_Shop OnClickBackBtn");
+        Assert.Equal((foods + 2).ToString(), GameFixture.Open<UI_Pot>().CatalyzerPanel.OrdinaryNumber.text);
         GameFixture.Close<UI_Pot>();
     }
 
