@@ -2,7 +2,8 @@
 // server for running the client. Not the real servers' code. This file: the flower shop. A role's
 // shop has three personal order slots, filled from the g_flower_shop orders of type 1 (a refresh
 // for diamonds deals the next ones); an order is completed with the items it needs, which pays its
-// money (or diamonds) and shop exp; the shop's rank follows its exp (g_flower_shop_exp), which
+// money (or diamonds) and shop exp, with the bonus the order card shows once a girl keeps the shop
+// company (her charm and contact against the role level's g_flower_shop_reward row); the shop's rank follows its exp (g_flower_shop_exp), which
 // sets how many girls may keep the shop company and the daily reward, taken once a day.
 using System;
 using System.Collections.Generic;
@@ -52,11 +53,16 @@ namespace GameServerStandIn
                     }
                     RoleState.PushItems(c, needs.Select(n => RoleState.Take(r, n.Key, n.Value)).ToList());
                     int[] reward = row.RewardMoney.Split(',').Select(int.Parse).ToArray();
+                    // The card's bonus (OrderFlowerInfo): the invited girls' charm and contact (the stand-in's girl has none) as ratios.
+                    g_flower_shop_reward bonus = s.Girls.Count > 0 ? Tables.Rows<g_flower_shop_reward>().FirstOrDefault(v => v.MinLevel <= r.Level && r.Level <= v.MaxLevel) : null;
+                    int charm = s.Girls.Contains(Girls.RoleGirlId) ? Girls.Of(r).Charm : 0;
+                    reward[1] += bonus != null ? (int)(reward[1] * Ratio(charm, bonus.Girl_Charm, bonus.Charm_Ratio)) : 0;
+                    int exp = row.RewardExp + (bonus != null ? (int)(row.RewardExp * Ratio(0, bonus.Girl_Popularity, bonus.Popularity_Ratio)) : 0);
                     Pay(r, reward);
                     order.orderStatus = 1;
-                    s.Exp += row.RewardExp;
+                    s.Exp += exp;
                     RoleState.PushRole(c, account);
-                    c.Send(opcode, new GS2C_Flower_Shop_CompleteOrder_Res { errorCode = Codec.Success, totalExp = s.Exp, addExp = row.RewardExp, rank = Rank(s).Flower_Shop_Rank, rewardType = reward[0], rewardNum = reward[1], orderId = order.orderId, typeId = req.typeId });
+                    c.Send(opcode, new GS2C_Flower_Shop_CompleteOrder_Res { errorCode = Codec.Success, totalExp = s.Exp, addExp = exp, rank = Rank(s).Flower_Shop_Rank, rewardType = reward[0], rewardNum = reward[1], orderId = order.orderId, typeId = req.typeId });
                     return true;
                 }
                 case PacketOpcode.FLOWER_SHOP_REFRESH_ORDER_REQ:
@@ -113,6 +119,13 @@ namespace GameServerStandIn
             {
                 if (reward[0] == 2) r.Diamond += reward[1]; else r.Money += reward[1];
             }
+        }
+
+        /// <summary>The client's bonus ratio (UI_FlowerShop): attribute / the row's girl value * its ratio, to hundredths, within 0.05..1.</summary>
+        static float Ratio(int attribute, int girlValue, float ratio)
+        {
+            float x = (float)Math.Round(attribute * 1f / girlValue * ratio * 100) / 100f;
+            return x < 0.05f ? 0.05f : x > 1 ? 1 : x;
         }
 
         /// <summary>Fills the slots with the next personal orders of the table, open (status 0).</summary>

@@ -86,23 +86,30 @@ public class CareerJobTests
         Close<UI_Magic>();
     }
 
-    /// <summary>From its tile: two orders completed with the items they need (the shop's exp
-    /// rises), the girl invited, the daily reward taken once and refused the second time.</summary>
+    /// <summary>From its tile: the girl invited, two orders completed with the items they need, the
+    /// first paying what its card shows with her bonus (the shop's exp rises), the daily reward
+    /// taken once and refused the second time.</summary>
     [Fact]
     public void FlowerShopCompletesOrdersInvitesAGirlAndPaysTheDailyRewardOnce()
     {
         Home();
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityFlowerShop/StartBtn");
         UI_FlowerShop shop = Await<UI_FlowerShop>();
-        string exp = shop.ExpText.text;
-        Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn", "call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
-        Assert.True(shop.CompleteOrder.activeSelf);
-        Assert.NotEqual(exp, shop.ExpText.text);
-
         Run("click UI_FlowerShop/GirlUIGrid/GirlInvitationItem(Clone)/InvitationBtn",
             "click UI_FlowerShop/InvitationObj/InvitationUIGrid/InvitationItemPrefab(Clone)/InvitationBtn", "call UI_FlowerShop/InvitationObj OnClickOkInvitationBtn");
         Until(() => !shop.InvitationObj.gameObject.activeSelf);
         Assert.Equal(Localization.findLocText("34005") + "1/3", shop.InvitationNum.text);
+
+        OrderFlowerInfo card = shop.OrderUIGrid.GetComponentInChildren<OrderFlowerInfo>();
+        static int Sum(UIText shown) => System.Text.RegularExpressions.Regex.Matches(shown.text, @">(\d+)<").Sum(m => int.Parse(m.Groups[1].Value));
+        int money = Sum(card.RewardNum), exp = Sum(card.ExpNum), had = Wealth.Money;
+        string expText = shop.ExpText.text;
+        Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
+        Assert.Equal(money + " " + exp, shop.RewardMoneyNum.text + " " + shop.GuKeNum.text);
+        Assert.Equal(had + money, Wealth.Money);
+        Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
+        Assert.True(shop.CompleteOrder.activeSelf);
+        Assert.NotEqual(expText, shop.ExpText.text);
 
         Run("click UI_FlowerShop/ReceiveBtn", "click UI_FlowerShop/ReceiveBtn");
         Assert.Equal("4061", Tip());
