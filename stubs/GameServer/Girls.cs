@@ -150,7 +150,7 @@ namespace GameServerStandIn
             c.Send((int)PacketOpcode.SEND_ALLRECEIVE_POWER_LOVE, res);
         }
 
-        static void Push(Connection c, Role r)
+        public static void Push(Connection c, Role r)
         {
             var res = new Send_Role_Girl();
             res.roleGirlList.Add(Girl(r));

@@ -2,7 +2,7 @@
 // server for running the client. Not the real servers' code. This file: the hot spring (activity
 // 1). A role has three visits a day, each with a girl not yet taken that day; a visit starts (the
 // start request, refused with 71001 when none is left), and its end, with the liking and charm
-// the session earned (at most MaxGain each), uses the visit up.
+// the session earned (at most MaxGain each), which the girl gains, uses the visit up.
 using System;
 using System.Collections.Generic;
 using rennotia;
@@ -55,6 +55,9 @@ namespace GameServerStandIn
                     {
                         v.Taken.Add(v.Started);
                         v.Started = 0;
+                        Girls.Of(account.Role).Charm += req.addCharm;
+                        Girls.AddIntimacy(c, account.Role, req.addIntimacy);
+                        Girls.Push(c, account.Role);
                     }
                     c.Send(opcode, new GS2C_Activity_SPA_Res { errorCode = started ? Codec.Success : NotStarted, activityId = req.activityId, leftCount = Visits - v.Taken.Count, noRoleGirlId = req.roleGirlId, totalMaxCount = Visits, totalUseCount = v.Taken.Count });
                     return true;

@@ -136,11 +136,14 @@ public class CareerJobTests
     }
 
     /// <summary>From its tile: a visit with the girl started, played (three taps: three liking,
-    /// one charm) until its time is up, and its reward shown; the girl's visit is then used up.</summary>
+    /// one charm) until its time is up, and its reward shown and given to her; the girl's visit is
+    /// then used up.</summary>
     [Fact]
     public void SpaVisitIsPlayedAndRewardedOnceAGirl()
     {
         Home();
+        GirlData girl = Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1);
+        int charm = girl.PropertyData.Charm, intimacy = girl.BasicData.Intimacy, rank = girl.BasicData.Level;
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityHotSpring/StartBtn");
         UI_Spa spa = Await<UI_Spa>();
         UI_Spa_StartGame game = spa.LoginPanel.StartGamePanel;
@@ -151,6 +154,9 @@ public class CareerJobTests
         Until(() => game.GameOverPanel.gameObject.activeSelf);
         Assert.Equal("3", game.GameOverPanel.LikingNumber.text);
         Assert.Equal("1", game.GameOverPanel.CharmNumber.text);
+        girl = Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1);
+        Assert.Equal(charm + 1, girl.PropertyData.Charm);
+        Assert.True(girl.BasicData.Intimacy == intimacy + 3 || girl.BasicData.Level > rank || girl.BasicData.IntimacyLock);
 
         Run("click UI_Spa/LoginPanel/ButtonStart");
         Assert.Equal(Localization.findLocText("15019"), Tip());
