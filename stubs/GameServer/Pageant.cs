@@ -187,7 +187,7 @@ namespace GameServerStandIn
                     var req = (C2GS_Beauty_Second_Rank_Req)Codec.Deserialize(typeof(C2GS_Beauty_Second_Rank_Req), body);
                     List<Entry> list = Ranked(req.dataType, e).Where(x => req.chartType == 1 || x.RoleId == e.RoleId).ToList();
                     int pages = Math.Max(1, (list.Count + PageSize - 1) / PageSize), page = Math.Min(Math.Max(req.nPage, 1), pages);
-                    var res = new GS2C_Beauty_Second_Rank_Res { errorCode = Codec.Success, chartType = req.chartType, nowPage = page, totalPage = pages, themeName = ThemeName(), remainVotingNum = Math.Max(0, FreeVotes - e.VotesCast), dataType = req.dataType, viewType = req.viewType };
+                    var res = new GS2C_Beauty_Second_Rank_Res { errorCode = Codec.Success, chartType = req.chartType, nowPage = page, totalPage = pages, themeName = ThemeText(), remainVotingNum = Math.Max(0, FreeVotes - e.VotesCast), dataType = req.dataType, viewType = req.viewType };
                     for (int i = (page - 1) * PageSize; i < Math.Min(list.Count, page * PageSize); i++)
                         res.rankRecord.Add(RankRow(list[i], i + 1, req.dataType, e));
                     int mine = list.IndexOf(e);
@@ -430,6 +430,10 @@ namespace GameServerStandIn
         }
 
         static string ThemeName() => Tables.Rows<g_beauty_theme_last>().Where(t => t.Contest_Number == 1).Select(t => t.Theme_Name).FirstOrDefault() ?? string.Empty;
+
+        /// <summary>The theme's name as text (the rank list shows it as sent): its g_loc_text row in the
+        /// client's default language, Chinese.</summary>
+        static string ThemeText() => Tables.Rows<g_loc_text>().Where(t => t.id == ThemeName()).Select(t => t.chinese).FirstOrDefault() ?? ThemeName();
 
         static string GirlName(int warshipId) => Tables.Rows<g_war_ship>().Where(g => g.WarShip_ID == warshipId).Select(g => g.WarShip_Name).FirstOrDefault() ?? string.Empty;
 

@@ -223,6 +223,7 @@ public class CareerJobTests
         UI_PageantSecondStage second = Await<UI_PageantSecondStage>();
         Assert.Equal("0", second.TextVotte.text);
         Run("click UI_PageantSecondStage/ButtonVote", "click UI_PageantRankList/RankUIGrid/RankListItemPrefab(Clone)/Btn");
+        Assert.Equal(Localization.findLocText(GameMgr.inst.g_beauty_theme_last_k[1].Theme_Name), Await<UI_PageantRankList>().TextVoteTheme.text);
         for (int i = 0; i < 3; i++)
             Run("click UI_PageantRankList/ButtonVote");
         Assert.Equal("0", Await<UI_PageantRankList>().FreeNum.text);
