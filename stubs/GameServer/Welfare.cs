@@ -7,8 +7,9 @@
 // it accepts delivers the order. A paid diamond pack adds its diamonds, a paid card is owned for 30 days and gives
 // its g_vip_info Daily_Reward once a day. The wheel has eight rewards and one turn a day. The
 // gift code batch "WELCOME" knows the codes WELCOME-1 and WELCOME-2, each good once per role.
-// The lucky box costs 20 diamonds a draw (the first draw of a day is free) and 100 for ten, and
-// draws from the g_chest_show rows of its pool; a time-limited pool runs until the end of the day.
+// The lucky box costs 20 diamonds a draw and 100 for ten, and draws from the g_chest_show rows of
+// its pool; a time-limited pool runs until the end of the day. The client reads one price for a
+// single draw of both pools: free until the day's first single draw of the regular pool.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -216,14 +217,14 @@ namespace GameServerStandIn
                         var req = (C2GS_Chest_Open_Req)Codec.Deserialize(typeof(C2GS_Chest_Open_Req), body);
                         if (req.chestType != 2 && req.chestType != 3)
                             return false;
-                        bool free = req.chestType == 2 && req.count == 1 && s.FreeDrawDay != Today;
+                        bool free = req.count == 1 && s.FreeDrawDay != Today;
                         int cost = free ? 0 : req.count == 10 ? TenDrawCost : DrawCost;
                         if (req.count != 1 && req.count != 10 || !RoleState.Spend(r, 0, cost))
                         {
                             c.Send(opcode, new GS2C_Chest_Open_Res { errorCode = RoleState.NotEnoughDiamonds, fromType = req.chestType });
                             return true;
                         }
-                        if (free)
+                        if (free && req.chestType == 2)
                             s.FreeDrawDay = Today;
                         int pool = req.chestType == 2 ? 1 : 2;
                         List<g_chest_show> rows = Tables.Rows<g_chest_show>().Where(x => x.Chest_Type == pool || x.Chest_Type == pool * 10).ToList();

@@ -155,7 +155,8 @@ public class WelfareJobTests
 
     const long PayShop_GiftPack = 4;
 
-    /// <summary>Job 45: the day's first draw is free, a paid one asks first, ten draws show ten
+    /// <summary>Job 45: the day's first draw is free (the time-limited box's single draw asks and takes
+    /// nothing before it), a paid one asks first, ten draws show ten
     /// results, the time-limited box draws from its own pool, and a draw beyond the diamonds is refused.</summary>
     [Fact]
     public void LuckyBoxDrawsFreePaidTenAndTimedUntilTheDiamondsRunOut()
@@ -165,6 +166,11 @@ public class WelfareJobTests
         UI_LuckyBox box = Open<UI_LuckyBox>();
         UI_LuckyBox_GetLuck result = box.LuckPanel.LuckInfo;
         int diamonds = Diamonds;
+        // Before the day's free draw, a single draw of the time-limited box asks nothing and takes nothing.
+        Run("call UIWindows/UI_LuckyBox OnTimerBtn", "call " + Luck + " OnBtn1Click");
+        Assert.Equal(string.Format(Localization.findLocText("4039"), 0, Localization.findLocText("1008"), Localization.findLocText("13014")), UIWindowMgr._inst.MUIDialogManage.MessageBox.text.textComp.text);
+        Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes", "call " + Luck + "/LuckInfo OnBarkBtn", "call UIWindows/UI_LuckyBox OnOrdinaryBtn");
+        Assert.Equal(diamonds, Diamonds);
         Run("call " + Luck + " OnBtn1Click");
         Assert.True(result.LuckOne.activeSelf);
         Assert.Equal(diamonds, Diamonds);
