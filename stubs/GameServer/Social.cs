@@ -286,6 +286,13 @@ namespace GameServerStandIn
                 return;
 
             var push = new GS2C_Notify_Send_Res { chatType = req.targetId == -1 ? 1 : toCompany ? 3 : 2, chatDetail = detail, chatPlayer = player };
+            if (push.chatType == 2)
+            {
+                // A private line's chatRoleId is its receiver's, as in the sender's own reply: the client
+                // draws the lines whose talkId is its own role's on the right, live and reopened.
+                push.chatDetail = new BI_Chat_Detail { chatNum = 1, chatRoleId = req.targetId };
+                push.chatDetail.messages.Add(message);
+            }
             IEnumerable<KeyValuePair<long, Connection>> to = Enumerable.Empty<KeyValuePair<long, Connection>>();
             if (req.targetId == -1)
             {

@@ -306,6 +306,10 @@ public class SocialCompanyJobTests : IDisposable
         As("Pax");
         talk = TalkToFriend(OpenChat());
         Assert.Equal(new[] { "hi pax" }, Lines(talk.Group));
+        // The waiting line came as a live one comes (drawn on the right where its talkId is the
+        // chatRoleId): it names Pax as the line's own role, so Pia's line is on the left both ways.
+        Assert.Equal(Globals.Instance.MGameDataManager.MPlayerData.PlayerID, Globals.Instance.mChatManager.PrivateChat.Single().chatRoleId);
+        Assert.StartsWith(talk.L_Perfab.name, talk.Group.GetChild(0).name);
         Run("type " + PathOf(talk) + "/Input hi pia", "call " + PathOf(talk) + " OnEnterBtn");
         Assert.Equal(new[] { "hi pax", "hi pia" }, Lines(talk.Group));
     }
