@@ -2,8 +2,10 @@
 // server for running the client. Not the real servers' code. This file: the role's girl (the one
 // chosen at role creation, its g_war_ship id, role girl id 1), which the generic answer cannot play:
 // her name, intimacy (rank, exp within the rank, the rank cap her dreams raise), dating, flowers,
-// dream, power-love claims. Rank r needs g_warship_rank_exp[r].Exp to reach r + 1; a rank with a
-// g_girl_explv_lock row is reached locked and opens on a declare date once she holds its flowers.
+// dream, power-love claims. Rank r needs g_warship_rank_exp[r].Exp to reach r + 1; the
+// g_girl_explv_lock row of rank r + 1 is the gate out of rank r (as the client reads it): reaching
+// r she is locked there (sent as rank r + 1 with ExpLock, which the client shows as r) until a
+// declare date once she holds its flowers.
 // A place (g_dating_place) can be dated DatesPerPlace times; a date is dialled (energy
 // LovePoint_Sub), prepares for Prepare_Time seconds (or Ingot_Sub diamonds), then starts its task
 // (one of its g_dating_task rows, or the lock row's Task_ID on a declare date). A task (g_task) is
@@ -121,7 +123,7 @@ namespace GameServerStandIn
             var girl = new Role_Girl
             {
                 roleGirlId = RoleGirlId,
-                roleGirlBase = new Role_Girl.Role_Girl_Base { GirlId = r.WarshipId, GirlName = g.Name ?? string.Empty, GirlRank = g.Rank, GirlExp = g.Exp, GirlNextExp = NextExp(g.Rank), ExpLock = g.ExpLock, GirlMaxRank = g.MaxRank, girlStatus = true },
+                roleGirlBase = new Role_Girl.Role_Girl_Base { GirlId = r.WarshipId, GirlName = g.Name ?? string.Empty, GirlRank = g.Rank, GirlExp = g.Exp, GirlNextExp = NextExp(g.ExpLock ? g.Rank - 1 : g.Rank), ExpLock = g.ExpLock, GirlMaxRank = g.MaxRank, girlStatus = true },
                 roleGirlProperty = new Role_Girl.Role_Girl_Property { charm = g.Charm, knowledge = g.Knowledge },
                 roleGirlDating = new Role_Girl.Role_Girl_Dating { datingStatus = g.DatingStatus, datingTime = g.DatingStatus == 2 ? (int)(g.DatingReadyAt - Now()) : 0 },
                 roleGirlFlower = new Role_Girl.Role_Girl_Flower { flowerID = ship != null ? ship.Girl_Flower : 0, flowerNum = g.Flowers },
@@ -163,24 +165,31 @@ namespace GameServerStandIn
         }
 
         /// <summary>Adds intimacy; each rank reached (up to her cap) is told with the level-up push and
-        /// rewards her g_war_ship reward item. A rank with a lock row is reached locked.</summary>
+        /// rewards her g_war_ship reward item. A rank whose next rank has a lock row locks her.</summary>
         public static void AddIntimacy(Connection c, Role r, int amount)
         {
             GirlState g = Of(r);
             if (g.ExpLock)
                 return;
             g.Exp += amount;
-            while (g.Rank < g.MaxRank && NextExp(g.Rank) > 0 && g.Exp >= NextExp(g.Rank) && !g.ExpLock)
+            while (g.Rank < g.MaxRank && !g.ExpLock)
             {
-                g.Exp -= NextExp(g.Rank);
-                g.Rank++;
-                if (Lock(r.WarshipId, g.Rank) != null)
+                if (Lock(r.WarshipId, g.Rank + 1) != null)
+                {
+                    g.Rank++;
                     g.ExpLock = true;
-                else
+                }
+                else if (NextExp(g.Rank) > 0 && g.Exp >= NextExp(g.Rank))
+                {
+                    g.Exp -= NextExp(g.Rank);
+                    g.Rank++;
                     LevelUp(c, r, g.Rank - 1, g.Rank);
+                }
+                else
+                    break;
             }
             if (g.Rank >= g.MaxRank || g.ExpLock)
-                g.Exp = Math.Min(g.Exp, NextExp(g.Rank));
+                g.Exp = Math.Min(g.Exp, NextExp(g.ExpLock ? g.Rank - 1 : g.Rank));
         }
 
         static void LevelUp(Connection c, Role r, int oldRank, int newRank)

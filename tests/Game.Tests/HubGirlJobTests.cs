@@ -114,7 +114,8 @@ public class HubGirlJobTests
 
     /// <summary>Jobs 22 and 20: gifts raise her intimacy (two music boxes lift her a rank, which the
     /// level-up push shows); her dream, refused until its gifts are given, then raises her rank cap;
-    /// the declare button gives her roses, no more than are held.</summary>
+    /// the declare button gives her roses, no more than are held; with them, at rank 2 (whose gate is
+    /// rank 3's lock row), her declare date takes her to rank 3.</summary>
     [Fact]
     public void GiftsRaiseHerRankAndHerDreamRaisesHerCap()
     {
@@ -136,7 +137,9 @@ public class HubGirlJobTests
         GameFixture.Run("click " + Dream + "BackBtn", "click UIWindows/UI_Girl/buttonDeclare", "type UIWindowMgr/MUIDialogManage/MGiveDialog/GiveNumText 5",
             "call UIWindowMgr/MUIDialogManage/MGiveDialog OnClickOkBtn");
         Assert.Equal(2, data.FlowerData.FlowerNum);
-        Assert.Contains("tip: You have none of her flowers.", GameFixture.Run("click UIWindows/UI_Girl/buttonDeclare"));
+        GameFixture.Run("click UIWindows/UI_Girl/buttonDeclare", "click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)/Btn", Yes,
+            "click UIWindows/UI_Girl/buttonDeclare", Yes, "click UIWindows/UI_Girl/buttonDeclare");
+        Assert.True(data.BasicData.IntimateLevel == 3 && data.FlowerData.FlowerNum == 0);
     }
 
     /// <summary>Job 23: a power-love reward she has reached (intimacy 5, by a hairpin) is claimed once;
