@@ -4,8 +4,8 @@
 // An order is only placed here: no store or channel can vouch for a payment, so every store receipt
 // and pay notice is refused and nothing is ever delivered, unless a test sets StoreVerifies (the
 // tests host this server in-process): then a Google Play receipt (PAY_GOOGLE_PLAY_REQ) of an order
-// it accepts delivers the order. A paid diamond pack adds its diamonds, a paid card is owned for 30 days and gives
-// its g_vip_info Daily_Reward once a day. The wheel has eight rewards and one turn a day. The
+// it accepts delivers the order. A paid diamond pack adds its diamonds, a paid card is owned for
+// 30 days and gives its g_vip_info Daily_Reward once a day. The wheel has eight rewards and one turn a day. The
 // gift code batch "WELCOME" knows the codes WELCOME-1 and WELCOME-2, each good once per role.
 // The lucky box costs 20 diamonds a draw and 100 for ten, and draws from the g_chest_show rows of
 // its pool; a time-limited pool runs until the end of the day. The client reads one price for a
