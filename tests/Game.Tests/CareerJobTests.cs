@@ -94,23 +94,30 @@ public class CareerJobTests
         Close<UI_Magic>();
     }
 
-    /// <summary>From its tile: two orders completed with the items they need (the shop's exp
-    /// rises), the girl invited, the daily reward taken once and refused the second time.</summary>
+    /// <summary>From its tile: the girl invited, two orders completed with the items they need, the
+    /// first paying what its card shows with her bonus (the shop's exp rises), the daily reward
+    /// taken once and refused the second time.</summary>
     [Fact]
     public void FlowerShopCompletesOrdersInvitesAGirlAndPaysTheDailyRewardOnce()
     {
         Home();
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityFlowerShop/StartBtn");
         UI_FlowerShop shop = Await<UI_FlowerShop>();
-        string exp = shop.ExpText.text;
-        Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn", "call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
-        Assert.True(shop.CompleteOrder.activeSelf);
-        Assert.NotEqual(exp, shop.ExpText.text);
-
         Run("click UI_FlowerShop/GirlUIGrid/GirlInvitationItem(Clone)/InvitationBtn",
             "click UI_FlowerShop/InvitationObj/InvitationUIGrid/InvitationItemPrefab(Clone)/InvitationBtn", "call UI_FlowerShop/InvitationObj OnClickOkInvitationBtn");
         Until(() => !shop.InvitationObj.gameObject.activeSelf);
         Assert.Equal(Localization.findLocText("34005") + "1/3", shop.InvitationNum.text);
+
+        OrderFlowerInfo card = shop.OrderUIGrid.GetComponentInChildren<OrderFlowerInfo>();
+        static int Sum(UIText shown) => System.Text.RegularExpressions.Regex.Matches(shown.text, @">(\d+)<").Sum(m => int.Parse(m.Groups[1].Value));
+        int money = Sum(card.RewardNum), exp = Sum(card.ExpNum), had = Wealth.Money;
+        string expText = shop.ExpText.text;
+        Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
+        Assert.Equal(money + " " + exp, shop.RewardMoneyNum.text + " " + shop.GuKeNum.text);
+        Assert.Equal(had + money, Wealth.Money);
+        Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
+        Assert.True(shop.CompleteOrder.activeSelf);
+        Assert.NotEqual(expText, shop.ExpText.text);
 
         Run("click UI_FlowerShop/ReceiveBtn", "click UI_FlowerShop/ReceiveBtn");
         Assert.Equal("4061", Tip());
@@ -138,11 +145,14 @@ public class CareerJobTests
     }
 
     /// <summary>From its tile: a visit with the girl started, played (three taps: three liking,
-    /// one charm) until its time is up, and its reward shown; the girl's visit is then used up.</summary>
+    /// one charm) until its time is up, and its reward shown and given to her; the girl's visit is
+    /// then used up.</summary>
     [Fact]
     public void SpaVisitIsPlayedAndRewardedOnceAGirl()
     {
         Home();
+        GirlData girl = Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1);
+        int charm = girl.PropertyData.Charm, intimacy = girl.BasicData.Intimacy, rank = girl.BasicData.Level;
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityHotSpring/StartBtn");
         UI_Spa spa = Await<UI_Spa>();
         UI_Spa_StartGame game = spa.LoginPanel.StartGamePanel;
@@ -153,6 +163,9 @@ public class CareerJobTests
         Until(() => game.GameOverPanel.gameObject.activeSelf);
         Assert.Equal("3", game.GameOverPanel.LikingNumber.text);
         Assert.Equal("1", game.GameOverPanel.CharmNumber.text);
+        girl = Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1);
+        Assert.Equal(charm + 1, girl.PropertyData.Charm);
+        Assert.True(girl.BasicData.Intimacy == intimacy + 3 || girl.BasicData.Level > rank || girl.BasicData.IntimacyLock);
 
         Run("click UI_Spa/LoginPanel/ButtonStart");
         Assert.Equal(Localization.findLocText("15019"), Tip());
@@ -224,6 +237,7 @@ public class CareerJobTests
         UI_PageantSecondStage second = Await<UI_PageantSecondStage>();
         Assert.Equal("0", second.TextVotte.text);
         Run("click UI_PageantSecondStage/ButtonVote", "click UI_PageantRankList/RankUIGrid/RankListItemPrefab(Clone)/Btn");
+        Assert.Equal(Localization.findLocText(GameMgr.inst.g_beauty_theme_last_k[1].Theme_Name), Await<UI_PageantRankList>().TextVoteTheme.text);
         for (int i = 0; i < 3; i++)
             Run("click UI_PageantRankList/ButtonVote");
         Assert.Equal("0", Await<UI_PageantRankList>().FreeNum.text);

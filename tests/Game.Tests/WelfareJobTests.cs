@@ -6,7 +6,7 @@ namespace Game.Tests;
 
 /// <summary>Jobs 40–45 (recharge, month cards, the daily wheel, gift packs, gift codes, the lucky
 /// box) from the home screen's buttons against the server stand-in; the billing stays unpaid, but
-/// for the tests that play the store's paid answer themselves.</summary>
+/// for the tests that play the store's paid answer and verify it by their own switch.</summary>
 [Collection("Game")]
 public class WelfareJobTests
 {
@@ -25,16 +25,24 @@ public class WelfareJobTests
         Assert.True(Globals.Instance.UISTown.MUIDormitory.gameObject.activeInHierarchy);
     }
 
-    /// <summary>The store's answer for a paid order, as the Google Play SDK sends it; only tests play it.</summary>
-    static void StorePays(string orderId, string productId)
+    /// <summary>The store's answer for a paid order, as the Google Play SDK sends it; paid only where
+    /// the test's own switch, the server's StoreVerifies, accepts the order (null refuses it).</summary>
+    static void StorePays(string orderId, string productId, bool verified = true)
     {
         string receipt = "{\"" + U3dReceiver.KEY_GOOGLE_ORDER_ID + "\":\"" + orderId + "\",\"" + U3dReceiver.KEY_GOOGLE_PURCHASE_DATA
             + "\":\"" + orderId + ":" + productId + "\",\"" + U3dReceiver.KEY_GOOGLE_PURCHASE_SIGNATURE + "\":\"test\"}";
-        GameObject.Find(ChannelSdk.Channel.Receiver).SendMessage("ReceiveGooglePurchase", receipt);
+        GameServerStandIn.Welfare.StoreVerifies = verified ? id => id == orderId : null;
+        try
+        {
+            GameObject.Find(ChannelSdk.Channel.Receiver).SendMessage("ReceiveGooglePurchase", receipt);
+            Until(() => Log.ToString().Contains("UnitySendConsumeAsync(" + orderId + ")"));
+        }
+        finally { GameServerStandIn.Welfare.StoreVerifies = null; }
     }
 
     /// <summary>Job 40: the wealth bar's diamond button lists the packs; a pack's order carries its id
-    /// and payment code to the SDK, which cancels it; a store receipt for the order delivers its diamonds.</summary>
+    /// and payment code to the SDK, which cancels it; its store receipt is refused, but where the
+    /// test's switch verifies it, when it delivers the diamonds once.</summary>
     [Fact]
     public void RechargeOrderReachesTheSdkAndOnlyAPaidOneDelivers()
     {
@@ -53,12 +61,13 @@ public class WelfareJobTests
             Assert.Contains("BuyItem(" + orderId + ", goods_1)", log);
             Assert.Equal(diamonds, Diamonds);
 
+            StorePays(orderId, "goods_1", false);
+            Assert.Equal(diamonds, Diamonds);
             StorePays(orderId, "goods_1");
             log = Until(() => Diamonds == diamonds + 60);
             Assert.True(Diamonds == diamonds + 60, log);
             // The same receipt again delivers nothing.
             StorePays(orderId, "goods_1");
-            Until(() => false, 60);
             Assert.Equal(diamonds + 60, Diamonds);
         }
         finally { GameDefines.OutputVerDefs = build; }
@@ -146,7 +155,8 @@ public class WelfareJobTests
 
     const long PayShop_GiftPack = 4;
 
-    /// <summary>Job 45: the day's first draw is free, a paid one asks first, ten draws show ten
+    /// <summary>Job 45: the day's first draw is free (the time-limited box's single draw asks and takes
+    /// nothing before it), a paid one asks first, ten draws show ten
     /// results, the time-limited box draws from its own pool, and a draw beyond the diamonds is refused.</summary>
     [Fact]
     public void LuckyBoxDrawsFreePaidTenAndTimedUntilTheDiamondsRunOut()
@@ -156,6 +166,11 @@ public class WelfareJobTests
         UI_LuckyBox box = Open<UI_LuckyBox>();
         UI_LuckyBox_GetLuck result = box.LuckPanel.LuckInfo;
         int diamonds = Diamonds;
+        // Before the day's free draw, a single draw of the time-limited box asks nothing and takes nothing.
+        Run("call UIWindows/UI_LuckyBox OnTimerBtn", "call " + Luck + " OnBtn1Click");
+        Assert.Equal(string.Format(Localization.findLocText("4039"), 0, Localization.findLocText("1008"), Localization.findLocText("13014")), UIWindowMgr._inst.MUIDialogManage.MessageBox.text.textComp.text);
+        Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes", "call " + Luck + "/LuckInfo OnBarkBtn", "call UIWindows/UI_LuckyBox OnOrdinaryBtn");
+        Assert.Equal(diamonds, Diamonds);
         Run("call " + Luck + " OnBtn1Click");
         Assert.True(result.LuckOne.activeSelf);
         Assert.Equal(diamonds, Diamonds);
