@@ -141,16 +141,16 @@ public class HouseItem : MonoBehaviour
             switch (detailData.roomId)
             {
                 case 1:
-                    this.TextHouseName.text = "<color=#4AB65A>" + gRoom.Room_Name + "</color>";
+                    this.TextHouseName.text = "<color=#4AB65A>" + Localization.findLocText(gRoom.Room_Name) + "</color>";
                     break;
                 case 2:
-                    this.TextHouseName.text = "<color=#529ED6>" + gRoom.Room_Name + "</color>";
+                    this.TextHouseName.text = "<color=#529ED6>" + Localization.findLocText(gRoom.Room_Name) + "</color>";
                     break;
                 case 3:
-                    this.TextHouseName.text = "<color=#B54BA5>" + gRoom.Room_Name + "</color>";
+                    this.TextHouseName.text = "<color=#B54BA5>" + Localization.findLocText(gRoom.Room_Name) + "</color>";
                     break;
                 case 4:
-                    this.TextHouseName.text = "<color=#B55B4A>" + gRoom.Room_Name + "</color>";
+                    this.TextHouseName.text = "<color=#B55B4A>" + Localization.findLocText(gRoom.Room_Name) + "</color>";
                     break;
                 default:
                     break;
@@ -281,16 +281,16 @@ public class HouseItem : MonoBehaviour
         switch (roomId)
         {
             case 1:
-                this.TextHouseName.text = "<color=#4AB65A>" + gRoom.Room_Name + "</color>";
+                this.TextHouseName.text = "<color=#4AB65A>" + Localization.findLocText(gRoom.Room_Name) + "</color>";
                 break;
             case 2:
-                this.TextHouseName.text = "<color=#529ED6>" + gRoom.Room_Name + "</color>";
+                this.TextHouseName.text = "<color=#529ED6>" + Localization.findLocText(gRoom.Room_Name) + "</color>";
                 break;
             case 3:
-                this.TextHouseName.text = "<color=#B54BA5>" + gRoom.Room_Name + "</color>";
+                this.TextHouseName.text = "<color=#B54BA5>" + Localization.findLocText(gRoom.Room_Name) + "</color>";
                 break;
             case 4:
-                this.TextHouseName.text = "<color=#B55B4A>" + gRoom.Room_Name + "</color>";
+                this.TextHouseName.text = "<color=#B55B4A>" + Localization.findLocText(gRoom.Room_Name) + "</color>";
                 break;
             default:
                 break;
