@@ -25,7 +25,7 @@ public class HomeJobTests
         Assert.Null(GameFixture.Open<UI_Login>());
         Assert.Equal("Alice", home.uitextName.textComp.text);
         Assert.Equal("1", home.uitextLevel.textComp.text);
-        Assert.Equal(1, Globals.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID);
+        Assert.Equal(1600000001, Globals.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID);
     }
 
     /// <summary>The heartbeat finds the dropped link; the client connects again, enters with its
