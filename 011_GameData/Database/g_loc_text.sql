@@ -272,6 +272,7 @@ INSERT INTO `g_loc_text` VALUES ('16014','Next challenge: {0} diamonds','Next ch
 INSERT INTO `g_loc_text` VALUES ('16015','No free challenges are left. Challenge for {0} diamonds?','No free challenges are left. Challenge for {0} diamonds?');
 INSERT INTO `g_loc_text` VALUES ('17016','''s knowledge','''s knowledge');
 INSERT INTO `g_loc_text` VALUES ('17026','''s girl','''s girl');
+INSERT INTO `g_loc_text` VALUES ('17027','Her intimacy is too low for the shoot.','Her intimacy is too low for the shoot.');
 INSERT INTO `g_loc_text` VALUES ('17028','Use a slow-motion item?','Use a slow-motion item?');
 INSERT INTO `g_loc_text` VALUES ('17029','Use a magnifier?','Use a magnifier?');
 INSERT INTO `g_loc_text` VALUES ('17030','Underwear cannot be taken off.','Underwear cannot be taken off.');

@@ -1,3 +1,3 @@
 DROP TABLE IF EXISTS `g_pos_score`;
 CREATE TABLE `g_pos_score` (`Pos_ID` INT NOT NULL, `Pos1_NvName` TEXT NOT NULL, `Pos2_NvName` TEXT NOT NULL, `Pos1_Position` TEXT NOT NULL, `Pos1_Rotation` TEXT NOT NULL, `Pos1_Animition` TEXT NOT NULL, `Pos2_Position` TEXT NOT NULL, `Pos2_Rotation` TEXT NOT NULL, `Pos2_Animition` TEXT NOT NULL, `Pos_Icon` TEXT NOT NULL, `Pos_Name` TEXT NOT NULL, `Cost_Ingot` INT NOT NULL, `Cost_Money` INT NOT NULL, `Pos_Score` TEXT NOT NULL, `Score_Max` INT NOT NULL, `Act_Len` TEXT NOT NULL, `Act_Len_Two` TEXT NOT NULL);
-INSERT INTO `g_pos_score` VALUES (1,'Pose1','','','','','','','','','Pose1',0,0,'0:100,1000:200,2000:150,3000:100',200,'Pose1:3000','');
+INSERT INTO `g_pos_score` VALUES (1,'Pose_Spring','','','','','','','','','Pose1',0,0,'0:100,1000:200,2000:150,3000:100',200,'Pose1:1500,Pose2:1500','');

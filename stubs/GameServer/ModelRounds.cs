@@ -2,7 +2,12 @@
 // server for running the client. Not the real servers' code. This file: the model rounds. One
 // round runs: theme 1 at level 1 of the g_model_round_theme and g_model_round_level tables, a day
 // to go; canEnterCount is the rounds the role has passed, of Finish_Num. An audition names the
-// photos and the score needed; the shoot costs the level's energy and gives a base, attribute and dress score;
+// photos and the score needed; the shoot costs the level's energy and scores the role's girl: her
+// attribute that the theme asks for (contacts, else charm, else knowledge, as the screen picks it)
+// is worth Property_Ratio points at the theme's need, in proportion; each worn cloth its
+// Beauty_Score times the percent of each theme effect it fits (its Item_Nature listed in
+// Style_Effect, Item_Material in Material_Effect, Item_Type_Small in Dress_Part_Effect), in all
+// at most Max_Dress_Style_Score; the base score is the two together, the round's start;
 // each photo scores by the moment it is taken on the pose's score curve (g_pos_score Pos_Score,
 // "ms:score" points, 100 the floor); after the theme's Progress_Count photos (or the time running
 // out) the round is passed (isEnd 1, money for a reward) or failed (isEnd 2). A passed round puts
@@ -19,7 +24,7 @@ namespace GameServerStandIn
 {
     public sealed class ModelRounds
     {
-        const int Day = 24 * 3600, Theme = 1, Level = 1, BaseScore = 30, AttrScore = 50, DressScore = 20, Reward = 500, NoTriesLeft = 18015;
+        const int Day = 24 * 3600, Theme = 1, Level = 1, Reward = 500, NoTriesLeft = 18015;
 
         sealed class Round
         {
@@ -33,6 +38,7 @@ namespace GameServerStandIn
         {
             public string RoleName;
             public int GirlId, Score, Sold;
+            public long Created;
             public bool RewardTaken;
         }
 
@@ -63,10 +69,13 @@ namespace GameServerStandIn
                         c.Send(opcode, new GS2C_Model_Round_Challenge_Res { errorCode = s.Passed >= level.Finish_Num ? NoTriesLeft : 31002 });
                         return true;
                     }
+                    GirlState girl = Girls.Of(account.Role);
+                    int attr, dress;
+                    lock (account.Role) { attr = AttrScore(theme, girl); dress = DressScore(theme, girl); }
                     s.Progress = 1;
-                    s.Total = BaseScore + AttrScore + DressScore;
+                    s.Total = attr + dress;
                     RoleState.PushRole(c, account);
-                    c.Send(opcode, new GS2C_Model_Round_Challenge_Res { errorCode = Codec.Success, roleBaseScore = BaseScore, roleAttrScore = AttrScore, roleDresScore = DressScore });
+                    c.Send(opcode, new GS2C_Model_Round_Challenge_Res { errorCode = Codec.Success, roleBaseScore = attr + dress, roleAttrScore = attr, roleDresScore = dress });
                     return true;
                 }
                 case PacketOpcode.MODELROUND_PHOTOGRAPH_REQ:
@@ -92,7 +101,7 @@ namespace GameServerStandIn
                             s.Passed++;
                             Issue issue;
                             if (!issues.TryGetValue(account.Id, out issue))
-                                issues[account.Id] = issue = new Issue { RoleName = account.Role.Name ?? string.Empty, GirlId = account.Role.WarshipId };
+                                issues[account.Id] = issue = new Issue { RoleName = account.Role.Name ?? string.Empty, GirlId = account.Role.WarshipId, Created = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
                             issue.Score = Math.Max(issue.Score, s.Total);
                             lock (account.Role) account.Role.Money += Reward;
                             res.rewardInfo.Add(new GS2C_Task_Take_Picture_Res.RewardInfo { rewardType = 1, rewardNum = Reward });
@@ -131,11 +140,12 @@ namespace GameServerStandIn
                 }
                 case PacketOpcode.LAST_WEEK_MAGAZINE_REQ:
                 {
+                    // The rank counts from 0 (the client shows it plus one); createTime in ms.
                     var res = new GS2C_Week_Magazine_Ranking_Res { errorCode = Codec.Success };
                     int rank = 0;
                     foreach (var i in issues.OrderByDescending(i => i.Value.Sold))
                     {
-                        res.info.Add(new GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo { rank = ++rank, roleName = i.Value.RoleName, girlName = GirlName(i.Value.GirlId), circulation = i.Value.Sold, companyName = string.Empty, roleId = i.Key });
+                        res.info.Add(new GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo { rank = rank++, createTime = i.Value.Created, roleName = i.Value.RoleName, girlName = GirlName(i.Value.GirlId), circulation = i.Value.Sold, companyName = string.Empty, roleId = i.Key });
                         res.modelInfo.Add(Info(i.Key, i.Value));
                     }
                     c.Send(opcode, res);
@@ -176,6 +186,26 @@ namespace GameServerStandIn
         };
 
         static string GirlName(int girlId) => Tables.Rows<g_war_ship>().Where(g => g.WarShip_ID == girlId).Select(g => g.WarShip_Name).FirstOrDefault() ?? string.Empty;
+
+        /// <summary>Her attribute the theme asks for, Property_Ratio points at its need.</summary>
+        static int AttrScore(g_model_round_theme t, GirlState g)
+        {
+            int need = t.Need_Girl_Contacts > 0 ? t.Need_Girl_Contacts : t.Need_Girl_Charm > 0 ? t.Need_Girl_Charm : t.Need_Girl_Knowledge;
+            int has = t.Need_Girl_Contacts > 0 ? 0 : t.Need_Girl_Charm > 0 ? g.Charm : g.Knowledge;   // she has no contacts
+            return need > 0 ? t.Property_Ratio * has / need : 0;
+        }
+
+        /// <summary>Her worn clothes against the theme's style, material and part effects.</summary>
+        static int DressScore(g_model_round_theme t, GirlState g)
+        {
+            int sum = 0;
+            foreach (g_item item in g.Clothes.Select(Tables.Item).Where(i => i != null))
+                sum += item.Beauty_Score * ((Fits(t.Style_Effect, item.Item_Nature) ? t.Style_Percent : 0) + (Fits(t.Material_Effect, item.Item_Material) ? t.Material_Percent : 0)
+                    + (Fits(t.Dress_Part_Effect, item.Item_Type_Small) ? t.Dress_Part_Percent : 0)) / 100;
+            return Math.Min(sum, t.Max_Dress_Style_Score);
+        }
+
+        static bool Fits(string effect, int value) => effect.Split(',', StringSplitOptions.RemoveEmptyEntries).Contains(value.ToString());
 
         /// <summary>The pose's score curve at that moment (ms), above its floor of 100.</summary>
         static int PhotoScore(int pose, float ms)

@@ -92,39 +92,94 @@ namespace UnityEngine
         }
     }
 
-    public class RuntimeAnimatorController : Object { }
+    /// <summary>An animator controller: its base layer's states and their lengths (s), in order, which
+    /// its placeholder asset lists as "Base Layer.state:length" lines.</summary>
+    public class RuntimeAnimatorController : Object
+    {
+        internal readonly List<KeyValuePair<string, float>> states = new List<KeyValuePair<string, float>>();
+        public RuntimeAnimatorController() { }
+        internal RuntimeAnimatorController(string text)
+        {
+            foreach (string line in text.Split('\n'))
+            {
+                int colon = line.LastIndexOf(':');
+                if (colon > 0) states.Add(new KeyValuePair<string, float>(line.Substring(0, colon).Trim(), float.Parse(line.Substring(colon + 1), System.Globalization.CultureInfo.InvariantCulture)));
+            }
+        }
+    }
 
     public struct AnimatorStateInfo
     {
-        internal int hash;
-        internal float normTime;
+        internal int hash, shortHash;
+        internal float normTime, len;
         public float normalizedTime { get { return normTime; } }
-        public float length { get { return 1f; } }
-        public bool IsName(string name) { return Animator.StringToHash(name) == hash; }
-        public int shortNameHash { get { return hash; } }
+        public float length { get { return len; } }
+        public bool IsName(string name) { int h = Animator.StringToHash(name); return h == hash || h == shortHash; }
+        public int shortNameHash { get { return shortHash; } }
         public int nameHash { get { return hash; } }
     }
 
-    /// <summary>Keeps parameters and the state last played; a state lasts one second on the clock.</summary>
+    /// <summary>Keeps parameters and plays its controller's states: the first when the controller is
+    /// assigned, each for its length and then the next (the last goes back to the first). Each frame
+    /// the state's time advances by the frame's time times the speed. A state played that the
+    /// controller lacks lasts one second and runs on.</summary>
     public class Animator : Behaviour
     {
+        static readonly List<Animator> playing = new List<Animator>();
         readonly Dictionary<int, object> parameters = new Dictionary<int, object>();
-        int stateHash;
-        float stateStart;
-        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
+        RuntimeAnimatorController controller;
+        int stateHash, shortHash, stateIndex = -1;
+        float stateTime, stateLength = 1;
+        public RuntimeAnimatorController runtimeAnimatorController
+        {
+            get { return controller; }
+            set { controller = value; if (value != null && value.states.Count > 0) Enter(0, 0); }
+        }
         public float speed { get; set; } = 1;
         public static int StringToHash(string name) { unchecked { int h = 17; foreach (char c in name ?? "") h = h * 31 + c; return h; } }
         public void Play(string stateName, int layer, float normalizedTime) { Play(StringToHash(stateName), layer, normalizedTime); }
-        public void Play(int stateNameHash, int layer = -1, float normalizedTime = 0f) { stateHash = stateNameHash; stateStart = Time.time - normalizedTime; }
+        public void Play(int stateNameHash, int layer = -1, float normalizedTime = 0f)
+        {
+            int i = controller == null ? -1 : controller.states.FindIndex(s => StringToHash(s.Key) == stateNameHash || StringToHash(ShortName(s.Key)) == stateNameHash);
+            if (i >= 0) { Enter(i, normalizedTime); return; }
+            stateIndex = -1; stateHash = shortHash = stateNameHash; stateLength = 1; stateTime = normalizedTime;
+            if (!playing.Contains(this)) playing.Add(this);
+        }
+        void Enter(int index, float normalizedTime)
+        {
+            stateIndex = index;
+            stateHash = StringToHash(controller.states[index].Key);
+            shortHash = StringToHash(ShortName(controller.states[index].Key));
+            stateLength = controller.states[index].Value;
+            stateTime = normalizedTime * stateLength;
+            if (!playing.Contains(this)) playing.Add(this);
+        }
+        static string ShortName(string path) { return path.Substring(path.LastIndexOf('.') + 1); }
+        /// <summary>One frame of the animators on active objects (PlayerLoop.Tick, after Update).</summary>
+        internal static void Advance(float deltaTime)
+        {
+            playing.RemoveAll(a => a.destroyed);
+            foreach (Animator a in playing.ToArray())
+            {
+                if (!a.isActiveAndEnabled) continue;
+                a.stateTime += deltaTime * a.speed;
+                while (a.stateIndex >= 0 && a.stateLength > 0 && a.stateTime >= a.stateLength)
+                {
+                    float over = a.stateTime - a.stateLength;
+                    a.Enter((a.stateIndex + 1) % a.controller.states.Count, 0);
+                    a.stateTime = over;
+                }
+            }
+        }
         public void SetInteger(string name, int value) { parameters[StringToHash(name)] = value; }
         public int GetInteger(string name) { object v; return parameters.TryGetValue(StringToHash(name), out v) ? (int)v : 0; }
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
         {
-            return new AnimatorStateInfo { hash = stateHash, normTime = (Time.time - stateStart) * speed };
+            return new AnimatorStateInfo { hash = stateHash, shortHash = shortHash, normTime = stateTime / stateLength, len = stateLength };
         }
         readonly List<float> layerWeights = new List<float> { 1 };
         public int layerCount { get { return layerWeights.Count; } }
-        /// <summary>No controller is loaded: only the base layer (0) is known.</summary>
+        /// <summary>Only the base layer (0) is known.</summary>
         public int GetLayerIndex(string layerName) { return layerName == "Base Layer" ? 0 : -1; }
         public void SetLayerWeight(int layerIndex, float weight) { if (layerIndex >= 0 && layerIndex < layerWeights.Count) layerWeights[layerIndex] = weight; }
     }

@@ -1011,6 +1011,7 @@ namespace UnityEngine
             foreach (MonoBehaviour mb in all)
                 if (mb.started && mb.isActiveAndEnabled) EngineCore.Call(mb, "Update");
             foreach (Coroutine co in Coroutine.All.ToArray()) if (co.Ready(false)) co.Step();
+            Animator.Advance(Time.deltaTime);
             WWW.Poll();
             foreach (MonoBehaviour mb in all)
                 if (mb.started && mb.isActiveAndEnabled) EngineCore.Call(mb, "LateUpdate");

@@ -1,7 +1,8 @@
 // Part of the stand-in for the Unity engine (not Unity's code), written from the game's calls:
 // Resources and the asset types. A TextAsset reads <Resources root>/<path>.bytes (or .txt); a
 // GameObject is a blank prefab named after the path's last part, carrying the MonoBehaviour of
-// that name where the program has one; sprites, textures, audio and the like are blank placeholders.
+// that name where the program has one; an animator controller (Character/Controll/...) reads its
+// states from its text file, if it has one; sprites, textures, audio and the like are blank placeholders.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -51,8 +52,7 @@ namespace UnityEngine
             string file = AssetFile(path);
             if (type == null || type == typeof(Object))
             {
-                if (file != null) type = typeof(TextAsset);
-                else type = folderKinds.Where(k => path.StartsWith(k.Key)).Select(k => k.Value).FirstOrDefault() ?? typeof(GameObject);
+                type = folderKinds.Where(k => path.StartsWith(k.Key)).Select(k => k.Value).FirstOrDefault() ?? (file != null ? typeof(TextAsset) : typeof(GameObject));
             }
             string key = type.FullName + ":" + path;
             Object o;
@@ -63,6 +63,7 @@ namespace UnityEngine
                 if (file == null) return null;
                 o = new TextAsset(File.ReadAllBytes(file));
             }
+            else if (type == typeof(RuntimeAnimatorController)) o = new RuntimeAnimatorController(file == null ? string.Empty : File.ReadAllText(file));
             else if (type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type)) o = Prefab(last, type);
             else if (type.IsAbstract || type == typeof(Texture)) o = new Texture2D(2, 2);
             else if (type.GetConstructor(Type.EmptyTypes) != null) o = (Object)Activator.CreateInstance(type);
