@@ -195,7 +195,12 @@ public static class PlayerShell
         foreach (GameObject part in new[] { fight.ResurrectionDetail, fight.PvpFailShow }) part.transform.SetParent(fight.ResurrectionPanel.transform, false);
         foreach (GameObject panel in new[] { fight.ResurrectionPanel, fight.PvpFailShow, fight.PvpWinShow }) panel.SetActive(false);
         // The model round's photo is the render texture its camera draws into (an asset of the prefab).
-        Resources.Load<GameObject>("Scenes/UI_Stage").GetComponent<UI_Stage>().ModelInfo.ModelRenderTexture = new RenderTexture(614, 815, 24);
+        var stage = Resources.Load<GameObject>("Scenes/UI_Stage").GetComponent<UI_Stage>();
+        stage.ModelInfo.ModelRenderTexture = new RenderTexture(614, 815, 24);
+        // Its score panel's five stars, one a band of the score over the target (1x to 3x).
+        for (int i = 1; i <= 5; i++) stage.ScoreInfo.GradeStar.Add(Child(stage.ScoreInfo.ScoreSlider.gameObject, "Star" + i));
+        // A girl's row tells why she cannot be chosen on its no-contact button.
+        stage.ModelInfo.GirlItemPrefab.NoContactTips.transform.SetParent(stage.ModelInfo.GirlItemPrefab.NoContactBtn.transform, false);
         // The pageant's T-show: the host, the four judges (JudgesNum 1-4) and the total, in the prefab's list.
         var audition = Resources.Load<GameObject>("Scenes/UI_PageantAudition").GetComponent<UI_PageantAudition>();
         for (int i = 0; i < 6; i++)

@@ -137,7 +137,7 @@ public class CareerJobTests
         Assert.Equal("Spring", stage.Startpanel.ThemeName.text);
         Run("call UI_Stage/Startpanel OnClickAuditionBtn");
         Assert.True(stage.ModelInfo.gameObject.activeSelf);
-        Assert.Equal("100", stage.ModelInfo.ScoreNum.text);
+        Assert.Equal("150", stage.ModelInfo.ScoreNum.text);
         Assert.Equal("Light spring dresses suit this theme.", Localization.findLocText(stage.ModelInfo.ClothsTips.text));
         Run("call UI_Stage/ModelInfo OnClickStartBtn");
         Assert.Equal("90025", Tip());
@@ -279,12 +279,13 @@ public class CareerJobTests
     }
 
     /// <summary>A new role's girl raised to intimacy 2 by gifts on the girl screen (as the shoot
-    /// needs): the model round picks her, the shoot starts for the level's energy, the slow motion
-    /// bought in the photo shop (5107) is used, and a photo moves the round on.</summary>
+    /// needs): the model round picks her, the shoot starts for the level's energy; with the magnifier
+    /// and slow motion bought in the photo shop (5107), a photo when the dial shows the pose's peak
+    /// scores near its most, two at its lowest next to nothing, and the round fails short of the target.</summary>
     [Fact]
     public void ModelRoundShootsWithTheGirlRaisedByGifts()
     {
-        const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes", Dream = "UIWindows/UI_Girl/MGirlDream/";
+        const string Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes", Dream = "UIWindows/UI_Girl/MGirlDream/", Buy = "call UIWindows/UI_Shop/ShowPanel BuyBtnClick", Ok = "call UIWindowMgr/MUIDialogManage/MBuyDialog OnClickOkBtn";
         GameFixture.ToLogin();
         game.FirstLogin("Tester");
         Home();
@@ -294,17 +295,30 @@ public class CareerJobTests
         int energy = Wealth.Energy;
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityAD/StartBtn");
         UI_Stage stage = Await<UI_Stage>();
-        Run("call UI_Stage OnClickShop", "call UIWindows/UI_Shop/Group/ShopPerfab(Clone)#2 OnButtonClick", "call UIWindows/UI_Shop/ShowPanel BuyBtnClick",
-            "call UIWindowMgr/MUIDialogManage/MBuyDialog OnClickOkBtn", "call UIWindows/UI_Shop OnClickBackBtn");
+        UI_Stage_ModelInfo round = stage.ModelInfo;
+        Run("call UI_Stage OnClickShop", "call UIWindows/UI_Shop/Group/ShopPerfab(Clone) OnButtonClick", Buy, Ok, "call UIWindows/UI_Shop/Group/ShopPerfab(Clone)#2 OnButtonClick", Buy, Ok, "call UIWindows/UI_Shop OnClickBackBtn");
         Run("call UI_Stage/Startpanel OnClickAuditionBtn", "call UI_Stage/ModelInfo OnClickStartBtn");
-        Until(() => stage.ModelInfo.GameInfo.activeSelf);
+        Until(() => round.GameInfo.activeSelf);
         Assert.True(Wealth.Energy < energy);
-        Until(() => stage.ModelInfo.Countdown.text == "1" && !stage.ModelInfo.Countdown.gameObject.activeSelf);
-        Run("call UI_Stage/ModelInfo OnSpeedBtnClick", Yes);
-        Assert.False(stage.ModelInfo.SlowBtn.gameObject.activeSelf);
+        Until(() => round.Countdown.text == "1" && !round.Countdown.gameObject.activeSelf);
+        Run("call UI_Stage/ModelInfo OnDashboardBtnClick", Yes);
+        Until(() => round.UpdateProgressBar.fillAmount > 0.97f);
         Run("call UI_Stage/ModelInfo OnClickPhotograph");
-        Until(() => stage.ModelInfo.ProgressNum.text.StartsWith("2"));
-        Assert.Equal("2 / 3", stage.ModelInfo.ProgressNum.text);
+        Until(() => round.ProgressNum.text == "2 / 3");
+        Run("call UI_Stage/ModelInfo/ScreenShot OnGoBtnClick", "call UI_Stage/ModelInfo OnSpeedBtnClick", Yes);
+        Assert.False(round.SlowBtn.gameObject.activeSelf);
+        foreach (string progress in new[] { "3 / 3", "3 / 3" })
+        {
+            Until(() => round.UpdateProgressBar.fillAmount < 0.03f);
+            Run("call UI_Stage/ModelInfo OnClickPhotograph");
+            Until(() => round.ProgressNum.text == progress);
+            Run("call UI_Stage/ModelInfo/ScreenShot OnGoBtnClick");
+        }
+        Until(() => stage.ScoreInfo.NextBtn.activeSelf);
+        int[] scores = stage.ScoreInfo.group.GetComponentsInChildren<UnityEngine.UI.Text>().Where(t => t.name == "ScoreText").Select(t => int.Parse(t.text.Split('+')[1])).ToArray();
+        Assert.True(scores.Length == 3 && scores[0] >= 90 && scores[1] <= 4 && scores[2] <= 4, string.Join(",", scores));
+        Run("call UI_Stage ShowRewardInfo");
+        Assert.True(stage.FailPanel.activeSelf);
         Close<UI_Stage>();
     }
 }
