@@ -4,7 +4,8 @@
 // ordinary, 802 company), three offered at a time, a new three on a refresh (the first refresh of a
 // role is free, later ones cost diamonds); a job costs its energy, runs its Cost_Time seconds (or
 // less once sped up with diamonds) and pays its money and exp, with a bonus for the partner
-// invited (the role's girl or a classmate). Study: the subjects of g_subject, each studied with a
+// invited (the role's girl or a classmate), and a company job its company fields to the role's
+// company and the role (Company.Credit). Study: the subjects of g_subject, each studied with a
 // partner for its vigour (Energy_Need), giving its stats and score until Total_Score. The flower
 // shop, the model rounds, the hot spring and the pageant are in FlowerShop.cs, ModelRounds.cs,
 // Spa.cs and Pageant.cs.
@@ -34,10 +35,17 @@ namespace GameServerStandIn
         }
 
         readonly PerRole<State> states = new PerRole<State>(() => new State());
-        readonly FlowerShop flowers = new FlowerShop();
+        readonly Company company;
+        readonly FlowerShop flowers;
         readonly ModelRounds models = new ModelRounds();
         readonly Spa spa = new Spa();
         readonly Pageant pageant = new Pageant();
+
+        public Career(Company company)
+        {
+            this.company = company;
+            flowers = new FlowerShop(company);
+        }
 
         State Of(Account account) => states.Of(account.Id);
 
@@ -152,7 +160,13 @@ namespace GameServerStandIn
                         s.Tries[job.Job_ID] = Tries(s, job.Job_ID) + 1;
                         s.JobId = 0;
                         RoleState.AddExp(c, account, exp);
-                        c.Send(opcode, new GS2C_Job_Salary_Res { errorCode = Codec.Success, MyMoney = money, MyExp = exp, JobId = job.Job_ID });
+                        // A company job's row also pays the role's company its capital and prosperity, and the role contribution and liveness.
+                        bool member = company.Credit(account.Id, job.Reward_Company_Exp, job.Reward_Company_Money, job.Reward_Contribution, job.Reward_Liveness);
+                        c.Send(opcode, new GS2C_Job_Salary_Res
+                        {
+                            errorCode = Codec.Success, MyMoney = money, MyExp = exp, JobId = job.Job_ID, CompanyMoney = member ? job.Reward_Company_Money : 0,
+                            CompanyExp = member ? job.Reward_Company_Exp : 0, MyCompanyExp = member ? job.Reward_Contribution : 0, MyCompanyLiveness = member ? job.Reward_Liveness : 0,
+                        });
                         return true;
                     }
                     case PacketOpcode.C2GS_SUBJECT_GET_REQ:

@@ -2,11 +2,12 @@
 // server for running the client. Not the real servers' code. This file: the companies (guilds).
 // A role with the diamonds (system property 62) creates one and is its chairman; others find it
 // in the list, by search or in the ranking, apply, and are accepted or refused by the chairman or
-// a vice-chairman (identity 1 / 2; members are 3). Members sign in (g_sign_reward), which brings
-// liveness, contribution and the company's experience and capital; liveness opens the salary
-// boxes (g_liveness_reward), contribution a staff promotion (g_staff_rank), capital a department
-// upgrade (g_company_department). Every change of a member's view is pushed to him as the
-// company info reply. State is kept while the server runs.
+// a vice-chairman (identity 1 / 2; members are 3). Members sign in (g_sign_reward), and work
+// company jobs and company flower orders (Credit), which bring liveness, contribution and the
+// company's experience and capital; liveness opens the salary boxes (g_liveness_reward),
+// contribution a staff promotion (g_staff_rank), capital a department upgrade
+// (g_company_department). Every change of a member's view is pushed to him as the company info
+// reply. State is kept while the server runs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -69,6 +70,24 @@ namespace GameServerStandIn
         {
             Staff me;
             return staff.TryGetValue(roleId, out me) ? me.Firm.Id : 0;
+        }
+
+        /// <summary>A member's work for the company (a company job, a company order): prosperity (the company's
+        /// experience) and capital to the company, contribution and liveness (up to his staff rank's) to him;
+        /// false without a company.</summary>
+        public bool Credit(long roleId, int exp, int capital, int contribution, int liveness)
+        {
+            lock (social)
+            {
+                Staff s;
+                if (!staff.TryGetValue(roleId, out s))
+                    return false;
+                s.Liveness = Math.Min(s.Liveness + liveness, Rank(s.Rank).Max_Liveness);
+                s.Contribution += contribution;
+                Grow(s.Firm, exp, capital);
+                Push(roleId);
+                return true;
+            }
         }
 
         List<long> Members(Firm f)

@@ -1,10 +1,13 @@
 // Stand-in for the game's login server and game server, which are not rebuilt here: a plain local
 // server for running the client. Not the real servers' code. This file: the flower shop. A role's
-// shop has three personal order slots, filled from the g_flower_shop orders of type 1 (a refresh
-// for diamonds deals the next ones); an order is completed with the items it needs, which pays its
-// money (or diamonds) and shop exp, with the bonus the order card shows once a girl keeps the shop
-// company (her charm and contact against the role level's g_flower_shop_reward row); the shop's rank follows its exp (g_flower_shop_exp), which
-// sets how many girls may keep the shop company and the daily reward, taken once a day.
+// shop has three personal order slots, filled from the g_flower_shop orders of type 1, and for a
+// company's member three company order slots, from those of type 2 (a refresh for diamonds deals
+// the next ones); an order is completed with the items it needs, which pays its money (or
+// diamonds) and shop exp, a company order also its CompanyMoney to the company and its StaffExp
+// (contribution) and StaffLiveness to the member (Company.Credit), with the bonus the order card
+// shows once a girl keeps the shop company (her charm and contact against the role level's
+// g_flower_shop_reward row); the shop's rank follows its exp (g_flower_shop_exp), which sets how
+// many girls may keep the shop company and the daily reward, taken once a day.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,17 +17,26 @@ namespace GameServerStandIn
 {
     public sealed class FlowerShop
     {
-        const int Slots = 3, RefreshSpend = 10, Personal = 1, NotFound = 10106, NotAllowed = 10117;
+        const int Slots = 3, RefreshSpend = 10, Personal = 1, CompanyOrder = 2, NotFound = 10106, NotAllowed = 10117;
 
         sealed class Shop
         {
-            public int Exp, Dealt;
+            public int Exp;
             public bool RewardTaken;
-            public readonly List<Shop_Order_Info> Orders = new List<Shop_Order_Info>();
+            /// <summary>By order type (1 personal, 2 company): the orders in the slots, the orders dealt so far.</summary>
+            public readonly List<Shop_Order_Info>[] Orders = { null, new List<Shop_Order_Info>(), new List<Shop_Order_Info>() };
+            public readonly int[] Dealt = new int[3];
             public readonly List<long> Girls = new List<long>();
         }
 
-        readonly PerRole<Shop> shops = new PerRole<Shop>(() => { var s = new Shop(); Deal(s); return s; });
+        readonly Company company;
+        readonly PerRole<Shop> shops = new PerRole<Shop>(() => { var s = new Shop(); Deal(s, Personal); Deal(s, CompanyOrder); return s; });
+
+        public FlowerShop(Company company) { this.company = company; }
+
+        /// <summary>The role's orders of the type: company orders only for a company's member (none otherwise).</summary>
+        static List<Shop_Order_Info> OrdersOf(Shop s, Account account, int type) =>
+            type == Personal || type == CompanyOrder && RoleState.CompanyOf(account.Id).companyId > 0 ? s.Orders[type] : null;
 
         /// <summary>Answers the flower shop requests of a logged-in role; false for any other request.</summary>
         public bool Answer(Connection c, Account account, int opcode, byte[] body)
@@ -35,7 +47,9 @@ namespace GameServerStandIn
             {
                 case PacketOpcode.FLOWER_SHOP_INFO_REQ:
                 {
-                    var res = new GS2C_Flower_Shop_Info_Res { errorCode = Codec.Success, totalExp = s.Exp, shopRank = Rank(s).Flower_Shop_Rank, IsGetReward = s.RewardTaken, ordinaryInfo = Info(s) };
+                    var res = new GS2C_Flower_Shop_Info_Res { errorCode = Codec.Success, totalExp = s.Exp, shopRank = Rank(s).Flower_Shop_Rank, IsGetReward = s.RewardTaken, ordinaryInfo = Info(s.Orders[Personal]) };
+                    List<Shop_Order_Info> companyOrders = OrdersOf(s, account, CompanyOrder);
+                    res.companyInfo = companyOrders != null ? Info(companyOrders) : null;
                     res.invitationGirl.AddRange(s.Girls);
                     c.Send(opcode, res);
                     return true;
@@ -43,7 +57,7 @@ namespace GameServerStandIn
                 case PacketOpcode.FLOWER_SHOP_COMPLETE_ORDER_REQ:
                 {
                     var req = (C2GS_Flower_Shop_CompleteOrder_Req)Codec.Deserialize(typeof(C2GS_Flower_Shop_CompleteOrder_Req), body);
-                    Shop_Order_Info order = s.Orders.FirstOrDefault(o => o.orderId == req.orderId && o.orderStatus == 0);
+                    Shop_Order_Info order = OrdersOf(s, account, req.typeId)?.FirstOrDefault(o => o.orderId == req.orderId && o.orderStatus == 0);
                     g_flower_shop row = order != null ? Tables.Rows<g_flower_shop>().FirstOrDefault(f => f.OrderId == order.orderId) : null;
                     Dictionary<int, int> needs = row != null ? Needs(row.NeedItem) : null;
                     if (row == null || needs.Any(n => RoleState.Count(r, n.Key) < n.Value))
@@ -56,26 +70,36 @@ namespace GameServerStandIn
                     // The card's bonus (OrderFlowerInfo): the invited girls' charm and contact (the stand-in's girl has none) as ratios.
                     g_flower_shop_reward bonus = s.Girls.Count > 0 ? Tables.Rows<g_flower_shop_reward>().FirstOrDefault(v => v.MinLevel <= r.Level && r.Level <= v.MaxLevel) : null;
                     int charm = s.Girls.Contains(Girls.RoleGirlId) ? Girls.Of(r).Charm : 0;
-                    reward[1] += bonus != null ? (int)(reward[1] * Ratio(charm, bonus.Girl_Charm, bonus.Charm_Ratio)) : 0;
+                    float charmRatio = bonus != null ? Ratio(charm, bonus.Girl_Charm, bonus.Charm_Ratio) : 0;
+                    reward[1] += (int)(reward[1] * charmRatio);
                     int exp = row.RewardExp + (bonus != null ? (int)(row.RewardExp * Ratio(0, bonus.Girl_Popularity, bonus.Popularity_Ratio)) : 0);
+                    // A company order's capital takes the card's charm bonus too.
+                    int capital = row.CompanyMoney + (int)(row.CompanyMoney * charmRatio);
                     Pay(r, reward);
+                    if (req.typeId == CompanyOrder)
+                        company.Credit(account.Id, 0, capital, row.StaffExp, row.StaffLiveness);
                     order.orderStatus = 1;
                     s.Exp += exp;
                     RoleState.PushRole(c, account);
-                    c.Send(opcode, new GS2C_Flower_Shop_CompleteOrder_Res { errorCode = Codec.Success, totalExp = s.Exp, addExp = exp, rank = Rank(s).Flower_Shop_Rank, rewardType = reward[0], rewardNum = reward[1], orderId = order.orderId, typeId = req.typeId });
+                    c.Send(opcode, new GS2C_Flower_Shop_CompleteOrder_Res
+                    {
+                        errorCode = Codec.Success, totalExp = s.Exp, addExp = exp, rank = Rank(s).Flower_Shop_Rank, rewardType = reward[0], rewardNum = reward[1], orderId = order.orderId, typeId = req.typeId,
+                        companyMoney = capital, staffExp = row.StaffExp, staffLiveness = row.StaffLiveness,
+                    });
                     return true;
                 }
                 case PacketOpcode.FLOWER_SHOP_REFRESH_ORDER_REQ:
                 {
                     var req = (C2GS_Flower_Refresh_Order_Req)Codec.Deserialize(typeof(C2GS_Flower_Refresh_Order_Req), body);
-                    if (req.refreshType != Personal || !RoleState.Spend(r, 0, RefreshSpend))
+                    bool known = OrdersOf(s, account, req.refreshType) != null;
+                    if (!known || !RoleState.Spend(r, 0, RefreshSpend))
                     {
-                        c.Send(opcode, new GS2C_Flower_Refresh_Order_Res { errorCode = req.refreshType != Personal ? NotFound : RoleState.NotEnoughDiamonds, refreshType = req.refreshType });
+                        c.Send(opcode, new GS2C_Flower_Refresh_Order_Res { errorCode = !known ? NotFound : RoleState.NotEnoughDiamonds, refreshType = req.refreshType });
                         return true;
                     }
-                    Deal(s);
+                    Deal(s, req.refreshType);
                     RoleState.PushRole(c, account);
-                    c.Send(opcode, new GS2C_Flower_Refresh_Order_Res { errorCode = Codec.Success, refreshType = Personal, orderInfo = Info(s) });
+                    c.Send(opcode, new GS2C_Flower_Refresh_Order_Res { errorCode = Codec.Success, refreshType = req.refreshType, orderInfo = Info(s.Orders[req.refreshType]) });
                     return true;
                 }
                 case PacketOpcode.FLOWER_SHOP_INVITATION_GIRL_REQ:
@@ -128,20 +152,20 @@ namespace GameServerStandIn
             return x < 0.05f ? 0.05f : x > 1 ? 1 : x;
         }
 
-        /// <summary>Fills the slots with the next personal orders of the table, open (status 0).</summary>
-        static void Deal(Shop s)
+        /// <summary>Fills the type's slots with its next orders of the table, open (status 0).</summary>
+        static void Deal(Shop s, int type)
         {
-            List<g_flower_shop> orders = Tables.Rows<g_flower_shop>().Where(f => f.OrderType == Personal).ToList();
-            s.Orders.Clear();
+            List<g_flower_shop> orders = Tables.Rows<g_flower_shop>().Where(f => f.OrderType == type).ToList();
+            s.Orders[type].Clear();
             for (int i = 0; i < Math.Min(Slots, orders.Count); i++)
-                s.Orders.Add(new Shop_Order_Info { orderSlot = i + 1, orderId = orders[(s.Dealt + i) % orders.Count].OrderId, orderStatus = 0 });
-            s.Dealt += Slots;
+                s.Orders[type].Add(new Shop_Order_Info { orderSlot = i + 1, orderId = orders[(s.Dealt[type] + i) % orders.Count].OrderId, orderStatus = 0 });
+            s.Dealt[type] += Slots;
         }
 
-        static Flower_Shop_Info Info(Shop s)
+        static Flower_Shop_Info Info(List<Shop_Order_Info> orders)
         {
             var info = new Flower_Shop_Info { refreshSpend = RefreshSpend };
-            info.orderInfo.AddRange(s.Orders.Select(o => new Shop_Order_Info { orderSlot = o.orderSlot, orderId = o.orderId, orderStatus = o.orderStatus }));
+            info.orderInfo.AddRange(orders.Select(o => new Shop_Order_Info { orderSlot = o.orderSlot, orderId = o.orderId, orderStatus = o.orderStatus }));
             return info;
         }
 

@@ -20,6 +20,8 @@ namespace GameServerStandIn
 
         readonly Accounts accounts;
         readonly Company company;
+        /// <summary>The companies, which the company jobs and company flower orders credit.</summary>
+        public Company Company => company;
         readonly Dictionary<long, long> lastSeen = new Dictionary<long, long>();
         readonly PerRole<HashSet<long>> friends = new PerRole<HashSet<long>>(() => new HashSet<long>());
         /// <summary>Friend requests: whom to, from whom (in order).</summary>
