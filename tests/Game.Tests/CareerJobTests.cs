@@ -94,13 +94,15 @@ public class CareerJobTests
         Close<UI_Magic>();
     }
 
-    /// <summary>From its tile: the girl invited, two orders completed with the items they need, the
-    /// first paying what its card shows with her bonus (the shop's exp rises), the daily reward
-    /// taken once and refused the second time.</summary>
+    /// <summary>From its tile, for a new role: the girl invited, three orders completed with the items
+    /// they need, the first paying what its card shows with her bonus (the shop's exp rises to rank 2),
+    /// the daily reward taken once and refused the second time.</summary>
     [Fact]
     public void FlowerShopCompletesOrdersInvitesAGirlAndPaysTheDailyRewardOnce()
     {
         Home();
+        ToLogin();
+        game.FirstLogin("Florist");
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityFlowerShop/StartBtn");
         UI_FlowerShop shop = Await<UI_FlowerShop>();
         Run("click UI_FlowerShop/GirlUIGrid/GirlInvitationItem(Clone)/InvitationBtn",
@@ -118,6 +120,10 @@ public class CareerJobTests
         Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
         Assert.True(shop.CompleteOrder.activeSelf);
         Assert.NotEqual(expText, shop.ExpText.text);
+        // The third order takes the shop to rank 2, whose bar runs to rank 3's exp.
+        Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
+        Assert.Equal("2", shop.GradeText.text);
+        Assert.EndsWith(" /" + GameMgr.inst.g_flower_shop_exp_k[3].Exp, shop.ExpText.text);
 
         Run("click UI_FlowerShop/ReceiveBtn", "click UI_FlowerShop/ReceiveBtn");
         Assert.Equal("4061", Tip());

@@ -159,13 +159,26 @@ public class SocialCompanyJobTests : IDisposable
         Run("call " + Co + " OnClickCompanyShop");
         Assert.NotNull(Open<UI_Shop>());
         Close<UI_Shop>();
-        Run("call " + Co + " OpenFlowerShop");
-        Assert.NotNull(Open<UI_FlowerShop>());
+        // A company flower order pays the company its capital and the member his contribution, as its card shows.
+        int contribution = int.Parse(company.CompanyMain.MineContribution.text);
+        Run("call " + Co + " OpenFlowerShop", "call UIWindows/UI_FlowerShop OnClickCompanyBtn");
+        UI_FlowerShop shop = Open<UI_FlowerShop>();
+        g_flower_shop order = GameMgr.inst.g_flower_shop_k[shop.OrderUIGrid.GetComponentInChildren<OrderFlowerInfo>().OrderId];
+        Run("call UIWindows/UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
+        Assert.Equal(order.CompanyMoney + " " + order.StaffExp, shop.CompanyMoneyNum.text + " " + shop.StaffExpNum.text);
         Close<UI_FlowerShop>();
+        // A company job's salary (its card: capital, prosperity, contribution, liveness) goes to the company and the member.
         OpenCompany();
         Run("call " + Co + " OpenWorkBtn");
-        Assert.Equal(new[] { "91100105", "91100106", "91100107" }, Texts<WorkItem>(Open<UI_Work>().gridWorkList, i => i.textWorkName));
+        UI_Work work = Open<UI_Work>();
+        Assert.Equal(new[] { "91100105", "91100106", "91100107" }, Texts<WorkItem>(work.gridWorkList, i => i.textWorkName));
+        Run("call gridWorkList/workItemPrefab(Clone) OnclickWork", "click gridInviteList/workInviteFriendItemPrefab(Clone)/buttonInvite", "click UI_Work/buttonWorkingSpeedUp", "click UI_Work/toggleAtOnce");
+        Until(() => work.RewardInfo.activeSelf);
+        Assert.Equal("100 10 5 10", string.Join(" ", work.zijinLast.text, work.fanRongTLast.text, work.contributeTLast.text, work.liveNessTLast.text));
         Close<UI_Work>();
+        company = OpenCompany();
+        Assert.Equal(order.CompanyMoney + 100 + "/1000", company.CompanyMain.CompanySalary.text);
+        Assert.Equal((contribution + order.StaffExp + 5).ToString(), company.CompanyMain.MineContribution.text);
     }
 
     [Fact]
