@@ -526,6 +526,9 @@ INSERT INTO `g_loc_text` VALUES ('91400004','Rent a boat (500 diamonds)','Rent a
 INSERT INTO `g_loc_text` VALUES ('91400005','Chapter 1: First dates','Chapter 1: First dates');
 INSERT INTO `g_loc_text` VALUES ('91400006','A day at the park','A day at the park');
 INSERT INTO `g_loc_text` VALUES ('91400007','Her answer','Her answer');
+INSERT INTO `g_loc_text` VALUES ('91400008','A night at the cinema','A night at the cinema');
+INSERT INTO `g_loc_text` VALUES ('91400009','Just the film','Just the film');
+INSERT INTO `g_loc_text` VALUES ('91400010','Popcorn for two (100 gold)','Popcorn for two (100 gold)');
 INSERT INTO `g_loc_text` VALUES ('Date','Date','Date');
 INSERT INTO `g_loc_text` VALUES ('Date a girl','Date a girl','Date a girl');
 INSERT INTO `g_loc_text` VALUES ('Dormitory','Dormitory','Dormitory');

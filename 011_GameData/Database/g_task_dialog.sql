@@ -13,6 +13,12 @@ INSERT INTO `g_task_dialog` VALUES (91402,3,3,'BG-Park','',0,'',0,'',0,'Girl One
 INSERT INTO `g_task_dialog` VALUES (91403,1,3,'BG-Park','',0,'',0,'',0,'Girl One','The boat rocks so gently.','','',0,0,'BG-78');
 INSERT INTO `g_task_dialog` VALUES (91404,1,3,'BG-Park','',0,'',0,'',0,'Girl One','The sun is setting. I had a lovely day.','','',0,0,'BG-78');
 INSERT INTO `g_task_dialog` VALUES (91411,1,3,'BG-Park','',0,'',0,'',0,'Girl One','Roses... for me? I feel the same way about you.','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91421,1,3,'BG-Cinema','',0,'',0,'',0,'Girl One','The lights are going down. I love the cinema.','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91421,2,4,'BG-Cinema','',0,'',0,'',91421,'','','','',0,1,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91421,3,3,'BG-Cinema','',0,'',0,'',0,'Girl One','Shall we get popcorn before the film starts?','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91422,1,3,'BG-Cinema','',0,'',0,'',0,'Girl One','Shh, the film is starting!','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91423,1,3,'BG-Cinema','',0,'',0,'',0,'Girl One','Popcorn! You know me so well.','','',0,0,'BG-78');
+INSERT INTO `g_task_dialog` VALUES (91424,1,3,'BG-Cinema','',0,'',0,'',0,'Girl One','What a film! Thank you for tonight.','','',0,0,'BG-78');
 INSERT INTO `g_task_dialog` VALUES (1301,1,3,'','',0,'',0,'',0,'1217001000','91330001','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (1301,2,3,'','',0,'',0,'',0,'','91330002','','',0,0,'');
 INSERT INTO `g_task_dialog` VALUES (1302,1,3,'','',0,'',0,'',0,'1217001000','91330003','','',0,0,'');

@@ -4,7 +4,7 @@
 // ordinary, 802 company), three offered at a time, a new three on a refresh (the first refresh of a
 // role is free, later ones cost diamonds); a job costs its energy, runs its Cost_Time seconds (or
 // less once sped up with diamonds) and pays its money and exp, with a bonus for the partner
-// invited (the role's girl or a classmate). Study: the subjects of g_subject, each studied with a
+// invited (the role's girl or one of its friends). Study: the subjects of g_subject, each studied with a
 // partner for its vigour (Energy_Need), giving its stats and score until Total_Score. The flower
 // shop, the model rounds, the hot spring and the pageant are in FlowerShop.cs, ModelRounds.cs,
 // Spa.cs and Pageant.cs.
@@ -19,13 +19,14 @@ namespace GameServerStandIn
     {
         const int Offered = 3, RefreshCost = 20, DiamondMinutes = 5, HourCost = 12;
         const int NotFound = 10106, Busy = 6901, NotFinished = 6902, NoTriesLeft = 6903, LowLevel = 6904, NotEnoughVigour = 68003;
-        /// <summary>The client's partner kinds: 1 the role's girl (its GirlData), 3 a classmate.</summary>
-        const int GirlPartner = 1, Classmate = 3;
+        /// <summary>The client's partner kinds: 1 the role's girl (its GirlData), 3 another (a friend).</summary>
+        const int GirlPartner = 1, Friend = 3;
 
         /// <summary>A role's career: its running job, tries done, refreshes and subjects.</summary>
         sealed class State
         {
             public int JobId, Refreshes;
+            /// <summary>The running job's partner: 1 the girl, 2 a friend, 0 none.</summary>
             public long JobFriend;
             public DateTime JobEnd;
             public readonly Dictionary<int, int> Tries = new Dictionary<int, int>();
@@ -34,10 +35,13 @@ namespace GameServerStandIn
         }
 
         readonly PerRole<State> states = new PerRole<State>(() => new State());
+        readonly Social social;
         readonly FlowerShop flowers = new FlowerShop();
         readonly ModelRounds models = new ModelRounds();
         readonly Spa spa = new Spa();
         readonly Pageant pageant = new Pageant();
+
+        public Career(Social social) { this.social = social; }
 
         State Of(Account account) => states.Of(account.Id);
 
@@ -86,7 +90,8 @@ namespace GameServerStandIn
                         if (job != null)
                         {
                             res.inviteMes.Add(new GS2C_Job_Invite_Res.Job_Invite { id = 1, name = GirlName(r), type = GirlPartner, money = job.Reward_Money / 5, exp = job.Reward_Exp / 5, familyId = string.Empty });
-                            res.inviteMes.Add(new GS2C_Job_Invite_Res.Job_Invite { id = 2, name = "Classmate", type = Classmate, money = job.Reward_Money / 10, exp = job.Reward_Exp / 10, familyId = string.Empty });
+                            foreach (Account f in social.Friends(account.Id))
+                                res.inviteMes.Add(new GS2C_Job_Invite_Res.Job_Invite { id = f.Id, name = f.Role.Name ?? string.Empty, type = Friend, money = job.Reward_Money / 10, exp = job.Reward_Exp / 10, familyId = string.Empty });
                         }
                         c.Send(opcode, res);
                         return true;
@@ -103,7 +108,7 @@ namespace GameServerStandIn
                         {
                             RoleState.Spend(r, 0, price, job.Need_Energy);
                             s.JobId = job.Job_ID;
-                            s.JobFriend = req.Buddy_Id;
+                            s.JobFriend = req.Buddy_Id == 1 ? 1 : IsFriend(account, req.Buddy_Id) ? 2 : 0;
                             s.JobEnd = DateTime.UtcNow.AddSeconds(job.Cost_Time);
                             RoleState.PushRole(c, account);
                         }
@@ -174,9 +179,10 @@ namespace GameServerStandIn
                         var res = new GS2C_Subject_Get_Buddy_Res { errorCode = subject != null ? Codec.Success : NotFound };
                         if (subject != null)
                         {
-                            // Studying with the girl adds 5 to the score, with a classmate 2.
+                            // Studying with the girl adds 5 to the score, with a friend 2.
                             res.buddys.Add(new GS2C_Subject_Get_Buddy_Res.Buddy { buddyType = GirlPartner, buddyId = 1, buddyName = GirlName(r), rewardType = 1, rewardParam = 5, familyId = string.Empty });
-                            res.buddys.Add(new GS2C_Subject_Get_Buddy_Res.Buddy { buddyType = Classmate, buddyId = 2, buddyName = "Classmate", rewardType = 1, rewardParam = 2, familyId = string.Empty });
+                            foreach (Account f in social.Friends(account.Id))
+                                res.buddys.Add(new GS2C_Subject_Get_Buddy_Res.Buddy { buddyType = Friend, buddyId = f.Id, buddyName = f.Role.Name ?? string.Empty, rewardType = 1, rewardParam = 2, familyId = string.Empty });
                         }
                         c.Send(opcode, res);
                         return true;
@@ -192,7 +198,7 @@ namespace GameServerStandIn
                             c.Send(opcode, new GS2C_Subject_Study_Res { errorCode = error, subjectId = req.subjectId });
                             return true;
                         }
-                        int bonus = req.inviteBuddyId == 1 ? 5 : req.inviteBuddyId == 2 ? 2 : 0;
+                        int bonus = req.inviteBuddyId == 1 ? 5 : IsFriend(account, req.inviteBuddyId) ? 2 : 0;
                         lock (r)
                             r.Essence -= subject.Energy_Need;
                         done[0] = Math.Min(subject.Total_Score, done[0] + 10 + bonus);
@@ -226,6 +232,8 @@ namespace GameServerStandIn
             }
             c.Send((int)PacketOpcode.C2GS_PLAYER_JOB_LIST_REQ, res);
         }
+
+        bool IsFriend(Account account, long id) => social.Friends(account.Id).Any(f => f.Id == id);
 
         static g_work Job(int id) => Tables.Rows<g_work>().FirstOrDefault(j => j.Job_ID == id);
 

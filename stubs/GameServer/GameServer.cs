@@ -20,7 +20,7 @@ namespace GameServerStandIn
         readonly Naming naming;
         readonly Girls girls = new Girls();
         readonly Shops shops = new Shops();
-        readonly Career career = new Career();
+        readonly Career career;
         readonly Magic magic = new Magic();
         readonly DarkSeeds darkSeeds = new DarkSeeds();
 
@@ -30,6 +30,7 @@ namespace GameServerStandIn
             beginners = new Beginners(accounts);
             naming = new Naming(accounts);
             social = new Social(accounts);
+            career = new Career(social);
         }
 
         readonly HashSet<Connection> links = new HashSet<Connection>();

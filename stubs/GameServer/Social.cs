@@ -45,6 +45,13 @@ namespace GameServerStandIn
             return accounts.Find(roleId);
         }
 
+        /// <summary>The role's friends (their accounts with a role).</summary>
+        public List<Account> Friends(long roleId)
+        {
+            lock (this)
+                return friends.Of(roleId).Select(accounts.Find).Where(a => a != null && a.Role != null).ToList();
+        }
+
         /// <summary>0 while the role is online, else when it was last seen (Unix ms).</summary>
         public long LastSeen(long roleId)
         {
