@@ -150,7 +150,8 @@ public class HubGirlJobTests
     /// its task: its talk and a CG, then two choices: the boat, which asks more diamonds than held, is
     /// refused; the walk brings a fight, then the next task of the chain, which closes the story. The
     /// place's second date is played skipping its talk; with none left the place is refused before any
-    /// dial, while her second place is dialled. The story seen is in the girl's gallery and replays there.</summary>
+    /// dial, while her second place is dialled. The story seen is in the girl's gallery and replays there.
+    /// The second place, the Cinema, plays its own story.</summary>
     [Fact]
     public void DatesPlayTheirStoryUntilThePlaceHasNoneLeft()
     {
@@ -188,6 +189,17 @@ public class HubGirlJobTests
         GameFixture.Run("click UIWindows/UI_Girl/MUIGirlStory/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
         GameFixture.Until(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "What a fine day for the park.");
         Assert.Equal("What a fine day for the park.", GameFixture.Open<UI_Task>()?.TalkText.textComp.text);
+
+        // Her second place, the Cinema, hurried and started, plays its own story: popcorn is paid for.
+        Talk(() => GameFixture.Open<UI_Task>() == null, SkipAll);
+        int money = GameFixture.Wealth.Money;
+        GameFixture.Run("click UIWindows/UI_Girl/buttonDate", Yes, "click UIWindows/UI_Girl/buttonDate");
+        GameFixture.Until(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "The lights are going down. I love the cinema.");
+        Assert.Equal("The lights are going down. I love the cinema.", GameFixture.Open<UI_Task>()?.TalkText.textComp.text);
+        Talk(() => Choices().Length == 2);
+        GameFixture.Click(Choices().Single(c => Localization.findLocText(c.uitextTalk.text) == "Popcorn for two (100 gold)").buttonPress);
+        Talk(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "What a film! Thank you for tonight.");
+        Assert.Equal(money - 100 + 50, GameFixture.Wealth.Money);
     }
 
     /// <summary>Job 26: the wardrobe's tabs open at intimacy rank 2, so a new girl's are refused; a dress
