@@ -33,48 +33,66 @@ public class CareerJobTests
         game.AtHome();
     }
 
-    /// <summary>A job from the list with the girl invited, sped up to its end, pays its salary and
-    /// the girl's share, whose experience takes a new role up a level; company jobs need a company.</summary>
+    /// <summary>The role (made first) and the friend become friends: the friend asks from the chat,
+    /// the role accepts. The role is left logged in.</summary>
+    void Befriend(string role, string friend)
+    {
+        Home();
+        SocialCompanyJobTests.As(role);
+        SocialCompanyJobTests.As(friend);
+        Run("click UI_Dormitory/ButtonChat");
+        Open<UI_Chat>().AddFriends_Btn();
+        Run("type UIWindows/UI_Chat/AddFriend/FriendUIInput " + role, "call UIWindows/UI_Chat/AddFriend OnBtnClick", "call UIWindows/UI_Chat/AddFriend/Group/Perfab(Clone) AddFriendBtn");
+        SocialCompanyJobTests.As(role);
+        Run("click UI_Dormitory/ButtonChat");
+        Open<UI_Chat>().Friends_Btn();
+        Run("call UIWindows/UI_Chat/Friend OnAddFriend_Btn True", "call UIWindows/UI_Chat/Friend/FriendAddGroup/FriendAddPerfab(Clone) Ok_Btn");
+        Close<UI_Chat>();
+    }
+
+    /// <summary>A job from the list with a friend invited (the girl and the role's friend are listed),
+    /// sped up to its end, pays its salary and the friend's share, whose experience takes a new role up
+    /// a level; company jobs need a company.</summary>
     [Fact]
     public void WorkRunsAJobWithAFriendAndPaysTheSalary()
     {
-        Home();
-        ToLogin();
-        game.FirstLogin("Worker");
+        Befriend("Wanda", "Wren");
         Run("click UI_Dormitory/ButtonWork/Btn");
         UI_Work work = Await<UI_Work>();
         work.OnclickCompanyWork();
         Assert.Equal("26729", Tip());
 
         int money = Wealth.Money;
-        Run("call gridWorkList/workItemPrefab(Clone) OnclickWork", "click gridInviteList/workInviteFriendItemPrefab(Clone)/buttonInvite");
+        Run("call gridWorkList/workItemPrefab(Clone) OnclickWork");
+        Assert.Equal("Wren", work.gridInviteList.GetComponentsInChildren<WorkInviteFriendItem>().Select(i => i.firendName).Skip(1).Single());
+        Run("click gridInviteList/workInviteFriendItemPrefab(Clone)#2/buttonInvite");
         Assert.True(work.GameObjectWorking.activeSelf);
         Run("click UI_Work/buttonWorkingSpeedUp", "click UI_Work/toggleAtOnce");
         Until(() => work.RewardInfo.activeSelf);
-        Assert.Equal("360", work.MoneyText.text);
+        Assert.Equal("330", work.MoneyText.text);
         Assert.NotNull(Open<UI_Work>());
-        Until(() => Wealth.Money == money + 360);
-        Assert.Equal(money + 360, Wealth.Money);
+        Until(() => Wealth.Money == money + 330);
+        Assert.Equal(money + 330, Wealth.Money);
         PlayerBasicData role = Globals.Instance.MGameDataManager.MPlayerData.BasicData;
-        Assert.Equal((2, 14), (role.Level, role.CurrentExp));   // 24 exp: level 1's 10, then 14
+        Assert.Equal((2, 12), (role.Level, role.CurrentExp));   // 22 exp: level 1's 10, then 12
         Close<UI_Work>();
     }
 
-    /// <summary>A subject studied with the girl: the reward shows and its score rises by the
-    /// subject's 10 and her 5; its experience takes a new role up a level.</summary>
+    /// <summary>A subject studied with a friend (the girl and the role's friend are listed): the reward
+    /// shows and its score rises by the subject's 10 and the friend's 2; its experience takes a new role
+    /// up a level.</summary>
     [Fact]
-    public void StudyWithTheGirlRaisesTheSubjectsScore()
+    public void StudyWithAFriendRaisesTheSubjectsScore()
     {
-        Home();
-        ToLogin();
-        game.FirstLogin("Student");
+        Befriend("Stan", "Stella");
         Run("click UI_Dormitory/ButtonStudy/Btn");
         UI_Study study = Await<UI_Study>();
         string before = study.textProgress.text;
-        Run("click UI_Study/toggleGroupStudyList/StudyItemPrefab(Clone)/ButtonStudy",
-            "click UI_Study/toggleGroupFriendList/InviteFriendItemPrefab(Clone)/buttonInvite");
+        Run("click UI_Study/toggleGroupStudyList/StudyItemPrefab(Clone)/ButtonStudy");
+        Assert.Equal("Stella", study.toggleGroupFriendList.GetComponentsInChildren<StudyInviteFriendItem>().Select(i => i.name).Skip(1).Single());
+        Run("click UI_Study/toggleGroupFriendList/InviteFriendItemPrefab(Clone)#2/buttonInvite");
         Assert.True(study.RewardPanel.activeSelf);
-        Assert.Equal(int.Parse(before.Split('/')[0]) + 15 + "/100", study.textProgress.text);
+        Assert.Equal(int.Parse(before.Split('/')[0]) + 12 + "/100", study.textProgress.text);
         PlayerBasicData role = Globals.Instance.MGameDataManager.MPlayerData.BasicData;
         Assert.Equal((2, 10), (role.Level, role.CurrentExp));   // 20 exp: level 1's 10, then 10
         Close<UI_Study>();

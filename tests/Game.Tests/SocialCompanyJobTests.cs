@@ -21,7 +21,7 @@ public class SocialCompanyJobTests : IDisposable
         Assert.Empty(GameFixture.Run(lines).Split('\n', StringSplitOptions.RemoveEmptyEntries).Where(l => !l.StartsWith("tip: ")));
 
     /// <summary>Logged in as the role, at the home screen: its account is made on first use.</summary>
-    static void As(string role)
+    internal static void As(string role)
     {
         ToLogin();
         string account = "sc" + role.ToLowerInvariant();
