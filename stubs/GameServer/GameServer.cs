@@ -30,7 +30,7 @@ namespace GameServerStandIn
             beginners = new Beginners(accounts);
             naming = new Naming(accounts);
             social = new Social(accounts);
-            career = new Career(social.Company);
+            career = new Career(social);
         }
 
         readonly HashSet<Connection> links = new HashSet<Connection>();
