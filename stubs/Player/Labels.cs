@@ -5,8 +5,8 @@
 // with finished text (a number, ToString(), a concatenation, string.Format, Localization's result, a
 // name or line from the server, a literal that holds no letter and names no g_loc_text row, format()
 // of such a pattern or of a finished text) is plain; one it fills with a g_loc_text id (a g_* table's
-// string field or name, x + "" of one, a literal or constant naming a row) or through format(key,
-// args) keeps translating.
+// string field or name, x + "" of one, a literal or constant naming a row, a server's text that the
+// code passes where it passes such ids) or through format(key, args) keeps translating.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,6 +28,7 @@ public static class Labels
     static HashSet<string> keys;
     static readonly Dictionary<Tuple<FieldInfo, string>, Kind> votes = new Dictionary<Tuple<FieldInfo, string>, Kind>();
     static readonly MethodBase getText = typeof(UIText).GetProperty("text").GetGetMethod();
+    static readonly HashSet<MethodBase> served = new HashSet<MethodBase>();   // a server's texts that are table ids
 
     /// <summary>The labels that are plain in the prefabs: each inspector field that holds one, or holds
     /// the template of a label's copies, with the paths under its object the code finds them at ("":
@@ -54,21 +55,28 @@ public static class Labels
                 }
             }
             // A label given another's text (label.text = other.text) is as that one: those come last.
-            foreach (var site in sets.OrderBy(x => Body(x.Item1)[x.Item2 - 1].Target == (object)getText))
+            // Again once a server's text is found passed where table ids are (its labels then translate).
+            for (int known = -1; known != served.Count; )
             {
-                Op[] ops = Body(site.Item1);
-                int i = site.Item2;
-                bool isFormat = ops[i].Target == (object)format;
-                // text = value: the value's last instruction says what it is; format(key, args) translates
-                // its key, but for a pattern of the code's own (a colour template, a text already translated).
-                int valueEnd = isFormat ? Start(ops, i - 1) - 1 : Coalesced(ops, i - 1);
-                Kind k = Of(site.Item1, ops, valueEnd, 0);
-                if (isFormat && k != Kind.Plain) k = Kind.Id;
-                var label = Field(site.Item1, ops, Start(ops, valueEnd) - 1);
-                if (label == null || k == Kind.None) continue;
-                Kind had;
-                votes.TryGetValue(label, out had);
-                votes[label] = Max(had, k);
+                known = served.Count;
+                votes.Clear();
+                seen.Clear();
+                foreach (var site in sets.OrderBy(x => Body(x.Item1)[x.Item2 - 1].Target == (object)getText))
+                {
+                    Op[] ops = Body(site.Item1);
+                    int i = site.Item2;
+                    bool isFormat = ops[i].Target == (object)format;
+                    // text = value: the value's last instruction says what it is; format(key, args) translates
+                    // its key, but for a pattern of the code's own (a colour template, a text already translated).
+                    int valueEnd = isFormat ? Start(ops, i - 1) - 1 : Coalesced(ops, i - 1);
+                    Kind k = Of(site.Item1, ops, valueEnd, 0);
+                    if (isFormat && k != Kind.Plain) k = Kind.Id;
+                    var label = Field(site.Item1, ops, Start(ops, valueEnd) - 1);
+                    if (label == null || k == Kind.None) continue;
+                    Kind had;
+                    votes.TryGetValue(label, out had);
+                    votes[label] = Max(had, k);
+                }
             }
             return plain = votes.Where(v => v.Value == Kind.Plain).ToLookup(v => v.Key.Item1, v => v.Key.Item2);
         }
@@ -146,6 +154,7 @@ public static class Labels
         int arg = Local(op, "ldarg");
         if (arg >= 0) return Passed(m, arg - (m.IsStatic ? 0 : 1), depth);
         var callee = op.Target as MethodInfo;
+        if (served.Contains(callee)) return Kind.Id;
         Kind other;
         if (callee == (object)getText) return votes.TryGetValue(Field(m, ops, i - 1) ?? Tuple.Create<FieldInfo, string>(null, null), out other) && other != Kind.Plain ? Kind.Id : Kind.Plain;
         if (callee != null && callee.Name == "ToString" && callee.GetParameters().Length == 0)
@@ -236,20 +245,26 @@ public static class Labels
         return seen[m] = k;
     }
 
-    /// <summary>What the callers pass for a parameter.</summary>
+    /// <summary>What the callers pass for a parameter. A server's text passed where others pass table
+    /// ids is one too (the server sends the same field to each screen).</summary>
     static Kind Passed(MethodBase m, int param, int depth)
     {
         Kind k = Kind.None;
         List<Tuple<MethodBase, int>> sites;
         if (param < 0 || !callers.TryGetValue(m, out sites)) return k;
         int after = m.GetParameters().Length - 1 - param;
+        var texts = new List<MethodBase>();
         foreach (var site in sites)
         {
             Op[] ops = Body(site.Item1);
             int end = site.Item2 - 1;
             for (int n = 0; n < after && end >= 0; n++) end = Start(ops, end) - 1;
-            k = Max(k, Of(site.Item1, ops, end, depth + 1));
+            Kind s = Of(site.Item1, ops, end, depth + 1);
+            var getter = end >= 0 ? ops[end].Target as MethodInfo : null;
+            if (s == Kind.Plain && getter != null && getter.Name.StartsWith("get_") && getter.DeclaringType.Namespace == "rennotia") texts.Add(getter);
+            k = Max(k, s);
         }
+        if (k == Kind.Id) served.UnionWith(texts);
         return k;
     }
 

@@ -170,10 +170,10 @@ public class HomeJobTests
 
         GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)#2/Btn");
         GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Any(i => i.TaskLabelInfo.activeSelf));
-        Assert.Equal(new[] { "91330004", "91330005" }, phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Single(i => i.TaskLabelInfo.activeSelf).TaskLabelInfo.GetComponentsInChildren<UIText>().Select(t => t.text));
+        Assert.Equal(new[] { "The cinema", "A walk in the park" }, phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Single(i => i.TaskLabelInfo.activeSelf).TaskLabelInfo.GetComponentsInChildren<UIText>().Select(t => t.textComp.text));
         GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TaskUIGrid/MTaskTipsItem(Clone)#2/TaskLabelInfo/TipsCgTaskLabelItem(Clone)");
-        GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Any(i => i.GirlDialogText.text == "91330006"));
-        Assert.Contains(phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>(), i => i.GirlDialogText.text == "91330006");
+        GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Any(i => i.GirlDialogText.textComp.text == "The cinema it is! I will keep you a seat."));
+        Assert.Contains(phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>(), i => i.GirlDialogText.textComp.text == "The cinema it is! I will keep you a seat.");
         GameFixture.Close<UI_PlayerTipsCg>();
         Assert.Equal("3", home.uitextLevel.textComp.text);   // 20 + 20 + 10 exp: level 1's 10, level 2's 20, then 20 of level 3's 30
         Assert.Equal("66%", home.percent.textComp.text);
