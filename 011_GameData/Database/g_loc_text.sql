@@ -526,6 +526,8 @@ INSERT INTO `g_loc_text` VALUES ('91400004','Rent a boat (500 diamonds)','Rent a
 INSERT INTO `g_loc_text` VALUES ('91400005','Chapter 1: First dates','Chapter 1: First dates');
 INSERT INTO `g_loc_text` VALUES ('91400006','A day at the park','A day at the park');
 INSERT INTO `g_loc_text` VALUES ('91400007','Her answer','Her answer');
+INSERT INTO `g_loc_text` VALUES ('91400008','Bring her roses and tell her how you feel to hear her answer.','Bring her roses and tell her how you feel to hear her answer.');
+INSERT INTO `g_loc_text` VALUES ('91400009','More stories come as you grow closer.','More stories come as you grow closer.');
 INSERT INTO `g_loc_text` VALUES ('Date','Date','Date');
 INSERT INTO `g_loc_text` VALUES ('Date a girl','Date a girl','Date a girl');
 INSERT INTO `g_loc_text` VALUES ('Dormitory','Dormitory','Dormitory');
@@ -607,7 +609,7 @@ INSERT INTO `g_loc_text` VALUES ('91900102','Second stage&Players vote for the g
 INSERT INTO `g_loc_text` VALUES ('91900103','Finals&The judges score the finalists in turn. Dress your girl before the show.','Finals&The judges score the finalists in turn. Dress your girl before the show.');
 INSERT INTO `g_loc_text` VALUES ('91900104','Rewards&When the pageant ends, every girl who took part gets a reward by her final rank.','Rewards&When the pageant ends, every girl who took part gets a reward by her final rank.');
 INSERT INTO `g_loc_text` VALUES ('91900105','Model rounds&Audition for the week''s theme, then shoot: items raise the score before the time runs out.','Model rounds&Audition for the week''s theme, then shoot: items raise the score before the time runs out.');
-INSERT INTO `g_loc_text` VALUES ('91900106','Magazine&The best shots of the week make the magazine. Its shop sells goods for magazine coupons.','Magazine&The best shots of the week make the magazine. Its shop sells goods for magazine coupons.');
+INSERT INTO `g_loc_text` VALUES ('91900106','Magazine&The best shots of the week make the magazine. Its shop sells goods for gold.','Magazine&The best shots of the week make the magazine. Its shop sells goods for gold.');
 INSERT INTO `g_loc_text` VALUES ('91900107','Spells&Combine stones into spells, then raise their level and rank.','Spells&Combine stones into spells, then raise their level and rank.');
 INSERT INTO `g_loc_text` VALUES ('91900108','Slots&Put spells in the slots to use them in battle.','Slots&Put spells in the slots to use them in battle.');
 INSERT INTO `g_loc_text` VALUES ('91900109','Apartments&Move to a bigger apartment to hold more furniture and flower pots.','Apartments&Move to a bigger apartment to hold more furniture and flower pots.');
@@ -761,6 +763,9 @@ INSERT INTO `g_loc_text` VALUES ('91100201','Leo','Leo');
 INSERT INTO `g_loc_text` VALUES ('91100202','Music and hairpins','Music and hairpins');
 INSERT INTO `g_loc_text` VALUES ('91100203','Dresses','Dresses');
 INSERT INTO `g_loc_text` VALUES ('91100204','17','17');
+INSERT INTO `g_loc_text` VALUES ('91100205','Fair','Fair');
+INSERT INTO `g_loc_text` VALUES ('91100206','Average','Average');
+INSERT INTO `g_loc_text` VALUES ('91100207','Slender','Slender');
 INSERT INTO `g_loc_text` VALUES ('91100301','Intimacy 5','Intimacy 5');
 INSERT INTO `g_loc_text` VALUES ('91100302','100 coins','100 coins');
 INSERT INTO `g_loc_text` VALUES ('91100303','Intimacy 50','Intimacy 50');

@@ -76,7 +76,7 @@ public class HubGirlJobTests
     }
 
     /// <summary>Jobs 20 and 23: the girls' list and her profile: her name from the server, her intimacy
-    /// and the next rank's, her power-love rewards (g_task_girl), one a kind of need.</summary>
+    /// and the next rank's, her looks and element, her power-love rewards (g_task_girl), one a kind of need.</summary>
     [Fact]
     public void GirlProfileShowsHerNameIntimacyAndRewards()
     {
@@ -88,6 +88,8 @@ public class HubGirlJobTests
         GameFixture.Run("click UIWindows/UI_Girl/buttonGirlData");
         Assert.Equal("Girl One", girl.girl_Data.TextName.text);
         Assert.EndsWith(">0</color>/100", girl.girl_Data.girlIntimacy.text);
+        UI_GirlData data = girl.girl_Data;
+        Assert.Equal(new[] { "Fair", "Average", "Slender", "Light" }, new[] { data.girlSkin, data.girlChest, data.girlLeg, data.Attribute }.Select(t => t.textComp.text));
         Assert.Equal(new[] { 1, 4 }, girl.girl_Data.Grid.GetComponentsInChildren<PowerLoveItem>().Select(i => i.GTaskGirl.needType).OrderBy(t => t));
     }
 
@@ -150,7 +152,7 @@ public class HubGirlJobTests
     /// its task: its talk and a CG, then two choices: the boat, which asks more diamonds than held, is
     /// refused; the walk brings a fight, then the next task of the chain, which closes the story. The
     /// place's second date is played skipping its talk; with none left the place is refused before any
-    /// dial, while her second place is dialled. The story seen is in the girl's gallery and replays there.</summary>
+    /// dial, while her second place is dialled. The story seen is in the girl's gallery, with the next one's tip, and replays there.</summary>
     [Fact]
     public void DatesPlayTheirStoryUntilThePlaceHasNoneLeft()
     {
@@ -180,12 +182,12 @@ public class HubGirlJobTests
         GameFixture.Run("click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)#2/Btn", Yes);   // her second place is still dialled
         Assert.Equal(2, girl.CurrentGirlData.DatingData.DatingStatus);
 
-        GameFixture.Run("click UIWindows/UI_Girl/StoryBtn", "toggle UIWindows/UI_Girl/MUIGirlStory/GirlGridTrans/GirlItem1217001000/ItemTog",
-            "click UIWindows/UI_Girl/MUIGirlStory/ChapterGridTrans/StoryChapterItem1#2/StoryBtn");
-        var shown = girl.MUIGirlStory.GetComponentsInChildren<StoryItem>().SelectMany(s => new[] { s.ChapterTips, s.TitleTips }).Select(t => Localization.findLocText(t.text)).ToList();
-        Assert.Contains("Chapter 1: First dates", shown);
-        Assert.Contains("A day at the park", shown);
-        GameFixture.Run("click UIWindows/UI_Girl/MUIGirlStory/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
+        const string Next = "Bring her roses and tell her how you feel to hear her answer.";
+        GameFixture.Run("click UIWindows/UI_Girl/StoryBtn", "toggle UIWindows/UI_Girl/MUIGirlStory/GirlGridTrans/GirlItem1217001000/ItemTog");
+        Assert.Equal(new[] { "Girl One", Next, "Chapter 1: First dates" }, girl.MUIGirlStory.GetComponentsInChildren<UIText>().Select(t => t.textComp.text));
+        GameFixture.Run("click UIWindows/UI_Girl/MUIGirlStory/ChapterObj/ChapterGridTrans/StoryChapterItem1#2/StoryBtn");
+        Assert.Equal(new[] { "Girl One", Next, "A day at the park" }, girl.MUIGirlStory.GetComponentsInChildren<UIText>().Select(t => t.textComp.text));
+        GameFixture.Run("click UIWindows/UI_Girl/MUIGirlStory/StoryObj/StoryGridTrans/StoryTitleItem1#2/StoryBtn");
         GameFixture.Until(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "What a fine day for the park.");
         Assert.Equal("What a fine day for the park.", GameFixture.Open<UI_Task>()?.TalkText.textComp.text);
     }
