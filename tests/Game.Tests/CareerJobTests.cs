@@ -125,7 +125,7 @@ public class CareerJobTests
     }
 
     /// <summary>From its tile: the round's theme and rounds passed, the audition (the score the
-    /// round needs), and the shoot refused while a new role's girl is below intimacy 2 (none chosen).</summary>
+    /// round needs), and the shoot refused while a new role's girl is below intimacy 2 (none chosen); its help tells the magazine shop's currency.</summary>
     [Fact]
     public void ModelRoundAuditionsAndRefusesTheShootWithoutAnIntimateGirl()
     {
@@ -141,6 +141,9 @@ public class CareerJobTests
         Assert.Equal("Light spring dresses suit this theme.", Localization.findLocText(stage.ModelInfo.ClothsTips.text));
         Run("call UI_Stage/ModelInfo OnClickStartBtn");
         Assert.Equal("90025", Tip());
+        Run("call UI_Stage OpenHelp");
+        Assert.EndsWith("Its shop sells goods for gold.", Await<UI_Help>().group.GetComponentsInChildren<HelpItem>()[1].content.textComp.text);
+        Close<UI_Help>();
         Close<UI_Stage>();
     }
 

@@ -181,7 +181,7 @@ public class HomeJobTests
 
     /// <summary>Job 18: a seed from the bag is planted in the home's pot; plant food it has none of
     /// is refused on the client, the plant food it has makes the rose bloom, twice, each bloom is
-    /// picked, and the spent pot is cleared; plant food bought from the pot's shop is counted by it.</summary>
+    /// picked (a rose), and the spent pot is cleared; plant food bought from the pot's shop is counted by it.</summary>
     [Fact]
     public void PotIsPlantedHurriedPickedAndCleared()
     {
@@ -190,6 +190,8 @@ public class HomeJobTests
         GameFixture.Run("click UI_Dormitory/ButtonPot/Btn", "click " + Pot + "/PurchasedBtn", "toggle " + Pots + "SeedPanel/SeedGroup/SeedPerfab(Clone)/PotTog");
         UI_Pot_FlowerPotPerfab pot = GameFixture.Open<UI_Pot>().FlowerPotGroup.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>()[0];
         Assert.Equal(11702001, pot.PotData.seedId);
+        static int Has(int id) => new[] { ItemSlotType.GIFT_MASS_BAG, ItemSlotType.SEED_BAG }.SelectMany(ItemDataManager.Instance.GetItemDataList).Where(s => s.MItemData?.BasicData.LogicID == id).Sum(s => s.MItemData.BasicData.Count);
+        int roses = Has(13201);
         Assert.True(pot.PotData.growLeftTime > 0);
 
         GameFixture.Run("click " + Pot + "/PurchasedBtn", "click " + Pot + "/SpeedUpBtn", "call " + Pots + "CatalyzerPanel OnClickBoutiqueBtn");
@@ -201,13 +203,13 @@ public class HomeJobTests
             GameFixture.Run("click " + Pot + "/PurchasedBtn", "click " + Pot + "/SpeedUpBtn", "call " + Pots + "CatalyzerPanel OnClickOrdinaryBtn", Yes);
             Assert.True(pot.PickBtn.gameObject.activeSelf);
             GameFixture.Run("call " + Pot + " OnClickPickBtn");
-            Assert.Equal(bloom, pot.PotData.nowPickCount);
+            Assert.Equal((bloom, roses + bloom), (pot.PotData.nowPickCount, Has(13201)));
         }
         GameFixture.Run("click " + Pot + "/PurchasedBtn", Yes);
         Assert.Equal(-1, pot.PotData.seedId);
 
         // Two plant foods from the pot's shop (5104; the blooms used the role's up) go to the seed bag, where the pot counts them.
-        int foods = new[] { ItemSlotType.GIFT_MASS_BAG, ItemSlotType.SEED_BAG }.SelectMany(ItemDataManager.Instance.GetItemDataList).Where(s => s.MItemData?.BasicData.LogicID == 11701001).Sum(s => s.MItemData.BasicData.Count);
+        int foods = Has(11701001);
         GameFixture.Run("call " + Pots + " OnShopBtnClick", "call UIWindows/UI_Shop/Group/ShopPerfab(Clone)#2 OnButtonClick", "call UIWindows/UI_Shop/ShowPanel BuyBtnClick",
             "type UIWindowMgr/MUIDialogManage/MBuyDialog/BuyNumText 2", "call UIWindowMgr/MUIDialogManage/MBuyDialog OnClickOkBtn", "call UIWindows/UI_Shop OnClickBackBtn");
         Assert.Equal((foods + 2).ToString(), GameFixture.Open<UI_Pot>().CatalyzerPanel.OrdinaryNumber.text);
