@@ -164,6 +164,10 @@ public static class PlayerShell
             spells.MagicSynGemstoneBag.GemstoneLst.Add(button);
             spells.MagicCombinesSlot.CombinesSlot.Add(Part<UI_Magic_Choice>(spells.MagicCombinesSlot, "Slot" + stone));
         }
+        // Its advance panel shows its own two ranks (now and next), as the upgrade panel does.
+        UI_MagicAdvance advance = Resources.Load<GameObject>("Scenes/UI_Magic").GetComponent<UI_Magic>().AdvancePanel;
+        advance.NowRankAttri = Part<MagicBaseAttribute>(advance, "NowRankAttri");
+        advance.NextRankAttri = Part<MagicBaseAttribute>(advance, "NextRankAttri");
         UI_LuckyBox_GetLuck draw = Resources.Load<GameObject>("Scenes/UI_LuckyBox").GetComponent<UI_LuckyBox>().LuckPanel.LuckInfo;
         draw.TenLuckItem.AddRange(Enumerable.Range(1, 10).Select(i => Part<UI_ItemPerfab>(draw, "TenLuckItem" + i)));
         // The daily login wheel's eight slots (45 degrees each, as UI_DailyDraw turns it).

@@ -119,7 +119,11 @@ public class ItemsMagicShopJobTests
             "call " + Magic + "/UpgradePanel OnClickUpgrade");
         Assert.True(spells[2001].rank == 2, log);
         Assert.Contains("tip: This spell is at its highest rank.", log);
-        log = Run("call " + Magic + " OnOpenAdvancePanel", "call " + Magic + "/AdvancePanel OnClickAdvance", "wait 40", "call " + Magic + "/AdvancePanel OnClickAdvance");
+        // The advance panel shows the next level in its own fields; the upgrade panel's keep its ranks.
+        Run("call " + Magic + " OnOpenAdvancePanel");
+        Assert.Equal("Hurls a ball of fire for 40 damage.", Open<UI_Magic>().AdvancePanel.NextRankAttri.MagicDes.text);
+        Assert.Equal("（Lv.2）", Open<UI_Magic>().UpgradePanel.NowRankAttri.MagicRank.text);
+        log = Run("call " + Magic + "/AdvancePanel OnClickAdvance", "wait 40", "call " + Magic + "/AdvancePanel OnClickAdvance");
         Assert.True(spells[2001].lv == 2 && Has(12200401) == 0, log);
         Assert.Contains("tip: Not enough items.", log);
 
