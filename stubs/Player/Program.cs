@@ -180,14 +180,53 @@ public static class PlayerShell
         foreach (Component c in new Component[] { update.UpdateProgressText, update.ProgressSlider }) c.transform.SetParent(update.UpdateProgress.transform, false);
         foreach (Component c in new Component[] { update.TipsText, update.OkBtn, update.OkBtnText }) c.transform.SetParent(update.UpdateTips.transform, false);
         windows.MUIDialogManage.MessageBox.text.translate = false;   // callers hand it finished text
-        // The work screen's salary labels each sit in a row of their own, which the screen shows for one kind of job.
+        // The work screen's salary labels each sit in a row of their own, which the screen shows for one kind of job,
+        // in the finish popup (its growing part), hidden until a job is paid.
         var work = Resources.Load<GameObject>("Scenes/UI_Work").GetComponent<UI_Work>();
         foreach (UIText label in new[] { work.MoneyText, work.ExpText, work.zijinLast, work.fanRongTLast, work.contributeTLast, work.liveNessTLast })
         {
             var row = new GameObject(label.name + "Row");
-            row.transform.SetParent(label.transform.parent, false);
+            GameObject holder = label.transform.parent.gameObject;
+            row.transform.SetParent(work.RewardEffect.transform, false);
             label.transform.SetParent(row.transform, false);
+            Object.DestroyImmediate(holder);
         }
+        work.RewardEffect.transform.SetParent(work.RewardInfo.transform, false);
+        work.RewardInfo.SetActive(false);
+        // The running job's labels and buttons stand in the working panel, the speed-up's in the speed-up panel;
+        // each kind of job's rewards in its own part, the speed-up and collect buttons in theirs.
+        Place(work.normalReward, work.textWorkingRewardMoney, work.textWorkingRewardExp);
+        Place(work.companyReward, work.zijinT, work.fanRongT, work.contributeT, work.liveNessT);
+        Place(work.gamoeobjectSpeedUp, work.buttonWorkingSpeedUp);
+        Place(work.gameobjectGetReward, work.buttonFinishGetReward);
+        Place(work.GameObjectWorking, work.textWorkingWorkName, work.normalReward.transform, work.companyReward.transform, work.gamoeobjectSpeedUp.transform,
+            work.gameobjectGetReward.transform, work.buttonWorkingCanelWork, work.buttonWorkingExit, work.workingTimeRefresh);
+        Place(work.normalSpeedReward, work.textSpeedRewardMoney, work.textSpeedRewardExp);
+        Place(work.companySpeedReward, work.textSpeedZijinT, work.textSpeedFanRongT, work.textSpeedContributeT, work.textSpeedLiveNessT);
+        Place(work.GameObjectSpeedUp, work.normalSpeedReward.transform, work.companySpeedReward.transform, work.toggleAtOnce, work.toggleOneHour,
+            work.textSpeedUpAtOnceCost, work.textSpeedUpOneHourCost, work.buttonReturn, work.speedUpTimeRefresh);
+        // The phone's message list (and its empty note) stands in the list's panel; the talk, under her name, in the
+        // talk's panel, hidden until a message is opened.
+        var phone = Resources.Load<GameObject>("Scenes/UI_PlayerTipsCg").GetComponent<UI_PlayerTipsCg>();
+        Place(phone.TaskTipsInfo, phone.TipsUIGrid, phone.NoInfo.transform);
+        Place(phone.ShowTaskInfo, phone.GirlName, phone.TaskScrollRect, phone.TaskUIGrid);
+        phone.ShowTaskInfo.SetActive(false);
+        // A pot's pick count, timer and growth bar stand on its growing flower, hidden until a seed grows.
+        UI_Pot_FlowerPotPerfab pot = Resources.Load<GameObject>("Scenes/UI_Pot").GetComponent<UI_Pot>().FlowerPotPerfab;
+        Place(pot.FlowerObj, pot.PickNum, pot.BloomTime, pot.BloomSlider);
+        pot.FlowerObj.SetActive(false);
+        // The home's daily panel stands in its activity panel.
+        Place(town.UIDormitory.ActivityInfo, town.UIDormitory.DailyRewardInfo);
+        // The girl's dream detail (the item's name, its gains, the give button) stands in its block, hidden until
+        // a dream item is picked; the power-love reward's text in its popup, hidden until a reward is claimed.
+        var girl = Resources.Load<GameObject>("Scenes/UI_Girl").GetComponent<UI_Girl>();
+        GirlDream dream = girl.MGirlDream;
+        Place(dream.DetailBlock, dream.DetailName, dream.DetailIntimacy, dream.DetailCharm, dream.DetailKnowledge, dream.PropObj.transform, dream.GiveDreamBtn);
+        dream.DetailBlock.SetActive(false);
+        var love = Resources.Load<GameObject>("Scenes/UI_PowerLove").GetComponent<UI_PowerLove>();
+        Place(love.ReceiveInfo, love.RewardText);
+        Place(girl.girl_Data.ReceiveInfo, girl.girl_Data.RewardText);
+        foreach (GameObject popup in new[] { love.ReceiveInfo, girl.girl_Data.ReceiveInfo }) popup.SetActive(false);
         // Its lists stand in their panels (the jobs', the companions'), which stand in the panel shown before a job begins.
         work.gridWorkList.SetParent(work.workList.transform, false);
         work.gridInviteList.SetParent(work.friendList.transform, false);
@@ -228,6 +267,8 @@ public static class PlayerShell
         if (s.Teach) Globals.Instance.MTeachManager.IsOpenTeach = true;   // made by GameMgr's wake; holds until a restart
     }
 
+    /// <summary>Parts of a prefab placed in the panel that holds them.</summary>
+    static void Place(GameObject panel, params Component[] parts) { foreach (Component c in parts) c.transform.SetParent(panel.transform, false); }
     /// <summary>A part of a prefab: a child of that name carrying T.</summary>
     static T Part<T>(Component owner, string name) where T : Component { return owner.transform.Find(name).gameObject.AddComponent<T>(); }
     /// <summary>The chat window as its prefab holds it: one window, one private talk panel and one list of

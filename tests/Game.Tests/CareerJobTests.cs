@@ -48,10 +48,13 @@ public class CareerJobTests
 
         int money = Wealth.Money;
         Run("call gridWorkList/workItemPrefab(Clone) OnclickWork", "click gridInviteList/workInviteFriendItemPrefab(Clone)/buttonInvite");
-        Assert.True(work.GameObjectWorking.activeSelf);
-        Run("click UI_Work/buttonWorkingSpeedUp", "click UI_Work/toggleAtOnce");
+        Assert.True(work.textWorkingWorkName.gameObject.activeInHierarchy && !work.RewardInfo.activeSelf);
+        Click(work.buttonWorkingSpeedUp);
+        Click(work.toggleAtOnce);
         Until(() => work.RewardInfo.activeSelf);
         Assert.Equal("360", work.MoneyText.text);
+        // The finish popup shows the normal job's rows; the running job's labels and the company's row are gone.
+        Assert.True(work.MoneyText.gameObject.activeInHierarchy && !work.zijinLast.gameObject.activeInHierarchy && !work.textWorkingWorkName.gameObject.activeInHierarchy);
         Assert.NotNull(Open<UI_Work>());
         Until(() => Wealth.Money == money + 360);
         Assert.Equal(money + 360, Wealth.Money);

@@ -132,7 +132,7 @@ public class HomeJobTests
         Assert.Contains("tip: She already lives in this apartment.", GameFixture.Run("click UI_Dormitory/ButtonChangeGirl/Btn", Invite));
         GameFixture.Run("click UIWindows/UI_DormitoryChangeGirl/ButtonLeave");
         if (Globals.Instance.MGameDataManager.MPlayerData.GetGirlData(1).BasicData.IntimateLevel < 2)
-            GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn", "click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)/Btn", "click UIWindows/UI_PlayerTipsCg/BackBtn");
+            GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn", "click UIWindows/UI_PlayerTipsCg/TaskTipsInfo/TipsUIGrid/MTipsCgItem(Clone)/Btn", "click UIWindows/UI_PlayerTipsCg/BackBtn");
         GameFixture.Run("click UI_Dormitory/ButtonChangeHouse/Btn");
         if (!rooms.ContainsKey(2))
             GameFixture.Run("click " + House + "#2/HouseCanBuy", "click " + Choose + "uiDormitoryBuy/BuyBtn");
@@ -149,7 +149,7 @@ public class HomeJobTests
     }
 
     /// <summary>Job 19: the phone lists the server's two messages; opening one accepts its task,
-    /// whose talk plays in the phone under her name, and the message is read. The second's talk ends
+    /// whose talk plays in the phone under her name in place of the list, and the message is read. The second's talk ends
     /// in its two choices; the one picked plays its line. The tasks' experience takes a new role up a level.</summary>
     [Fact]
     public void PhoneMessageOpensItsTask()
@@ -162,16 +162,19 @@ public class HomeJobTests
         Assert.False(phone.NoInfo.activeSelf);
         Assert.Equal(2, phone.TipsUIGrid.GetComponentsInChildren<TipsCgItem>().Length);
 
-        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)/Btn");
+        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TaskTipsInfo/TipsUIGrid/MTipsCgItem(Clone)/Btn");
         GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Length > 0);
-        Assert.True(phone.ShowTaskInfo.activeSelf);
+        Assert.True(phone.ShowTaskInfo.activeSelf && !phone.TipsUIGrid.gameObject.activeInHierarchy);   // the list is gone while her talk plays
         Assert.True(home.TipsCgDic[0].ContainsKey(1301));
         Assert.Equal(Globals.Instance.MGameDataManager.MPlayerData.GetGirlDataByLogicID(1217001000).BasicData.Name, phone.GirlName.text);
 
-        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TipsUIGrid/MTipsCgItem(Clone)#2/Btn");
+        // Her talk played, its back button shows the list again, without her name.
+        GameFixture.Run("wait 1", "call UIWindows/UI_PlayerTipsCg CompleteTaskRefresh");
+        Assert.False(phone.GirlName.gameObject.activeInHierarchy);
+        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TaskTipsInfo/TipsUIGrid/MTipsCgItem(Clone)#2/Btn");
         GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Any(i => i.TaskLabelInfo.activeSelf));
         Assert.Equal(new[] { "91330004", "91330005" }, phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Single(i => i.TaskLabelInfo.activeSelf).TaskLabelInfo.GetComponentsInChildren<UIText>().Select(t => t.text));
-        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/TaskUIGrid/MTaskTipsItem(Clone)#2/TaskLabelInfo/TipsCgTaskLabelItem(Clone)");
+        GameFixture.Run("click UIWindows/UI_PlayerTipsCg/ShowTaskInfo/TaskUIGrid/MTaskTipsItem(Clone)#2/TaskLabelInfo/TipsCgTaskLabelItem(Clone)");
         GameFixture.Until(() => phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>().Any(i => i.GirlDialogText.text == "91330006"));
         Assert.Contains(phone.TaskUIGrid.GetComponentsInChildren<TaskTipsItem>(), i => i.GirlDialogText.text == "91330006");
         GameFixture.Close<UI_PlayerTipsCg>();
@@ -190,7 +193,7 @@ public class HomeJobTests
         GameFixture.Run("click UI_Dormitory/ButtonPot/Btn", "click " + Pot + "/PurchasedBtn", "toggle " + Pots + "SeedPanel/SeedGroup/SeedPerfab(Clone)/PotTog");
         UI_Pot_FlowerPotPerfab pot = GameFixture.Open<UI_Pot>().FlowerPotGroup.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>()[0];
         Assert.Equal(11702001, pot.PotData.seedId);
-        Assert.True(pot.PotData.growLeftTime > 0);
+        Assert.True(pot.PotData.growLeftTime > 0 && pot.PickNum.gameObject.activeInHierarchy);
 
         GameFixture.Run("click " + Pot + "/PurchasedBtn", "click " + Pot + "/SpeedUpBtn", "call " + Pots + "CatalyzerPanel OnClickBoutiqueBtn");
         Assert.Equal("Not enough catalyst.", UIWindowMgr._inst.MUIDialogManage.MessageBox.text.textComp.text);
@@ -205,6 +208,7 @@ public class HomeJobTests
         }
         GameFixture.Run("click " + Pot + "/PurchasedBtn", Yes);
         Assert.Equal(-1, pot.PotData.seedId);
+        Assert.False(pot.PickNum.gameObject.activeInHierarchy || pot.BloomTime.gameObject.activeInHierarchy);
 
         // Two plant foods from the pot's shop (5104; the blooms used the role's up) go to the seed bag, where the pot counts them.
         int foods = new[] { ItemSlotType.GIFT_MASS_BAG, ItemSlotType.SEED_BAG }.SelectMany(ItemDataManager.Instance.GetItemDataList).Where(s => s.MItemData?.BasicData.LogicID == 11701001).Sum(s => s.MItemData.BasicData.Count);

@@ -89,6 +89,7 @@ public class HubGirlJobTests
         Assert.Equal("Girl One", girl.girl_Data.TextName.text);
         Assert.EndsWith(">0</color>/100", girl.girl_Data.girlIntimacy.text);
         Assert.Equal(new[] { 1, 4 }, girl.girl_Data.Grid.GetComponentsInChildren<PowerLoveItem>().Select(i => i.GTaskGirl.needType).OrderBy(t => t));
+        Assert.False(girl.girl_Data.RewardText.gameObject.activeInHierarchy);   // no reward claimed
     }
 
     /// <summary>Jobs 22 and 20: gifts raise her intimacy (two music boxes lift her a rank, which the
@@ -100,6 +101,7 @@ public class HubGirlJobTests
     {
         UI_Girl girl = NewGirl();
         GameFixture.Run("click UIWindows/UI_Girl/buttonShowGift");
+        Assert.False(girl.MGirlDream.DetailName.gameObject.activeInHierarchy);   // no dream item picked
         Assert.Contains("tip: Her dream is not yet fulfilled.", GameFixture.Run("click " + Dream + "Upgrade"));
 
         GameFixture.Run("click " + Dream + "GiveBtn", Yes, "toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes);
@@ -132,11 +134,12 @@ public class HubGirlJobTests
         PowerLoveItem[] items = love.PowerLoveGrid.GetComponentsInChildren<PowerLoveItem>();
         Assert.False(items.Single(i => i.GTaskGirl.needType == 4).ReceiveBtn.interactable);
         PowerLoveItem reached = items.Single(i => i.GTaskGirl.needType == 1);
-        Assert.True(reached.ReceiveBtn.interactable);
+        Assert.True(reached.ReceiveBtn.interactable && !love.RewardText.gameObject.activeInHierarchy);
         int money = Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money;
 
         GameFixture.Click(reached.ReceiveBtn);
-        Assert.True(love.ReceiveInfo.activeSelf);
+        Assert.True(love.ReceiveInfo.activeSelf && love.RewardText.gameObject.activeInHierarchy);
+        Assert.Equal("100 coins", love.RewardText.textComp.text);
         Assert.Equal(money + 100, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money);
         Assert.Contains(1, Globals.Instance.mPushMessageManager.PowerLoveCompleteDic[1]);
         Assert.False(reached.ReceiveBtn.interactable);
@@ -242,15 +245,15 @@ public class HubGirlJobTests
         Assert.True(daily.item1.light.gameObject.activeSelf);
 
         int money = GameFixture.Wealth.Money;
-        GameFixture.Run("call UI_Dormitory/DailyRewardInfo/item1 OnclickIcon");
+        GameFixture.Run("call UI_Dormitory/ActivityInfo/DailyRewardInfo/item1 OnclickIcon");
         Assert.False(daily.item1.light.gameObject.activeSelf);
         Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
 
         GameFixture.Run("click UI_Dormitory/DailyRewardBtn");
         Assert.False(daily.item1.light.gameObject.activeSelf);
-        GameFixture.Run("call UI_Dormitory/DailyRewardInfo/item1 OnclickIcon");
+        GameFixture.Run("call UI_Dormitory/ActivityInfo/DailyRewardInfo/item1 OnclickIcon");
         Assert.Equal("19096", GameFixture.Tip());
-        GameFixture.Run("call UI_Dormitory/DailyRewardInfo/item2 OnclickIcon");
+        GameFixture.Run("call UI_Dormitory/ActivityInfo/DailyRewardInfo/item2 OnclickIcon");
         Assert.Equal("26702", GameFixture.Tip());
         Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
         Assert.False(daily.item1.light.gameObject.activeSelf);
@@ -263,6 +266,9 @@ public class HubGirlJobTests
         daily.item2.OnclickIcon();
         Assert.Equal("26702", GameFixture.Tip());
         Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
+        // The activity panel closed, the bare home shows no daily panel.
+        GameFixture.Call(home, "CloseActivtyInfo");
+        Assert.False(daily.gameObject.activeInHierarchy);
     }
 
 }
