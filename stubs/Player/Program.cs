@@ -260,6 +260,12 @@ public static class PlayerShell
         for (int i = 1; i <= 3; i++) arena.MagicMemoryLst.Add(Child(arena.gameObject, "MagicMemory" + i).AddComponent<UI_MagicMemory_perfab>());
         for (int i = 0; i < 3; i++) arena.MagicMemoryLst[i].SlotId = i + 1;
         WireChat(Resources.Load<GameObject>("Scenes/UI_Chat").GetComponent<UI_Chat>());
+        // The world map's region toggles (the normal regions' and the elite ones') are one group; each tells its
+        // region when it is turned on or off (OntToggleCity is the toggle's listener).
+        var worldMap = Resources.Load<GameObject>("Scenes/UI_Building").GetComponent<UI_Building>();
+        ChoseCityItem region = worldMap.ChoseCityItemPrefab;
+        region.toggle.group = worldMap.gameObject.AddComponent<ToggleGroup>();
+        UnityEditor.Events.UnityEventTools.AddPersistentListener(region.toggle.onValueChanged, region.OntToggleCity);
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name

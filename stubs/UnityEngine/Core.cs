@@ -539,7 +539,7 @@ namespace UnityEngine
             Transform templateOwner;
             if (prefabOwners.TryGetValue(srcGo, out templateOwner)) prefabOwners.Add(clone, templateOwner);
             foreach (var pair in map.ToArray())
-                if (pair.Key is MonoBehaviour) CopySerialized((Component)pair.Key, (Component)pair.Value, map);
+                if (pair.Key is MonoBehaviour) { CopySerialized((Component)pair.Key, (Component)pair.Value, map); CopyPersistentCalls(pair.Key, pair.Value, map); }
                 else if (pair.Key is Component && !(pair.Key is Transform)) CopyAllFields(pair.Key, pair.Value, map);
             clone.transform.localPosition = srcGo.transform.localPosition;
             clone.transform.localRotation = srcGo.transform.localRotation;
@@ -612,6 +612,24 @@ namespace UnityEngine
         {
             foreach (FieldInfo f in SerializedFields(src.GetType()))
                 f.SetValue(dst, Remap(f.GetValue(src), map));
+        }
+
+        /// <summary>The persistent listeners of the component's events, each called on its target's copy
+        /// where the target is copied too.</summary>
+        static void CopyPersistentCalls(object src, object dst, Dictionary<Object, Object> map)
+        {
+            for (Type t = src.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    var from = f.GetValue(src) as Events.UnityEventBase;
+                    var to = f.GetValue(dst) as Events.UnityEventBase;
+                    if (from == null || to == null || to == from) continue;
+                    foreach (Delegate d in from.persistent)
+                    {
+                        object target = Remap(d.Target, map);
+                        to.persistent.Add(target == d.Target ? d : Delegate.CreateDelegate(d.GetType(), target, d.Method));
+                    }
+                }
         }
 
         static void CopyAllFields(object src, object dst, Dictionary<Object, Object> map)

@@ -1,6 +1,7 @@
 // Part of the stand-in for the Unity engine (not Unity's code), written from the game's calls:
 // UnityEngine.Events (UnityEvent, UnityAction) and UnityEngine.EventSystems (the pointer
-// interfaces, event data, EventSystem, and ExecuteEvents, which the Player uses to click).
+// interfaces, event data, EventSystem, and ExecuteEvents, which the Player uses to click), and the
+// editor's UnityEventTools, with which the Player gives a prefab its listeners.
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -10,14 +11,16 @@ namespace UnityEngine.Events
     public delegate void UnityAction();
     public delegate void UnityAction<T0>(T0 arg0);
 
-    /// <summary>Runtime listeners only: the persistent ones a prefab would carry are not written.</summary>
+    /// <summary>Runtime listeners, and the persistent ones a prefab carries (called first, kept by
+    /// RemoveAllListeners, copied by Instantiate with their target's copy): those the Player gives it.</summary>
     [Serializable]
     public abstract class UnityEventBase
     {
         internal readonly List<Delegate> listeners = new List<Delegate>();
+        internal readonly List<Delegate> persistent = new List<Delegate>();
         public void RemoveAllListeners() { listeners.Clear(); }
         internal void Add(Delegate d) { if (d != null) listeners.Add(d); }
-        internal Delegate[] Snapshot() { return listeners.ToArray(); }
+        internal Delegate[] Snapshot() { return persistent.Concat(listeners).ToArray(); }
     }
 
     [Serializable]
@@ -32,6 +35,15 @@ namespace UnityEngine.Events
     {
         public void AddListener(UnityAction<T0> call) { Add(call); }
         public void Invoke(T0 arg0) { foreach (Delegate d in Snapshot()) ((UnityAction<T0>)d)(arg0); }
+    }
+}
+
+namespace UnityEditor.Events
+{
+    /// <summary>The editor's tool that gives a prefab's event a listener of its own (a persistent call).</summary>
+    public static class UnityEventTools
+    {
+        public static void AddPersistentListener<T0>(UnityEngine.Events.UnityEvent<T0> unityEvent, UnityEngine.Events.UnityAction<T0> call) { unityEvent.persistent.Add(call); }
     }
 }
 

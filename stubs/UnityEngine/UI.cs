@@ -99,7 +99,7 @@ namespace UnityEngine.UI
         [Serializable] public class ToggleEvent : UnityEvent<bool> { }
         public ToggleEvent onValueChanged { get; set; } = new ToggleEvent();
         bool isOnValue;
-        ToggleGroup groupValue;
+        [SerializeField] ToggleGroup groupValue;   // copied by Instantiate: the copy joins the group when enabled
 
         public ToggleGroup group
         {
@@ -135,6 +135,7 @@ namespace UnityEngine.UI
             if (!IsActive() || !IsInteractable()) return;
             isOn = !isOn;
         }
+        protected void OnEnable() { if (groupValue != null && !groupValue.toggles.Contains(this)) groupValue.toggles.Add(this); }
         protected void OnDestroy() { if (groupValue != null) groupValue.toggles.Remove(this); }
     }
 

@@ -29,22 +29,22 @@ public class AdventureJobTests
     /// <summary>The world map: picking the second city enters its port; a stage the role has not opened
     /// only tells so; the elite button switches to the elite city, whose stage in progress opens the
     /// elite stage dialog. Left from the elite city, the map reopens on the first normal city, and the
-    /// elite button goes there and back.</summary>
+    /// elite button goes there and back. Only the picked city's map shows.</summary>
     [Fact]
     public void CityAndEliteStageArePicked()
     {
         UI_Building map = WorldMap(game.AtHome());
         Assert.Equal(1600000001, Port);
-        Call(map.chooseItemDic[2], "OntToggleCity", true);   // its toggle's listener
+        Flip(map.chooseItemDic[2].toggle);
         string log = Until(() => Port == 2);
-        Assert.True(Port == 2, log);
+        Assert.True(Port == 2 && !map.cityObj_Dic[1600000001].activeSelf, log);   // the town's toggle, turned off by the group, hides its map
 
         Assert.Contains("tip: ", Click(map.building_Dic[202].buttonGo));
         Assert.Equal("14032", Tip());
 
         Click(map.eliteBtn);
         log = Until(() => Port == 3);
-        Assert.True(Port == 3 && map.currentEliteCityId == 3, log);
+        Assert.True(Port == 3 && map.currentEliteCityId == 3 && !map.cityObj_Dic[2].activeSelf, log);
         Click(map.building_Dic[301].buttonGo);
         Assert.True(map.eliteMessageBox.gameObject.activeSelf);
         Assert.Equal("70", map.eliteMessageBox.uitextNeedEngry.text);
@@ -54,7 +54,7 @@ public class AdventureJobTests
         Assert.True(map.chooseItemDic[1600000001].toggle.isOn);
         Click(map.eliteBtn);
         Click(map.eliteBtn);
-        Assert.Equal(1600000001, map.currentCityId);
+        Assert.True(map.currentCityId == 1600000001 && !map.cityObj_Dic[3].activeSelf);
         Click(map.buttonReturn);
     }
 
