@@ -66,10 +66,13 @@ public class CareerJobTests
         Run("call gridWorkList/workItemPrefab(Clone) OnclickWork");
         Assert.Equal("Wren", work.gridInviteList.GetComponentsInChildren<WorkInviteFriendItem>().Select(i => i.firendName).Skip(1).Single());
         Run("click gridInviteList/workInviteFriendItemPrefab(Clone)#2/buttonInvite");
-        Assert.True(work.GameObjectWorking.activeSelf);
-        Run("click UI_Work/buttonWorkingSpeedUp", "click UI_Work/toggleAtOnce");
+        Assert.True(work.textWorkingWorkName.gameObject.activeInHierarchy && !work.RewardInfo.activeSelf);
+        Click(work.buttonWorkingSpeedUp);
+        Click(work.toggleAtOnce);
         Until(() => work.RewardInfo.activeSelf);
         Assert.Equal("330", work.MoneyText.text);
+        // The finish popup shows the normal job's rows; the running job's labels and the company's row are gone.
+        Assert.True(work.MoneyText.gameObject.activeInHierarchy && !work.zijinLast.gameObject.activeInHierarchy && !work.textWorkingWorkName.gameObject.activeInHierarchy);
         Assert.NotNull(Open<UI_Work>());
         Until(() => Wealth.Money == money + 330);
         Assert.Equal(money + 330, Wealth.Money);

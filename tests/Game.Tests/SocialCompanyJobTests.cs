@@ -172,7 +172,9 @@ public class SocialCompanyJobTests : IDisposable
         Run("call " + Co + " OpenWorkBtn");
         UI_Work work = Open<UI_Work>();
         Assert.Equal(new[] { "91100105", "91100106", "91100107" }, Texts<WorkItem>(work.gridWorkList, i => i.textWorkName));
-        Run("call gridWorkList/workItemPrefab(Clone) OnclickWork", "click gridInviteList/workInviteFriendItemPrefab(Clone)/buttonInvite", "click UI_Work/buttonWorkingSpeedUp", "click UI_Work/toggleAtOnce");
+        Run("call gridWorkList/workItemPrefab(Clone) OnclickWork", "click gridInviteList/workInviteFriendItemPrefab(Clone)/buttonInvite");
+        Click(work.buttonWorkingSpeedUp);
+        Click(work.toggleAtOnce);
         Until(() => work.RewardInfo.activeSelf);
         Assert.Equal("100 10 5 10", string.Join(" ", work.zijinLast.text, work.fanRongTLast.text, work.contributeTLast.text, work.liveNessTLast.text));
         Close<UI_Work>();
