@@ -13,7 +13,8 @@
 // pot is cleared for the next seed. A rest is taken in an apartment with a girl, for up to its
 // g_room Rest_Time minutes in all; the minutes rested count toward the rest events' points (g_rest_event
 // Event_Point), across rests. A rest event's choice (g_rest_event_lable) costs and gives what its row
-// says, and the rest pays 10 money a minute begun when it stops. The daily tasks (g_task_daily) count,
+// says, and the rest pays when it stops what the rest screen shows: the whole minutes rested times
+// the gold a minute that the role level's g_rest_reward row makes of the girl's charm and knowledge. The daily tasks (g_task_daily) count,
 // each day, the jobs of their Task_Type that the role does (a date, an arena challenge) up to their
 // Need_Count; a task done brings its Reward_Liveness, and a g_task_daily_reward row the day's
 // liveness reaches pays its reward once.
@@ -63,7 +64,11 @@ namespace GameServerStandIn
         public const int DailyDate = 1, DailyArena = 8;
         const int NotFound = 10106, PlantFood = 11701001, FinePlantFood = 11701002;
         const long Day = 24 * 3600 * 1000L;
-        const int RestPay = 10;
+        /// <summary>How far a test has put the stand-in's clock forward (ms), as time passing would.</summary>
+        static long shift;
+
+        /// <summary>Puts the clock forward, as if the minutes had passed (a test's; the rest's minutes count by this clock).</summary>
+        public static void Pass(int minutes) { System.Threading.Interlocked.Add(ref shift, minutes * 60000L); }
 
         public static HomeState Of(Role r)
         {
@@ -135,7 +140,7 @@ namespace GameServerStandIn
             return Tables.Rows<g_task_daily>().Where(t => home.DailyCounts.GetValueOrDefault(t.Task_Daily_ID) >= t.Need_Count).Sum(t => t.Reward_Liveness);
         }
 
-        static long Now() { return System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
+        static long Now() { return System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + System.Threading.Interlocked.Read(ref shift); }
 
         static long GrowLeft(RoomState room) { return room.SeedId > 0 ? System.Math.Max(0, room.BloomsAt - Now()) : 0; }
 
@@ -144,8 +149,25 @@ namespace GameServerStandIn
             return Tables.Rows<g_room_flowerpot>().FirstOrDefault(o => o.Seed_ID == seedId);
         }
 
-        /// <summary>Minutes of the rest under way, each minute begun counted.</summary>
-        static int RestMinutes(HomeState home) { return (int)((Now() - home.RestStartedAt + 59999) / 60000); }
+        /// <summary>Whole minutes of the rest under way, as the rest screen counts them.</summary>
+        static int RestMinutes(HomeState home) { return (int)((Now() - home.RestStartedAt) / 60000); }
+
+        /// <summary>The rest's gold a minute as UI_Dormitory_Rest reckons it: for the role level's g_rest_reward row, the girl's
+        /// charm and her knowledge each over Girl_Attr times Ratio, to a tenth, at least 0.1 and at most g_system_property 74.</summary>
+        static float RestRate(Role r)
+        {
+            g_rest_reward row = Tables.Rows<g_rest_reward>().FirstOrDefault(o => r.Level >= o.MinLevel && r.Level <= o.MaxLevel);
+            if (row == null)
+                return 0.1f;
+            int most = Tables.Rows<g_system_property>().First(p => p.ID == 74).Conf_Value;
+            float Share(int value)
+            {
+                float share = System.Math.Max(0.1f, (float)System.Math.Round(value * 1f / row.Girl_Attr * row.Ratio, 1));
+                return share > most ? most : share;
+            }
+            GirlState girl = Girls.Of(r);
+            return Share(girl.Charm) + Share(girl.Knowledge);
+        }
 
         static List<int[]> Amounts(string list)
         {
@@ -393,11 +415,12 @@ namespace GameServerStandIn
                     }
                     RoomState room = home.Rooms.First(o => o.ApartmentId == home.RestApartment);
                     int minutes = System.Math.Min(RestMinutes(home), Row(room.ApartmentId, room.Level).Rest_Time - home.RestUsed);
+                    int pay = (int)System.Math.Floor(RestRate(r) * minutes);
                     home.RestApartment = 0;
                     home.RestUsed += minutes;
-                    lock (r) r.Money += minutes * RestPay;
+                    lock (r) r.Money += pay;
                     RoleState.PushRole(c, account);
-                    c.Send(opcode, new GS2C_Apartment_Rest_Stop_Res { errorCode = Codec.Success, useRestTime = minutes, rewardNum = minutes * RestPay });
+                    c.Send(opcode, new GS2C_Apartment_Rest_Stop_Res { errorCode = Codec.Success, useRestTime = minutes, rewardNum = pay });
                     return true;
                 }
                 case PacketOpcode.TASKDAILY_INFO_REQ:
