@@ -215,37 +215,47 @@ public class HomeJobTests
     }
 
     /// <summary>Job 17: a rest from the Rest tile (the girl's talk, then resting) is stopped for its
-    /// reward; the minute rested brings the next rest's event, whose choice the role cannot pay is
+    /// reward: the minutes the server's clock has passed, seen again from the tile, pay what the stop
+    /// dialog reckons by the shown rate; the minutes rested bring the next rest's event, whose choice the role cannot pay is
     /// refused (tip 90007) and whose other choice is completed for its reward.</summary>
     [Fact]
     public void RestBringsAnEventAndAReward()
     {
         UI_Dormitory home = game.AtHome();
         UI_Dormitory_Rest rest = home.DormitoryRest;
-        const string Rest = "UI_Dormitory/DormitoryRest", Next = "click " + Rest + "/TalkNextObj";
+        const string Rest = "UI_Dormitory/DormitoryRest", Next = "click " + Rest + "/TalkNextObj", Tile = "click UI_Dormitory/ActivityGrid/ActivityRest/StartBtn";
         void Start()
         {
-            GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityRest/StartBtn", "call UIWindows/UI_Rest OnClickRestBtn");
+            GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", Tile, "call UIWindows/UI_Rest OnClickRestBtn");
             GameFixture.Until(() => rest.TalkNextObj.gameObject.activeInHierarchy);
             GameFixture.Run(Next);
             GameFixture.Until(() => rest.Resting.activeInHierarchy);
         }
+        int Stop(int minutes)
+        {
+            GameServerStandIn.Home.Pass(minutes);
+            int money = GameFixture.Wealth.Money;
+            GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", Tile, "call " + Rest + " OnClickStopBtn", "call " + Rest + " OnClickStopOkBtn");
+            int pay = GameFixture.Wealth.Money - money;
+            Assert.Equal(string.Format(Localization.findLocText("2027"), minutes, pay), rest.RestStopTips.text);
+            Assert.Equal(string.Format(Localization.findLocText("2032"), minutes, pay), rest.RestRewardTips.text);
+            GameFixture.Run("call UI_Dormitory OnClickRewardOkBtn");
+            GameFixture.Until(() => !rest.gameObject.activeSelf);
+            return pay;
+        }
         Start();
-        GameFixture.Run("call " + Rest + " OnClickStopBtn", "call " + Rest + " OnClickStopOkBtn");
-        Assert.True(rest.RestReward.activeSelf);
-        GameFixture.Run("call UI_Dormitory OnClickRewardOkBtn");
-        GameFixture.Until(() => !rest.gameObject.activeSelf);
+        Assert.True(Stop(5) > 0);
 
         Start();
         Assert.True(rest.GirlIconObj.activeSelf);
         GameFixture.Run("call " + Rest + " OnClickEventBtn");
         for (int i = 0; i < 6 && !rest.LabelGrid.gameObject.activeSelf; i++) GameFixture.Run(Next);
         Assert.Contains("tip: Not enough diamonds", GameFixture.Run("click " + Rest + "/LabelGrid/LableItem(Clone)#2"));
-        int money = Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money;
+        int money = GameFixture.Wealth.Money;
         GameFixture.Run("click " + Rest + "/LabelGrid/LableItem(Clone)");
         for (int i = 0; i < 6 && rest.TalkNextObj.gameObject.activeSelf; i++) GameFixture.Run(Next);
-        Assert.Equal(money + 100, Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money);
-        GameFixture.Run("call " + Rest + " OnClickStopBtn", "call " + Rest + " OnClickStopOkBtn", "call UI_Dormitory OnClickRewardOkBtn");
+        Assert.Equal(money + 100, GameFixture.Wealth.Money);
+        Assert.Equal(0, Stop(0));
     }
 
     /// <summary>Job 12: once her rename task is done, a touch on the girl is her interaction (0x3904),

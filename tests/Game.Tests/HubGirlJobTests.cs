@@ -230,13 +230,19 @@ public class HubGirlJobTests
     }
 
     /// <summary>Job 14: the daily tasks and the liveness rewards; the reward the liveness reaches is lit and claimed for its
-    /// money, and stays claimed when the list is opened again; the one above the liveness is refused.</summary>
+    /// money, and stays claimed when the list is opened again; the one above the day's date (20) is refused, and claimed
+    /// once the arena challenge, from its task's go-to, brings the liveness to it.</summary>
     [Fact]
     public void DailyTasksShowAndClaimAReachedReward()
     {
-        UI_Dormitory home = game.AtHome();
-        GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/DailyRewardBtn");
-        UI_DailyTask daily = home.DailyRewardInfo;
+        UI_Girl girl = NewGirl();
+        const string SkipAll = "click UIWindows/UI_Task/SkipAllBtn";
+        Date(girl, 2);
+        Talk(() => Choices().Length == 2, SkipAll);
+        Walk(SkipAll);
+        Talk(() => GameFixture.Open<UI_Task>() == null, SkipAll);
+        GameFixture.Run("click UIWindows/UI_Girl/buttonExit", "click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/DailyRewardBtn");
+        UI_DailyTask daily = Globals.Instance.UISTown.MUIDormitory.DailyRewardInfo;
         Assert.True(daily.gameObject.activeInHierarchy);
         Assert.Equal(GameMgr.inst.g_task_daily_k.Count, daily.grid.GetComponentsInChildren<DailyTaskItem>().Length);
         Assert.True(daily.item1.light.gameObject.activeSelf);
@@ -244,25 +250,33 @@ public class HubGirlJobTests
         int money = GameFixture.Wealth.Money;
         GameFixture.Run("call UI_Dormitory/DailyRewardInfo/item1 OnclickIcon");
         Assert.False(daily.item1.light.gameObject.activeSelf);
-        Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
+        Assert.Equal(money += GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
 
         GameFixture.Run("click UI_Dormitory/DailyRewardBtn");
         Assert.False(daily.item1.light.gameObject.activeSelf);
         GameFixture.Run("call UI_Dormitory/DailyRewardInfo/item1 OnclickIcon");
         Assert.Equal("19096", GameFixture.Tip());
+        Assert.Equal("20", daily.sliderNum.text);
         GameFixture.Run("call UI_Dormitory/DailyRewardInfo/item2 OnclickIcon");
         Assert.Equal("26702", GameFixture.Tip());
-        Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
-        Assert.False(daily.item1.light.gameObject.activeSelf);
-        Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
+        Assert.Equal(money, GameFixture.Wealth.Money);
 
+        GameFixture.Call(daily.grid.GetComponentsInChildren<DailyTaskItem>()[1], "OnclickGoTo");   // the arena's (g_task_daily 8)
+        UI_Arena_DekaronPanel panel = GameFixture.Open<UI_Arena>().DekaronPanel;
+        GameFixture.Until(() => panel.Group.GetComponentsInChildren<UI_Arena_PlayerPerfab>().Length == 3);
+        GameFixture.Call(panel.Group.GetComponentsInChildren<UI_Arena_PlayerPerfab>().Single(r => r.Info.ranking == panel.changeRank - 1), "OnBtnClick");
+        GameFixture.Until(() => GameFixture.Open<UI_BattleNew>() != null);
+        UI_Battle_Detail battle = GameFixture.Open<UI_BattleNew>().battleDetail;
+        while (battle.GameSpeed != battle.X3Speed) GameFixture.Call(battle, "OnAccelerateBtnClick");
+        GameFixture.Until(() => battle.PvpWinShow.activeSelf, 3000);
+        GameFixture.Call(GameFixture.Open<UI_BattleNew>(), "OnQuit");
+        GameFixture.Call(GameFixture.Open<UI_Arena>(), "OnClose");
         GameFixture.Run("click UI_Dormitory/DailyRewardBtn");
-        Assert.False(daily.item1.light.gameObject.activeSelf);
-        daily.item1.OnclickIcon();
-        Assert.Equal("19096", GameFixture.Tip());
-        daily.item2.OnclickIcon();
-        Assert.Equal("26702", GameFixture.Tip());
-        Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
+        Assert.Equal("40", daily.sliderNum.text);
+        Assert.True(daily.item2.light.gameObject.activeSelf);
+        GameFixture.Run("call UI_Dormitory/DailyRewardInfo/item2 OnclickIcon");
+        Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[2].RewardCount, GameFixture.Wealth.Money);
+        GameFixture.ToLogin();   // the role's arena rank has moved: the next test's home is a new role's
     }
 
 }
