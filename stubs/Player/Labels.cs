@@ -3,7 +3,8 @@
 // that the code finds in their copies (Instantiate, then Find and GetComponent). The prefab files are
 // not written, so the values follow the game's own code, read from its IL: a label the code fills
 // with finished text (a number, ToString(), a concatenation, string.Format, Localization's result, a
-// name or line from the server, a literal that holds no letter and names no g_loc_text row, format()
+// name or line from the server, a literal that holds no letter and names no g_loc_text row, an empty one
+// where the code only ever clears the label, format()
 // of such a pattern or of a finished text) is plain; one it fills with a g_loc_text id (a g_* table's
 // string field or name, x + "" of one, a literal or constant naming a row, a server's text that the
 // code passes where it passes such ids) or through format(key, args) keeps translating.
@@ -15,7 +16,7 @@ using System.Reflection.Emit;
 
 public static class Labels
 {
-    enum Kind { None, Literal, Plain, Id }   // in rising weight: a table's id outweighs finished text, which outweighs a literal
+    enum Kind { None, Empty, Literal, Plain, Id }   // in rising weight: a table's id outweighs finished text, which outweighs a literal, which outweighs clearing
 
     sealed class Op { public int At; public OpCode Code; public int Arg; public object Target; }
 
@@ -78,7 +79,7 @@ public static class Labels
                     votes[label] = Max(had, k);
                 }
             }
-            return plain = votes.Where(v => v.Value == Kind.Plain).ToLookup(v => v.Key.Item1, v => v.Key.Item2);
+            return plain = votes.Where(v => v.Value == Kind.Plain || v.Value == Kind.Empty).ToLookup(v => v.Key.Item1, v => v.Key.Item2);
         }
     }
 
@@ -142,11 +143,11 @@ public static class Labels
     static Kind One(MethodBase m, Op[] ops, int i, int depth)
     {
         Op op = ops[i];
-        if (op.Code == OpCodes.Ldstr) return (string)op.Target == "" ? Kind.None : Written((string)op.Target);
+        if (op.Code == OpCodes.Ldstr) return (string)op.Target == "" ? Kind.Empty : Written((string)op.Target);
         string name = op.Code.Name;
         if (name.StartsWith("ldc.i4")) return Written(name == "ldc.i4" || name == "ldc.i4.s" ? op.Arg.ToString() : name.Substring(7).Replace("m1", "-1"));
         var field = op.Target as FieldInfo;
-        if (field != null && field.DeclaringType == typeof(string)) return Kind.None;   // string.Empty
+        if (field != null && field.DeclaringType == typeof(string)) return Kind.Empty;   // string.Empty
         if (field != null)
             return field.FieldType != typeof(string) ? Kind.Plain : field.DeclaringType.Name.StartsWith("g_") ? Kind.Id : Stored(field, depth);
         int local = Local(op, "ldloc");

@@ -217,6 +217,11 @@ public static class PlayerShell
         Place(phone.TaskTipsInfo, phone.TipsUIGrid, phone.NoInfo.transform);
         Place(phone.ShowTaskInfo, phone.GirlName, phone.TaskScrollRect, phone.TaskUIGrid);
         phone.ShowTaskInfo.SetActive(false);
+        // A talk line's three layouts (hers with her icon, mine, no one's) each hold their own text.
+        TaskTipsItem line = phone.MTaskTipsItem;
+        Place(line.GirlInfo, line.GirlIcon, line.GirlDialogText);
+        Place(line.MyInfo, line.MyDialogText);
+        Place(line.NoInfo, line.NoDialogText);
         // A pot's pick count, timer and growth bar stand on its growing flower, hidden until a seed grows.
         UI_Pot_FlowerPotPerfab pot = Resources.Load<GameObject>("Scenes/UI_Pot").GetComponent<UI_Pot>().FlowerPotPerfab;
         Place(pot.FlowerObj, pot.PickNum, pot.BloomTime, pot.BloomSlider);

@@ -288,7 +288,7 @@ public class HubGirlJobTests
         GameFixture.Until(() => battle.PvpWinShow.activeSelf, 3000);
         GameFixture.Call(GameFixture.Open<UI_BattleNew>(), "OnQuit");
         GameFixture.Call(GameFixture.Open<UI_Arena>(), "OnClose");
-        GameFixture.Run("click UI_Dormitory/DailyRewardBtn");
+        GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/DailyRewardBtn");
         Assert.Equal("40", daily.sliderNum.text);
         Assert.True(daily.item2.light.gameObject.activeSelf);
         GameFixture.Run("call UI_Dormitory/ActivityInfo/DailyRewardInfo/item2 OnclickIcon");
