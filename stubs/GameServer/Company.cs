@@ -82,12 +82,18 @@ namespace GameServerStandIn
                 Staff s;
                 if (!staff.TryGetValue(roleId, out s))
                     return false;
-                s.Liveness = Math.Min(s.Liveness + liveness, Rank(s.Rank).Max_Liveness);
-                s.Contribution += contribution;
-                Grow(s.Firm, exp, capital);
+                Earn(s, exp, capital, contribution, liveness);
                 Push(roleId);
                 return true;
             }
+        }
+
+        /// <summary>Liveness (up to his staff rank's) and contribution to the member, prosperity and capital to his company.</summary>
+        static void Earn(Staff s, int exp, int capital, int contribution, int liveness)
+        {
+            s.Liveness = Math.Min(s.Liveness + liveness, Rank(s.Rank).Max_Liveness);
+            s.Contribution += contribution;
+            Grow(s.Firm, exp, capital);
         }
 
         List<long> Members(Firm f)
@@ -378,9 +384,7 @@ namespace GameServerStandIn
                     if (error == Codec.Success)
                     {
                         my.Signs.Add(req.signType);
-                        my.Liveness = Math.Min(my.Liveness + sign.Liveness, Rank(my.Rank).Max_Liveness);
-                        my.Contribution += sign.Contribution;
-                        Grow(firm, sign.Company_Exp, sign.Company_Exp);
+                        Earn(my, sign.Company_Exp, sign.Company_Exp, sign.Contribution, sign.Liveness);
                         if (sign.Need_Diamond > 0)
                             RoleState.PushRole(c, account);
                     }

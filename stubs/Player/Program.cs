@@ -148,10 +148,10 @@ public static class PlayerShell
         if (task.character1 != null) Object.DestroyImmediate(task.character1.gameObject);
         // The gallery's lists stand in their panels; an entry's tip stands in its "none yet" background, its chapter and title in the other.
         UI_GirlStory gallery = Resources.Load<GameObject>("Scenes/UI_Girl").GetComponent<UI_Girl>().MUIGirlStory;
-        gallery.ChapterGridTrans.SetParent(gallery.ChapterObj.transform, false);
-        gallery.StoryGridTrans.SetParent(gallery.StoryObj.transform, false);
-        gallery.MStoryItem.NoStoryTips.transform.SetParent(gallery.MStoryItem.NoBg.transform, false);
-        foreach (UIText label in new[] { gallery.MStoryItem.ChapterTips, gallery.MStoryItem.TitleTips }) label.transform.SetParent(gallery.MStoryItem.ClickBg.transform, false);
+        Place(gallery.ChapterObj, gallery.ChapterGridTrans);
+        Place(gallery.StoryObj, gallery.StoryGridTrans);
+        Place(gallery.MStoryItem.NoBg, gallery.MStoryItem.NoStoryTips);
+        Place(gallery.MStoryItem.ClickBg, gallery.MStoryItem.ChapterTips, gallery.MStoryItem.TitleTips);
         // The bag's recipe cell is a template inside the bag's prefab, wired to the prefab's material panel.
         UI_ShipBag_Synthesis synthesis = Resources.Load<GameObject>("Scenes/UI_ShipBag").GetComponent<UI_ShipBag>().SynthesisPanel;
         synthesis.Formula.Perfab.transform.SetParent(synthesis.Formula.transform, false);
