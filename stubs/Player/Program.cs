@@ -282,6 +282,12 @@ public static class PlayerShell
         ChoseCityItem region = worldMap.ChoseCityItemPrefab;
         region.toggle.group = worldMap.gameObject.AddComponent<ToggleGroup>();
         UnityEditor.Events.UnityEventTools.AddPersistentListener(region.toggle.onValueChanged, region.OntToggleCity);
+        // The ladder's reward labels stand in its reward panel; each magic panel's rank (name, level, rank, MP cost, damage)
+        // in its detail part, which the top rank's note stands in for.
+        var ladder = Resources.Load<GameObject>("Scenes/UI_Ladder").GetComponent<UI_Ladder>();
+        Place(ladder.RewardPanel, ladder.TextRewardRank, ladder.TextRewardDiamond, ladder.TextRewardMoney, ladder.TextRewardTowerScore);
+        foreach (MagicBaseAttribute rank in Resources.Load<GameObject>("Scenes/UI_Magic").GetComponentsInChildren<MagicBaseAttribute>(true))
+            Place(rank.Detail, rank.MagicName, rank.MagicLevel, rank.MagicRank, rank.MagicMp, rank.MagicDes);
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name

@@ -357,6 +357,7 @@ public class AdventureJobTests
         UI_Ladder ladder = Open<UI_Ladder>();
         log = Until(() => ladder.TextFloor.text == "1/2");
         Assert.True(ladder.TextFloor.text == "1/2", log);
+        Assert.False(new[] { ladder.TextRewardRank, ladder.TextRewardDiamond, ladder.TextRewardMoney, ladder.TextRewardTowerScore }.Any(l => l.gameObject.activeInHierarchy));   // in the last run's reward panel, hidden
         foreach (string next in new[] { "2/2", "2/2" })   // the climb ends at the last floor (g_arena_tower 2)
         {
             Click(ladder.ButtonStart);

@@ -119,6 +119,8 @@ public class ItemsMagicShopJobTests
             "call " + Magic + "/UpgradePanel OnClickUpgrade");
         Assert.True(spells[2001].rank == 2, log);
         Assert.Contains("tip: This spell is at its highest rank.", log);
+        MagicBaseAttribute next = Open<UI_Magic>().UpgradePanel.NextRankAttri;   // its note stands in for the next rank's name, level and damage
+        Assert.True(next.MaxDesc.gameObject.activeInHierarchy && !new[] { next.MagicName, next.MagicLevel, next.MagicDes }.Any(l => l.gameObject.activeInHierarchy));
         // The advance panel shows the next level in its own fields; the upgrade panel's keep its ranks.
         Run("call " + Magic + " OnOpenAdvancePanel");
         Assert.Equal("Hurls a ball of fire for 40 damage.", Open<UI_Magic>().AdvancePanel.NextRankAttri.MagicDes.text);
