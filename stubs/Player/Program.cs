@@ -264,6 +264,23 @@ public static class PlayerShell
             judge.JudgesNum = i;
             audition.JudgesItemList.Add(judge);
         }
+        // The flower shop's order-complete popup: each number in its own row (the money's with its icon) in the reward
+        // list, beside the close button; the rank-up popup holds its levels, counts and close button. Both are hidden
+        // until an order is completed.
+        UI_FlowerShop shop = Resources.Load<GameObject>("Scenes/UI_FlowerShop").GetComponent<UI_FlowerShop>();
+        Place(shop.RewardMoneyObj, shop.RewardMoneyIcon, shop.RewardMoneyNum);
+        Place(shop.GuKeObj, shop.GuKeNum);
+        Place(shop.LivenessObj, shop.LivenessNum);
+        Place(shop.CompanyMoneyObj, shop.CompanyMoneyNum);
+        Place(shop.StaffExpObj, shop.StaffExpNum);
+        Place(shop.RewardInfo.gameObject, shop.RewardMoneyObj.transform, shop.GuKeObj.transform, shop.LivenessObj.transform,
+            shop.CompanyMoneyObj.transform, shop.StaffExpObj.transform);
+        Place(shop.CompleteOrder, shop.RewardInfo, shop.CompleteCloseBtn);
+        Place(shop.UpgradeInfo, shop.OldLevel, shop.NewLevel, shop.UpgradeOldRecevieNum, shop.UpgradeNewRecevieNum, shop.UpgradeCloseBtn);
+        foreach (GameObject popup in new[] { shop.CompleteOrder, shop.UpgradeInfo }) popup.SetActive(false);
+        // The pageant history's record (its theme) stands in the record's panel, which the code hides when there is none.
+        UI_PageantHistory history = Resources.Load<GameObject>("Scenes/UI_PageantHistory").GetComponent<UI_PageantHistory>();
+        Place(history.HistoryInfo, history.textTheme);
         // The girls' base model (art, not shipped) holds the bones CharacterCustomizeOne2 looks up by name.
         foreach (string bone in new[] { "Bip001 Head", "Bip001 Spine1", "Bip001 Spine2" })
             Resources.Load<GameObject>("Character/Prefabs/characterbase").transform.Find(bone);

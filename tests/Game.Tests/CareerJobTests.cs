@@ -135,8 +135,11 @@ public class CareerJobTests
         static int Sum(UIText shown) => System.Text.RegularExpressions.Regex.Matches(shown.text, @">(\d+)<").Sum(m => int.Parse(m.Groups[1].Value));
         int money = Sum(card.RewardNum), exp = Sum(card.ExpNum), had = Wealth.Money;
         string expText = shop.ExpText.text;
+        Assert.False(shop.CompleteOrder.activeSelf);
         Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
         Assert.Equal(money + " " + exp, shop.RewardMoneyNum.text + " " + shop.GuKeNum.text);
+        // A personal order's popup shows its money and label rows, not the company's; no rank-up yet.
+        Assert.Equal(new[] { true, true, false, false }, new[] { shop.RewardMoneyNum, shop.GuKeNum, shop.CompanyMoneyNum, shop.NewLevel }.Select(n => n.gameObject.activeInHierarchy));
         Assert.Equal(had + money, Wealth.Money);
         Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
         Assert.True(shop.CompleteOrder.activeSelf);
@@ -144,6 +147,7 @@ public class CareerJobTests
         // The third order takes the shop to rank 2, whose bar runs to rank 3's exp.
         Run("call UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
         Assert.Equal("2", shop.GradeText.text);
+        Assert.True(shop.NewLevel.gameObject.activeInHierarchy);
         Assert.EndsWith(" /" + GameMgr.inst.g_flower_shop_exp_k[3].Exp, shop.ExpText.text);
 
         Run("click UI_FlowerShop/ReceiveBtn", "click UI_FlowerShop/ReceiveBtn");
@@ -238,6 +242,8 @@ public class CareerJobTests
         // No final of its own yet: its record is refused.
         Assert.Contains("tip: You have no pageant record yet.", Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityBeauty/StartBtn",
             "click UI_PageantAudition/ButtonHistory", "click UI_PageantHistory/buttonMyRecordl"));
+        // No champion yet: the record, with its theme, is hidden.
+        Assert.False(Open<UI_PageantHistory>().textTheme.gameObject.activeInHierarchy);
         Close<UI_PageantHistory>();
         Home();
         Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityBeauty/StartBtn", "click UI_PageantAudition/ButtonJoin");
@@ -303,7 +309,9 @@ public class CareerJobTests
         GameServerStandIn.Pageant.Advance();
         Close<UI_PageantEnd>();
         Run("click UI_PageantAudition/ButtonHistory");
-        Assert.Equal("Tester", Await<UI_PageantHistory>().textBoyFriend.text);
+        UI_PageantHistory history = Await<UI_PageantHistory>();
+        Assert.Equal("Tester", history.textBoyFriend.text);
+        Assert.Equal(Localization.findLocText(GameMgr.inst.g_beauty_theme_last_k[1].Theme_Name), history.textTheme.textComp.text);
         Close<UI_PageantHistory>();
         Close<UI_PageantAudition>();
     }

@@ -166,6 +166,8 @@ public class SocialCompanyJobTests : IDisposable
         g_flower_shop order = GameMgr.inst.g_flower_shop_k[shop.OrderUIGrid.GetComponentInChildren<OrderFlowerInfo>().OrderId];
         Run("call UIWindows/UI_FlowerShop/OrderUIGrid/OrderItemPrefab(Clone) OnClickCompleteBtn");
         Assert.Equal(order.CompanyMoney + " " + order.StaffExp, shop.CompanyMoneyNum.text + " " + shop.StaffExpNum.text);
+        Assert.False(shop.RewardMoneyNum.gameObject.activeInHierarchy);   // no personal order's money
+        Assert.True(shop.StaffExpNum.gameObject.activeInHierarchy);
         Close<UI_FlowerShop>();
         // A company job's salary (its card: capital, prosperity, contribution, liveness) goes to the company and the member.
         OpenCompany();
