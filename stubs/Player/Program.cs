@@ -226,8 +226,18 @@ public static class PlayerShell
         UI_Pot_FlowerPotPerfab pot = Resources.Load<GameObject>("Scenes/UI_Pot").GetComponent<UI_Pot>().FlowerPotPerfab;
         Place(pot.FlowerObj, pot.PickNum, pot.BloomTime, pot.BloomSlider);
         pot.FlowerObj.SetActive(false);
-        // The home's daily panel stands in its activity panel.
-        Place(town.UIDormitory.ActivityInfo, town.UIDormitory.DailyRewardInfo);
+        // Its flower and its pick and clear buttons are hidden too, until a planted pot shows them.
+        foreach (Component part in new Component[] { pot.FlowerIcon, pot.PickBtn, pot.DelBtn }) part.gameObject.SetActive(false);
+        // The daily rewards' lights are off until a reward can be claimed.
+        UI_DailyTask daily = town.UIDormitory.DailyRewardInfo;
+        foreach (DailyRewardItem reward in new[] { daily.item1, daily.item2, daily.item3, daily.item4 }) reward.light.gameObject.SetActive(false);
+        // The rest's texts and buttons stand in their panels: the resting one, the stop's question, the reward.
+        UI_Dormitory_Rest rest = town.UIDormitory.DormitoryRest;
+        Place(rest.Resting, rest.RestingTips, rest.RestEventTips, rest.RestTimeText);
+        Place(rest.RestStop, rest.RestStopTips, rest.RestOkBtn.transform, rest.RestCancelBtn.transform);
+        Place(rest.RestReward, rest.RestRewardTips);
+        // The home's daily panel and its button stand in its activity panel.
+        Place(town.UIDormitory.ActivityInfo, town.UIDormitory.DailyRewardBtn, town.UIDormitory.DailyRewardInfo);
         // The girl's dream detail (the item's name, its gains, the give button) stands in its block, hidden until
         // a dream item is picked; the power-love reward's text in its popup, hidden until a reward is claimed.
         var girl = Resources.Load<GameObject>("Scenes/UI_Girl").GetComponent<UI_Girl>();

@@ -279,7 +279,7 @@ public class AdventureJobTests
         Call(Open<UI_BattleNew>(), "OnQuit");
         Call(arena, "OnClose");
 
-        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/DailyRewardBtn");
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityInfo/DailyRewardBtn");
         DailyTaskItem task = home.DailyRewardInfo.grid.GetComponentsInChildren<DailyTaskItem>()[1];   // the arena's (g_task_daily 8), done
         Assert.True(task.jinDu.text.EndsWith(" 1/1") && task.completeObj.activeSelf, task.jinDu.text);
         Call(task, "OnclickGoTo");

@@ -184,15 +184,18 @@ public class HomeJobTests
 
     /// <summary>Job 18: a seed from the bag is planted in the home's pot; plant food it has none of
     /// is refused on the client, the plant food it has makes the rose bloom, twice, each bloom is
-    /// picked (a rose), and the spent pot is cleared; plant food bought from the pot's shop is counted by it.</summary>
+    /// picked (a rose), and the spent pot is cleared; plant food bought from the pot's shop is counted by it. The pot of an apartment not bought shows no flower, nor its pick and clear buttons.</summary>
     [Fact]
     public void PotIsPlantedHurriedPickedAndCleared()
     {
-        game.AtHome();
+        GameFixture.ToLogin();
+        game.FirstLogin("Gardener");   // a new role's: apartment 2 not bought
         const string Pots = "UIWindows/UI_Pot/", Pot = Pots + "FlowerPotGroup/FlowerPotPerfab(Clone)", Yes = "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes";
         GameFixture.Run("click UI_Dormitory/ButtonPot/Btn", "click " + Pot + "/PurchasedBtn", "toggle " + Pots + "SeedPanel/SeedGroup/SeedPerfab(Clone)/PotTog");
-        UI_Pot_FlowerPotPerfab pot = GameFixture.Open<UI_Pot>().FlowerPotGroup.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>()[0];
+        UI_Pot_FlowerPotPerfab[] pots = GameFixture.Open<UI_Pot>().FlowerPotGroup.GetComponentsInChildren<UI_Pot_FlowerPotPerfab>();
+        UI_Pot_FlowerPotPerfab pot = pots[0];
         Assert.Equal(11702001, pot.PotData.seedId);
+        Assert.True(pots[1].PotData == null && !pots[1].FlowerIcon.gameObject.activeSelf && !pots[1].PickBtn.gameObject.activeSelf && !pots[1].DelBtn.gameObject.activeSelf);
         static int Has(int id) => new[] { ItemSlotType.GIFT_MASS_BAG, ItemSlotType.SEED_BAG }.SelectMany(ItemDataManager.Instance.GetItemDataList).Where(s => s.MItemData?.BasicData.LogicID == id).Sum(s => s.MItemData.BasicData.Count);
         int roses = Has(13201);
         Assert.True(pot.PotData.growLeftTime > 0 && pot.PickNum.gameObject.activeInHierarchy);
@@ -253,7 +256,7 @@ public class HomeJobTests
         Assert.True(Stop(5) > 0);
 
         Start();
-        Assert.True(rest.GirlIconObj.activeSelf);
+        Assert.True(rest.GirlIconObj.activeSelf && !rest.RestRewardTips.gameObject.activeInHierarchy);   // no earlier reward shown
         GameFixture.Run("call " + Rest + " OnClickEventBtn");
         for (int i = 0; i < 6 && !rest.LabelGrid.gameObject.activeSelf; i++) GameFixture.Run(Next);
         Assert.Contains("tip: Not enough diamonds", GameFixture.Run("click " + Rest + "/LabelGrid/LableItem(Clone)#2"));

@@ -258,7 +258,7 @@ public class HubGirlJobTests
         Talk(() => Choices().Length == 2, SkipAll);
         Walk(SkipAll);
         Talk(() => GameFixture.Open<UI_Task>() == null, SkipAll);
-        GameFixture.Run("click UIWindows/UI_Girl/buttonExit", "click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/DailyRewardBtn");
+        GameFixture.Run("click UIWindows/UI_Girl/buttonExit", "click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityInfo/DailyRewardBtn");
         UI_DailyTask daily = Globals.Instance.UISTown.MUIDormitory.DailyRewardInfo;
         Assert.True(daily.gameObject.activeInHierarchy);
         Assert.Equal(GameMgr.inst.g_task_daily_k.Count, daily.grid.GetComponentsInChildren<DailyTaskItem>().Length);
@@ -269,11 +269,12 @@ public class HubGirlJobTests
         Assert.False(daily.item1.light.gameObject.activeSelf);
         Assert.Equal(money += GameMgr.inst.g_task_daily_reward_k[1].RewardCount, GameFixture.Wealth.Money);
 
-        GameFixture.Run("click UI_Dormitory/DailyRewardBtn");
+        GameFixture.Run("click UI_Dormitory/ActivityInfo/DailyRewardBtn");
         Assert.False(daily.item1.light.gameObject.activeSelf);
         GameFixture.Run("call UI_Dormitory/ActivityInfo/DailyRewardInfo/item1 OnclickIcon");
         Assert.Equal("19096", GameFixture.Tip());
         Assert.Equal("20", daily.sliderNum.text);
+        Assert.False(daily.item2.light.gameObject.activeSelf);
         GameFixture.Run("call UI_Dormitory/ActivityInfo/DailyRewardInfo/item2 OnclickIcon");
         Assert.Equal("26702", GameFixture.Tip());
         Assert.Equal(money, GameFixture.Wealth.Money);
@@ -288,14 +289,14 @@ public class HubGirlJobTests
         GameFixture.Until(() => battle.PvpWinShow.activeSelf, 3000);
         GameFixture.Call(GameFixture.Open<UI_BattleNew>(), "OnQuit");
         GameFixture.Call(GameFixture.Open<UI_Arena>(), "OnClose");
-        GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/DailyRewardBtn");
+        GameFixture.Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityInfo/DailyRewardBtn");
         Assert.Equal("40", daily.sliderNum.text);
         Assert.True(daily.item2.light.gameObject.activeSelf);
         GameFixture.Run("call UI_Dormitory/ActivityInfo/DailyRewardInfo/item2 OnclickIcon");
         Assert.Equal(money + GameMgr.inst.g_task_daily_reward_k[2].RewardCount, GameFixture.Wealth.Money);
-        // The activity panel closed, the bare home shows no daily panel.
+        // The activity panel closed, the bare home shows no daily panel, nor its button.
         GameFixture.Call(Globals.Instance.UISTown.MUIDormitory, "CloseActivtyInfo");
-        Assert.False(daily.gameObject.activeInHierarchy);
+        Assert.False(daily.gameObject.activeInHierarchy || Globals.Instance.UISTown.MUIDormitory.DailyRewardBtn.gameObject.activeInHierarchy);
         GameFixture.ToLogin();   // the role's arena rank has moved: the next test's home is a new role's
     }
 
