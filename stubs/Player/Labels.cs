@@ -89,7 +89,9 @@ public static class Labels
         foreach (string path in Plain[field])
         {
             var go = value as UnityEngine.GameObject ?? (value is UnityEngine.Component ? ((UnityEngine.Component)value).gameObject : null);
-            UnityEngine.Transform at = go == null ? null : path == "" ? go.transform : go.transform.Find(path);
+            UnityEngine.Transform at = go == null ? null : go.transform;
+            foreach (string part in path.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))   // "#n": GetChild(n), made blank as the stand-in makes it
+                at = at == null ? null : part[0] == '#' ? at.GetChild(int.Parse(part.Substring(1))) : at.Find(part);
             UIText label = at == null ? null : at.GetComponent<UIText>();
             if (label != null) label.translate = false;
         }
@@ -97,7 +99,7 @@ public static class Labels
 
     /// <summary>The label loaded by the expression ending at op i: the field that holds it (a field, an
     /// element of one, a local set from one), or the field holding the template it was copied from
-    /// (Instantiate) and the path the code finds it at under that (Find, GetComponent).</summary>
+    /// (Instantiate) and the path the code finds it at under that (Find, GetChild, GetComponent).</summary>
     static Tuple<FieldInfo, string> Field(MethodBase m, Op[] ops, int i, string path = "")
     {
         if (i < 0) return null;
@@ -108,6 +110,9 @@ public static class Labels
         if (ops[i].Code == OpCodes.Castclass || ops[i].Code == OpCodes.Isinst) return Field(m, ops, i - 1, path);
         if (callee != null && callee.Name == "Find" && callee.DeclaringType == typeof(UnityEngine.Transform) && ops[i - 1].Code == OpCodes.Ldstr)
             return Field(m, ops, i - 2, path == "" ? (string)ops[i - 1].Target : ops[i - 1].Target + "/" + path);
+        // GetChild(n) with a constant n is "#n" in the path.
+        if (callee != null && callee.Name == "GetChild" && callee.DeclaringType == typeof(UnityEngine.Transform) && ops[i - 1].Code.Name.StartsWith("ldc.i4"))
+            return Field(m, ops, i - 2, "#" + Number(ops[i - 1]) + (path == "" ? "" : "/" + path));
         // Its first argument for Instantiate, the object it is called on for the others.
         if (callee != null && callee.Name == "Instantiate" && callee.DeclaringType == typeof(UnityEngine.Object))
             return Field(m, ops, Receiver(ops, i, callee.GetParameters().Length - 1), path);
@@ -145,7 +150,7 @@ public static class Labels
         Op op = ops[i];
         if (op.Code == OpCodes.Ldstr) return (string)op.Target == "" ? Kind.Empty : Written((string)op.Target);
         string name = op.Code.Name;
-        if (name.StartsWith("ldc.i4")) return Written(name == "ldc.i4" || name == "ldc.i4.s" ? op.Arg.ToString() : name.Substring(7).Replace("m1", "-1"));
+        if (name.StartsWith("ldc.i4")) return Written(Number(op));
         var field = op.Target as FieldInfo;
         if (field != null && field.DeclaringType == typeof(string)) return Kind.Empty;   // string.Empty
         if (field != null)
@@ -293,6 +298,9 @@ public static class Labels
     }
 
     static Kind Max(Kind a, Kind b) { return a > b ? a : b; }
+
+    /// <summary>The constant an ldc.i4 op loads, as the code writes it.</summary>
+    static string Number(Op op) { return op.Code.Name == "ldc.i4" || op.Code.Name == "ldc.i4.s" ? op.Arg.ToString() : op.Code.Name.Substring(7).Replace("m1", "-1"); }
 
     /// <summary>The last op of the object a call at op i is made on, past its args (-1 if none).</summary>
     static int Receiver(Op[] ops, int i, int args)

@@ -238,6 +238,9 @@ public static class PlayerShell
         Place(love.ReceiveInfo, love.RewardText);
         Place(girl.girl_Data.ReceiveInfo, girl.girl_Data.RewardText);
         foreach (GameObject popup in new[] { love.ReceiveInfo, girl.girl_Data.ReceiveInfo }) popup.SetActive(false);
+        // Her gift, date and profile panels are hidden until the code switches to one; her date's countdown stands in its panel.
+        foreach (Component panel in new Component[] { girl.MGirlDream, girl.MGirlDate, girl.girl_Data }) panel.gameObject.SetActive(false);
+        Place(girl.gameObjectTime, girl.DatingTime);
         // Its lists stand in their panels (the jobs', the companions'), which stand in the panel shown before a job begins.
         work.gridWorkList.SetParent(work.workList.transform, false);
         work.gridInviteList.SetParent(work.friendList.transform, false);

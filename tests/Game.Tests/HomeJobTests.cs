@@ -180,6 +180,10 @@ public class HomeJobTests
         GameFixture.Close<UI_PlayerTipsCg>();
         Assert.Equal("3", home.uitextLevel.textComp.text);   // 20 + 20 + 10 exp: level 1's 10, level 2's 20, then 20 of level 3's 30
         Assert.Equal("66%", home.percent.textComp.text);
+        // The phone's gallery button shows her gallery alone, not her gift, date or profile panel.
+        GameFixture.Run("click UI_Dormitory/TipsCgBtn/Btn", "call UIWindows/UI_PlayerTipsCg OpenStory");
+        UI_Girl girl = GameFixture.Open<UI_Girl>();
+        Assert.Equal(new[] { true, false, false, false }, new Component[] { girl.MUIGirlStory, girl.MGirlDream, girl.MGirlDate, girl.girl_Data }.Select(p => p.gameObject.activeInHierarchy));
     }
 
     /// <summary>Job 18: a seed from the bag is planted in the home's pot; plant food it has none of

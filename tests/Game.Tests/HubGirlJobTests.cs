@@ -105,6 +105,8 @@ public class HubGirlJobTests
         GameFixture.Run("click UIWindows/UI_Girl/buttonShowGift");
         Assert.False(girl.MGirlDream.DetailName.gameObject.activeInHierarchy);   // no dream item picked
         Assert.Contains("tip: Her dream is not yet fulfilled.", GameFixture.Run("click " + Dream + "Upgrade"));
+        GameFixture.Run("toggle " + Dream + "DreamGrid/MDreamItem(Clone)#2/toggle");   // the music box's gains
+        Assert.Equal(new[] { "60", "2" }, new[] { girl.MGirlDream.DetailIntimacy, girl.MGirlDream.DetailCharm }.Select(l => l.transform.GetChild(0).GetComponent<UIText>().textComp.text));
 
         GameFixture.Run("click " + Dream + "GiveBtn", Yes, "toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes);
         GirlData data = girl.CurrentGirlData;
@@ -172,6 +174,7 @@ public class HubGirlJobTests
         Talk(() => GameFixture.Open<UI_Task>()?.TalkText.textComp.text == "The sun is setting. I had a lovely day.");
         Talk(() => GameFixture.Open<UI_Task>() == null);
         Assert.NotNull(GameFixture.Open<UI_Girl>());
+        Assert.False(girl.DatingTime.gameObject.activeInHierarchy);   // the date is over: no "ready" line
 
         const string SkipAll = "click UIWindows/UI_Task/SkipAllBtn";
         Date(girl, 1);
