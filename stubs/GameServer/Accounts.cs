@@ -28,6 +28,8 @@ namespace GameServerStandIn
         public int MaxEnergy { get; set; }
         /// <summary>Vigour, which study spends.</summary>
         public int Essence { get; set; }
+        /// <summary>What study has raised: literature, math, language, technology, sports, art (the client's light to land).</summary>
+        public int[] Study { get; set; } = new int[6];
         /// <summary>The arena score its ranking rewards bring (stubs/GameServer/Battle.cs).</summary>
         public int PvpScore { get; set; }
         public List<BagSlot> Bag { get; set; } = new List<BagSlot>();

@@ -213,7 +213,11 @@ namespace GameServerStandIn
                         }
                         int bonus = req.inviteBuddyId == 1 ? 5 : IsFriend(account, req.inviteBuddyId) ? 2 : 0;
                         lock (r)
+                        {
                             r.Essence -= subject.Energy_Need;
+                            int[] gets = { subject.LiteratureGet, subject.MathGet, subject.LanguageGet, subject.TechnologyGet, subject.SportsGet, subject.ArtGet };
+                            for (int i = 0; i < gets.Length; i++) r.Study[i] += gets[i];
+                        }
                         done[0] = Math.Min(subject.Total_Score, done[0] + 10 + bonus);
                         done[1]++;
                         bool complete = done[0] >= subject.Total_Score;

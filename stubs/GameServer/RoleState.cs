@@ -111,7 +111,11 @@ namespace GameServerStandIn
             {
                 roleId = account.Id,
                 roomId = r.RoomId,
-                playerRoleGirl = new Player_Role.Player_Role_Girl { School_Name = string.Empty },
+                playerRoleGirl = new Player_Role.Player_Role_Girl
+                {
+                    School_Name = string.Empty, Study_Literature = r.Study[0], Study_Math = r.Study[1], Study_Language = r.Study[2],
+                    Study_Technology = r.Study[3], Study_Sports = r.Study[4], Study_Art = r.Study[5],
+                },
                 playerRoleBase = new Player_Role.Player_Role_Base
                 {
                     countryId = r.CountryId,

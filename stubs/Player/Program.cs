@@ -251,6 +251,8 @@ public static class PlayerShell
         // Her gift, date and profile panels are hidden until the code switches to one; her date's countdown stands in its panel.
         foreach (Component panel in new Component[] { girl.MGirlDream, girl.MGirlDate, girl.girl_Data }) panel.gameObject.SetActive(false);
         Place(girl.gameObjectTime, girl.DatingTime);
+        // A gift's charm (or knowledge) number stands in its caption, which the code hides for an item that gives neither.
+        Place(dream.CurrentItemCharmName.gameObject, dream.CurrentItemCharmNum);
         // Its lists stand in their panels (the jobs', the companions'), which stand in the panel shown before a job begins.
         work.gridWorkList.SetParent(work.workList.transform, false);
         work.gridInviteList.SetParent(work.friendList.transform, false);
@@ -318,6 +320,10 @@ public static class PlayerShell
         Place(ladder.RewardPanel, ladder.TextRewardRank, ladder.TextRewardDiamond, ladder.TextRewardMoney, ladder.TextRewardTowerScore);
         foreach (MagicBaseAttribute rank in Resources.Load<GameObject>("Scenes/UI_Magic").GetComponentsInChildren<MagicBaseAttribute>(true))
             Place(rank.Detail, rank.MagicName, rank.MagicLevel, rank.MagicRank, rank.MagicMp, rank.MagicDes);
+        // The dark seed's reward popup holds its name, total and lines, hidden until a reward's See shows it.
+        var seed = Resources.Load<GameObject>("Scenes/UI_DarkSeed").GetComponent<UI_DarkSeed>();
+        Place(seed.SeeAdditonObj, seed.SeeAdditonName, seed.AdditonText, seed.AdditonUIGrid);
+        seed.SeeAdditonObj.SetActive(false);
         var pool = Inactive("PoolManager").AddComponent<PoolManager>();
         var events = Inactive("EventSystem").AddComponent<EventSystem>();
         var receiver = Inactive("U3dReceiver").AddComponent<U3dReceiver>();   // the native SDKs' callbacks come to it by name

@@ -108,7 +108,12 @@ public class HubGirlJobTests
         GameFixture.Run("toggle " + Dream + "DreamGrid/MDreamItem(Clone)#2/toggle");   // the music box's gains
         Assert.Equal(new[] { "60", "2" }, new[] { girl.MGirlDream.DetailIntimacy, girl.MGirlDream.DetailCharm }.Select(l => l.transform.GetChild(0).GetComponent<UIText>().textComp.text));
 
-        GameFixture.Run("click " + Dream + "GiveBtn", Yes, "toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes);
+        // The music box's charm is named and counted; a hairpin gives none, so neither shows.
+        GameFixture.Run("click " + Dream + "GiveBtn", Yes, "toggle " + Dream + "BagGroup/goods13002/Btn");
+        Assert.Equal(new[] { "Charm", "2" }, new[] { girl.MGirlDream.CurrentItemCharmName, girl.MGirlDream.CurrentItemCharmNum }.Select(l => l.textComp.text));
+        GameFixture.Run("toggle " + Dream + "BagGroup/goods13001/Btn");
+        Assert.False(girl.MGirlDream.CurrentItemCharmNum.gameObject.activeInHierarchy);
+        GameFixture.Run("toggle " + Dream + "BagGroup/goods13002/Btn", "click " + Dream + "GiveBtn", Yes, "click " + Dream + "GiveBtn", Yes);
         GirlData data = girl.CurrentGirlData;
         Assert.Equal(2, data.BasicData.IntimateLevel);
         Assert.Equal(5 + 2 * 60 - 100, data.BasicData.Intimacy);
