@@ -555,6 +555,7 @@ INSERT INTO `g_loc_text` VALUES ('91500011','Smuggler Boss','Smuggler Boss');
 INSERT INTO `g_loc_text` VALUES ('91605101','Boutique','Boutique');
 INSERT INTO `g_loc_text` VALUES ('91605104','Seed shop','Seed shop');
 INSERT INTO `g_loc_text` VALUES ('91605105','Book shop','Book shop');
+INSERT INTO `g_loc_text` VALUES ('91605106','Crystal shop','Crystal shop');
 INSERT INTO `g_loc_text` VALUES ('91605107','Photo shop','Photo shop');
 INSERT INTO `g_loc_text` VALUES ('91605108','Company shop','Company shop');
 INSERT INTO `g_loc_text` VALUES ('91605601','Chest shop','Chest shop');
@@ -700,6 +701,7 @@ INSERT INTO `g_loc_text` VALUES ('1510202','Gives a dark seed 150 exp.','Gives a
 INSERT INTO `g_loc_text` VALUES ('2100201','Dark crystal','Dark crystal');
 INSERT INTO `g_loc_text` VALUES ('2100202','Evolves a dark seed.','Evolves a dark seed.');
 INSERT INTO `g_loc_text` VALUES ('91600301','Evolved, the seed grows to level 4.','Evolved, the seed grows to level 4.');
+INSERT INTO `g_loc_text` VALUES ('91600302','Top rank: the seed grows no further.','Top rank: the seed grows no further.');
 INSERT INTO `g_loc_text` VALUES ('91600401','Diligence','Diligence');
 INSERT INTO `g_loc_text` VALUES ('91600402','Work pay bonus','Work pay bonus');
 INSERT INTO `g_loc_text` VALUES ('91600403','Great diligence','Great diligence');

@@ -186,6 +186,9 @@ public static class PlayerShell
         foreach (Component c in new Component[] { update.UpdateProgressText, update.ProgressSlider }) c.transform.SetParent(update.UpdateProgress.transform, false);
         foreach (Component c in new Component[] { update.TipsText, update.OkBtn, update.OkBtnText }) c.transform.SetParent(update.UpdateTips.transform, false);
         windows.MUIDialogManage.MessageBox.text.translate = false;   // callers hand it finished text
+        // Each reward popup's left part is handed finished text too; its type caption no code fills or shows.
+        windows.SingleDrop.SingleDropItemPrefab.textLeft.translate = false;
+        windows.SingleDrop.SingleDropItemPrefab.textType.gameObject.SetActive(false);
         // The work screen's salary labels each sit in a row of their own, which the screen shows for one kind of job,
         // in the finish popup (its growing part), hidden until a job is paid.
         var work = Resources.Load<GameObject>("Scenes/UI_Work").GetComponent<UI_Work>();

@@ -108,8 +108,17 @@ public class HubGirlJobTests
         GameFixture.Run("toggle " + Dream + "DreamGrid/MDreamItem(Clone)#2/toggle");   // the music box's gains
         Assert.Equal(new[] { "60", "2" }, new[] { girl.MGirlDream.DetailIntimacy, girl.MGirlDream.DetailCharm }.Select(l => l.transform.GetChild(0).GetComponent<UIText>().textComp.text));
 
+        // A hairpin given: its reward popup (which rises away in 2 s, before the Player's usual idle) names her and the gift.
+        int quiet = PlayerShell.QuietFrames;
+        PlayerShell.QuietFrames = 10;
+        try { GameFixture.Run("click " + Dream + "GiveBtn", Yes); }
+        finally { PlayerShell.QuietFrames = quiet; }
+        GameFixture.Until(() => UIWindowMgr._inst.SingleDrop.GetComponentInChildren<SingleDropItem>() != null);
+        string line = UIWindowMgr._inst.SingleDrop.GetComponentInChildren<SingleDropItem>().textLeft.textComp.text;
+        Assert.True(line.StartsWith("Girl One") && line.EndsWith("Hairpin"), line);
+
         // The music box's charm is named and counted; a hairpin gives none, so neither shows.
-        GameFixture.Run("click " + Dream + "GiveBtn", Yes, "toggle " + Dream + "BagGroup/goods13002/Btn");
+        GameFixture.Run("toggle " + Dream + "BagGroup/goods13002/Btn");
         Assert.Equal(new[] { "Charm", "2" }, new[] { girl.MGirlDream.CurrentItemCharmName, girl.MGirlDream.CurrentItemCharmNum }.Select(l => l.textComp.text));
         GameFixture.Run("toggle " + Dream + "BagGroup/goods13001/Btn");
         Assert.False(girl.MGirlDream.CurrentItemCharmNum.gameObject.activeInHierarchy);

@@ -164,6 +164,15 @@ public class ItemsMagicShopJobTests
         log = Run("call " + AddExp + " OnClickBack", "call " + Seed + " OnClickUpgradeBtn");
         Assert.Contains("tip: Seed of light has evolved!", log);
         Assert.True(Open<UI_DarkSeed>().CurrentLevel.text == "Lv.2/4" && Has(21002) == 0, log);
+        Assert.Equal("Top rank: the seed grows no further.", Open<UI_DarkSeed>().DarkSeedConditionReward.textComp.text);
+
+        // More seed food comes from the seed's own shop; the one bought feeds the seed.
+        int money = Wealth.Money;
+        log = Run("call " + Seed + " OnClickShopBtn", "call " + Shop + "/ShowPanel BuyBtnClick", "call " + BuyDialog + " OnClickOkBtn");
+        Assert.True(Open<UI_Shop>()?.shopName.text == "Crystal shop" && Has(15101) == 1 && Wealth.Money == money - 100, log);
+        log = Run("call " + Shop + " OnClickBackBtn", "call " + Seed + " ShowDarkSeedAddExp", "toggle " + AddExp + "/ItemGroupTrans/goods15101/Btn",
+            "call " + AddExp + " OnClickAddExp", "call " + Choice + " OnClickOkBtn");
+        Assert.True(Has(15101) == 0 && Open<UI_DarkSeed>().ExpSliderText.text == "160/300", log);
         Close<UI_DarkSeed>();
     }
 }
