@@ -109,13 +109,15 @@ public class HubGirlJobTests
         Assert.Equal(new[] { "60", "2" }, new[] { girl.MGirlDream.DetailIntimacy, girl.MGirlDream.DetailCharm }.Select(l => l.transform.GetChild(0).GetComponent<UIText>().textComp.text));
 
         // A hairpin given: its reward popup (which rises away in 2 s, before the Player's usual idle) names her and the gift.
+        SingleDropItem[] before = UIWindowMgr._inst.SingleDrop.GetComponentsInChildren<SingleDropItem>();
+        SingleDropItem popup = null;
         int quiet = PlayerShell.QuietFrames;
-        PlayerShell.QuietFrames = 10;
+        PlayerShell.QuietFrames = 1;
         try { GameFixture.Run("click " + Dream + "GiveBtn", Yes); }
         finally { PlayerShell.QuietFrames = quiet; }
-        GameFixture.Until(() => UIWindowMgr._inst.SingleDrop.GetComponentInChildren<SingleDropItem>() != null);
-        string line = UIWindowMgr._inst.SingleDrop.GetComponentInChildren<SingleDropItem>().textLeft.textComp.text;
-        Assert.True(line.StartsWith("Girl One") && line.EndsWith("Hairpin"), line);
+        GameFixture.Until(() => (popup = UIWindowMgr._inst.SingleDrop.GetComponentsInChildren<SingleDropItem>().Except(before)
+            .FirstOrDefault(p => p.textLeft.textComp.text.Contains("Hairpin"))) != null);
+        Assert.StartsWith("Girl One", popup?.textLeft.textComp.text);
 
         // The music box's charm is named and counted; a hairpin gives none, so neither shows.
         GameFixture.Run("toggle " + Dream + "BagGroup/goods13002/Btn");
