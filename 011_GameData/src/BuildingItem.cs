@@ -48,6 +48,7 @@ public class BuildingItem : MonoBehaviour {
         uitextProgress.gameObject.SetActive(false);
         mosterLV.transform.parent.gameObject.SetActive(true);
         finish.SetActive(false);
+        isClearl = false;
         buildID = _buildID;
         g_building building = GameMgr.inst.g_building_k[buildID];
         // Elite status comes from the building's sea entry, not from the building itself.
