@@ -2468,9 +2468,9 @@ public class CharacterCustomizeOne2 : MonoBehaviour, IPointerDownHandler, IDragH
                         }
                         else
                         {
-                            // This translates by the full slider amount rather than a difference,
-                            // so each call adds to the current position.
-                            mToChangeBone[boneName].Translate(new Vector3(0, 0, (sliderValue) * rangeValue), Space.World);
+                            // This translates by the difference from priorSliderValue, like the
+                            // other world-space branches.
+                            mToChangeBone[boneName].Translate(new Vector3(0, 0, (sliderValue - priorSliderValue) * rangeValue), Space.World);
                         }
                     }
                     
@@ -2490,7 +2490,7 @@ public class CharacterCustomizeOne2 : MonoBehaviour, IPointerDownHandler, IDragH
                         //将物体按世界坐标的向量旋转
                         if (mBoneItem.nIsWorld == 1)
                         {
-                            mToChangeBone[boneName].RotateAround(new Vector3(0, 1, 0), sliderValue - priorSliderValue* rangeValue);                            
+                            mToChangeBone[boneName].RotateAround(new Vector3(0, 1, 0), (sliderValue - priorSliderValue) * rangeValue);                            
                         }
                         else//局部坐标切换
                         {
@@ -2501,7 +2501,7 @@ public class CharacterCustomizeOne2 : MonoBehaviour, IPointerDownHandler, IDragH
 
                     if (mBoneItem.nAxis == (int)CustomBoneAxisType.PLUSYType)
                     {
-                        mToChangeBone[boneName].RotateAround(new Vector3(0, -1, 0), sliderValue - priorSliderValue*rangeValue);
+                        mToChangeBone[boneName].RotateAround(new Vector3(0, -1, 0), (sliderValue - priorSliderValue) * rangeValue);
                     }
                 }
                 else if (mBoneItem.nPRS == (int)CustomBonePRSType.ScaleType)
@@ -2511,7 +2511,7 @@ public class CharacterCustomizeOne2 : MonoBehaviour, IPointerDownHandler, IDragH
                         // Scale is the rest scale times (1 + slider × range). Example: rest 1.0,
                         // slider -0.5, range 0.4 gives 0.8. A product of -1 or less gives zero or
                         // a flipped scale.
-                        mToChangeBone[boneName].localScale = new Vector3(mModelBoneInfo[boneName].LocalScale.x * (1 + (sliderValue) * rangeValue), mToChangeBone[boneName].localScale.y, mModelBoneInfo[boneName].LocalScale.z);
+                        mToChangeBone[boneName].localScale = new Vector3(mModelBoneInfo[boneName].LocalScale.x * (1 + (sliderValue) * rangeValue), mToChangeBone[boneName].localScale.y, mToChangeBone[boneName].localScale.z);
                     }
                     if (mBoneItem.nAxis == (int)CustomBoneAxisType.YType)
                     {
