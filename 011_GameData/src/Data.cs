@@ -154,7 +154,7 @@ public class GirlBasicData
 		} else if (_level >= RarityColor.Length) {
 			return RarityColor [RarityColor.Length - 1] + RarityQualityName [RarityQualityName.Length - 1];
 		} else {
-			return RarityColor [_level] + RarityQualityName [_level];
+			return RarityColor [_level] + RarityQualityName [System.Math.Min (_level, RarityQualityName.Length - 1)];
 		}
 	}
 
@@ -189,7 +189,7 @@ public class GirlBasicData
 		int _level = rarity - 1;
 		if (_level < 0) {
 			return RarityQualityName [0];
-		} else if (_level >= RarityColor.Length) {
+		} else if (_level >= RarityQualityName.Length) {
 			return RarityQualityName [RarityQualityName.Length - 1];
 		} else {
 			return RarityQualityName [_level];
@@ -597,7 +597,7 @@ public class GirlData
 
 		//约会属性
 		if (source.roleGirlDating != null) {
-			if (DatingData != null) {
+			if (DatingData == null) {
 				DatingData = new GirlDatingData ();
 			}
 			DatingData.DatingStatus = source.roleGirlDating.datingStatus;
@@ -610,7 +610,7 @@ public class GirlData
 
 		//梦境属性
 		if (source.dreamInfo != null) {
-			if (DreamData != null) {
+			if (DreamData == null) {
 				DreamData = new GirlDreamData ();
 			}
 			//梦境ID
