@@ -26,13 +26,19 @@ public class DownPicture : MonoBehaviour {
 			WWW w =new WWW("file:///" + filePath);
 			yield return w;
 			newTexture=w.texture;
+			w.Dispose();
 			KtplayIcon.texture = newTexture;
 			
 		}else{//缓存不存在
 			
 			WWW www = new WWW(url);        // 下载网络图片
 			yield return www;
+			if(!string.IsNullOrEmpty(www.error)){
+				www.Dispose();
+				yield break;
+			}
 			newTexture = www.texture;
+			www.Dispose();
 			KtplayIcon.texture = newTexture;
 			
 			// Re-encoded as PNG whatever the downloaded format, to match the cache name.

@@ -139,7 +139,7 @@ namespace UnityEngine
     /// WWW over HTTP to this machine only (127.0.0.1 / localhost) and local files; any other host
     /// gets an error. Yielded from a coroutine it waits until the answer is in.
     /// </summary>
-    public class WWW : CustomYieldInstruction
+    public class WWW : CustomYieldInstruction, IDisposable
     {
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
         static readonly List<WWW> running = new List<WWW>();
@@ -201,6 +201,7 @@ namespace UnityEngine
         public string text { get { return System.Text.Encoding.UTF8.GetString(bytes); } }
         public Texture2D texture { get { var t = new Texture2D(2, 2); t.LoadImage(bytes); return t; } }
         public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? ""); }
+        public void Dispose() { running.Remove(this); data = null; done = true; }
     }
 }
 
