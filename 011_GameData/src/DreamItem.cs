@@ -74,8 +74,8 @@ public class DreamItem : MonoBehaviour
         }
         if (!isChecked)
         {
-            // The give marker shows only for unmet items the player owns. isGive ignores Count, so
-            // an empty slot still counts.
+            // The give marker shows only for unmet items the player owns. isGive checks the gift bag
+            // Count, so an empty slot there does not count.
             isGiveObj.SetActive(isGive(itemID));
         }
         else
@@ -104,7 +104,7 @@ public class DreamItem : MonoBehaviour
         List<ItemSlotData> nengliuItemList = ItemDataManager.Instance.GetItemDataList(ItemSlotType.GIFT_MASS_BAG);
         foreach (ItemSlotData data in nengliuItemList)
         {
-            if (data.MItemData != null && itemId == data.MItemData.BasicData.LogicID)
+            if (data.MItemData != null && itemId == data.MItemData.BasicData.LogicID && data.MItemData.BasicData.Count > 0)
             {
                 return true;
             }
