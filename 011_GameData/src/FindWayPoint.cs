@@ -308,7 +308,7 @@ public class FindWayPoint
                     p += bU;		
                 }
                 
-                if (!CanMove(tmpX, tmpY))
+                if (!CanMove(tmpY, tmpX))
 							return false;
                 
                 tmpX += ix;
@@ -337,8 +337,8 @@ public class FindWayPoint
 
 			if(!CanMove(IndexMoveTo.x, IndexMoveTo.y))
 			{
-				IndexMoveTo.x = from.x + (to.x - from.x) * (i-step); //退回一步
-				IndexMoveTo.y = from.y + (to.y - from.y) * (i-step);
+				IndexMoveTo.x = from.x + (to.x - from.x) * Mathf.Max(i-step, 0f); //退回一步
+				IndexMoveTo.y = from.y + (to.y - from.y) * Mathf.Max(i-step, 0f);
 				return IndexMoveTo;
 			}
 		}
@@ -409,6 +409,7 @@ public class FindWayPoint
             m_openList.Add(new Waypoint(destPos, 0));
             int nFindCount = 1;
             int iteration = 0;
+            bool found = false;
             
             while (m_openList.Count != 0 && (nFindCount < limit))
             {
@@ -420,6 +421,7 @@ public class FindWayPoint
                 // 参数2.搜尋跳出条件距离范围
                 if ((current.m_point - startPos).sqrMagnitude <= DEST_POS_COMPARE)
                 {
+                    found = true;
                     break;
                 }
 
@@ -443,7 +445,7 @@ public class FindWayPoint
                 ++iteration;
             }
 
-            if ((nFindCount >= limit) || (m_openList.Count == 0))
+            if (!found)
             {
                 ResetList();
                 num = 0;
@@ -471,12 +473,13 @@ public class FindWayPoint
 				}
 				ResetList();
 				
-				if (SameCollision(_arrayWayPoint[insert_index - 1], _dest) || NoObstacle(_dest, _arrayWayPoint[insert_index - 1]))
+				num = insert_index;
+				if (insert_index > 0 && (SameCollision(_arrayWayPoint[insert_index - 1], _dest) || NoObstacle(_dest, _arrayWayPoint[insert_index - 1])))
 				{
 					_arrayWayPoint[insert_index - 1] = _dest;
 					num= insert_index;
 				}
-				else
+				else if (insert_index < _arrayWayPoint.Length)
 				{
 					_arrayWayPoint[insert_index] = _dest;
 					num= insert_index + 1;
