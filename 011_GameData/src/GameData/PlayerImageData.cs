@@ -148,6 +148,10 @@ namespace GameData
                     {
                         nHairCutItemID = StrParser.ParseDecInt(key2Values[1], 0);
                     }
+                    if (key2Values[0] == EYEBROW)
+                    {
+                        nEyeBrowItemID = StrParser.ParseDecInt(key2Values[1], 0);
+                    }
                     // customParam holds pairs as "id#value" joined by '%', for example
                     // "3#0.5%7#1.2" gives ID 3 = 0.5 and ID 7 = 1.2.
                     if (key2Values[0] == CUSTOMPARAM)
