@@ -576,15 +576,18 @@ public class GameMgr : MonoBehaviour
         if(Application.isEditor||(Application.isEditor && inst != null && inst.Enable_Hot_Update == false))
         {
             string strConn = "Server=" + GameDefines.ConfigDbHost + ";Database=mygirlconfig;User ID=config_user;Password=<DB_PASSWORD>";
+            MySqlConnection Conn = null;
+            MySqlCommand Cmd = null;
+            MySqlDataReader Reader = null;
             try
             {
-                MySqlConnection Conn = new MySqlConnection(strConn);
+                Conn = new MySqlConnection(strConn);
                 Conn.Open();
                 var tt = Assembly.GetCallingAssembly().GetType(recName);
                 var recType = tt.GetFields();
                 List<object> rec = new List<object>();
-                MySqlCommand Cmd = new MySqlCommand("SELECT * FROM `" + recName.Replace("`", "``") + "`", Conn);
-                MySqlDataReader Reader = Cmd.ExecuteReader();
+                Cmd = new MySqlCommand("SELECT * FROM `" + recName.Replace("`", "``") + "`", Conn);
+                Reader = Cmd.ExecuteReader();
 
                 while (Reader.Read())
                 {
@@ -613,7 +616,13 @@ public class GameMgr : MonoBehaviour
             catch (Exception ex)
             {
                 Debug.LogError(ex.ToString());
-                return null;
+                throw;
+            }
+            finally
+            {
+                if (Reader != null) Reader.Dispose();
+                if (Cmd != null) Cmd.Dispose();
+                if (Conn != null) Conn.Dispose();
             }
         }
         var tblName = recName + "_table";
@@ -1052,6 +1061,11 @@ public class GameMgr : MonoBehaviour
             yield return new WaitForEndOfFrame();
         }
         if ((updateWorker.TotalFailCount > 0) && !updateWorker.IsDownFinish()) {
+            var mes = String.Format(ResourceUpdateManager.findfiexdText("7"), updateWorker.TotalFailCount);
+            UIWindowMgr._inst.ResourceUpdate.ShowUpdateTips(mes, 1, () =>
+            {
+                Globals.Instance.QuitGame();
+            });
         } 
         else {
             StartCoroutine(CheckResourceVersion(()=>
