@@ -236,6 +236,8 @@ public class GirlDream : MonoBehaviour
 		NoDreamTips.SetActive(false);
 		if(girlData.DreamData == null || girlData.DreamData.DreamID<=0 || girlData.DreamData.DreamList==null) 
 		{ 
+			dreamItemDic.Clear();
+			HelpUtil.DelListInfo(DreamGrid.transform);
 			return;
 		}
 		// Every ItemId in DreamList must be a key in this dictionary, or the indexer throws. A
