@@ -47,6 +47,7 @@ public class GirlPromoteInfo : MonoBehaviour
 
     public void LoadPromoteUpEffect(GirlData data, System.Action firstAction, System.Action action)
     {
+        if (mModelScene != null) Destroy(mModelScene);
         mModelScene = GameObject.Instantiate(ModelScenePrefab, Vector3.one, Quaternion.identity);
         if (character == null)
         {
