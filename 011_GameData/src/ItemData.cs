@@ -413,7 +413,7 @@ public class ItemData
 		} else if (_level >= RarityColor.Length) {
 			return RarityColor [RarityColor.Length - 1] + RarityQualityName [RarityQualityName.Length - 1];
 		} else {
-			return RarityColor [_level] + RarityQualityName [_level];
+			return RarityColor [_level] + RarityQualityName [Math.Min (_level, RarityQualityName.Length - 1)];
 		}
 	}
 
