@@ -51,6 +51,7 @@ public class LSNetManager : NetManager
             if (mToWaitTime > 5.0f)
             {
                 m_waitForServer = false;
+                mToWaitTime = 0.0f;
                 ReconnectServer();  //重新连接登录服务器
             }
         }
@@ -151,6 +152,10 @@ public class LSNetManager : NetManager
                     Application.OpenURL(res.versionDownload);
                     Singleton<Globals>.Instance.QuitGame();
                 });
+            }
+            else
+            {
+                NetSender.Instance.RequestServerList();
             }
         }
     }
