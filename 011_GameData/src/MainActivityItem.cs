@@ -53,9 +53,8 @@ public class MainActivityItem : MonoBehaviour
         }
 
         // Slot ids are taken modulo 5, so slot 6 uses the advert look like slot 1. A multiple of 5
-        // gives 0, which matches no case, so the hot spring case 5 is never reached and the style
-        // and background stay as they were.
-        switch (v.activitySlotId%5)
+        // maps to 5, the hot spring case.
+        switch ((v.activitySlotId - 1) % 5 + 1)
         {
             case 1://广告
                 IntroduceText.style = ActivityADStyle;
