@@ -22,10 +22,12 @@ public class MessageBox : MonoBehaviour {
     BuildingItem currentBuildItem_;
 
     void Awake() {
-        // Quick-clear handlers are attached only if the tutorial has unlocked it when Awake runs;
-        // later unlocks need the object to be recreated.
-        if (CheckSweepStatus()) {
+        // Quick-clear handlers are always attached; the tutorial unlock is checked on each click.
+        {
             buttonSweep.onClick.AddListener(delegate () {
+                if (!CheckSweepStatus()) {
+                    return;
+                }
                 UIWindowMgr.showMessageBoxYN(delegate (bool obj) {
                     if (obj) {
                         BattleSweep(1);
@@ -34,6 +36,9 @@ public class MessageBox : MonoBehaviour {
             });
             if (buttonSweepFive != null) {
                 buttonSweepFive.onClick.AddListener(delegate () {
+                    if (!CheckSweepStatus()) {
+                        return;
+                    }
                     UIWindowMgr.showMessageBoxYN(delegate (bool obj) {
                         if (obj) {
                             BattleSweep(5);
