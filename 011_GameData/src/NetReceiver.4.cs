@@ -114,10 +114,9 @@ public partial class NetReceiver : Singleton<NetReceiver>
                 tFan.beginPercent = res.tasks[i].beginPercent;
                 tFan.percent = res.tasks[i].percent;
                 tFan.taskid = res.tasks[i].taskId;
-                // Dictionary.Add throws on a key that is already present, so a second reply
-                // holding a task id already stored raises ArgumentException instead of updating
-                // it.
-                Globals.Instance.MTaskManager.mTaskDailyData.mPercentageDic.Add(tFan.taskid, tFan);
+                // The indexer replaces any entry already stored under the same task id, so a
+                // second reply updates it.
+                Globals.Instance.MTaskManager.mTaskDailyData.mPercentageDic[tFan.taskid] = tFan;
             }
         }
     }
@@ -313,10 +312,12 @@ public partial class NetReceiver : Singleton<NetReceiver>
                         GirlData tGirlData = playerData.GetGirlData(item.roleWarShipId);
                         tHertNumber = item.roleCurrentLife - tGirlData.PropertyData.Life;
 
-                        // Unlike the single-kind case, no NotifyWarshipUpdate follows here, so
-                        // listeners are not told of these life changes by this handler.
                         playerData.UpdateWarshipDataLife(item.roleWarShipId, item.roleCurrentLife);
                     }
+
+                    // As in the single-kind case, listeners are told once after all ships are
+                    // updated.
+                    Globals.Instance.MGameDataManager.MPlayerData.NotifyWarshipUpdate();
 
                     break;
                 case rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.MoneyBuffer: //给道具奖励，并且显示宝箱打开界面（没道具）
