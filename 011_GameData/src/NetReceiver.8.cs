@@ -895,7 +895,10 @@ public partial class NetReceiver : Singleton<NetReceiver> {
         if (resp.errorCode == 10000)
         {
             UI_Spa ui=UIWindowMgr.GetUIWindow<UI_Spa>();
-            ui.LoginPanel.Init(resp);
+            if (ui != null)
+            {
+                ui.LoginPanel.Init(resp);
+            }
         }
 
     }
@@ -908,7 +911,10 @@ public partial class NetReceiver : Singleton<NetReceiver> {
         if (resp.errorCode == 10000)
         {
             UI_Spa ui = UIWindowMgr.GetUIWindow<UI_Spa>();
-            ui.LoginPanel.StartGamePanel.GameReward();
+            if (ui != null)
+            {
+                ui.LoginPanel.StartGamePanel.GameReward();
+            }
         }
     }
 
