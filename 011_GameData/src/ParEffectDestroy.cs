@@ -32,14 +32,17 @@ public class ParEffectDestroy : MonoBehaviour {
 
     /// <summary>
     /// Speed works as a time stretch: 2 doubles both durations, so time 1 and DestroyTime 3 become
-    /// 2 and 6. A negative DestroyTime also scales, so -1 stays -1 only at speed 1.
+    /// 2 and 6. A DestroyTime of -1 is kept as -1 at any speed.
     /// </summary>
     public void setSpeed(float speed, UI_Battle_Detail panel = null) 
     {
         time = time * speed;
-        DestroyTime = DestroyTime * speed;
+        if (DestroyTime != -1)
+        {
+            DestroyTime = DestroyTime * speed;
+        }
         // Keeps the finish callback from being scheduled after destruction.
-        if (time > DestroyTime)
+        if (DestroyTime != -1 && time > DestroyTime)
         {
             time = DestroyTime;
         }
@@ -88,7 +91,7 @@ public class ParEffectDestroy : MonoBehaviour {
     {
         if (parsys != null)
         {
-            parsys.playbackSpeed = 1 / speed_;
+            parsys.playbackSpeed = parSpeed_ / speed_;
             for (int i = 0; i < parsys.transform.childCount; i++)
             {
                 ChangeSpeed(parsys.transform.GetChild(i).GetComponent<ParticleSystem>());
@@ -101,8 +104,8 @@ public class ParEffectDestroy : MonoBehaviour {
     {
         if (isStart)
         {
-            // Divided by speed so elapsed time matches the stretched durations set in setSpeed.
-            timer += Time.deltaTime / speed_;
+            // Real elapsed time, compared against the durations already stretched in setSpeed.
+            timer += Time.deltaTime;
             if (timer >= time && !isOne)
             {
                 EventOnOver();
