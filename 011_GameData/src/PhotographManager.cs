@@ -14,6 +14,10 @@ public class PhotographManager : MonoBehaviour {
     {
         gameObject.SetActive(true);
         // A new texture is made on every click to match the half-screen capture rectangle.
+        if (pTexTure2D != null)
+        {
+            Destroy(pTexTure2D);
+        }
         pTexTure2D = new Texture2D(rtW, rtH, TextureFormat.RGB24, false);
         MPhotographEff.GetPhotoTexture(Singleton<Globals>.Instance.MSceneManager.mTaskCamera, pTexTure2D);
         PhotoRawImage.texture = pTexTure2D;
