@@ -365,6 +365,15 @@ public class PushMessageManager : MonoBehaviour {
 					// Param1.
 					if ((pushDataInfo.pushParam == pair.Value.Param1 && itemType == pair.Value.Param2) || pushDataInfo.pushItemID == pair.Value.Param1)
 					{
+						if (pushDataInfo.pushConfigID != -1)
+						{
+							PushStruct nextInfo = new PushStruct ();
+							nextInfo.pushType = pushDataInfo.pushType;
+							nextInfo.pushItemID = pushDataInfo.pushItemID;
+							nextInfo.pushParam = pushDataInfo.pushParam;
+							nextInfo.pushTime = pushDataInfo.pushTime;
+							pushDataInfo = nextInfo;
+						}
 						pushDataInfo.pushConfigID = pair.Value.ID;	
 						
 						if (!mItemDataListArray.ContainsKey (pushDataInfo.pushType)) {
@@ -373,11 +382,11 @@ public class PushMessageManager : MonoBehaviour {
 							mItemDataListArray.Add (pushDataInfo.pushType, liststr);
 						} else {
 							bool isAdd = false;
-							// Skips a config id already stored for this type, so repeated pushes
+							// Skips a config id already stored for this item and type, so repeated pushes
 							// don't add duplicate entries.
 							foreach(PushStruct str in mItemDataListArray[pushDataInfo.pushType])
 							{
-								if(str.pushConfigID == pushDataInfo.pushConfigID)
+								if(str.pushConfigID == pushDataInfo.pushConfigID && str.pushItemID == pushDataInfo.pushItemID)
 								{
 									isAdd = true;
 									break;
