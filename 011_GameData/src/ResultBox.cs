@@ -138,6 +138,7 @@ public class ResultBox : MonoBehaviour {
                 obj.Init(param.itemId, param.itemCount);
                 goodsGrid1.gameObject.SetActive(true);
                 obj.transform.SetParent(goodsGrid1, false);
+                nothingRewardTag = false;
             }
             else if (param.itemType >= 201 && param.itemType <= 215)
             {
@@ -150,8 +151,7 @@ public class ResultBox : MonoBehaviour {
                 obj.imageName = param.itemType;
                 obj.textReward = param.itemCount;
                 obj.transform.SetParent(rewardGrid, false);
-                // Only rewardGrid entries clear the nothing-reward flag. A box with only 901 items
-                // still shows it.
+                // Both rewardGrid entries and 901 items clear the nothing-reward flag.
                 nothingRewardTag = false;
             }
         }
