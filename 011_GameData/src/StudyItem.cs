@@ -241,8 +241,8 @@ public class StudyItem : MonoBehaviour {
 
     public void init(UI_Study study, GS2C_Subject_Get_Res.Subject detailData)
     {
-        // If the id is not in the table, only the icon and reward part is skipped, but the lookups
-        // after this block still index g_subject_k by the same id.
+        // If the id is not in the table, the icon and reward part is skipped, and init returns
+        // after this block before the lookups that index g_subject_k by the same id.
         if (GameMgr.inst.g_subject_k.ContainsKey(detailData.subjectId))
         {
             this.iconName = GameMgr.inst.g_subject_k[detailData.subjectId].Subject_Icon;
@@ -374,6 +374,11 @@ public class StudyItem : MonoBehaviour {
                 }
             }
 
+        }
+
+        if (!GameMgr.inst.g_subject_k.ContainsKey(detailData.subjectId))
+        {
+            return;
         }
 
         //赠送经验
