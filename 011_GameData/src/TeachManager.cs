@@ -1049,6 +1049,10 @@ public class TeachManager : MonoBehaviour
             NewWriteSaveData(key, TeachFinishedValue, true);
 
             BeginnersGuideInfo v = getGuideInfo(key, TeachFinishedValue);
+            if (v == null)
+            {
+                continue;
+            }
             // The false flag is passed to SetFunctionStatus. This marks the unlock as a restore
             // rather than a first-time unlock.
             addTeachFinishedList(v.OpenBtn, false);
