@@ -36,8 +36,8 @@ public class TestHelp : MonoBehaviour
 
         if (input1.text != string.Empty && input1.text != null)
         {
-            // int.Parse throws on non-numeric text.
-            id = int.Parse(input1.text);
+            // Non-numeric text leaves id at 0.
+            int.TryParse(input1.text, out id);
         }
 		UIWindowMgr.open<UI_Help>(null, id);
 	}
