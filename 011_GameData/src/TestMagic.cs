@@ -317,6 +317,7 @@ public class TestMagic : MonoBehaviour
 
 	private void OnDestroy()
 	{
+		Globals.Instance.MGameDataManager.MPlayerData.playerBattleCellData.eventPlayerRewardDataUpdatenew -= BattleStartNew;
 	}
 
 	private void Update()
