@@ -266,7 +266,7 @@ public class UIPage : MonoBehaviour
     private void ScrollPage(float value)
     {
         showing = true;
-        // Tweens from the current position by value over a fixed 0.3 seconds; showing is cleared
+        // Tweens from the current position by value over curDur seconds; showing is cleared
         // only in OnComplete.
         float original = isVertical ? scroll.verticalNormalizedPosition : scroll.horizontalNormalizedPosition;
         float target = original + value;
@@ -278,7 +278,7 @@ public class UIPage : MonoBehaviour
             else
                 scroll.horizontalNormalizedPosition = v;
 
-        }, original, target, 0.3f).OnComplete(() =>
+        }, original, target, curDur).OnComplete(() =>
         {
             showing = false;
         });
