@@ -105,7 +105,7 @@ public class UISoundMgr {
 
     static public void PauseMusic()
     {
-        if (musicSource.isPlaying)
+        if (musicSource != null && musicSource.isPlaying)
         {
             musicSource.Pause();
         }
@@ -113,7 +113,7 @@ public class UISoundMgr {
 
     static public void PlayMusic()
     {
-        if (musicSource.clip != null)
+        if (musicSource != null && musicSource.clip != null)
         {
             musicSource.Play();
         }
@@ -121,7 +121,7 @@ public class UISoundMgr {
 
     static public void StopMusic()
     {
-        if (musicSource.isPlaying)
+        if (musicSource != null && musicSource.isPlaying)
         {
             musicSource.Stop();
         }
