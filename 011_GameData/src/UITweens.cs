@@ -334,7 +334,7 @@ public class UITweenContainer : MonoBehaviour {
 				// getRun caches the enumerator; MoveNext returning false means a Once tween
 				// finished, and the index steps back after removal.
 				if (!it.getRun().MoveNext()) {
-					tweens_.RemoveAt(i);
+					tweens_.Remove(it);
 					i--;
 				}
 			}
