@@ -26,7 +26,8 @@ public class UIWindowMgr : MonoBehaviour
         {
             if (_mUIWindows == null)
             {
-                _mUIWindows = GameObject.Find("UIWindows").transform;
+                GameObject found = GameObject.Find("UIWindows");
+                _mUIWindows = found != null ? found.transform : null;
             }
             return _mUIWindows;
         }
@@ -334,8 +335,14 @@ public class UIWindowMgr : MonoBehaviour
         _windowStack.RemoveAt(_windowStack.Count - 1);
         _sceneStack.RemoveAt(_sceneStack.Count - 1);
         UnityEngine.Object.Destroy(scene);
-        // Closing the only scene leaves no top scene, so this call then fails.
-        getTopScene().SetActive(true);
+        // Closing the only scene leaves no top scene, so there is nothing to show.
+        var topScene = getTopScene();
+        if (topScene == null)
+        {
+            BlockPanel.SetActive(false);
+            return;
+        }
+        topScene.SetActive(true);
 
         var window = getTopWindow();
         if (window != null)
@@ -521,6 +528,11 @@ public class UIWindowMgr : MonoBehaviour
         // Removed from the list at once, before any fade, so GetUIWindow stops returning it while
         // it fades out.
         _mCurrentWindows.Remove(window);
+        var stack = getCurrentWindowStack();
+        if (_mCurrentWindows.Count <= 0 && (stack == null || stack.Count == 0))
+        {
+            BlockPanel.SetActive(false);
+        }
 
         // 当UI关闭的时候主城显示
         if (IsCheckMainScene && Globals.Instance.UISTown.MUIDormitory != null && _mCurrentWindows.Count <= 0)
