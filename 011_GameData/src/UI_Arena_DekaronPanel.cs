@@ -79,6 +79,9 @@ public class UI_Arena_DekaronPanel : MonoBehaviour {
             GoldNumber.text = "0";
             DiamondNumber.text = "0";
             ScoreNumber.text = "0";
+            GoldNumber.transform.parent.gameObject.SetActive(true);
+            DiamondNumber.transform.parent.gameObject.SetActive(true);
+            ScoreNumber.transform.parent.gameObject.SetActive(true);
         }
         time.setRefreshTimeLengthMilliseconds(res.remainTime);
         //删除旧的信息
@@ -96,10 +99,13 @@ public class UI_Arena_DekaronPanel : MonoBehaviour {
     }
 
     /// <summary>
-    /// A missing reward row shows zeros; a zero amount hides its parent, and nothing in this method
-    /// shows it again.
+    /// A missing reward row shows zeros; a zero amount hides its parent, and each call shows the
+    /// parents again first.
     /// </summary>
     void SetReward(int rank) {
+        GoldNumber.transform.parent.gameObject.SetActive(true);
+        DiamondNumber.transform.parent.gameObject.SetActive(true);
+        ScoreNumber.transform.parent.gameObject.SetActive(true);
         if (!GameMgr.inst.g_arena_reward_k.ContainsKey(rank)) {
             GoldNumber.text = "0";
             DiamondNumber.text = "0";
@@ -152,6 +158,7 @@ public class UI_Arena_DekaronPanel : MonoBehaviour {
     public void ReceiveEvent() {
         UIWindowMgr.hideWaiting();
         ArenaReceive.Init(Res);
+        Res.lastReward = null;
         UITools.SetImageGreyYN(RecieveBtnImage, true);
         Singleton<Globals>.Instance.mPushMessageManager.RemoveRewardPushUI(GameEnumManager.Push_Tpye.ARENA_REWARD);
     }
