@@ -13,17 +13,20 @@ public class UI_Arena_Receive : MonoBehaviour {
         RankingNumber.text = Res.lastReward.rank.ToString();
         if (Res.lastReward.arenaMoney > 0) {
             Money.text = Res.lastReward.arenaMoney.ToString();
+            Money.transform.parent.gameObject.SetActive(true);
         } else {
-            // A zero amount hides its row; nothing here shows it again for the next open.
+            // A zero amount hides its row; a later positive amount shows it again.
             Money.transform.parent.gameObject.SetActive(false);
         }
         if (Res.lastReward.arenaDiamond > 0) {
             Diamond.text = Res.lastReward.arenaDiamond.ToString();
+            Diamond.transform.parent.gameObject.SetActive(true);
         } else {
             Diamond.transform.parent.gameObject.SetActive(false);
         }
         if (Res.lastReward.addContact > 0) {
             Score.text = Res.lastReward.addContact.ToString();
+            Score.transform.parent.gameObject.SetActive(true);
         } else {
             Score.transform.parent.gameObject.SetActive(false);
         }
