@@ -34,6 +34,7 @@ public class UI_Battle_BattleRelult : MonoBehaviour {
             Destroy(itemGroup.GetChild(i).gameObject);
         }
 
+        scrollviewItems.SetActive(false);
         //相应字段设置
         for (int i = 0; i < resourceRewards.Count; i++) {
             // Type 901 is an item looked up in the item table; an unknown id shows a tip and adds
