@@ -845,9 +845,9 @@ public class UI_Battle_Detail : MonoBehaviour
 
 	public void Resurrection()
 	{
-		// canResurrect blocks repeat requests while one is pending, and only EventResurrection
-		// sets it back. If the player lacks diamonds it stays false, so revive cannot be tried
-		// again on this screen.
+		// canResurrect blocks repeat requests while one is pending, and EventResurrection
+		// sets it back. If the player lacks diamonds it is set back at once, so revive can be
+		// tried again on this screen.
 		if (!this.canResurrect)
 		{
 			return;
@@ -855,6 +855,7 @@ public class UI_Battle_Detail : MonoBehaviour
 		this.canResurrect = false;
 		if (Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond < this.GetSpent())
 		{
+			this.canResurrect = true;
 			UIWindowMgr.showErrorTips("50004", true);
 			return;
 		}
