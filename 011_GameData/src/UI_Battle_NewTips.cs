@@ -50,8 +50,8 @@ public class UI_Battle_NewTips : MonoBehaviour {
             this.Mp.text = Singleton<Globals>.Instance.mPlayerMagicManager.getMP(magic, g_magic_rank, level);
         }
         this.Desc.text = Singleton<Globals>.Instance.mPlayerMagicManager.getMagicDesBattle(magic, g_magic_rank, level);
-        // Each open starts a new five-second timer; earlier timers keep running and can hide the
-        // tooltip sooner.
+        // Each open stops any earlier timer and starts a new five-second timer.
+        StopAllCoroutines();
         StartCoroutine(AnimatorOver());
     }
     private IEnumerator AnimatorOver()
