@@ -260,19 +260,19 @@ public class UI_Battle_PlayerInfoNew : MonoBehaviour
 					// instead.
 					if (Root.thisStep.critValue>100)
 					{
-						// Each hit carries damage/step in integer division. For example, damage
-						// 100 over step 3 sends 33 three times, and the remainder of 1 is never
-						// shown.
-						EventAttackHit(Root.thisStep.damage/step,false,2);
+						// Each hit carries damage/step in integer division, and this first hit
+						// also carries the remainder. For example, damage 100 over step 3 sends
+						// 34, then 33 twice.
+						EventAttackHit(Root.thisStep.damage/step+Root.thisStep.damage%step,false,2);
 					}
 					else
 					{
-						EventAttackHit(Root.thisStep.damage/step,false,1);
+						EventAttackHit(Root.thisStep.damage/step+Root.thisStep.damage%step,false,1);
 					}
 				}
 				int loopIndex = 0;
 
-				var a = Icon.transform.parent.parent.DOLocalMove (new Vector3 (-6, 65), attTime*this.Root.GameSpeed).SetEase (Ease.InSine).SetAutoKill (false);
+				var a = Icon.transform.parent.parent.DOLocalMove (new Vector3 (-6, 65), attTime*this.Root.GameSpeed).SetEase (Ease.InSine).SetAutoKill (true);
 				Icon.transform.parent.parent.DORotate (new Vector3 (0, 0, 20), rotateTime*this.Root.GameSpeed);
 				a.OnComplete (()=>
 					{
@@ -280,7 +280,7 @@ public class UI_Battle_PlayerInfoNew : MonoBehaviour
 						// The strike tween lasts attStopTime*GameSpeed*step and loops step times.
 						// For example, step 3 with attStopTime 0.2 and GameSpeed 1 gives a 0.6 s
 						// tween played three times.
-						var b = Icon.transform.parent.parent.DOLocalMove (new Vector3 (67,38), attStopTime*this.Root.GameSpeed*step).SetEase (Ease.InSine).SetLoops(step).SetAutoKill (false);
+						var b = Icon.transform.parent.parent.DOLocalMove (new Vector3 (67,38), attStopTime*this.Root.GameSpeed*step).SetEase (Ease.InSine).SetLoops(step).SetAutoKill (true);
 						// The first hit was already reported when the path finished, so only
 						// step-1 more hits are raised here. The last loop end is skipped because
 						// loopIndex reaches step-1.
@@ -341,22 +341,22 @@ public class UI_Battle_PlayerInfoNew : MonoBehaviour
 					{
 						if (Root.thisStep.critValue>100)
 						{
-							EventAttackHit(Root.thisStep.damage/step,true,2);
+							EventAttackHit(Root.thisStep.damage/step+Root.thisStep.damage%step,true,2);
 						}
 						else
 						{
-							EventAttackHit(Root.thisStep.damage/step,true,1);
+							EventAttackHit(Root.thisStep.damage/step+Root.thisStep.damage%step,true,1);
 						}
 					}
 
 					int loopIndex = 0;
 
-					var a = Icon.transform.parent.parent.DOLocalMove (new Vector3 (6, -65), attTime*this.Root.GameSpeed).SetEase (Ease.InSine).SetAutoKill (false);
+					var a = Icon.transform.parent.parent.DOLocalMove (new Vector3 (6, -65), attTime*this.Root.GameSpeed).SetEase (Ease.InSine).SetAutoKill (true);
 					Icon.transform.parent.parent.DORotate (new Vector3 (0, 0, -20), rotateTime*this.Root.GameSpeed);
 					a.OnComplete (()=>
 						{
 							Icon.transform.parent.parent.DORotate (new Vector3 (0, 0, 3), rotateTime2*this.Root.GameSpeed);
-							var b = Icon.transform.parent.parent.DOLocalMove (new Vector3 (-67,-38), attStopTime*this.Root.GameSpeed*step).SetEase (Ease.InSine).SetLoops(step).SetAutoKill (false);
+							var b = Icon.transform.parent.parent.DOLocalMove (new Vector3 (-67,-38), attStopTime*this.Root.GameSpeed*step).SetEase (Ease.InSine).SetLoops(step).SetAutoKill (true);
 							b.OnStepComplete(()=>
 								{
 									if (loopIndex<step-1)
