@@ -11,7 +11,7 @@ public class UI_Battle_SkillTips : MonoBehaviour
 		// Stopping the pending hide first restarts the 0.7 second timer, so a tip shown again
 		// before it expires stays up for a full 0.7 seconds.
 		StopCoroutine("EventOver");
-		StartCoroutine(EventOver());
+		StartCoroutine("EventOver");
 		// Position 1 and 2 pick mirrored layouts; any other value keeps the previous position.
 		if(position == 1){
 			if(isEnemy){
