@@ -21,10 +21,12 @@ public class UI_Battle_StartPanel : MonoBehaviour
 	bool IsOne = true;
 
 	/// <summary>
-	/// Both tip fades loop forever with no kill call; the strips slide in at once, and the exit
+	/// Both tip fades loop until the panel hides or is shown again; the strips slide in at once, and the exit
 	/// starts in Update after one second.
 	/// </summary>
 	public void Init(bool isBoss){
+		BossWarning.DOKill();
+		Tip.DOKill();
 		gameObject.SetActive(true);
 		OnAnimStart = true;
 		Tip.gameObject.SetActive(true);
@@ -41,6 +43,8 @@ public class UI_Battle_StartPanel : MonoBehaviour
 	}
 
 	public void InitPvp(){
+		BossWarning.DOKill();
+		Tip.DOKill();
 		gameObject.SetActive(true);
 		OnAnimStart = true;
 		Tip.gameObject.SetActive(true);
@@ -69,6 +73,8 @@ public class UI_Battle_StartPanel : MonoBehaviour
 	/// </summary>
 	void ExitAnime(){
 		Tip.transform.DOLocalMoveY(651f,uptime).OnComplete(()=>{
+			BossWarning.DOKill();
+			Tip.DOKill();
 			gameObject.SetActive(false);
 			EventOver();	
 		});
