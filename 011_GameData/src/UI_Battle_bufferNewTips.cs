@@ -82,6 +82,7 @@ public class UI_Battle_bufferNewTips : MonoBehaviour
         Desc.text = output;
 
         // The popup hides itself five seconds after each Init; a click hides it sooner.
+        StopAllCoroutines();
         StartCoroutine(AnimatorOver());
     }
     IEnumerator AnimatorOver()
