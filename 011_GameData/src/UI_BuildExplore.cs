@@ -81,7 +81,7 @@ public class UI_BuildExplore : MonoBehaviour
 
         headImag.sprite = headImagDatabase.find( Globals.Instance.MGameDataManager.MPlayerData.BasicData.AvatarName);
         //玩家血量
-        if(type_ != 1)
+        if(data.type != 1)
         {
             Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.CurrentHP =
                                     Globals.Instance.mPlayerMagicManager.MagicBaseAttributeDic[1].hp;
@@ -363,7 +363,7 @@ public class UI_BuildExplore : MonoBehaviour
             {
                 _treeNodes[right].imageCloud.gameObject.SetActive(false);
             }
-            if ( last > 0 )
+            if ( last >= 0 )
             {
                 _treeNodes[last].imageCloud.gameObject.SetActive(false);
             }
@@ -390,7 +390,7 @@ public class UI_BuildExplore : MonoBehaviour
             int right = index + 1;
             int last = index + 6;
             int next = index - 6;
-            if (left > 0)
+            if (left >= 0)
             {
                 _treeNodes[left].imageCloud.gameObject.SetActive(false);
             }
@@ -439,6 +439,7 @@ public class UI_BuildExplore : MonoBehaviour
             if(currentImageItem.isPass)
             {
                 UIWindowMgr.HideLoading();
+                block.SetActive(false);
                 return;
             }
             if(currentImageItem.isFirst)
@@ -730,6 +731,8 @@ public class UI_BuildExplore : MonoBehaviour
     {
         Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.eventLevelUp -= LevelUp;
         Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.eventHPMP -= UpdatePlayerHPMP;
+        Globals.Instance.MGameDataManager.MPlayerData.playerRewardData.eventPlayerRewardDataUpdate -= UpdateReward;
+        Globals.Instance.MGameDataManager.MPlayerData.playerBattleCellData.eventBattleSuccess -= ExploreEnd;
         Globals.Instance.MTaskManager.isBattle = false;
     }
 
