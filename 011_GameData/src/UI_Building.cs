@@ -258,10 +258,16 @@ public class UI_Building : MonoBehaviour {
     public void UpdateBuildData() {
         // When the current port is an elite region, the initial selection falls back to a fixed
         // normal region ID, so the screen always opens in normal mode.
-        if (GameMgr.inst.g_sea_k[Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID].Is_Elite == 1)
-            Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID = 1600000001;
+        int selectedCityId = Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID;
+        if (GameMgr.inst.g_sea_k[selectedCityId].Is_Elite == 1)
+            selectedCityId = 1600000001;
+        foreach (var oldItem in chooseItemDic.Values) {
+            Destroy(oldItem.gameObject);
+        }
+        chooseItemDic.Clear();
+        FirstChoseCity = null;
         // Creates one entry per region and chooses grid or elite grid by Is_Elite; only the entry
-        // whose ID matches the current port starts switched on.
+        // whose ID matches the initial selection starts switched on.
         foreach (g_sea seas in GameMgr.inst.g_sea_k.Values) {
             var obj = GameObject.Instantiate(ChoseCityItemPrefab);
             obj.gameObject.SetActive(true);
@@ -270,10 +276,9 @@ public class UI_Building : MonoBehaviour {
                 obj.transform.SetParent(gridElite, false);
             else
                 obj.transform.SetParent(grid, false);
-            // Add throws if UpdateBuildData runs twice on the same instance, since chooseItemDic
-            // is never cleared.
+            // chooseItemDic is cleared at the start of UpdateBuildData, so each region is added once.
             chooseItemDic.Add(seas.Sea_ID, obj);
-            obj.toggle.isOn = obj.cityID == Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID;
+            obj.toggle.isOn = obj.cityID == selectedCityId;
             obj.OntToggleCity(obj.toggle.isOn);
             if (seas.Is_Elite == 1) {
                 // Remembers the first elite entry in sea-table order as the default when no elite
@@ -314,13 +319,13 @@ public class UI_Building : MonoBehaviour {
     }
 
     /// <summary>
-    /// Reruns Initial on existing entries so lock state follows merit changes; lookup uses City_ID
-    /// while Initial receives Sea_ID.
+    /// Reruns Initial on existing entries so lock state follows merit changes; lookup and Initial
+    /// both use Sea_ID.
     /// </summary>
     void RefreshChooseCityItems() {
         foreach (var seas in GameMgr.inst.g_sea_k.Values) {
-            if (chooseItemDic.ContainsKey(seas.City_ID)) {
-                chooseItemDic[seas.City_ID].Initial(seas.Sea_ID, this);
+            if (chooseItemDic.ContainsKey(seas.Sea_ID)) {
+                chooseItemDic[seas.Sea_ID].Initial(seas.Sea_ID, this);
             }
         }
     }
@@ -329,10 +334,10 @@ public class UI_Building : MonoBehaviour {
     /// 玩家军等更新
     /// </summary>
     void UpdatePlayerSP(int addSP) {
-        // Displays the merit cached when the screen was built plus the reported gain; spCount
-        // itself is left unchanged, so each event is added to the original value. For example, 100
-        // cached plus 20 shows 120.
-        SP.text = (spCount + addSP).ToString();
+        // Adds the reported gain to the cached merit and displays it; each event accumulates. For
+        // example, 100 cached plus 20 shows 120.
+        spCount += addSP;
+        SP.text = spCount.ToString();
     }
     void UpdatePlayerLV(int Level) {
         lv.text = Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.Level.ToString();
