@@ -251,6 +251,7 @@ public class UI_ChangeCloth : MonoBehaviour
                 buttonClothShop.transform.localScale = Vector3.zero;
                 buttonSaveOut.transform.localScale = Vector3.zero;
                 buttonReturn.transform.localScale = Vector3.zero;
+                buttonExit.transform.localScale = Vector3.one;
                 break;
             case ChangeType.Arena:
                 buttonSave.transform.localScale = Vector3.zero;
@@ -637,11 +638,13 @@ public class UI_ChangeCloth : MonoBehaviour
         // The coroutine reads these fields after a 0.1 s delay, so they must all be set before
         // StartCoroutine runs.
         CoroutineChecked = isCheck;
+        CoroutineItemSmallCategory = currentItem.Item_Type_Small;
+        CoroutinepartName = String.Empty;
 
         if (isCheck)
         {
             // Part fields are only set for owned girls and real models (model "0" means no model).
-            // Otherwise the coroutine reuses whatever was stored last time.
+            // Otherwise the part name stays empty and the coroutine changes no part.
             if (currentGirlData.WarShipID != 0 && itemModel != "0")
             {
                 // A category 1 item can only be put on the girl named in its Bind_Girl.
@@ -719,8 +722,9 @@ public class UI_ChangeCloth : MonoBehaviour
         {
             // Only the swimsuit category sets the final ChangePart flag.
             bool isSkirt = CoroutineItemSmallCategory == (int)BodyPartItems.SWIMSUIT;
-            character.ChangePart(CoroutinepartName, CoroutinepartIDStr, CoroutineItemSmallCategory, true, CoroutineOutTextureName0,
-               CoroutineOutTextureName1, String.Empty, isSkirt);
+            if (!String.IsNullOrEmpty(CoroutinepartName))
+                character.ChangePart(CoroutinepartName, CoroutinepartIDStr, CoroutineItemSmallCategory, true, CoroutineOutTextureName0,
+                   CoroutineOutTextureName1, String.Empty, isSkirt);
         }
         else
         {
