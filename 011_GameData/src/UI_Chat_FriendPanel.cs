@@ -107,6 +107,7 @@ public class UI_Chat_FriendPanel : MonoBehaviour
             friend_.Init(list.FriendAddList[i], this);
             UpdateCount(1);
         }
+        UpdateCount(0);
         // The "NoShow" child is the empty-state view, on only when no request exists.
         FriendAddMask.transform.Find("NoShow").gameObject.SetActive(list.FriendAddList.Count <= 0);
     }
