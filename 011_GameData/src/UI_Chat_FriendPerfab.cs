@@ -30,15 +30,18 @@ public class UI_Chat_FriendPerfab : MonoBehaviour
     private void OnDestroy()
     {
         Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerFriendData.eventPlayerFriendDateUpdate -= InitPlayerInfo;
+        Singleton<NetReceiver>.Instance.EventDelFriend -= DelFriend;
     }
 
     /// <summary>
-    /// Subscribes per click; the handler unsubscribes only when the id matches.
+    /// Subscribes once however often it is clicked; the handler unsubscribes when the id matches,
+    /// and OnDestroy in any case.
     /// </summary>
     public void DeleFriend_Btn()
     {
         if (Info != null)
         {
+            Singleton<NetReceiver>.Instance.EventDelFriend -= DelFriend;
             Singleton<NetReceiver>.Instance.EventDelFriend += DelFriend;
             NetSender.Instance.RequestDeleteFriend(Info.roleId);
         }
