@@ -134,7 +134,7 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour {
                 player.admiralAvatar = Globals.Instance.MGameDataManager.MPlayerData.BasicData.AvatarName;
                 player.roleName = Globals.Instance.MGameDataManager.MPlayerData.BasicData.Name;
                 player.roleLocation = "未知";
-                perfab.Init(Globals.Instance.mChatManager.PrivateChat[i].messages[Globals.Instance.mChatManager.PrivateChat[i].messages.Count-1], player);
+                perfab.Init(Messages.messages[i], player);
             }
             else
             {
@@ -163,15 +163,23 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour {
         for(int i = 0; i < det.messages.Count; i++)
         {                              
             UI_ChatPerfab perfab;
+            BI_Chat_Player sender = play;
             if (det.chatRoleId == det.messages[i].talkId)
-                perfab = Instantiate(R_Perfab);          
+            {
+                perfab = Instantiate(R_Perfab);
+                sender = new BI_Chat_Player();
+                sender.roleId = Globals.Instance.MGameDataManager.MPlayerData.PlayerID;
+                sender.admiralAvatar = Globals.Instance.MGameDataManager.MPlayerData.BasicData.AvatarName;
+                sender.roleName = Globals.Instance.MGameDataManager.MPlayerData.BasicData.Name;
+                sender.roleLocation = "未知";
+            }
             else
                 perfab = Instantiate(L_Perfab);
 
             perfab.gameObject.SetActive(true);
             perfab.transform.SetParent(Group, false);
 
-            perfab.Init(det.messages[i], play);           
+            perfab.Init(det.messages[i], sender);
         }
       
     }
