@@ -32,6 +32,7 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour
         Lock.SetActive(false);
         LockText.gameObject.SetActive(false);
         secendTimer = 0;
+        index = 1;
         if (Group.childCount > 0)
         {
             for (int i = 0; i < Group.childCount; i++)
@@ -52,6 +53,7 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour
             Debug.Log("对方的ID有误, 你的ID:" + Singleton<Globals>.Instance.mChatManager.TargetPlayerObj.roleId + ",   服务器返回的ID:" + temp.chatRoleId);
             return;
         }
+        int inserted = 0;
         for (int i = 0; i < temp.messages.Count; i++)
         {
             if (temp.messages[i].talkId == Singleton<Globals>.Instance.MGameDataManager.MPlayerData.PlayerID)
@@ -61,13 +63,15 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour
                 {
                     Debug.LogWarning("服务端返回的消息条数大于15条");
                     UIWindowMgr.showTips("26727", true);
-                    Destroy(Group.GetChild(0).gameObject);
+                    RemoveOldestBubble();
+                    if (inserted > 0) inserted--;
                     Debug.Log("fsfssfsdfsdfsdfsdfsdfsdfsdfdsfsdfsdfsdfsdfsdfsdfsdfdsfsdfs");
                 }
                 UI_ChatPerfab chat;
                 chat = Instantiate(R_Perfab);
                 chat.gameObject.SetActive(true);
                 chat.transform.SetParent(Group, false);
+                chat.transform.SetSiblingIndex(inserted++);
                 chat.Init(temp.messages[i], PlayerSelf);
             }
             else
@@ -76,12 +80,14 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour
                 {
                     Debug.LogWarning("服务端返回的消息条数大于15条");
                     UIWindowMgr.showTips("26727", true);
-                    Destroy(Group.GetChild(0).gameObject);
+                    RemoveOldestBubble();
+                    if (inserted > 0) inserted--;
                 }
                 UI_ChatPerfab chat;
                 chat = Instantiate(L_Perfab);
                 chat.gameObject.SetActive(true);
                 chat.transform.SetParent(Group, false);
+                chat.transform.SetSiblingIndex(inserted++);
                 chat.Init(temp.messages[i], PlayerOther);
             }
         }
@@ -91,25 +97,9 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour
 
     private void UpdatePrivateTalkCallback(rennotia.BI_Chat_Detail detail)
     {
-        // Messages for another player are still added here, without scrolling.
+        // Messages for another player are not shown in this conversation.
         if (detail.chatRoleId != Singleton<Globals>.Instance.mChatManager.TargetPlayerObj.roleId)
         {
-            UI_ChatPerfab chat;
-            for (int j = 0; j < detail.messages.Count; j++)
-            {
-                if (detail.messages[j].talkId == Singleton<Globals>.Instance.MGameDataManager.MPlayerData.PlayerID)
-                {
-                    chat = Instantiate(R_Perfab);
-                    chat.Init(detail.messages[j], PlayerSelf);
-                }
-                else
-                {
-                    chat = Instantiate(L_Perfab);
-                    chat.Init(detail.messages[j], PlayerOther);
-                }
-                chat.gameObject.SetActive(true);
-                chat.transform.SetParent(Group, false);
-            }
             return;
         }
 
@@ -139,8 +129,8 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour
         {
             Debug.LogWarning("服务端返回的消息条数大于15条");
             UIWindowMgr.showTips("26727", true);
-            Destroy(Group.GetChild(0).gameObject);
-            Destroy(Group.GetChild(0).gameObject);
+            RemoveOldestBubble();
+            RemoveOldestBubble();
         }
         isScoll = false;
         RestPosition();
@@ -170,9 +160,9 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour
             Slidehint.SetActive(false);
         }
 
-        // Near the top (at most 0.12) the next history page is requested, with index going up per
+        // Near the top (within 0.12 of it) the next history page is requested, with index going up per
         // request.
-        if(Scroll.verticalNormalizedPosition <= 0.12f && !isScoll)
+        if(Scroll.verticalNormalizedPosition >= 1f - 0.12f && !isScoll)
         {
             // secendTimer never changes here, so the request branch always runs.
             if (secendTimer > 60)
@@ -217,5 +207,17 @@ public class UI_Chat_Talk_MineTalk : MonoBehaviour
         LayoutRebuilder.ForceRebuildLayoutImmediate(Group.GetComponent<RectTransform>());
         Canvas.ForceUpdateCanvases();
         Scroll.verticalNormalizedPosition = 0;
+    }
+
+    private void RemoveOldestBubble()
+    {
+        // Detached first so a second call in the same frame reaches the next bubble.
+        if (Group.childCount == 0)
+        {
+            return;
+        }
+        Transform oldest = Group.GetChild(0);
+        oldest.SetParent(null);
+        Destroy(oldest.gameObject);
     }
 }
