@@ -470,7 +470,7 @@ public class UI_Company : MonoBehaviour {
 
 	/// <summary>
 	/// Notices are sorted newest first. Notice type 11 is skipped. A date header is inserted before
-	/// the first entry and wherever the local calendar day changes from the previous list entry.
+	/// the first shown entry and wherever the local calendar day changes from the previous shown entry.
 	/// </summary>
 	public void CompanyImportantInfoRes(GS2C_Company_Notice_Info_Res res)
 	{
@@ -483,14 +483,14 @@ public class UI_Company : MonoBehaviour {
 		});
 		
 		//日期相同的设置在一起，有不相同的就再添加两条信息
+		int prev = -1;
 		for (int i = 0; i < res.infoLst.Count; i++) {
 			if(res.infoLst[i].noticeType==11)
 			{
 				continue;
 			}
-			// i==0 is tested on the list index, so if entry 0 is type 11 the first shown notice
-			// gets no header unless its day differs from entry 0.
-			if(i==0)
+			// prev is the index of the last shown notice, so type 11 entries never affect headers.
+			if(prev<0)
 			{
 				ImportantInfoItem ymd = GameObject.Instantiate(YMDTimePrefab)as ImportantInfoItem;
 				ymd.transform.SetParent (this.ImportantInfoLstGrop.transform,false);
@@ -498,7 +498,7 @@ public class UI_Company : MonoBehaviour {
 				ImportantInfoItem content = GameObject.Instantiate(ContentPrefab)as ImportantInfoItem;
 				content.transform.SetParent (this.ImportantInfoLstGrop.transform,false);
 				content.Init(res.infoLst[i]);
-			}else if(PassOneDay(res.infoLst[i].createTime,res.infoLst[i-1].createTime))
+			}else if(PassOneDay(res.infoLst[i].createTime,res.infoLst[prev].createTime))
 			{
 				ImportantInfoItem ymd = GameObject.Instantiate(YMDTimePrefab)as ImportantInfoItem;
 				ymd.transform.SetParent (this.ImportantInfoLstGrop.transform,false);
@@ -511,6 +511,7 @@ public class UI_Company : MonoBehaviour {
 				content.transform.SetParent (this.ImportantInfoLstGrop.transform,false);
 				content.Init(res.infoLst[i]);
 			}
+			prev = i;
 		}
 	}
 
