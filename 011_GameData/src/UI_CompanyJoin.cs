@@ -184,9 +184,9 @@ public class UI_CompanyJoin : MonoBehaviour {
 	//姓名转换，通过一些文本转换
 	public void RandomSetCompanyName()
 	{
-		// Random.Range with int bounds excludes the upper bound, so the last name in the asset is
-		// never picked. An asset with one name makes the range (0,0), which returns 0.
-		InputCompanyName.text =CompanyName[UnityEngine.Random.Range (0, CompanyName.Length - 1)] + "**有限公司";
+		// Random.Range with int bounds excludes the upper bound, so the array length is passed to
+		// let every name in the asset be picked. An asset with one name makes the range (0,1), which returns 0.
+		InputCompanyName.text =CompanyName[UnityEngine.Random.Range (0, CompanyName.Length)] + "**有限公司";
 	}
 
 	//创建门派申请
