@@ -162,11 +162,11 @@ public class UI_CreatRole : MonoBehaviour
 		public void OnRandomBtn ()
 		{
 				if (this.mCurrentType == UI_CreatRole.NameType.PlayerName || mCurrentType == UI_CreatRole.NameType.UpdatePlayerName) {
-						// The int Range excludes its upper bound, so the last entry of each list
-						// is never picked; a list needs at least two entries to pick anything.
-						this.InputName.text = this.SurNameLen [UnityEngine.Random.Range (0, this.SurNameLen.Length - 1)] + this.BoyNameLen [UnityEngine.Random.Range (0, this.BoyNameLen.Length - 1)];
+						// The int Range excludes its upper bound, so passing the length lets every
+						// entry of each list be picked; a list needs at least one entry.
+						this.InputName.text = this.SurNameLen [UnityEngine.Random.Range (0, this.SurNameLen.Length)] + this.BoyNameLen [UnityEngine.Random.Range (0, this.BoyNameLen.Length)];
 				} else if (this.mCurrentType == UI_CreatRole.NameType.GirlName || this.mCurrentType == UI_CreatRole.NameType.UpdateGirlName) {
-						this.InputName.text = this.SurNameLen [UnityEngine.Random.Range (0, this.SurNameLen.Length - 1)] + this.GirlNameLen [UnityEngine.Random.Range (0, this.GirlNameLen.Length - 1)];
+						this.InputName.text = this.SurNameLen [UnityEngine.Random.Range (0, this.SurNameLen.Length)] + this.GirlNameLen [UnityEngine.Random.Range (0, this.GirlNameLen.Length)];
 				}
 		}
 
