@@ -257,6 +257,12 @@ public class UI_Dormitory : MonoBehaviour
 	{
 		Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerTaskData.eventPlayerGirlTaskDataUpdate -= this.ResetGirlTask;
 		Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerWealthData.eventLevelUp -= this.SetLevel;
+		if (mPlayerLevelUpdate != null) {
+			mPlayerLevelUpdate.Unsubscribe ();
+		}
+		if (mPlayerInfoUpdate != null) {
+			mPlayerInfoUpdate.Unsubscribe ();
+		}
 	}
 
 	public void OnClickBottomFunc (MainFunctionBtn functionBtn)
@@ -380,6 +386,9 @@ public class UI_Dormitory : MonoBehaviour
 		// The list is rebuilt from scratch. ActiveDic.Add throws if the response has two entries
 		// with the same activityType.
 		ActiveDic.Clear ();
+		openJinJi_ = false;
+		openXieZhen_ = false;
+		openCompany_ = false;
 		IsPitching = false;
 		//cehck open company or not
 		NetSender.Instance.RequestCompanyInfo();
@@ -467,8 +476,7 @@ public class UI_Dormitory : MonoBehaviour
 				}
 			} 
 		}
-		// The shop flags are only ever set to true here and never reset, so a flag stays set after
-		// its activity or company is gone.
+		// The shop flags are cleared and rebuilt from this list on every call.
 		if (Singleton<Globals> .Instance.MGameDataManager.MPlayerData.CompanyId > 0) {
 			openCompany_=true;
 		}
@@ -486,12 +494,12 @@ public class UI_Dormitory : MonoBehaviour
 	private void CheckDailyRewardStatus(){
 		bool ShowReward = true;
 		// While the tutorial is running and step 43 has not been reached, the button is greyed and
-		// only shows a locked tip. The greyed path adds a listener without clearing old ones, so
-		// repeated calls stack tips.
+		// only shows a locked tip. The greyed path replaces any old listeners with the tip.
 		if (Singleton<Globals>.Instance.MTeachManager.IsOpenTeach) {
 			int step=Singleton<Globals>.Instance.MTeachManager.NewGetTeachStep(43);
 			if(step<=0){
 				DailyRewardImage.material = Singleton<Globals>.Instance.MGameDataManager.DefaultGrey;
+				DailyRewardBtn.onClick.RemoveAllListeners ();
 				DailyRewardBtn.onClick.AddListener (() => {
 					Singleton<Globals>.Instance.MGUIManager.ShowSimpleCenterTips(1079);
 				});
@@ -904,11 +912,15 @@ public class UI_Dormitory : MonoBehaviour
 
 	public void DisPlayChatBubble(BI_Chat_Detail Chatdetail,BI_Chat_Player ChatPlay,int chatType){
 		chatDetail.SetActive(true);
-		// Only the first message of the detail is shown. Each call starts its own 5-second hide,
-		// so an earlier coroutine can hide a newer bubble early.
+		// Only the first message of the detail is shown. Each call restarts the 5-second hide.
 		chatText.text = Chatdetail.messages[0].message;
-		this.StartCoroutine(HideChatDetail_());
+		if (mHideChatCoroutine != null) {
+			this.StopCoroutine(mHideChatCoroutine);
+		}
+		mHideChatCoroutine = this.StartCoroutine(HideChatDetail_());
     }
+
+	private Coroutine mHideChatCoroutine;
 
 	IEnumerator HideChatDetail_(){
 		yield return new WaitForSeconds(5);

@@ -895,6 +895,7 @@ namespace UnityEngine
         {
             foreach (Coroutine co in coroutines.ToArray()) if (co.methodName == methodName) co.Stop();
         }
+        public void StopCoroutine(Coroutine routine) { if (routine != null) routine.Stop(); }
         public void StopAllCoroutines()
         {
             foreach (Coroutine co in coroutines.ToArray()) co.Stop();
