@@ -69,6 +69,10 @@ public class UI_DormitoryBuy : MonoBehaviour
         {
             // A room with a positive coin price is bought with coins only; otherwise the diamond
             // price is checked, so a room priced in both never falls through to diamonds.
+            if (mCurrentSelectHoseItem == null)
+            {
+                return;
+            }
             if (mCurrentSelectHoseItem.Room.Cost_Money > 0)
             {
                 if (mCurrentSelectHoseItem.Room.Cost_Money > Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money)
@@ -106,6 +110,7 @@ public class UI_DormitoryBuy : MonoBehaviour
             currentRoomId = ddata.roomId;
         }
         bool isFirst = true;
+        mCurrentSelectHoseItem = null;
         HelpUtil.DelListInfo(HouseGridGroup.transform);
         foreach (int roomId in roomDic.Keys)
         {
