@@ -231,7 +231,7 @@ public class UI_DormitoryChangeGirl : MonoBehaviour
         // Refreshes existing items in place instead of rebuilding the list.
         foreach(InviteGirlItem item in dicGirlList.Values)
         {
-            item.InitialItem(item.girldata, GirlRoomData.ContainsKey(item.girldata.BasicData.LogicID) ? GirlRoomData[item.girldata.BasicData.LogicID] : 0,currentApartmentId);
+            item.InitialItem(item.girldata, GirlRoomData.ContainsKey(item.girldata.WarShipID) ? GirlRoomData[item.girldata.WarShipID] : 0,currentApartmentId);
         }
     }
     /// <summary>
