@@ -106,14 +106,13 @@ public class UI_Dormitory_Rest : MonoBehaviour
         // are derived from it.
         this.RestTimeText.TimerAction = (d) =>
         {
-            // Integer division by 60000 truncates before CeilToInt, so a partial minute still
-            // counts as remaining; 90000 ms left gives 1, not 2.
-            int useTotalTime = useTime + noUseTime - Mathf.CeilToInt((float)(d / 60000));
+            // A partial minute still counts as remaining; 90000 ms left gives 2.
+            int useTotalTime = useTime + noUseTime - Mathf.CeilToInt((float)d / 60000);
             currentUseTime = useTotalTime;
             int rewardGoldNum = Mathf.FloorToInt(ratio * useTotalTime);
             this.RestingTips.text = string.Format(Localization.findLocText("2029"), ratio, rewardGoldNum);
             //事件判断
-            this.totalUseTime = LastTime + useTime + (noUseTime - Mathf.CeilToInt((float)(d / 60000)));
+            this.totalUseTime = LastTime + useTime + (noUseTime - Mathf.CeilToInt((float)d / 60000));
             if (isEffect)
             {
                 // Seconds until the next event point, all in seconds; point 60, LastTime 0,
@@ -521,8 +520,11 @@ public class UI_Dormitory_Rest : MonoBehaviour
 
         TalkText.text = string.Empty;
         TalkNextObj.gameObject.SetActive(true);
-        // With an empty Start_Dialog the list is empty and indexing entry 0 throws.
-        SetTypewriterText(Localization.findLocText(eventDialog[index]));
+        // With an empty Start_Dialog the list is empty and no line is typed.
+        if (index < eventDialog.Count)
+        {
+            SetTypewriterText(Localization.findLocText(eventDialog[index]));
+        }
 
     }
     /// <summary>
@@ -609,7 +611,10 @@ public class UI_Dormitory_Rest : MonoBehaviour
                     }
                 }
             });
-            SetTypewriterText(Localization.findLocText(eventDialog[index]));
+            if (index < eventDialog.Count)
+            {
+                SetTypewriterText(Localization.findLocText(eventDialog[index]));
+            }
         });
     }
 
