@@ -420,12 +420,12 @@ public class UI_Girl : MonoBehaviour {
         int size1 = a.BasicData.GirlStatus ? 0 : 1;
         int size2 = b.BasicData.GirlStatus ? 0 : 1;
 
-        // Ranks are compared as strings, so available girls (0) sort before unavailable ones (1)
-        // and LogicIDs then sort by text, not by number: 10 comes before 9.
-        int valueComparison = String.Compare(size1.ToString(), size2.ToString());
+        // Available girls (0) sort before unavailable ones (1), and LogicIDs then sort by
+        // number: 9 comes before 10.
+        int valueComparison = size1.CompareTo(size2);
 
         if (valueComparison == 0)
-            valueComparison = String.Compare(a.BasicData.LogicID.ToString(), b.BasicData.LogicID.ToString());
+            valueComparison = a.BasicData.LogicID.CompareTo(b.BasicData.LogicID);
 
         return valueComparison;
     }
@@ -515,6 +515,14 @@ public class UI_Girl : MonoBehaviour {
 	}
         
 
+    private GirlData datingTimerData;
+
+    private void OnDatingTimerEnd()
+    {
+        datingTimerData.DatingData.DatingStatus = 3;
+        DatingTime.RefreshTimeHour.text = Localization.findLocText("12100");
+    }
+
     public void UpdateDateTime(GirlData data)
 	{
 		if (Singleton<Globals>.Instance.MGameDataManager.mCurDatingGirlID == data.BasicData.LogicID)
@@ -539,12 +547,10 @@ public class UI_Girl : MonoBehaviour {
 			{
 				gameObjectTime.gameObject.SetActive(true);
 				DatingTime.setRefreshTimeLengthseconds((long)timing.coolingEndTime);
-				// A handler is added on every call with status 2, so repeated refreshes for the
-				// same girl stack more handlers on the same timer.
-				DatingTime.ReMainingTimer += delegate() {
-					data.DatingData.DatingStatus = 3;
-					DatingTime.RefreshTimeHour.text = Localization.findLocText("12100");
-				};
+				// One handler is kept on the timer and acts on the latest girl found in status 2.
+				datingTimerData = data;
+				DatingTime.ReMainingTimer -= OnDatingTimerEnd;
+				DatingTime.ReMainingTimer += OnDatingTimerEnd;
 			}
 			else 
 			{
