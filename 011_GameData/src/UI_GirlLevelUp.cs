@@ -45,6 +45,8 @@ public class UI_GirlLevelUp : MonoBehaviour
         {
             // Stars above MaxRank show their lock; a star is lit for every rank up to newRank, and
             // only the star equal to newRank pulses.
+            Relationship[i].transform.DOKill();
+            Relationship[i].transform.localScale = Vector3.one;
             Relationship[i].transform.Find("ImageLock").gameObject.SetActive(i + 1 > data.BasicData.MaxRank);
             bool isOn = res.newRank >= i + 1;
             Relationship[i].isOn = isOn;
