@@ -44,10 +44,11 @@ public class UI_ItemPerfab : MonoBehaviour
     }
 
     /// <summary>
-    /// Leaves _Data unset, so OnButtonClick does nothing here unless Data is assigned separately.
+    /// Clears _Data, so OnButtonClick does nothing here unless Data is assigned separately.
     /// </summary>
     public void Init(int itemId, int itemCount)
     {
+        _Data = null;
         // An unknown id logs an error and leaves the icon, frame and count unchanged.
         if (!GameMgr.inst.g_item_k.ContainsKey(itemId))
         {
