@@ -231,10 +231,11 @@ public class UI_LadderBattle : MonoBehaviour {
         //默认请求刷新下一个
         if (NextBuildID == -1)
         {
-            // -1 asks for the floor one past TowerMaxFloor.
-            NextBuildID = TowerMaxFloor + 1;
+            // -1 asks for the floor after the current one.
+            NextBuildID = currentBuildId + 1;
         }
         currentBuildId = NextBuildID;
+        isLastShow = false;
         FloorNum.text = currentBuildId + "";
         NetSender.Instance.RequestBattleLevelMap(currentBuildId, 1);
         Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerBattleCellData.eventBattleCellInfoUpdate += UpdatePlayerBattleCellData;
@@ -426,8 +427,8 @@ public class UI_LadderBattle : MonoBehaviour {
             Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerRewardData.eventPlayerRewardDataUpdate -= UpdateReward;
             isListeningPlayerRewardDataUpdate = false;
         }
-        // isLastShow is never cleared, so this path shows the result at most once per screen
-        // instance.
+        // isLastShow is cleared when the next floor is requested, so this path shows the result
+        // at most once per floor.
         if (currentImageItem.isLast&&currentImageItem.typeId>0 && isLastShow== false)
         {
             ShowResult();
@@ -512,6 +513,9 @@ public class UI_LadderBattle : MonoBehaviour {
         Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerWealthData.eventHPMP -= UpdatePlayerHPMP;
         Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerWealthData.eventLevelUp -= LevelUp;
         Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerBattleCellData.eventBattleCellInfoUpdate -= UpdatePlayerBattleCellData;
+        Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerRewardData.eventPlayerRewardDataUpdate -= UpdateReward;
+        Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerBattleCellData.eventBattleSuccess -= ExploreEnd;
+        isListeningPlayerRewardDataUpdate = false;
         Singleton<Globals>.Instance.MTaskManager.isBattle = false;
     }
 
