@@ -747,13 +747,14 @@ public class UI_Login : MonoBehaviour
     /// <summary>
     /// The speaking time comes from the localized text length at 10 characters per second, scaled
     /// by NoSoundSpeakRatio. For example, a 25-character line gives 2.5 s times the ratio. The
-    /// elapsed timer is not reset here, so it continues from its current value.
+    /// elapsed timer is reset here, so each line starts counting from zero.
     /// </summary>
     public void SetTypewriterText(string text)
     {
         string fullText = Localization.findLocText(text);
         float allTime = fullText.Length / 10f;
         mNoSoundSpeakerTime = allTime * TaskManager.NoSoundSpeakRatio;
+        mNoSoundSpeakerBeginTime = 0;
         mNoSoundIndoSpeak = true;
     }
 }
