@@ -82,25 +82,16 @@ public class UI_LuckyBox : MonoBehaviour
         LuckPanel.Init(res);
         DaoJiShi.setRefreshTimeLengthMilliseconds(res.chestInfo[0].freeLeftTime);
 
-        // Each list response adds another handler; this event is never unsubscribed here, so
-        // repeated responses stack identical handlers.
-        DaoJiShi.ReMainingTimer += () =>
-        {
-            SpeedObj.SetActive(false);
-            FreeObj.SetActive(true);
-            DaoJiShi.transform.parent.gameObject.SetActive(false);
-        };
+        // The handler is removed before it is added, so repeated responses keep a single handler.
+        DaoJiShi.ReMainingTimer -= OnFreeTimerEnd;
+        DaoJiShi.ReMainingTimer += OnFreeTimerEnd;
         // A positive countTime means a time-limited pool is running. When it expires, the player
         // gets a tip and is moved back to the regular pool.
         if (res.countTime > 0)
         {
             XianShiDaoJiShi.setDispersedTimer((long)res.countTime);
-            XianShiDaoJiShi.ReMainingTimer += () =>
-            {
-                UIWindowMgr.showTips("90016", true);
-                OnOrdinaryBtn();
-                TimerBtn.SetActive(false);
-            };
+            XianShiDaoJiShi.ReMainingTimer -= OnXianShiTimerEnd;
+            XianShiDaoJiShi.ReMainingTimer += OnXianShiTimerEnd;
             XianShiDaoJiShi2.setDispersedTimer((long)res.countTime);
         }
         else
@@ -109,12 +100,27 @@ public class UI_LuckyBox : MonoBehaviour
         }
 
 
-        if (isTime)
+        if (isTime && res.countTime > 0)
             OnTimerBtn();
+    }
+
+    private void OnFreeTimerEnd()
+    {
+        SpeedObj.SetActive(false);
+        FreeObj.SetActive(true);
+        DaoJiShi.transform.parent.gameObject.SetActive(false);
+    }
+
+    private void OnXianShiTimerEnd()
+    {
+        UIWindowMgr.showTips("90016", true);
+        OnOrdinaryBtn();
+        TimerBtn.SetActive(false);
     }
 
     public void OnTimerBtn()
     {
+        isTime = true;
         TimerBtn.SetActive(false);
         ShopBtn.SetActive(true);
         OrdinaryBtn.SetActive(true);
@@ -124,6 +130,7 @@ public class UI_LuckyBox : MonoBehaviour
 
     public void OnOrdinaryBtn()
     {
+        isTime = false;
         TimerBtn.SetActive(true);
         ShopBtn.SetActive(true);
         OrdinaryBtn.SetActive(false);
