@@ -336,6 +336,7 @@ public class UI_Magazine : MonoBehaviour
         tex.ReadPixels(new Rect(0, 0, width, height), 0, 0);
         byte[] imagebytes = tex.EncodeToPNG();
         tex.Compress(false);
+        Destroy(tex);
         // The name uses only the current second (0–59), so a later capture in the same second
         // value overwrites the file.
         string texName = "PNG" + DateTime.Now.Second.ToString() + ".png";
