@@ -158,32 +158,14 @@ public class UI_MagicUpgrade : MonoBehaviour
         fire.text = Globals.Instance.MGameDataManager.MPlayerData.SubjectData.Fire.ToString();
         water.text = Globals.Instance.MGameDataManager.MPlayerData.SubjectData.Water.ToString();
         land.text = Globals.Instance.MGameDataManager.MPlayerData.SubjectData.Land.ToString();
-        // The "max" marker is only ever switched on here, never off. After it has been shown, it
-        // stays visible on later refreshes even if the value falls below max.
-        if (lightSlider.fillAmount >= 1)
-        {
-            lightSlider.transform.Find("max").gameObject.SetActive(true);
-        }
-        if (darkSlider.fillAmount >= 1)
-        {
-            darkSlider.transform.Find("max").gameObject.SetActive(true);
-        }
-        if (windSlider.fillAmount >= 1)
-        {
-            windSlider.transform.Find("max").gameObject.SetActive(true);
-        }
-        if (fireSlider.fillAmount >= 1)
-        {
-            fireSlider.transform.Find("max").gameObject.SetActive(true);
-        }
-        if (waterSlider.fillAmount >= 1)
-        {
-            waterSlider.transform.Find("max").gameObject.SetActive(true);
-        }
-        if (landSlider.fillAmount >= 1)
-        {
-            landSlider.transform.Find("max").gameObject.SetActive(true);
-        }
+        // The "max" marker is shown only while the value is at max, and hidden again on later
+        // refreshes when the value falls below max.
+        lightSlider.transform.Find("max").gameObject.SetActive(lightSlider.fillAmount >= 1);
+        darkSlider.transform.Find("max").gameObject.SetActive(darkSlider.fillAmount >= 1);
+        windSlider.transform.Find("max").gameObject.SetActive(windSlider.fillAmount >= 1);
+        fireSlider.transform.Find("max").gameObject.SetActive(fireSlider.fillAmount >= 1);
+        waterSlider.transform.Find("max").gameObject.SetActive(waterSlider.fillAmount >= 1);
+        landSlider.transform.Find("max").gameObject.SetActive(landSlider.fillAmount >= 1);
     }
 
     public void OnClickBack()
@@ -228,8 +210,8 @@ public class UI_MagicUpgrade : MonoBehaviour
     }
 
     /// <summary>
-    /// Money is checked only when some element falls short. If every element is enough, 1 is
-    /// returned whatever the money is.
+    /// 1 is returned only when every element and the money are enough. When the money is short,
+    /// 4 is returned.
     /// </summary>
     private int CanUpgrade()
     {
@@ -249,6 +231,7 @@ public class UI_MagicUpgrade : MonoBehaviour
                     && Globals.Instance.MGameDataManager.MPlayerData.SubjectData.Fire >= next_Rank.fire
                       && Globals.Instance.MGameDataManager.MPlayerData.SubjectData.Water >= next_Rank.water
                         && Globals.Instance.MGameDataManager.MPlayerData.SubjectData.Land >= next_Rank.land
+                        && Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Money >= next_Rank.upGradeNeedMoney
             )
         {
             return 1;
