@@ -17,6 +17,7 @@ public class UI_Mail_MailList : MonoBehaviour
 
     public void Init()
     {
+        currentPage = 1;
         NetSender.Instance.C2GSRequestMailList(1);
     }
 
