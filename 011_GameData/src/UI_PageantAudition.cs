@@ -289,9 +289,11 @@ public class UI_PageantAudition : MonoBehaviour {
     /// 评委打分界面
     /// </summary>
     public void BeautyTShowEnter(GS2C_Beauty_Go_TShow_Res res) {
-        // Each show starts from judge 0 with no score and no bonuses used. This also clears
-        // mIsAgain.
+        // Each show starts from judge 0 with no score and no bonuses used. mIsAgain keeps the
+        // value the show was requested with.
+        bool isAgain = this.mIsAgain;
         this.ResetVariables();
+        this.mIsAgain = isAgain;
         this.TShowGameObject.SetActive(true);
         this.ShowGameObject.SetActive(false);
         this.ChooseGirl.SetActive(false);
@@ -354,13 +356,14 @@ public class UI_PageantAudition : MonoBehaviour {
 
     public void OnClickNextBtn() {
         // At the summary item, a total below the round's needed score asks the player to confirm
-        // before leaving. The request is sent whichever choice is picked, because the callback
-        // ignores its bool.
+        // before leaving. The request is sent only when the player confirms.
         if (this.mCurrentJudgesNum == 5) {
             if (JudgesItemList[this.mCurrentJudgesNum].Score < this.mNeedScore) {
                 UIWindowMgr.showMessageBoxYN(delegate (bool obj) {
-                    UIWindowMgr.showWaiting();
-                    NetSender.Instance.RequestExitTShow(this.mCurrentRound, this.mIsAgain);
+                    if (obj) {
+                        UIWindowMgr.showWaiting();
+                        NetSender.Instance.RequestExitTShow(this.mCurrentRound, this.mIsAgain);
+                    }
                 }, Localization.findLocText("19028"));
             } else {
                 UIWindowMgr.showWaiting();
@@ -422,6 +425,7 @@ public class UI_PageantAudition : MonoBehaviour {
         // instead of being rebuilt.
         if (this.mCurrentGirlId == girlId.girldata.WarShipID && this.gCharacterOne != null) {
             this.gCharacterOne.gameObject.SetActive(true);
+            this.UpdatePageantGrade();
             return;
         }
         this.mCurrentGirlId = girlId.girldata.WarShipID;
@@ -459,6 +463,7 @@ public class UI_PageantAudition : MonoBehaviour {
             return;
         }
         UIWindowMgr.showWaiting();
+        this.mIsAgain = false;
         NetSender.Instance.RequestGoTShow(this.mCurrentRound, this.mIsAgain, this.mCurrentGirlId);
     }
 
