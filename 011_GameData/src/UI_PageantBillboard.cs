@@ -145,7 +145,7 @@ public class UI_PageantBillboard : MonoBehaviour
 	public void OnClickAuctionBtn()
 	{
 		string text = TextMyPrice.text;
-		if (text == null || text == string.Empty) {
+		if (mCurrentBillboard == null || text == null || text == string.Empty) {
 			return;
 		}
 		// The text is always written from an int, so the parse gets a number.
