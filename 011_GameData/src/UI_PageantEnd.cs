@@ -136,6 +136,10 @@ public class UI_PageantEnd : MonoBehaviour
 				}
 				RankNumText.text = res.totalJackpotNum.ToString ();
 			} else {
+				BgImage.material = null;
+				TitleImage.material = null;
+				TitleWin.SetActive (true);
+				TitleFail.SetActive (false);
 				Effect.SetActive (true);
 				
 				DecoWords.SetActive (false);
