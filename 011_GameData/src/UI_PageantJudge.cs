@@ -239,6 +239,7 @@ public class UI_PageantJudge : MonoBehaviour
         ShowGameObject.SetActive(false);
         JudgeGameObject.SetActive(true);
         JudgeList = res.contestantInfo;
+        mPageNum = 0;
         LoadJudgeGirlInfo();
         // The server sends how many votes the player has already cast. Adding one gives the number
         // of the next vote. For example, 0 votes cast gives 1, which shows 4 - 1 = 3 free votes
