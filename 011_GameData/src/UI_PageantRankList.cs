@@ -86,10 +86,8 @@ public class UI_PageantRankList : MonoBehaviour
 
 	int SortByName(rennotia.GS2C_Beauty_Second_Rank_Res.rank a, rennotia.GS2C_Beauty_Second_Rank_Res.rank b)
 	{
-		// Ranks are compared as zero-padded text, so 7 becomes "0007" and sorts before 12
-		// ("0012"). This matches numeric order only while ranks fit in four digits; 10000 pads to
-		// "10000" and sorts before "9999".
-		return string.Compare(a.roleRank.ToString("0000"), b.roleRank.ToString("0000"));
+		// Ranks are compared as numbers, so 7 sorts before 12 and 9999 sorts before 10000.
+		return a.roleRank.CompareTo(b.roleRank);
 	}
 
 	public void OnclickPageUp()
