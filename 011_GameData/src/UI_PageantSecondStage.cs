@@ -70,11 +70,10 @@ public class UI_PageantSecondStage : MonoBehaviour
 	{
 		TextSession.text = string.Format(Localization.findLocText("24012"), res.contestNumber.ToString());
 		MTimeRefresh.setRefreshTimeLengthMilliseconds(res.remainTime);
-		// The handler is added on every entry without removing the old one, so repeated entries
-		// stack handlers that each re-request the pageant state when the timer expires.
-		MTimeRefresh.ReMainingTimer += () =>{
-			NetSender.Instance.RequestPageant();
-		};
+		// The handler is removed before it is added, so repeated entries keep a single handler
+		// that re-requests the pageant state when the timer expires.
+		MTimeRefresh.ReMainingTimer -= OnRemainingTimerExpired;
+		MTimeRefresh.ReMainingTimer += OnRemainingTimerExpired;
 		if (res.isEnter)
 		{
 			// The girl name lookup assumes the player owns res.roleGirlId; GetGirlData is called
@@ -83,6 +82,11 @@ public class UI_PageantSecondStage : MonoBehaviour
 			TextRank.text = res.rank.ToString();
 			TextVotte.text = res.score.ToString();
 		}
+	}
+
+	private void OnRemainingTimerExpired()
+	{
+		NetSender.Instance.RequestPageant();
 	}
 
 	public void OnClickBillboardBtn()
