@@ -62,7 +62,8 @@ public class UI_Pot : MonoBehaviour {
     {
         FlowerShopBtn.SetActive(false);
         FunctionBtns.SetActive(true);
-        // AddListener runs on every entry, so repeated entries stack extra back handlers.
+        // Earlier back handlers are removed first, so each entry leaves exactly one.
+        BackBtn.onClick.RemoveAllListeners();
         BackBtn.onClick.AddListener(() =>
         {
             UIWindowMgr.open<UI_DormitoryChoose>((obj) =>
@@ -89,6 +90,11 @@ public class UI_Pot : MonoBehaviour {
         }
 
 
+        foreach (UI_Pot_FlowerPotPerfab oldPot in PotDic.Values)
+        {
+            oldPot.transform.SetParent(null, false);
+            Destroy(oldPot.gameObject);
+        }
         PotDic.Clear();
         // One pot is built for every configured room, not only for rooms in the reply. Rooms
         // missing from the reply get null data.
