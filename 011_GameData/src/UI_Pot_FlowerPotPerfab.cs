@@ -85,7 +85,7 @@ public class UI_Pot_FlowerPotPerfab : MonoBehaviour
                             // later re-init starts from the current time.
                             mPotData.growLeftTime = (long)ts;
                         };
-                        BloomTime.ReMainingTimer += () =>
+                        BloomTime.ReMainingTimer = () =>
                         {
                             // TimerAction is cleared before the re-init so the progress handler
                             // stops. The re-init then draws the bloomed state because growLeftTime
