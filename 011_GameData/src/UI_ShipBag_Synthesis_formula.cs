@@ -210,6 +210,7 @@ public class UI_ShipBag_Synthesis_formula : MonoBehaviour {
                     && dataList[i].MItemData.BasicData.Count >= data.Value)
                 {
                     currentitems.Add(data.Key);
+                    break;
                 }
             }
         }
