@@ -141,7 +141,7 @@ public class UI_Shop : MonoBehaviour {
         if(listLst.Count < 16) {
             addNum = 16 - listLst.Count;
         } else {
-            addNum = 4 - listLst.Count % 4;
+            addNum = (4 - listLst.Count % 4) % 4;
         }
 
         if(addNum > 0) {
