@@ -116,6 +116,7 @@ public class UI_Stage_ScorePanel : MonoBehaviour
         if (mCurrentScoreNum >= mTotalScore)
         {
             mCurrentScoreNum = mTotalScore;
+            AddScoreEffect(mCurrentScoreNum * 1f / mNeedScoreNum);
             CancelInvoke("AddScore");
             NextBtn.SetActive(true);
             UITween.begin(NextBtn, new UITweenGroupAlpha()
