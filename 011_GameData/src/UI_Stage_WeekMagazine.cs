@@ -31,21 +31,23 @@ public class UI_Stage_WeekMagazine : MonoBehaviour
     private int currentPage = 1;
 
     /// <summary>
-    /// Ascending order by circulation, so after sorting the player's lowest-circulation entry comes
+    /// Descending order by circulation, so after sorting the player's highest-circulation entry comes
     /// first.
     /// </summary>
     int SortByRank(GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo a, GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo b)
     {
-        return a.circulation.CompareTo(b.circulation);
+        return b.circulation.CompareTo(a.circulation);
     }
     GS2C_Week_Magazine_Ranking_Res res_;
     public void ShowWeekMagazineInfo(GS2C_Week_Magazine_Ranking_Res res)
     {
         res_ = res;
         List<GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo> weekMagazineInfo = res.info;
-        // With an empty list the page dictionary is not rebuilt, so it keeps the previous data.
+        // With an empty list the page dictionary and the shown rows are cleared.
         if (weekMagazineInfo.Count < 1)//历史最大周刊没有
         {
+            RankInfoDic.Clear();
+            OpenPageRankInfo(1);
             NoHistoryRankInfo.SetActive(true);//历史周刊没有
             NoRankInfo.SetActive(true);
             MyMaxRankInfo.SetActive(false);
