@@ -52,6 +52,8 @@ public class UI_Sweep : MonoBehaviour
 
 	private int index = 1;
 
+	private bool hasSentChest;
+
 	public void OnOpen(GS2C_Battle_Sweep_Res res)
 	{
 		this.sweepRes_ = res;
@@ -72,7 +74,7 @@ public class UI_Sweep : MonoBehaviour
 
 	public void OnClickSkip()
 	{
-		if (this.isSkip_)
+		if (this.isSkip_ || this.isEndDesc)
 		{
 			return;
 		}
@@ -248,6 +250,11 @@ public class UI_Sweep : MonoBehaviour
 
 	public void SendResultChest()
 	{
+		if (this.hasSentChest)
+		{
+			return;
+		}
+		this.hasSentChest = true;
 		NetSender.Instance.RequestOpenChest(5, this.SweepCount, 0, this.sweepRes_.buildingId, 0);
 	}
 
