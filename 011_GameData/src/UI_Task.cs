@@ -71,6 +71,8 @@ public class UI_Task : MonoBehaviour
 
     private Action MEndTalkAction;
 
+    private Coroutine mAutoWaitCoroutine;
+
     private string meStr = string.Empty;
 
     void Awake ()
@@ -97,6 +99,12 @@ public class UI_Task : MonoBehaviour
             // once. Otherwise it would never start, because the typing end event has already
             // passed.
             GameDefines.Setting_TaskAutoPlayed = arg0;
+
+            if (!arg0 && mAutoWaitCoroutine != null)
+            {
+                StopCoroutine(mAutoWaitCoroutine);
+                mAutoWaitCoroutine = null;
+            }
 
             if(!mBeginTypeWriting)
             {
@@ -710,8 +718,11 @@ public class UI_Task : MonoBehaviour
                 }
             }
             Debug.Log("OnTypeWriteStopEvent");
-            StopCoroutine("DoWaitForSeconds");
-            StartCoroutine(DoWaitForSeconds(waitTime,() => 
+            if (mAutoWaitCoroutine != null)
+            {
+                StopCoroutine(mAutoWaitCoroutine);
+            }
+            mAutoWaitCoroutine = StartCoroutine(DoWaitForSeconds(waitTime,() => 
             {
                 Debug.Log("DoWaitForSeconds is now");
                 PressedButton(null);
@@ -953,7 +964,9 @@ public class UI_Task : MonoBehaviour
 
             if (this.MEndTalkAction != null)
             {
-                this.MEndTalkAction();
+                Action endAction = this.MEndTalkAction;
+                this.MEndTalkAction = null;
+                endAction();
             }
         }
 		else
@@ -998,6 +1011,11 @@ public class UI_Task : MonoBehaviour
 		TweenGroup group = Globals.Instance.MSceneManager.SpriteScenePreground.GetComponent<TweenGroup> ();
 		this.mMustPlayEffect = false;
 			
+		if (this.curIndex > this.talkList.Count)
+		{
+			this.PressedButton(null);
+			return;
+		}
 		this.SetText(this.talkList[curIndex]);
 
 	}
@@ -1056,7 +1074,7 @@ public class UI_Task : MonoBehaviour
         if (taskObjectObj.Require_Girl_ID > 0)
         {
             GirlData data = Globals.Instance.MGameDataManager.MPlayerData.GetGirlDataByLogicID(taskObjectObj.Require_Girl_ID);
-            if (taskObjectObj.Require_Girl_Intimacy > data.BasicData.Intimacy)
+            if (data == null || taskObjectObj.Require_Girl_Intimacy > data.BasicData.Intimacy)
             {
                 UIWindowMgr.showTips("90026", true);
                 return false;
@@ -1199,18 +1217,19 @@ public class UI_Task : MonoBehaviour
 
                 g_war_ship tempwar_obj = GameMgr.inst.g_war_ship_k[requiregirlID];
                 GirlData girlData = Globals.Instance.MGameDataManager.MPlayerData.GetGirlDataByLogicID(requiregirlID);
+                var girlIntimacy = girlData != null ? girlData.BasicData.Intimacy : 0;
 
 				lableItemObj.imageIcon01.sprite = Globals.Instance.mSpriteDatabaseManager.getPlayerIcon(tempwar_obj.WarShip_Icon);
 
-                lableItemObj.uitextIcon01.text = girlData.BasicData.Intimacy.ToString();
+                lableItemObj.uitextIcon01.text = girlIntimacy.ToString();
 
-                if (taskObjectObj.Require_Girl_Intimacy > girlData.BasicData.Intimacy)
+                if (taskObjectObj.Require_Girl_Intimacy > girlIntimacy)
                 {
-                    lableItemObj.uitextIcon01.format(GUIFontColor.PureRed, new object[] { girlData.BasicData.Intimacy.ToString() });
+                    lableItemObj.uitextIcon01.format(GUIFontColor.PureRed, new object[] { girlIntimacy.ToString() });
                 }
                 else
                 {
-                    lableItemObj.uitextIcon01.format(GUIFontColor.PureGreen, new object[] { girlData.BasicData.Intimacy.ToString() });
+                    lableItemObj.uitextIcon01.format(GUIFontColor.PureGreen, new object[] { girlIntimacy.ToString() });
                 }
             }
             else if (taskObjectObj.Require_Item != -1 && taskObjectObj.Require_Item_Num > 0)
@@ -1563,6 +1582,7 @@ public class UI_Task : MonoBehaviour
         {
             this.mTaskCameraAnimation.Stop(this.mTaskCameraAnimationName);
             Destroy(this.mTaskCameraAnimation.GetComponent<Animation>());
+            this.mTaskCameraAnimation = null;
         }
 
         if (this.mCharacterCameraAnimation != null
@@ -1570,6 +1590,7 @@ public class UI_Task : MonoBehaviour
         {
             this.mCharacterCameraAnimation.Stop(this.mCharacterCameraAnimationName);
             Destroy(this.mCharacterCameraAnimation.GetComponent<Animation>());
+            this.mCharacterCameraAnimation = null;
         }
 
         LightObj.SetActive(true);
@@ -1666,7 +1687,7 @@ public class UI_Task : MonoBehaviour
         this.blockImage.SetActive(false);
 
         // 跳过所有Talk类型会话
-        for (int i = this.curIndex; i < this.talkList.Count; i++)
+        for (int i = this.curIndex; i <= this.talkList.Count; i++)
         {
             if(this.talkList[i].Type == 6)
             {
@@ -1709,6 +1730,8 @@ public class UI_Task : MonoBehaviour
     /// </summary>
     public void PlayTask(int taskId, int cellNum = 0, Action endAction = null)
     {
+        this.mClientTask = this.mClientTaskNext;
+        this.mClientTaskNext = false;
         this.ResetData();
 
         this.CurTask = GameMgr.inst.g_task_k[taskId];
@@ -1732,11 +1755,12 @@ public class UI_Task : MonoBehaviour
     }
 
     private bool mClientTask = false;
+    private bool mClientTaskNext = false;
     public void PlayCgTask(int taskId, Action endAction)
     {
         // Set before PlayTask so that a talk table that is missing, and so ends at once, already
         // sees the client-only flag.
-        this.mClientTask = true;
+        this.mClientTaskNext = true;
         this.PlayTask(taskId, 0, endAction);
     }
 
@@ -1747,6 +1771,7 @@ public class UI_Task : MonoBehaviour
 	/// </summary>
 	public void SetEventsFinish(GameObject gameObj, bool isAutoJump)
 	{
+		bool cgEffectStarted = IsOnCGTweenGroupFinishendEvent;
 		if (IsOnHeadTweenGroupFinishendEvent) {
 			IsOnHeadTweenGroupFinishendEvent = false;
 			OnHeadTweenGroupFinishendEvent(gameObj, isAutoJump);
@@ -1755,7 +1780,7 @@ public class UI_Task : MonoBehaviour
 			IsOnTweenGroupFinishendEvent = false;
 			OnTweenGroupFinishendEvent(gameObj, isAutoJump);
 		}
-		if (IsOnCGTweenGroupFinishendEvent) {
+		if (cgEffectStarted && IsOnCGTweenGroupFinishendEvent) {
 			IsOnCGTweenGroupFinishendEvent = false;
 			OnCGTweenGroupFinishendEvent(gameObj, isAutoJump);
 		}
