@@ -66,12 +66,9 @@ public class UI_WelfareGift : MonoBehaviour
 			NewCost.text = commodityDatas[0].currencyType + " " + commodityDatas[0].currencyNum;
 		}
 		
-		// packageStatus true means already bought; the button is only hidden here, never re-shown
-		// by Init.
-		if (v.packageStatus)
-		{
-			BuyBtn.gameObject.SetActive(false);
-		}
+		// The button is shown only while the pack is unbought, as the stored package list says;
+		// v is the tab's copy, older than a purchase made since the tab was built.
+		UpdateBuyStatus();
 
 		this.gameObject.SetActive(true);
 	}
