@@ -461,10 +461,9 @@ public class UI_Work : MonoBehaviour {
             GameObjectWorking.SetActive(true);
             buttonWorkingCanelWork.gameObject.SetActive(false);
         }
-        // A negative value falls into the under-60 branch and is shown as a negative number of
-        // seconds.
-        workingTimeRefresh.text = converterToLeftTimeStr((int)data);
-        speedUpTimeRefresh.text = converterToLeftTimeStr((int)data);
+        // A negative value is shown as zero seconds.
+        workingTimeRefresh.text = converterToLeftTimeStr(Mathf.Max(0, (int)data));
+        speedUpTimeRefresh.text = converterToLeftTimeStr(Mathf.Max(0, (int)data));
     }
 
     /// <summary>
