@@ -38,10 +38,14 @@ public class DreamInfo : MonoBehaviour
         {
             DreamScroll.SetActive(true);
             NoDreamTips.SetActive(false);
-            // With no dream or no list from the server, the scroll stays visible but keeps
-            // whatever entries were there before, because the clear below is skipped.
+            // With no dream or no list from the server, the old entries are cleared and the
+            // scroll stays visible and empty.
             if (girlData.DreamData == null || girlData.DreamData.DreamID <= 0 || girlData.DreamData.DreamList == null)
+            {
+                dreamItemDic.Clear();
+                HelpUtil.DelListInfo(DreamGrid.transform);
                 return;
+            }
 
             //先获得所需物品数量，方便用ID->Num的方式访问，而非用for循环访问
             Dictionary<int, int> DreamConfDic = Singleton<Globals>.Instance.mSpecialConfigManager.getGrilDreamDic(girlData.DreamData.DreamID);
