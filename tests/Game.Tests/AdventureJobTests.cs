@@ -136,8 +136,8 @@ public class AdventureJobTests
     }
 
     /// <summary>Sweep x1 of a cleared stage (102), confirmed: the server's run is shown line by line with
-    /// its rewards, its chest holds the stage's item, and it ends in the explore-win result box. A stage
-    /// in progress (301) can't be swept.</summary>
+    /// its rewards, its chest holds the stage's item (skip, then, skips nothing), and it ends in the
+    /// explore-win result box. A stage in progress (301) can't be swept.</summary>
     [Fact]
     public void ClearedStageIsSwept()
     {
@@ -162,6 +162,12 @@ public class AdventureJobTests
         Assert.Equal(2, sweep.gridItem.GetComponentsInChildren<ItemCommon>().Length);           // its experience and money
         Assert.Single(sweep.chest.grid.GetComponentsInChildren<ItemCommon>());
         Assert.Equal(energy - 5, Wealth.Energy);
+        int errors = PlayerLoop.Exceptions.Count;
+        Assert.True(sweep.SkipBtn.gameObject.activeSelf);
+        Call(sweep, "OnClickSkip");   // skip, still shown once the run is over, has nothing left to skip
+        GameFixture.Frames(60);
+        Assert.True(PlayerLoop.Exceptions.Count == errors, string.Join("\n", PlayerLoop.Exceptions.Skip(errors)));
+        Assert.False(result.gameObject.activeSelf);
         Call(sweep.chest, "Close");
         log = Until(() => result.gameObject.activeSelf);
         Assert.True(result.gameObject.activeSelf && result.imageExploreWin.activeSelf, log);
@@ -221,9 +227,9 @@ public class AdventureJobTests
 
     /// <summary>The arena from its activity tile: three rivals above the player, named; no ranking reward
     /// to claim yet (tip 90002). Challenging the next one plays the server's fight to the win and
-    /// moves the player up; that rank's reward is then claimed, its score too. The arena shop sells its
-    /// goods and shows the score; the replays tab lists the fight and plays it back. The arena's daily
-    /// task, done by the challenge, opens it too.</summary>
+    /// moves the player up; that rank's reward is then claimed, its score too, and only once. The arena
+    /// shop sells its goods and shows the score; the replays tab lists the fight and plays it back. The
+    /// arena's daily task, done by the challenge, opens it too.</summary>
     [Fact]
     public void ArenaChallengeIsWonRewardedAndReplayed()
     {
@@ -257,6 +263,9 @@ public class AdventureJobTests
         Assert.True(panel.ArenaReceive.gameObject.activeSelf, log);
         Assert.Equal(money + GameMgr.inst.g_arena_reward_k[rank - 1].Add_PVP_Money, Wealth.Money);
         Assert.Equal(score + GameMgr.inst.g_arena_reward_k[rank - 1].Add_PVP_Score, Wealth.PvpScore);
+        Call(panel.ArenaReceive, "OnBtnClick");
+        Assert.Contains("tip: ", Call(panel, "ReceiveAwards"));   // claimed: nothing left to claim
+        Assert.Equal("90002", Tip());
 
         Call(panel, "OpenShop");
         log = Until(() => Open<UI_Shop>()?.shopName.text == "Arena shop");
