@@ -263,6 +263,12 @@ public class CareerJobTests
         Assert.True(audition.TShowGameObject.activeSelf);
         for (int i = 0; i < 6; i++)
             Run("call UI_PageantAudition OnClickNextBtn");
+        // Short of the score, leaving asks first: declined, the show stays; confirmed, it ends.
+        Assert.True(UIWindowMgr._inst.MUIDialogManage.MessageBox.messageBoxTwoIcon.activeSelf);
+        Run("click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonNo");
+        Assert.True(audition.TShowGameObject.activeSelf);
+        Run("call UI_PageantAudition OnClickNextBtn", "click UIWindowMgr/MUIDialogManage/MessageBox/messageBoxTwoIcon/buttonYes");
+        Assert.True(audition.ChooseGirl.activeSelf);
         Until(() => audition.ButtonNext.gameObject.activeSelf);
         Run("click UI_PageantAudition/ButtonNext");
         Until(() => audition.NoAdition.activeSelf);
