@@ -85,6 +85,9 @@ public class HomeJobTests
         Assert.True(home.ActivityInfo.activeSelf);
         Assert.Equal(GameMgr.inst.g_activity_k.Count, home.ActivityGrid.GetComponentsInChildren<MainActivityItem>().Length);
         Assert.All(home.ActiveDic.Values, a => Assert.True(a.activeStatus >= 0));
+        // The hot spring sits in slot 5, the last of the five looks: its tile wears the hot spring's.
+        MainActivityItem spring = home.ActivityGrid.GetComponentsInChildren<MainActivityItem>().Single(i => i.name == "ActivityHotSpring");
+        Assert.Same(spring.ActivityHotSpringBg, spring.ActivityBg.sprite);
 
         GameFixture.Run("click UI_Dormitory/ActivityGrid/ActivityTower/StartBtn");
         Assert.NotNull(GameFixture.Open<UI_Tower>());
