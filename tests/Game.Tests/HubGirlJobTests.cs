@@ -141,6 +141,13 @@ public class HubGirlJobTests
         GameFixture.Run("click UIWindows/UI_Girl/buttonDeclare", "click UIWindows/UI_Girl/MGirlDate/girlDateGrid/datePlacePrefab(Clone)/Btn", Yes,
             "click UIWindows/UI_Girl/buttonDeclare", Yes, "click UIWindows/UI_Girl/buttonDeclare");
         Assert.True(data.BasicData.IntimateLevel == 3 && data.FlowerData.FlowerNum == 0);
+        // The rank 3 level-up pulses only her new star: rank 2's star, pulsing since its own level-up, stops at its size.
+        Assert.Equal("Intimacy rank 3", girl.UIGirlLevelUp.NewLevel.text);
+        for (int i = 0; i < 5; i++)
+        {
+            GameFixture.Run("wait 7");
+            Assert.True(girl.UIGirlLevelUp.Relationship[1].transform.localScale == Vector3.one, girl.UIGirlLevelUp.Relationship[1].transform.localScale.ToString());
+        }
     }
 
     /// <summary>Job 23: a power-love reward she has reached (intimacy 5, by a hairpin) is claimed once;
