@@ -34,6 +34,18 @@ public class PlayerShellTests
         Assert.DoesNotContain("uiBuyHouse", output);
     }
 
+    /// <summary>A window closed by its own exit leaves home open to input: the block panel goes with it.</summary>
+    [Fact]
+    public void ClosedWindowUnblocksHome()
+    {
+        game.AtHome();
+        Run("click UI_Dormitory/ButtonMail");
+        bool blocked = UIWindowMgr._inst.BlockPanel.activeSelf;
+        Run("call UIWindows/UI_Mail OnExitBtn", "wait 30");
+        Assert.True(blocked && Open<UI_Mail>() == null);
+        Assert.False(UIWindowMgr._inst.BlockPanel.activeSelf);
+    }
+
     /// <summary>A chat line's popup starts a private chat in the chat window's own private panel.</summary>
     [Fact]
     public void PrivateChatStartsFromAChatLine()
