@@ -345,7 +345,10 @@ public class SocialCompanyJobTests : IDisposable
         chat.Friends_Btn();
         Until(() => chat.Friend.FriendListGroup.GetComponentsInChildren<UI_Chat_FriendPerfab>().Length == 2);
         chat.Friend.FriendListGroup.GetComponentsInChildren<UI_Chat_FriendPerfab>().Single(f => f.Info.Admiral_Name == "Pio").MineTalk_Btn();
-        Run("type " + PathOf(talk) + "/Input hi pio", "call " + PathOf(talk) + " OnEnterBtn", "call UIWindows/UI_Chat OnMineTalkOpen");
+        Run("type " + PathOf(talk) + "/Input hi pio", "call " + PathOf(talk) + " OnEnterBtn");
+        // The sent line's bubble is that line, not the first talk's last one.
+        Assert.Equal("hi pio", Lines(talk.Group).Last());
+        Run("call UIWindows/UI_Chat OnMineTalkOpen");
         Assert.Equal(new[] { "Pia: hi pia", "Pio: hi pio" }, chat.Talk.MineTalkLestPanel.Group.GetComponentsInChildren<UI_ChatMinePerfab>().Select(r => r.Name.text + ": " + r.TalkText.text));
     }
 
