@@ -190,4 +190,18 @@ public class WelfareJobTests
         Assert.Equal(diamonds - 140, Diamonds);
         Close<UI_LuckyBox>();
     }
+
+    /// <summary>Job 45 from its activity tile, which opens the time-limited box: back on the regular box,
+    /// the day's free draw refreshes the list and the box stays the regular one.</summary>
+    [Fact]
+    public void LuckyBoxFromItsTileStaysRegularAfterAFreeDraw()
+    {
+        NewRole();
+        Run("click UI_Dormitory/ButtonActivity/Btn", "click UI_Dormitory/ActivityGrid/ActivityChest/StartBtn");
+        UI_LuckyBox box = Open<UI_LuckyBox>();
+        Assert.True(box.LuckPanel.IslimitTime);
+        string log = Run("call UIWindows/UI_LuckyBox OnOrdinaryBtn", "call " + Luck + " OnBtn1Click");
+        Assert.True(box.LuckPanel.LuckInfo.LuckOne.activeSelf && !box.LuckPanel.IslimitTime, log);
+        Close<UI_LuckyBox>();
+    }
 }
