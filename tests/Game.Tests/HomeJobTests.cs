@@ -4,8 +4,8 @@ using Xunit;
 
 namespace Game.Tests;
 
-/// <summary>Jobs 4–6 of issue 8 against the server stand-in: first login to the home screen,
-/// staying connected, a channel build's login; the home jobs of issue 13 (activity list, the girl
+/// <summary>Jobs 4–6 against the server stand-in: first login to the home screen,
+/// staying connected, a channel build's login; the home jobs (activity list, the girl
 /// in the room, apartments, invite, rest, pots, phone) from the home screen's own buttons.</summary>
 [Collection("Game")]
 public class HomeJobTests

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-/// <summary>Jobs 2–3 of issue 8 (register and log in, guest login; job 1, boot, is in GameTests) and issue 7's login →
+/// <summary>Jobs 2–3 (register and log in, guest login; job 1, boot, is in GameTests) and the login →
 /// enter game sequence, from UI_Login against the server stand-in.</summary>
 [Collection("Game")]
 public class LoginJobTests

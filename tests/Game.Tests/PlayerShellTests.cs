@@ -4,7 +4,7 @@ using static Game.Tests.GameFixture;
 
 namespace Game.Tests;
 
-/// <summary>Issue 11: what the Unity and Player stand-ins give the screens so that a user can play
+/// <summary>What the Unity and Player stand-ins give the screens so that a user can play
 /// them, through the Player's commands from home.</summary>
 [Collection("Game")]
 public class PlayerShellTests

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-/// <summary>Issue 12's start and session jobs, from the Player's start against the stand-ins.</summary>
+/// <summary>The start and session jobs, from the Player's start against the stand-ins.</summary>
 [Collection("Game")]
 public class StartSessionJobTests
 {
