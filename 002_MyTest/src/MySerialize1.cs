@@ -17,19 +17,19 @@ public sealed partial class MySerialize1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Advertising_Awards_Req), obj.GetType());
 		}
 		// Written even when zero, so the receiver always sees field 1 on the wire.
-		int num = obj.type;
+		int type = obj.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(type, writer);
 	}
 
 	private static Advertising_Awards_Req ReadAdvertising_Awards_Req(Advertising_Awards_Req obj, ProtoReader reader)
 	{
-		int num;
+		int field;
 		// A zero or negative header ends the loop, which is how the end of the message or of the
 		// enclosing sub-item shows up.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (field == 1)
 			{
 				// The instance is created lazily and passed to NoteObject before any field is
 				// assigned, so the reader has the object registered before its fields are filled
@@ -72,20 +72,20 @@ public sealed partial class MySerialize1 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Advertising_Awards_Res), obj.GetType());
 		}
-		int num = obj.errorCode;
+		int errorCode = obj.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.watchNum;
+		ProtoWriter.WriteInt32(errorCode, writer);
+		int watchNum = obj.watchNum;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
+		ProtoWriter.WriteInt32(watchNum, writer);
 	}
 
 	private static Advertising_Awards_Res ReadAdvertising_Awards_Res(Advertising_Awards_Res obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -135,9 +135,9 @@ public sealed partial class MySerialize1 : TypeModel
 		}
 		// girlId is 64-bit in this message but 32-bit in Beauty_Contestant. Changing either width
 		// changes the wire format for that field.
-		long num = obj.girlId;
+		long girlId = obj.girlId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(num, writer);
+		ProtoWriter.WriteInt64(girlId, writer);
 		// A null list means no field 2 is written at all. Returning early is only harmless because
 		// this is the last field.
 		List<int> list = obj.taskGirl;
@@ -154,9 +154,9 @@ public sealed partial class MySerialize1 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					int num2 = enumerator.Current;
+					int item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-					ProtoWriter.WriteInt32(num2, writer);
+					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
 		}
@@ -164,10 +164,10 @@ public sealed partial class MySerialize1 : TypeModel
 
 	private static AllReceive_Power_Love_Res.ReceivePowerLove ReadReceivePowerLove(AllReceive_Power_Love_Res.ReceivePowerLove obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -250,9 +250,9 @@ public sealed partial class MySerialize1 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(AllReceive_Power_Love_Res), obj.GetType());
 		}
-		int num = obj.errorCode;
+		int errorCode = obj.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(errorCode, writer);
 		// A null list ends the message after errorCode; an empty list gives the same bytes.
 		List<AllReceive_Power_Love_Res.ReceivePowerLove> list = obj.allReceive;
 		if (list == null)
@@ -281,10 +281,10 @@ public sealed partial class MySerialize1 : TypeModel
 
 	private static AllReceive_Power_Love_Res ReadAllReceive_Power_Love_Res(AllReceive_Power_Love_Res obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -360,34 +360,34 @@ public sealed partial class MySerialize1 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Beauty_Contestant), obj.GetType());
 		}
-		long num = obj.roleId;
+		long roleId = obj.roleId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(num, writer);
-		string text = obj.roleName;
-		if (text != null)
+		ProtoWriter.WriteInt64(roleId, writer);
+		string roleName = obj.roleName;
+		if (roleName != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(roleName, writer);
 		}
-		int num2 = obj.girlId;
+		int girlId = obj.girlId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		string text2 = obj.girlName;
-		if (text2 != null)
+		ProtoWriter.WriteInt32(girlId, writer);
+		string girlName = obj.girlName;
+		if (girlName != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			ProtoWriter.WriteString(text2, writer);
+			ProtoWriter.WriteString(girlName, writer);
 		}
-		int num3 = obj.score;
+		int score = obj.score;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
-		int num4 = obj.rank;
+		ProtoWriter.WriteInt32(score, writer);
+		int rank = obj.rank;
 		// A zero rank is left off the wire, so the reader keeps whatever rank the target already
 		// had. The default then has to be zero for the round trip to hold.
-		if (num4 != 0)
+		if (rank != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(rank, writer);
 		}
 		// Unlike the message-level writers, a null list here does not return, because field 8
 		// still has to follow.
@@ -401,29 +401,29 @@ public sealed partial class MySerialize1 : TypeModel
 				{
 					while (enumerator.MoveNext())
 					{
-						int num5 = enumerator.Current;
+						int item = enumerator.Current;
 						ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-						ProtoWriter.WriteInt32(num5, writer);
+						ProtoWriter.WriteInt32(item, writer);
 					}
 				}
 			}
 		}
-		string text3 = obj.companyName;
+		string companyName = obj.companyName;
 		// An empty companyName is dropped like a null one, so on reading it stays at the object's
 		// initial value.
-		if (text3 != null && !(text3 == ""))
+		if (companyName != null && !(companyName == ""))
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-			ProtoWriter.WriteString(text3, writer);
+			ProtoWriter.WriteString(companyName, writer);
 		}
 	}
 
 	private static Beauty_Contestant ReadBeauty_Contestant(Beauty_Contestant obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -446,10 +446,10 @@ public sealed partial class MySerialize1 : TypeModel
 				}
 				// Assigned only when a string was read, so a null result never overwrites a value
 				// already on the object.
-				string text = reader.ReadString();
-				if (text != null)
+				string value = reader.ReadString();
+				if (value != null)
 				{
-					obj.roleName = text;
+					obj.roleName = value;
 				}
 				continue;
 			}
@@ -472,10 +472,10 @@ public sealed partial class MySerialize1 : TypeModel
 					ProtoReader.NoteObject(beauty_Contestant4, reader);
 					obj = beauty_Contestant4;
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string value = reader.ReadString();
+				if (value != null)
 				{
-					obj.girlName = text2;
+					obj.girlName = value;
 				}
 				continue;
 			}
@@ -545,10 +545,10 @@ public sealed partial class MySerialize1 : TypeModel
 					ProtoReader.NoteObject(beauty_Contestant8, reader);
 					obj = beauty_Contestant8;
 				}
-				string text3 = reader.ReadString();
-				if (text3 != null)
+				string value = reader.ReadString();
+				if (value != null)
 				{
-					obj.companyName = text3;
+					obj.companyName = value;
 				}
 				continue;
 			}
@@ -580,58 +580,58 @@ public sealed partial class MySerialize1 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Beauty_First_JoinInfo), obj.GetType());
 		}
-		int num = obj.round;
+		int round = obj.round;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.themeId;
+		ProtoWriter.WriteInt32(round, writer);
+		int themeId = obj.themeId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		string text = obj.themeName;
-		if (text != null)
+		ProtoWriter.WriteInt32(themeId, writer);
+		string themeName = obj.themeName;
+		if (themeName != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(themeName, writer);
 		}
-		int num3 = obj.needScore;
+		int needScore = obj.needScore;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
+		ProtoWriter.WriteInt32(needScore, writer);
 		// girlId is written as Int64 here, so readers must use ReadInt64 for field 5.
-		long num4 = obj.girlId;
+		long girlId = obj.girlId;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(num4, writer);
-		int num5 = obj.getScore;
+		ProtoWriter.WriteInt64(girlId, writer);
+		int getScore = obj.getScore;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num5, writer);
-		int num6 = obj.freeTCount;
+		ProtoWriter.WriteInt32(getScore, writer);
+		int freeTCount = obj.freeTCount;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num6, writer);
+		ProtoWriter.WriteInt32(freeTCount, writer);
 		// sysTime is a 64-bit varint. Narrowing it to 32 bits would truncate large values.
-		long num7 = obj.sysTime;
+		long sysTime = obj.sysTime;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(num7, writer);
-		string text2 = obj.cloth;
+		ProtoWriter.WriteInt64(sysTime, writer);
+		string cloth = obj.cloth;
 		// An empty cloth is not sent, so the receiver cannot tell empty from unset.
-		if (text2 != null && !(text2 == ""))
+		if (cloth != null && !(cloth == ""))
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-			ProtoWriter.WriteString(text2, writer);
+			ProtoWriter.WriteString(cloth, writer);
 		}
-		int num8 = obj.buyTCountIngot;
+		int buyTCountIngot = obj.buyTCountIngot;
 		// Zero is omitted. The reader leaves the field at its initial value when field 10 is
 		// absent.
-		if (num8 != 0)
+		if (buyTCountIngot != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num8, writer);
+			ProtoWriter.WriteInt32(buyTCountIngot, writer);
 		}
 	}
 
 	private static Beauty_First_JoinInfo ReadBeauty_First_JoinInfo(Beauty_First_JoinInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -663,10 +663,10 @@ public sealed partial class MySerialize1 : TypeModel
 					ProtoReader.NoteObject(beauty_First_JoinInfo3, reader);
 					obj = beauty_First_JoinInfo3;
 				}
-				string text = reader.ReadString();
-				if (text != null)
+				string value = reader.ReadString();
+				if (value != null)
 				{
-					obj.themeName = text;
+					obj.themeName = value;
 				}
 				continue;
 			}
@@ -733,10 +733,10 @@ public sealed partial class MySerialize1 : TypeModel
 					ProtoReader.NoteObject(beauty_First_JoinInfo9, reader);
 					obj = beauty_First_JoinInfo9;
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string value = reader.ReadString();
+				if (value != null)
 				{
-					obj.cloth = text2;
+					obj.cloth = value;
 				}
 				continue;
 			}
@@ -778,20 +778,20 @@ public sealed partial class MySerialize1 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Beauty_First_JudgerInfo), obj.GetType());
 		}
-		int num = obj.score;
+		int score = obj.score;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.useAddType;
+		ProtoWriter.WriteInt32(score, writer);
+		int useAddType = obj.useAddType;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
+		ProtoWriter.WriteInt32(useAddType, writer);
 	}
 
 	private static Beauty_First_JudgerInfo ReadBeauty_First_JudgerInfo(Beauty_First_JudgerInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -843,36 +843,36 @@ public sealed partial class MySerialize1 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(BI_Chat_Detail.BI_Chat_Message), obj.GetType());
 		}
-		string text = obj.message;
-		if (text != null && !(text == ""))
+		string message = obj.message;
+		if (message != null && !(message == ""))
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(message, writer);
 		}
-		long num = obj.sendTime;
+		long sendTime = obj.sendTime;
 		// A sendTime of 0 is indistinguishable from an absent one on the receiving side.
-		if (num != 0L)
+		if (sendTime != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num, writer);
+			ProtoWriter.WriteInt64(sendTime, writer);
 		}
-		int num2 = obj.flashId;
-		if (num2 != 0)
+		int flashId = obj.flashId;
+		if (flashId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(flashId, writer);
 		}
-		long num3 = obj.talkId;
-		if (num3 != 0L)
+		long talkId = obj.talkId;
+		if (talkId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num3, writer);
+			ProtoWriter.WriteInt64(talkId, writer);
 		}
-		long num4 = obj.chatId;
-		if (num4 != 0L)
+		long chatId = obj.chatId;
+		if (chatId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num4, writer);
+			ProtoWriter.WriteInt64(chatId, writer);
 		}
 	}
 
@@ -882,10 +882,10 @@ public sealed partial class MySerialize1 : TypeModel
 	/// </summary>
 	private static BI_Chat_Detail.BI_Chat_Message ReadBI_Chat_Message(BI_Chat_Detail.BI_Chat_Message obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -895,10 +895,10 @@ public sealed partial class MySerialize1 : TypeModel
 					ProtoReader.NoteObject(bI_Chat_Message, reader);
 					obj = bI_Chat_Message;
 				}
-				string text = reader.ReadString();
-				if (text != null)
+				string value = reader.ReadString();
+				if (value != null)
 				{
-					obj.message = text;
+					obj.message = value;
 				}
 				continue;
 			}
