@@ -14,16 +14,16 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass instance throws instead of being written
         // with this type's layout, because extra members would be lost silently.
         if (((object) obj).GetType() != typeof(rennotia.BI_Pay_HandselResources_Mes)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.BI_Pay_HandselResources_Mes), ((object) obj).GetType());
-        int num = obj.handselType;
-        if(num != 0) {
+        int handselType = obj.handselType;
+        if(handselType != 0) {
               ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num, dest);
+              ProtoWriter.WriteInt32(handselType, dest);
           }
 
-        int num2 = obj.handselValue;
-        if(num2 != 0) {
+        int handselValue = obj.handselValue;
+        if(handselValue != 0) {
               ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num2, dest);
+              ProtoWriter.WriteInt32(handselValue, dest);
           }
 
     }
@@ -93,13 +93,13 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass throws rather than being written with this
         // layout.
         if (((object) obj).GetType() != typeof(rennotia.Player_Company_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Company_Info), ((object) obj).GetType());
-        int num = obj.contribution;
+        int contribution = obj.contribution;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
+        ProtoWriter.WriteInt32(contribution, dest);
 
-        int num2 = obj.Liveness;
+        int liveness = obj.Liveness;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num2, dest);
+        ProtoWriter.WriteInt32(liveness, dest);
 
         // Lists are written unpacked, one header per element. A null list and an empty list both
         // write nothing, so the reader cannot tell them apart. Both leave the field as the new
@@ -113,29 +113,29 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
               }
           }
 
-        int num3 = obj.myRank;
+        int myRank = obj.myRank;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num3, dest);
+        ProtoWriter.WriteInt32(myRank, dest);
 
         List<int> list2 = obj.signType;
         if(list2 != null) {
-              foreach (int val2 in list2)
+              foreach (int item in list2)
               {
                   ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                  ProtoWriter.WriteInt32(val2, dest);
+                  ProtoWriter.WriteInt32(item, dest);
               }
           }
 
-        int num4 = obj.identity;
-        if(num4 != 0) {
+        int identity = obj.identity;
+        if(identity != 0) {
               ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num4, dest);
+              ProtoWriter.WriteInt32(identity, dest);
           }
 
-        int num5 = obj.buyMagazineNum;
-        if(num5 != 0) {
+        int buyMagazineNum = obj.buyMagazineNum;
+        if(buyMagazineNum != 0) {
               ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num5, dest);
+              ProtoWriter.WriteInt32(buyMagazineNum, dest);
           }
 
     }
@@ -181,9 +181,9 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
                 // with the same field number. With a packed encoding (length-delimited), all
                 // values sit inside one sub-item.
                 if(source.WireType != WireType.String) {
-                    int num = source.FieldNumber;
+                    int repeatedField = source.FieldNumber;
                     do list.Add(source.ReadInt32());
-                    while (source.TryReadFieldHeader(num));
+                    while (source.TryReadFieldHeader(repeatedField));
                 }
                 else {
                     // EndSubItem must follow the loop so the reader resumes exactly after the
@@ -214,9 +214,9 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
                 List<int> list2 = obj.signType;
                 if (list2 == null) list2 = new List<int>();
                 if(source.WireType != WireType.String) {
-                    int num = source.FieldNumber;
+                    int repeatedField = source.FieldNumber;
                     do list2.Add(source.ReadInt32());
-                    while (source.TryReadFieldHeader(num));
+                    while (source.TryReadFieldHeader(repeatedField));
                 }
                 else {
                     SubItemToken token = ProtoReader.StartSubItem(source);
@@ -276,17 +276,17 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass throws rather than being written with this
         // layout.
         if (((object) obj).GetType() != typeof(rennotia.Player_Item.Player_Item_Base)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item.Player_Item_Base), ((object) obj).GetType());
-        int num = obj.itemId;
+        int itemId = obj.itemId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
+        ProtoWriter.WriteInt32(itemId, dest);
 
-        int num2 = obj.amount;
+        int amount = obj.amount;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num2, dest);
+        ProtoWriter.WriteInt32(amount, dest);
 
-        int num3 = obj.strengthenLevel;
+        int strengthenLevel = obj.strengthenLevel;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num3, dest);
+        ProtoWriter.WriteInt32(strengthenLevel, dest);
 
     }
 
@@ -355,129 +355,129 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass throws rather than being written with this
         // layout.
         if (((object) obj).GetType() != typeof(rennotia.Player_Item.Player_Item_Property)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item.Player_Item_Property), ((object) obj).GetType());
-        int num = obj.maxSeaAttack;
+        int maxSeaAttack = obj.maxSeaAttack;
         // A written negative value other than -1 costs ten bytes as an Int32 varint. For example,
         // -2 takes ten bytes, while 5 takes one.
-        if(num != -1) {
+        if(maxSeaAttack != -1) {
               ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num, dest);
+              ProtoWriter.WriteInt32(maxSeaAttack, dest);
           }
 
-        int num2 = obj.minSeaAttack;
-        if(num2 != -1) {
+        int minSeaAttack = obj.minSeaAttack;
+        if(minSeaAttack != -1) {
               ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num2, dest);
+              ProtoWriter.WriteInt32(minSeaAttack, dest);
           }
 
-        int num3 = obj.maxSubmarineAttack;
-        if(num3 != -1) {
+        int maxSubmarineAttack = obj.maxSubmarineAttack;
+        if(maxSubmarineAttack != -1) {
               ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num3, dest);
+              ProtoWriter.WriteInt32(maxSubmarineAttack, dest);
           }
 
-        int num4 = obj.minSubmarineAttack;
-        if(num4 != -1) {
+        int minSubmarineAttack = obj.minSubmarineAttack;
+        if(minSubmarineAttack != -1) {
               ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num4, dest);
+              ProtoWriter.WriteInt32(minSubmarineAttack, dest);
           }
 
-        int num5 = obj.warShipDefense;
-        if(num5 != -1) {
+        int warShipDefense = obj.warShipDefense;
+        if(warShipDefense != -1) {
               ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num5, dest);
+              ProtoWriter.WriteInt32(warShipDefense, dest);
           }
 
-        int num6 = obj.skillAddition;
-        if(num6 != -1) {
+        int skillAddition = obj.skillAddition;
+        if(skillAddition != -1) {
               ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num6, dest);
+              ProtoWriter.WriteInt32(skillAddition, dest);
           }
 
-        int num7 = obj.maxLife;
-        if(num7 != -1) {
+        int maxLife = obj.maxLife;
+        if(maxLife != -1) {
               ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num7, dest);
+              ProtoWriter.WriteInt32(maxLife, dest);
           }
 
-        int num8 = obj.range;
-        if(num8 != -1) {
+        int range = obj.range;
+        if(range != -1) {
               ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num8, dest);
+              ProtoWriter.WriteInt32(range, dest);
           }
 
-        int num9 = obj.fillSpeed;
-        if(num9 != -1) {
+        int fillSpeed = obj.fillSpeed;
+        if(fillSpeed != -1) {
               ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num9, dest);
+              ProtoWriter.WriteInt32(fillSpeed, dest);
           }
 
         // Field numbers jump from 9 to 21, then 27 to 41, then 43 to 51. The numbers are the wire
         // contract and must match the peer exactly. Renumbering a field makes old data land in the
         // wrong stat, or be skipped as unknown.
-        int num10 = obj.generalChivalrous;
-        if(num10 != -1) {
+        int generalChivalrous = obj.generalChivalrous;
+        if(generalChivalrous != -1) {
               ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num10, dest);
+              ProtoWriter.WriteInt32(generalChivalrous, dest);
           }
 
-        int num11 = obj.generalCommand;
-        if(num11 != -1) {
+        int generalCommand = obj.generalCommand;
+        if(generalCommand != -1) {
               ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num11, dest);
+              ProtoWriter.WriteInt32(generalCommand, dest);
           }
 
-        int num12 = obj.generalIntelligence;
-        if(num12 != -1) {
+        int generalIntelligence = obj.generalIntelligence;
+        if(generalIntelligence != -1) {
               ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num12, dest);
+              ProtoWriter.WriteInt32(generalIntelligence, dest);
           }
 
-        int num13 = obj.powerInitial;
-        if(num13 != -1) {
+        int powerInitial = obj.powerInitial;
+        if(powerInitial != -1) {
               ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num13, dest);
+              ProtoWriter.WriteInt32(powerInitial, dest);
           }
 
-        int num14 = obj.powerTimeUp;
-        if(num14 != -1) {
+        int powerTimeUp = obj.powerTimeUp;
+        if(powerTimeUp != -1) {
               ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num14, dest);
+              ProtoWriter.WriteInt32(powerTimeUp, dest);
           }
 
-        int num15 = obj.powerAttackedUp;
-        if(num15 != -1) {
+        int powerAttackedUp = obj.powerAttackedUp;
+        if(powerAttackedUp != -1) {
               ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num15, dest);
+              ProtoWriter.WriteInt32(powerAttackedUp, dest);
           }
 
-        int num16 = obj.powerAttackUp;
-        if(num16 != -1) {
+        int powerAttackUp = obj.powerAttackUp;
+        if(powerAttackUp != -1) {
               ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num16, dest);
+              ProtoWriter.WriteInt32(powerAttackUp, dest);
           }
 
-        int num17 = obj.hitRate;
-        if(num17 != -1) {
+        int hitRate = obj.hitRate;
+        if(hitRate != -1) {
               ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num17, dest);
+              ProtoWriter.WriteInt32(hitRate, dest);
           }
 
-        int num18 = obj.critRate;
-        if(num18 != -1) {
+        int critRate = obj.critRate;
+        if(critRate != -1) {
               ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num18, dest);
+              ProtoWriter.WriteInt32(critRate, dest);
           }
 
-        int num19 = obj.dodgeRate;
-        if(num19 != -1) {
+        int dodgeRate = obj.dodgeRate;
+        if(dodgeRate != -1) {
               ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num19, dest);
+              ProtoWriter.WriteInt32(dodgeRate, dest);
           }
 
-        int num20 = obj.additionalExp;
-        if(num20 != -1) {
+        int additionalExp = obj.additionalExp;
+        if(additionalExp != -1) {
               ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num20, dest);
+              ProtoWriter.WriteInt32(additionalExp, dest);
           }
 
     }
@@ -705,48 +705,48 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass throws rather than being written with this
         // layout.
         if (((object) obj).GetType() != typeof(rennotia.Player_Item.Player_Item_Doctrine)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item.Player_Item_Doctrine), ((object) obj).GetType());
-        int num = obj.upgradeItemId;
+        int upgradeItemId = obj.upgradeItemId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
+        ProtoWriter.WriteInt32(upgradeItemId, dest);
 
-        int num2 = obj.doctrineSuccinctNum;
+        int doctrineSuccinctNum = obj.doctrineSuccinctNum;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num2, dest);
+        ProtoWriter.WriteInt32(doctrineSuccinctNum, dest);
 
-        int num3 = obj.attibuteSlot1;
-        if(num3 != -1) {
+        int attibuteSlot1 = obj.attibuteSlot1;
+        if(attibuteSlot1 != -1) {
               ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num3, dest);
+              ProtoWriter.WriteInt32(attibuteSlot1, dest);
           }
 
-        int num4 = obj.slotValue1;
-        if(num4 != -1) {
+        int slotValue1 = obj.slotValue1;
+        if(slotValue1 != -1) {
               ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num4, dest);
+              ProtoWriter.WriteInt32(slotValue1, dest);
           }
 
-        int num5 = obj.attibuteSlot2;
-        if(num5 != -1) {
+        int attibuteSlot2 = obj.attibuteSlot2;
+        if(attibuteSlot2 != -1) {
               ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num5, dest);
+              ProtoWriter.WriteInt32(attibuteSlot2, dest);
           }
 
-        int num6 = obj.slotValue2;
-        if(num6 != -1) {
+        int slotValue2 = obj.slotValue2;
+        if(slotValue2 != -1) {
               ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num6, dest);
+              ProtoWriter.WriteInt32(slotValue2, dest);
           }
 
-        int num7 = obj.attibuteSlot3;
-        if(num7 != -1) {
+        int attibuteSlot3 = obj.attibuteSlot3;
+        if(attibuteSlot3 != -1) {
               ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num7, dest);
+              ProtoWriter.WriteInt32(attibuteSlot3, dest);
           }
 
-        int num8 = obj.slotValue3;
-        if(num8 != -1) {
+        int slotValue3 = obj.slotValue3;
+        if(slotValue3 != -1) {
               ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-              ProtoWriter.WriteInt32(num8, dest);
+              ProtoWriter.WriteInt32(slotValue3, dest);
           }
 
     }

@@ -344,7 +344,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
 																			// The string is consumed before the null check so
 																			// the reader always advances past the field's bytes,
 																			// even when a new instance has to be created first.
-																			string text = reader.ReadString();
+																			string fieldValue = reader.ReadString();
 																			if (value == null)
 																			{
 																				rennotia.Player_Role.Player_Role_Girl created = new rennotia.Player_Role.Player_Role_Girl();
@@ -353,11 +353,11 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
 																			}
 																			// The null guard keeps a string-typed property from
 																			// being reset by a field the reader could not turn
-																			// into text. A present, empty field still assigns an
+																			// into fieldValue. A present, empty field still assigns an
 																			// empty string.
-																			if (text != null)
+																			if (fieldValue != null)
 																			{
-																				value.School_Name = text;
+																				value.School_Name = fieldValue;
 																			}
 																		}
 																	}
@@ -632,31 +632,31 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
 									{
 										// Same rule as the other string fields: read first so the
 										// stream moves on, then assign only non-null text.
-										string text = reader.ReadString();
+										string fieldValue = reader.ReadString();
 										if (value == null)
 										{
 											rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
 											ProtoBuf.ProtoReader.NoteObject(created, reader);
 											value = created;
 										}
-										if (text != null)
+										if (fieldValue != null)
 										{
-											value.cyUserId = text;
+											value.cyUserId = fieldValue;
 										}
 									}
 								}
 								else
 								{
-									string text = reader.ReadString();
+									string fieldValue = reader.ReadString();
 									if (value == null)
 									{
 										rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
 										ProtoBuf.ProtoReader.NoteObject(created, reader);
 										value = created;
 									}
-									if (text != null)
+									if (fieldValue != null)
 									{
-										value.roleName = text;
+										value.roleName = fieldValue;
 									}
 								}
 							}
@@ -673,31 +673,31 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
 						}
 						else
 						{
-							string text = reader.ReadString();
+							string fieldValue = reader.ReadString();
 							if (value == null)
 							{
 								rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
 								ProtoBuf.ProtoReader.NoteObject(created, reader);
 								value = created;
 							}
-							if (text != null)
+							if (fieldValue != null)
 							{
-								value.admiralAvatar = text;
+								value.admiralAvatar = fieldValue;
 							}
 						}
 					}
 					else
 					{
-						string text = reader.ReadString();
+						string fieldValue = reader.ReadString();
 						if (value == null)
 						{
 							rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
 							ProtoBuf.ProtoReader.NoteObject(created, reader);
 							value = created;
 						}
-						if (text != null)
+						if (fieldValue != null)
 						{
-							value.admiralName = text;
+							value.admiralName = fieldValue;
 						}
 					}
 				}

@@ -8,8 +8,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel {
   /// readable.
   /// </summary>
   private static rennotia.Player_Role.Player_Role_Wealth ReadPlayer_Role_Wealth(rennotia.Player_Role.Player_Role_Wealth value, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) switch (field) {
     case 1:
       // Each case creates the object lazily and registers it through NoteObject before filling it,
       // so an object that is referenced elsewhere in the stream resolves to this same instance. A
@@ -262,19 +262,19 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel {
   }
 
   private static rennotia.Player_Role.Player_Role_Company ReadPlayer_Role_Company(rennotia.Player_Role.Player_Role_Company value, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) switch (field) {
     case 1:
       if (value == null) {
         rennotia.Player_Role.Player_Role_Company created = new rennotia.Player_Role.Player_Role_Company();
         ProtoBuf.ProtoReader.NoteObject(created, source);
         value = created;
       }
-      string text = source.ReadString();
+      string fieldValue = source.ReadString();
       // This case ends with break rather than continue; inside a switch both leave the switch and
       // return to the loop header, so the next field is read either way. A null string leaves any
       // existing companyName unchanged.
-      if (text != null) value.companyName = text; break;
+      if (fieldValue != null) value.companyName = fieldValue; break;
     case 2:
       if (value == null) {
         rennotia.Player_Role.Player_Role_Company created = new rennotia.Player_Role.Player_Role_Company();
@@ -330,8 +330,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel {
   }
 
   private static rennotia.Player_Role.Player_Role_Degree ReadPlayer_Role_Degree(rennotia.Player_Role.Player_Role_Degree value, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) switch (field) {
     case 1:
       if (value == null) {
         rennotia.Player_Role.Player_Role_Degree created = new rennotia.Player_Role.Player_Role_Degree();
@@ -394,8 +394,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel {
   }
 
   private static rennotia.Player_Role.Player_Role_Vip ReadPlayer_Role_Vip(rennotia.Player_Role.Player_Role_Vip value, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) switch (field) {
     case 1:
       if (value == null) {
         rennotia.Player_Role.Player_Role_Vip created = new rennotia.Player_Role.Player_Role_Vip();
@@ -474,8 +474,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel {
   /// replacing them, so reading into a populated object adds to its current entries.
   /// </summary>
   private static rennotia.Player_Role.Player_Role_Rank ReadPlayer_Role_Rank(rennotia.Player_Role.Player_Role_Rank value, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) switch (field) {
     case 1:
       if (value == null) {
         rennotia.Player_Role.Player_Role_Rank created = new rennotia.Player_Role.Player_Role_Rank();
