@@ -11,13 +11,13 @@ public sealed partial class MySerialize1 : TypeModel {
 	/// </summary>
 	private static global::rennotia.Player_Role ReadPlayer_Role(global::rennotia.Player_Role value, ProtoReader source)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends the
 		// loop. Fields may arrive in any order and more than once; for scalars, the last value
 		// read wins.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (value == null)
@@ -51,7 +51,7 @@ public sealed partial class MySerialize1 : TypeModel {
 				// The current nested object is passed in so that incoming fields merge into it
 				// rather than replacing it. A second field 3 in the stream therefore updates the
 				// same Player_Role_Base instead of discarding earlier values.
-				global::rennotia.Player_Role obj5 = value;
+				global::rennotia.Player_Role target = value;
 				global::rennotia.Player_Role.Player_Role_Base playerRoleBase = value.playerRoleBase;
 				// StartSubItem and EndSubItem must be paired around the nested read. EndSubItem
 				// checks that the nested reader stopped exactly at the length-prefixed boundary.
@@ -62,7 +62,7 @@ public sealed partial class MySerialize1 : TypeModel {
 				// Read methods never return null, so this is only a guard.
 				if (player_Role_Base != null)
 				{
-					obj5.playerRoleBase = player_Role_Base;
+					target.playerRoleBase = player_Role_Base;
 				}
 				break;
 			}
@@ -74,14 +74,14 @@ public sealed partial class MySerialize1 : TypeModel {
 					ProtoReader.NoteObject(player_Role, source);
 					value = player_Role;
 				}
-				global::rennotia.Player_Role obj4 = value;
+				global::rennotia.Player_Role target = value;
 				global::rennotia.Player_Role.Player_Role_Wealth playerRoleWealth = value.playerRoleWealth;
 				SubItemToken token4 = ProtoReader.StartSubItem(source);
 				global::rennotia.Player_Role.Player_Role_Wealth player_Role_Wealth = ReadPlayer_Role_Wealth(playerRoleWealth, source);
 				ProtoReader.EndSubItem(token4, source);
 				if (player_Role_Wealth != null)
 				{
-					obj4.playerRoleWealth = player_Role_Wealth;
+					target.playerRoleWealth = player_Role_Wealth;
 				}
 				break;
 			}
@@ -93,14 +93,14 @@ public sealed partial class MySerialize1 : TypeModel {
 					ProtoReader.NoteObject(player_Role, source);
 					value = player_Role;
 				}
-				global::rennotia.Player_Role obj3 = value;
+				global::rennotia.Player_Role target = value;
 				global::rennotia.Player_Role.Player_Role_Degree playerRoleDegree = value.playerRoleDegree;
 				SubItemToken token3 = ProtoReader.StartSubItem(source);
 				global::rennotia.Player_Role.Player_Role_Degree player_Role_Degree = ReadPlayer_Role_Degree(playerRoleDegree, source);
 				ProtoReader.EndSubItem(token3, source);
 				if (player_Role_Degree != null)
 				{
-					obj3.playerRoleDegree = player_Role_Degree;
+					target.playerRoleDegree = player_Role_Degree;
 				}
 				break;
 			}
@@ -131,14 +131,14 @@ public sealed partial class MySerialize1 : TypeModel {
 					ProtoReader.NoteObject(player_Role, source);
 					value = player_Role;
 				}
-				global::rennotia.Player_Role obj6 = value;
+				global::rennotia.Player_Role target = value;
 				global::rennotia.Player_Role.Player_Role_Rank playerRoleRank = value.playerRoleRank;
 				SubItemToken token6 = ProtoReader.StartSubItem(source);
 				global::rennotia.Player_Role.Player_Role_Rank player_Role_Rank = ReadPlayer_Role_Rank(playerRoleRank, source);
 				ProtoReader.EndSubItem(token6, source);
 				if (player_Role_Rank != null)
 				{
-					obj6.playerRoleRank = player_Role_Rank;
+					target.playerRoleRank = player_Role_Rank;
 				}
 				break;
 			}
@@ -159,14 +159,14 @@ public sealed partial class MySerialize1 : TypeModel {
 					ProtoReader.NoteObject(player_Role, source);
 					value = player_Role;
 				}
-				global::rennotia.Player_Role obj2 = value;
+				global::rennotia.Player_Role target = value;
 				global::rennotia.Player_Role.Player_Role_Girl playerRoleGirl = value.playerRoleGirl;
 				SubItemToken token2 = ProtoReader.StartSubItem(source);
 				global::rennotia.Player_Role.Player_Role_Girl player_Role_Girl = ReadPlayer_Role_Girl(playerRoleGirl, source);
 				ProtoReader.EndSubItem(token2, source);
 				if (player_Role_Girl != null)
 				{
-					obj2.playerRoleGirl = player_Role_Girl;
+					target.playerRoleGirl = player_Role_Girl;
 				}
 				break;
 			}
@@ -228,14 +228,14 @@ public sealed partial class MySerialize1 : TypeModel {
 					ProtoReader.NoteObject(player_Role, source);
 					value = player_Role;
 				}
-				global::rennotia.Player_Role obj7 = value;
+				global::rennotia.Player_Role target = value;
 				global::rennotia.Player_Role.Player_Role_Company playerCompany = value.playerCompany;
 				SubItemToken token8 = ProtoReader.StartSubItem(source);
 				global::rennotia.Player_Role.Player_Role_Company player_Role_Company = ReadPlayer_Role_Company(playerCompany, source);
 				ProtoReader.EndSubItem(token8, source);
 				if (player_Role_Company != null)
 				{
-					obj7.playerCompany = player_Role_Company;
+					target.playerCompany = player_Role_Company;
 				}
 				break;
 			}
@@ -304,10 +304,10 @@ public sealed partial class MySerialize1 : TypeModel {
 	/// </summary>
 	private static global::rennotia.Role_Buffer ReadRole_Buffer(global::rennotia.Role_Buffer value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (value == null)
@@ -390,10 +390,10 @@ public sealed partial class MySerialize1 : TypeModel {
 	/// </summary>
 	private static global::rennotia.Role_Formation_Location ReadRole_Formation_Location(global::rennotia.Role_Formation_Location value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (value == null)
@@ -503,10 +503,10 @@ public sealed partial class MySerialize1 : TypeModel {
 	/// </summary>
 	private static global::rennotia.Role_Formation ReadRole_Formation(global::rennotia.Role_Formation value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (value == null)
@@ -664,10 +664,10 @@ public sealed partial class MySerialize1 : TypeModel {
 	/// </summary>
 	private static global::rennotia.Role_Formation_Point ReadRole_Formation_Point(global::rennotia.Role_Formation_Point value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (value == null)
@@ -695,13 +695,13 @@ public sealed partial class MySerialize1 : TypeModel {
 					ProtoReader.NoteObject(role_Formation_Point, source);
 					value = role_Formation_Point;
 				}
-				global::rennotia.Role_Formation_Point obj2 = value;
-				string text = source.ReadString();
+				global::rennotia.Role_Formation_Point target = value;
+				string fieldValue = source.ReadString();
 				// A null string is never assigned, so an existing value survives. A present but
 				// empty string does overwrite it.
-				if (text != null)
+				if (fieldValue != null)
 				{
-					obj2.bufferType = text;
+					target.bufferType = fieldValue;
 				}
 				break;
 			}
@@ -771,10 +771,10 @@ public sealed partial class MySerialize1 : TypeModel {
 	/// </summary>
 	private static global::rennotia.Role_General.Role_General_Base ReadRole_General_Base(global::rennotia.Role_General.Role_General_Base value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (value == null)
@@ -812,10 +812,10 @@ public sealed partial class MySerialize1 : TypeModel {
 					value = role_General_Base;
 				}
 				global::rennotia.Role_General.Role_General_Base obj = value;
-				string text = source.ReadString();
-				if (text != null)
+				string fieldValue = source.ReadString();
+				if (fieldValue != null)
 				{
-					obj.admiralName = text;
+					obj.admiralName = fieldValue;
 				}
 				break;
 			}
@@ -827,11 +827,11 @@ public sealed partial class MySerialize1 : TypeModel {
 					ProtoReader.NoteObject(role_General_Base, source);
 					value = role_General_Base;
 				}
-				global::rennotia.Role_General.Role_General_Base obj2 = value;
-				string text = source.ReadString();
-				if (text != null)
+				global::rennotia.Role_General.Role_General_Base target = value;
+				string fieldValue = source.ReadString();
+				if (fieldValue != null)
 				{
-					obj2.admiralAvatar = text;
+					target.admiralAvatar = fieldValue;
 				}
 				break;
 			}
@@ -881,10 +881,10 @@ public sealed partial class MySerialize1 : TypeModel {
 	/// </summary>
 	private static global::rennotia.Role_General.Role_General_Degree ReadRole_General_Degree(global::rennotia.Role_General.Role_General_Degree value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (value == null)

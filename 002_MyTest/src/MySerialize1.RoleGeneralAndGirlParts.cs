@@ -22,66 +22,66 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
             
             if ((object)((System.Object)(instanceField.roleGeneralBase)) != null)
             {
-                var __value = instanceField.roleGeneralBase;
-                if (__value != null)
+                var roleGeneralBase = instanceField.roleGeneralBase;
+                if (roleGeneralBase != null)
                 {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, destination);
                     // The nested message is written with a length prefix. The token ties
                     // StartSubItem to EndSubItem, so the length can be filled in once the body is
                     // known, and the calls must stay paired.
-                    var __token = global::ProtoBuf.ProtoWriter.StartSubItem(__value, destination);
-                    WriteRole_General_Base(__value, destination);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token, destination);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(roleGeneralBase, destination);
+                    WriteRole_General_Base(roleGeneralBase, destination);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, destination);
             }
             }
             if ((object)((System.Object)(instanceField.roleGeneralDegree)) != null)
             {
-                var __value = instanceField.roleGeneralDegree;
-                if (__value != null)
+                var roleGeneralDegree = instanceField.roleGeneralDegree;
+                if (roleGeneralDegree != null)
                 {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, destination);
-                    var __token = global::ProtoBuf.ProtoWriter.StartSubItem(__value, destination);
-                    WriteRole_General_Degree(__value, destination);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token, destination);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(roleGeneralDegree, destination);
+                    WriteRole_General_Degree(roleGeneralDegree, destination);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, destination);
             }
             }
             if ((object)((System.Object)(instanceField.roleGeneralProperty)) != null)
             {
-                var __value = instanceField.roleGeneralProperty;
-                if (__value != null)
+                var roleGeneralProperty = instanceField.roleGeneralProperty;
+                if (roleGeneralProperty != null)
                 {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, destination);
-                    var __token = global::ProtoBuf.ProtoWriter.StartSubItem(__value, destination);
-                    WriteRole_General_Property(__value, destination);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token, destination);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(roleGeneralProperty, destination);
+                    WriteRole_General_Property(roleGeneralProperty, destination);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, destination);
             }
             }
             if ((object)((System.Object)(instanceField.roleGeneralSkill)) != null)
             {
-                var __value = instanceField.roleGeneralSkill;
-                if (__value != null)
+                var roleGeneralSkill = instanceField.roleGeneralSkill;
+                if (roleGeneralSkill != null)
                 {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, destination);
-                    var __token = global::ProtoBuf.ProtoWriter.StartSubItem(__value, destination);
-                    WriteRole_General_Skill(__value, destination);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token, destination);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(roleGeneralSkill, destination);
+                    WriteRole_General_Skill(roleGeneralSkill, destination);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, destination);
             }
             }
             // Each list element is written as its own field-6 record, not as a packed block. An
             // empty list writes nothing, so after reading, empty and absent cannot be told apart.
             if ((object)((System.Object)(instanceField.roleGeneralEquipmentList)) != null)
             {
-                var __to = instanceField.roleGeneralEquipmentList;
-            if (__to != null)
+                var roleGeneralEquipmentList = instanceField.roleGeneralEquipmentList;
+            if (roleGeneralEquipmentList != null)
             {
                 // A null element inside the list is passed on to StartSubItem and WriteItem_Pack
                 // as it stands. This method does not filter it out.
-                foreach (var __value in __to)
+                foreach (var item in roleGeneralEquipmentList)
                 {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, destination);
-                    var __token = global::ProtoBuf.ProtoWriter.StartSubItem(__value, destination);
-                    WriteItem_Pack(__value, destination);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token, destination);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, destination);
+                    WriteItem_Pack(item, destination);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, destination);
                 }
             }
             }
@@ -89,59 +89,59 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
             // lists are kept apart on the wire only by their field numbers.
             if ((object)((System.Object)(instanceField.roleGeneralArmySoulList)) != null)
             {
-                var __to = instanceField.roleGeneralArmySoulList;
-            if (__to != null)
+                var roleGeneralArmySoulList = instanceField.roleGeneralArmySoulList;
+            if (roleGeneralArmySoulList != null)
             {
-                foreach (var __value in __to)
+                foreach (var item in roleGeneralArmySoulList)
                 {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, destination);
-                    var __token = global::ProtoBuf.ProtoWriter.StartSubItem(__value, destination);
-                    WriteItem_Pack(__value, destination);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token, destination);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, destination);
+                    WriteItem_Pack(item, destination);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, destination);
                 }
             }
             }
             if ((object)((System.Object)(instanceField.roleGeneralCulture)) != null)
             {
-                var __value = instanceField.roleGeneralCulture;
-                if (__value != null)
+                var roleGeneralCulture = instanceField.roleGeneralCulture;
+                if (roleGeneralCulture != null)
                 {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, destination);
-                    var __token = global::ProtoBuf.ProtoWriter.StartSubItem(__value, destination);
-                    WriteRole_General_Culture(__value, destination);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token, destination);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(roleGeneralCulture, destination);
+                    WriteRole_General_Culture(roleGeneralCulture, destination);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, destination);
             }
             }
             if ((object)((System.Object)(instanceField.roleGeneralPharmacy)) != null)
             {
-                var __value = instanceField.roleGeneralPharmacy;
-                if (__value != null)
+                var roleGeneralPharmacy = instanceField.roleGeneralPharmacy;
+                if (roleGeneralPharmacy != null)
                 {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, destination);
-                    var __token = global::ProtoBuf.ProtoWriter.StartSubItem(__value, destination);
-                    WriteRole_General_Pharmacy(__value, destination);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token, destination);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(roleGeneralPharmacy, destination);
+                    WriteRole_General_Pharmacy(roleGeneralPharmacy, destination);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, destination);
             }
             }
             if ((object)((System.Object)(instanceField.usedPotionNumList)) != null)
             {
-                var __value = instanceField.usedPotionNumList;
+                var usedPotionNumList = instanceField.usedPotionNumList;
                 // An empty string is treated as unset and omitted. On reading, an absent field 10
                 // leaves the existing value untouched, so an empty string does not round-trip as
                 // an empty string onto a preset object.
-                if (__value != null && __value != "")
+                if (usedPotionNumList != null && usedPotionNumList != "")
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, destination);
-                    	                    	global::ProtoBuf.ProtoWriter.WriteString(__value, destination);
+                    	                    	global::ProtoBuf.ProtoWriter.WriteString(usedPotionNumList, destination);
                     }
             }
-            {var __val = ((System.Int32)(instanceField.armySoulPoint));
+            {var armySoulPoint = ((System.Int32)(instanceField.armySoulPoint));
          // Zero is the default and is omitted. Reading back yields the type default of 0 only when
          // the target object starts at that default.
-         if (__val != (System.Int32)0)
+         if (armySoulPoint != (System.Int32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(armySoulPoint, destination);
             }}
     }
 
@@ -390,10 +390,10 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
     {
             if (((object)(instanceField)).GetType() != typeof(global::rennotia.Role_Girl.Role_Girl_Base)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Base), ((object)(instanceField)).GetType());
             
-            {var __val = instanceField.GirlName; if (__val != null)
+            {var girlName = instanceField.GirlName; if (girlName != null)
             {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, destination);
-            	            	            global::ProtoBuf.ProtoWriter.WriteString(__val, destination);
+            	            	            global::ProtoBuf.ProtoWriter.WriteString(girlName, destination);
             }}
             // Always emitted, so a zero GirlId is still present on the wire. Fields 7 to 10 below
             // are the only optional ones in this record.
@@ -412,31 +412,31 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, destination);
             	            global::ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)(instanceField.GirlExp)), destination);
             
-        {var __val = ((System.Int32)(instanceField.GirlNextExp));
-         if (__val != (System.Int32)0)
+        {var girlNextExp = ((System.Int32)(instanceField.GirlNextExp));
+         if (girlNextExp != (System.Int32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(girlNextExp, destination);
             }}
-            {var __val = ((System.Boolean)(instanceField.ExpLock));
+            {var expLock = ((System.Boolean)(instanceField.ExpLock));
          // A false bool is omitted. Only true is written, as the single varint byte 1.
-         if (__val != (System.Boolean)false)
+         if (expLock != (System.Boolean)false)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteBoolean(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteBoolean(expLock, destination);
             }}
-            {var __val = ((System.Int32)(instanceField.GirlMaxRank));
-         if (__val != (System.Int32)0)
+            {var girlMaxRank = ((System.Int32)(instanceField.GirlMaxRank));
+         if (girlMaxRank != (System.Int32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(girlMaxRank, destination);
             }}
-            {var __val = ((System.Boolean)(instanceField.girlStatus));
-         if (__val != (System.Boolean)false)
+            {var girlStatus = ((System.Boolean)(instanceField.girlStatus));
+         if (girlStatus != (System.Boolean)false)
         {
             
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteBoolean(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteBoolean(girlStatus, destination);
             }}
     }
 
@@ -565,30 +565,30 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
     {
             if (((object)(instanceField)).GetType() != typeof(global::rennotia.Role_Girl.Role_Girl_Property)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Property), ((object)(instanceField)).GetType());
             
-            {var __val = ((System.Int32)(instanceField.knowledge));
-         if (__val != (System.Int32)0)
+            {var knowledge = ((System.Int32)(instanceField.knowledge));
+         if (knowledge != (System.Int32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(knowledge, destination);
             }}
-            {var __val = ((System.Int32)(instanceField.charm));
-         if (__val != (System.Int32)0)
+            {var charm = ((System.Int32)(instanceField.charm));
+         if (charm != (System.Int32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(charm, destination);
             }}
-            {var __val = ((System.Int32)(instanceField.contact));
-         if (__val != (System.Int32)0)
+            {var contact = ((System.Int32)(instanceField.contact));
+         if (contact != (System.Int32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(contact, destination);
             }}
-            {var __val = ((System.Int32)(instanceField.fate));
-         if (__val != (System.Int32)0)
+            {var fate = ((System.Int32)(instanceField.fate));
+         if (fate != (System.Int32)0)
         {
             
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(fate, destination);
             }}
     }
 
@@ -660,18 +660,18 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
     {
             if (((object)(instanceField)).GetType() != typeof(global::rennotia.Role_Girl.Role_Girl_Dating)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Dating), ((object)(instanceField)).GetType());
             
-            {var __val = ((System.Int32)(instanceField.datingStatus));
-         if (__val != (System.Int32)0)
+            {var datingStatus = ((System.Int32)(instanceField.datingStatus));
+         if (datingStatus != (System.Int32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(datingStatus, destination);
             }}
-            {var __val = ((System.Int32)(instanceField.datingTime));
-         if (__val != (System.Int32)0)
+            {var datingTime = ((System.Int32)(instanceField.datingTime));
+         if (datingTime != (System.Int32)0)
         {
             
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(datingTime, destination);
             }}
     }
 
@@ -726,18 +726,18 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
     {
             if (((object)(instanceField)).GetType() != typeof(global::rennotia.Role_Girl.Role_Girl_Flower)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Flower), ((object)(instanceField)).GetType());
             
-            {var __val = ((System.Int32)(instanceField.flowerID));
-         if (__val != (System.Int32)0)
+            {var flowerID = ((System.Int32)(instanceField.flowerID));
+         if (flowerID != (System.Int32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(flowerID, destination);
             }}
-            {var __val = ((System.Int32)(instanceField.flowerNum));
-         if (__val != (System.Int32)0)
+            {var flowerNum = ((System.Int32)(instanceField.flowerNum));
+         if (flowerNum != (System.Int32)0)
         {
             
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(flowerNum, destination);
             }}
     }
 
@@ -792,24 +792,24 @@ public sealed partial class MySerialize1 : global::ProtoBuf.Meta.TypeModel
     {
             if (((object)(instanceField)).GetType() != typeof(global::rennotia.Role_Girl.Role_Girl_Dream)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Dream), ((object)(instanceField)).GetType());
             
-            {var __val = ((System.Int32)(instanceField.dreamId));
-         if (__val != (System.Int32)0)
+            {var dreamId = ((System.Int32)(instanceField.dreamId));
+         if (dreamId != (System.Int32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, destination);
-            	            	global::ProtoBuf.ProtoWriter.WriteInt32(__val, destination);
+            	            	global::ProtoBuf.ProtoWriter.WriteInt32(dreamId, destination);
             }}
             if ((object)((System.Object)(instanceField.dreamItemLst)) != null)
             {
                 // A null list and an empty list both write nothing for field 2.
-                scg::List<global::rennotia.Dream_Info> __to = instanceField.dreamItemLst;
-            if (__to != null)
+                scg::List<global::rennotia.Dream_Info> dreamItemLst = instanceField.dreamItemLst;
+            if (dreamItemLst != null)
             {
-                foreach (var __value in __to)
+                foreach (var item in dreamItemLst)
                 {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, destination);
-                    global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(__value, destination);
-                    WriteDream_Info(__value, destination);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__token, destination);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, destination);
+                    WriteDream_Info(item, destination);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, destination);
                 }
             }
             }

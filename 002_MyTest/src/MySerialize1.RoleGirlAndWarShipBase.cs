@@ -13,18 +13,18 @@ public sealed partial class MySerialize1 : TypeModel
         // is rejected here instead of being written silently as the base type.
         if (instance.GetType() != typeof(global::rennotia.Role_Girl.Role_Girl_Suit))
             ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Suit), instance.GetType());
-        int num;
-        num = instance.suitId;
-        if (num != 0)
+        int value;
+        value = instance.suitId;
+        if (value != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.status;
-        if (num != 0)
+        value = instance.status;
+        if (value != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
     }
     private static global::rennotia.Role_Girl.Role_Girl_Suit ReadRole_Girl_Suit(global::rennotia.Role_Girl.Role_Girl_Suit instance, ProtoReader source)
@@ -69,18 +69,18 @@ public sealed partial class MySerialize1 : TypeModel
     {
         if (instance.GetType() != typeof(global::rennotia.Role_Girl.PowerLoveInfo))
             ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.PowerLoveInfo), instance.GetType());
-        int num;
-        num = instance.Type;
-        if (num != 0)
+        int value;
+        value = instance.Type;
+        if (value != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.Num;
-        if (num != 0)
+        value = instance.Num;
+        if (value != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
     }
     private static global::rennotia.Role_Girl.PowerLoveInfo ReadPowerLoveInfo(global::rennotia.Role_Girl.PowerLoveInfo instance, ProtoReader source)
@@ -122,57 +122,57 @@ public sealed partial class MySerialize1 : TypeModel
             ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl), instance.GetType());
         // roleGirlId is written unconditionally, so a zero id still produces field 1. Any reader
         // can then rely on field 1 being present in every record.
-        long num1 = instance.roleGirlId;
+        long roleGirlId = instance.roleGirlId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(num1, dest);
-        int num2;
-        num2 = instance.roleCurrentLife;
-        if (num2 != 0)
+        ProtoWriter.WriteInt64(roleGirlId, dest);
+        int value;
+        value = instance.roleCurrentLife;
+        if (value != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num2 = instance.evolutionLevel;
-        if (num2 != 0)
+        value = instance.evolutionLevel;
+        if (value != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         // Field 4 is skipped only when the value is -1, not 0. A generalListId of 0 is written,
         // and -1 is left off the wire. The reader never sets -1 itself, so an absent field 4 keeps
         // whatever value the target object already holds.
-        long num3 = instance.generalListId;
-        if (num3 != -1L)
+        long generalListId = instance.generalListId;
+        if (generalListId != -1L)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num3, dest);
+            ProtoWriter.WriteInt64(generalListId, dest);
         }
-        global::rennotia.Role_Girl.Role_Girl_Base val1 = instance.roleGirlBase;
-        if (val1 != null)
+        global::rennotia.Role_Girl.Role_Girl_Base roleGirlBase = instance.roleGirlBase;
+        if (roleGirlBase != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             // StartSubItem reserves the length prefix, and EndSubItem fills it in once the nested
             // bytes are known. Writing anything between them that does not belong to the child
             // would corrupt the child's length.
-            SubItemToken token1 = ProtoWriter.StartSubItem(val1, dest);
-            WriteRole_Girl_Base(val1, dest);
+            SubItemToken token1 = ProtoWriter.StartSubItem(roleGirlBase, dest);
+            WriteRole_Girl_Base(roleGirlBase, dest);
             ProtoWriter.EndSubItem(token1, dest);
         }
-        global::rennotia.Role_Girl.Role_Girl_Property val2 = instance.roleGirlProperty;
-        if (val2 != null)
+        global::rennotia.Role_Girl.Role_Girl_Property roleGirlProperty = instance.roleGirlProperty;
+        if (roleGirlProperty != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token2 = ProtoWriter.StartSubItem(val2, dest);
-            WriteRole_Girl_Property(val2, dest);
+            SubItemToken token2 = ProtoWriter.StartSubItem(roleGirlProperty, dest);
+            WriteRole_Girl_Property(roleGirlProperty, dest);
             ProtoWriter.EndSubItem(token2, dest);
         }
-        System.Collections.Generic.List<global::rennotia.Item_Pack> val3 = instance.roleGirlEquipmentList;
-        if (val3 != null)
+        System.Collections.Generic.List<global::rennotia.Item_Pack> roleGirlEquipmentList = instance.roleGirlEquipmentList;
+        if (roleGirlEquipmentList != null)
         {
             // Each list element gets its own field header, so a list of 3 suits produces three
             // field-10 records rather than one packed block. An empty or null list writes nothing,
             // and the two are indistinguishable when read back.
-            global::System.Collections.Generic.List<global::rennotia.Item_Pack>.Enumerator en = val3.GetEnumerator();
+            global::System.Collections.Generic.List<global::rennotia.Item_Pack>.Enumerator en = roleGirlEquipmentList.GetEnumerator();
             try
             {
                 while (en.MoveNext())
@@ -190,26 +190,26 @@ public sealed partial class MySerialize1 : TypeModel
                 en.Dispose();
             }
         }
-        global::rennotia.Role_Girl.Role_Girl_Dating val4 = instance.roleGirlDating;
-        if (val4 != null)
+        global::rennotia.Role_Girl.Role_Girl_Dating roleGirlDating = instance.roleGirlDating;
+        if (roleGirlDating != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            SubItemToken token4 = ProtoWriter.StartSubItem(val4, dest);
-            WriteRole_Girl_Dating(val4, dest);
+            SubItemToken token4 = ProtoWriter.StartSubItem(roleGirlDating, dest);
+            WriteRole_Girl_Dating(roleGirlDating, dest);
             ProtoWriter.EndSubItem(token4, dest);
         }
-        global::rennotia.Role_Girl.Role_Girl_Flower val5 = instance.roleGirlFlower;
-        if (val5 != null)
+        global::rennotia.Role_Girl.Role_Girl_Flower roleGirlFlower = instance.roleGirlFlower;
+        if (roleGirlFlower != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            SubItemToken token5 = ProtoWriter.StartSubItem(val5, dest);
-            WriteRole_Girl_Flower(val5, dest);
+            SubItemToken token5 = ProtoWriter.StartSubItem(roleGirlFlower, dest);
+            WriteRole_Girl_Flower(roleGirlFlower, dest);
             ProtoWriter.EndSubItem(token5, dest);
         }
-        global::System.Collections.Generic.List<global::rennotia.Role_Girl.Role_Girl_Suit> val6 = instance.suits;
-        if (val6 != null)
+        global::System.Collections.Generic.List<global::rennotia.Role_Girl.Role_Girl_Suit> suits = instance.suits;
+        if (suits != null)
         {
-            global::System.Collections.Generic.List<global::rennotia.Role_Girl.Role_Girl_Suit>.Enumerator en = val6.GetEnumerator();
+            global::System.Collections.Generic.List<global::rennotia.Role_Girl.Role_Girl_Suit>.Enumerator en = suits.GetEnumerator();
             try
             {
                 while (en.MoveNext())
@@ -226,18 +226,18 @@ public sealed partial class MySerialize1 : TypeModel
                 en.Dispose();
             }
         }
-        global::rennotia.Role_Girl.Role_Girl_Dream val7 = instance.dreamInfo;
-        if (val7 != null)
+        global::rennotia.Role_Girl.Role_Girl_Dream dreamInfo = instance.dreamInfo;
+        if (dreamInfo != null)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-            SubItemToken token7 = ProtoWriter.StartSubItem(val7, dest);
-            WriteRole_Girl_Dream(val7, dest);
+            SubItemToken token7 = ProtoWriter.StartSubItem(dreamInfo, dest);
+            WriteRole_Girl_Dream(dreamInfo, dest);
             ProtoWriter.EndSubItem(token7, dest);
         }
-        global::System.Collections.Generic.List<global::rennotia.Role_Girl.PowerLoveInfo> val8 = instance.powerLoveInfo;
-        if (val8 != null)
+        global::System.Collections.Generic.List<global::rennotia.Role_Girl.PowerLoveInfo> powerLoveInfo = instance.powerLoveInfo;
+        if (powerLoveInfo != null)
         {
-            global::System.Collections.Generic.List<global::rennotia.Role_Girl.PowerLoveInfo>.Enumerator en = val8.GetEnumerator();
+            global::System.Collections.Generic.List<global::rennotia.Role_Girl.PowerLoveInfo>.Enumerator en = powerLoveInfo.GetEnumerator();
             try
             {
                 while (en.MoveNext())
@@ -327,7 +327,7 @@ public sealed partial class MySerialize1 : TypeModel
                         // header has the same field number (TryReadFieldHeader). This avoids going
                         // back through the outer switch once per element. Elements that are not
                         // consecutive fall back to the outer loop and reach this case again.
-                        int num = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
@@ -337,7 +337,7 @@ public sealed partial class MySerialize1 : TypeModel
                             ProtoReader.EndSubItem(token, source);
                             value.Add(newValue);
                         }
-                        while (source.TryReadFieldHeader(num));
+                        while (source.TryReadFieldHeader(field));
                     }
                     break;
                 case 8:
@@ -373,7 +373,7 @@ public sealed partial class MySerialize1 : TypeModel
                         global::System.Collections.Generic.List<global::rennotia.Role_Girl.Role_Girl_Suit> value = instance.suits;
                         if (value == null)
                             value = new global::System.Collections.Generic.List<global::rennotia.Role_Girl.Role_Girl_Suit>();
-                        int num = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
@@ -381,7 +381,7 @@ public sealed partial class MySerialize1 : TypeModel
                             ProtoReader.EndSubItem(token, source);
                             value.Add(newValue);
                         }
-                        while (source.TryReadFieldHeader(num));
+                        while (source.TryReadFieldHeader(field));
                     }
                     break;
                 case 11:
@@ -404,7 +404,7 @@ public sealed partial class MySerialize1 : TypeModel
                         global::System.Collections.Generic.List<global::rennotia.Role_Girl.PowerLoveInfo> value = instance.powerLoveInfo;
                         if (value == null)
                             value = new global::System.Collections.Generic.List<global::rennotia.Role_Girl.PowerLoveInfo>();
-                        int num = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
@@ -412,7 +412,7 @@ public sealed partial class MySerialize1 : TypeModel
                             ProtoReader.EndSubItem(token, source);
                             value.Add(newValue);
                         }
-                        while (source.TryReadFieldHeader(num));
+                        while (source.TryReadFieldHeader(field));
                     }
                     break;
                 default:
@@ -434,41 +434,41 @@ public sealed partial class MySerialize1 : TypeModel
     {
         if (instance.GetType() != typeof(global::rennotia.Role_WarShip.Role_WarShip_Base))
             ThrowUnexpectedSubtype(typeof(global::rennotia.Role_WarShip.Role_WarShip_Base), instance.GetType());
-        string str1 = instance.warShipName;
-        if (str1 != null)
+        string warShipName = instance.warShipName;
+        if (warShipName != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(warShipName, dest);
         }
         // Fields 2 to 6 and 8 are always written, even when zero. Only the name (when null) and
         // warShipNextExp (when 0) are left out, so a record with all-zero stats still carries
         // these six fields.
-        int num1 = instance.warShipId;
+        int warShipId = instance.warShipId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num1, dest);
-        int num2 = instance.warShipTypeId;
+        ProtoWriter.WriteInt32(warShipId, dest);
+        int warShipTypeId = instance.warShipTypeId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num2, dest);
-        int num3 = instance.warShipTon;
+        ProtoWriter.WriteInt32(warShipTypeId, dest);
+        int warShipTon = instance.warShipTon;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num3, dest);
-        int num4 = instance.warShipRank;
+        ProtoWriter.WriteInt32(warShipTon, dest);
+        int warShipRank = instance.warShipRank;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num4, dest);
-        int num5 = instance.warShipExp;
+        ProtoWriter.WriteInt32(warShipRank, dest);
+        int warShipExp = instance.warShipExp;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num5, dest);
-        int num6;
-        num6 = instance.warShipNextExp;
-        if (num6 != 0)
+        ProtoWriter.WriteInt32(warShipExp, dest);
+        int warShipNextExp;
+        warShipNextExp = instance.warShipNextExp;
+        if (warShipNextExp != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num6, dest);
+            ProtoWriter.WriteInt32(warShipNextExp, dest);
         }
         // isDating is always written even when 0, unlike warShipNextExp just above.
-        int num7 = instance.isDating;
+        int isDating = instance.isDating;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num7, dest);
+        ProtoWriter.WriteInt32(isDating, dest);
     }
     /// <summary>
     /// Reads a warship base record into the given instance, or into a new one when none is
@@ -550,80 +550,80 @@ public sealed partial class MySerialize1 : TypeModel
         // Every combat stat here uses -1 as its "absent" value, not 0. A stat of 0 is written, and
         // only -1 is left out. Changing this sentinel changes which values survive a round trip
         // against objects built with other defaults.
-        int num;
-        num = instance.maxSeaAttack;
-        if (num != -1)
+        int value;
+        value = instance.maxSeaAttack;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.minSeaAttack;
-        if (num != -1)
+        value = instance.minSeaAttack;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.maxSubmarineAttack;
-        if (num != -1)
+        value = instance.maxSubmarineAttack;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.minSubmarineAttack;
-        if (num != -1)
+        value = instance.minSubmarineAttack;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.warShipDefense;
-        if (num != -1)
+        value = instance.warShipDefense;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.skillAddition;
-        if (num != -1)
+        value = instance.skillAddition;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.maxLife;
-        if (num != -1)
+        value = instance.maxLife;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.range;
-        if (num != -1)
+        value = instance.range;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.hitRate;
-        if (num != -1)
+        value = instance.hitRate;
+        if (value != -1)
         {
             // Field numbers jump from 8 to 41 for the rate stats. The numbers on the wire must
             // stay exactly as written here, or existing data will decode into the wrong stats.
             ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.critRate;
-        if (num != -1)
+        value = instance.critRate;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.dodgeRate;
-        if (num != -1)
+        value = instance.dodgeRate;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
-        num = instance.fillSpeed;
-        if (num != -1)
+        value = instance.fillSpeed;
+        if (value != -1)
         {
             ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
     }
 }
