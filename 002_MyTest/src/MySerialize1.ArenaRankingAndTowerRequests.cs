@@ -38,9 +38,9 @@ public sealed partial class MySerialize1 : TypeModel{
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Ranking_Reward_Req), obj.GetType());
         // Field 1 is written even when pvpType is zero, unlike the optional fields elsewhere, so
         // the receiver always sees an explicit value for it.
-        int field1 = obj.pvpType;
+        int pvpType = obj.pvpType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field1, writer);
+            ProtoWriter.WriteInt32(pvpType, writer);
     }
     /// <summary>
     /// A missing field 1 leaves pvpType at whatever the constructor sets, and a repeated field 1
@@ -72,11 +72,11 @@ public sealed partial class MySerialize1 : TypeModel{
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Ranking_Top_Req), obj.GetType());
         // roleId is always written, even when it is zero, so the header and value cost at least
         // two bytes per message.
-        long field1 = obj.roleId;
+        long roleId = obj.roleId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // WriteInt64 on a Variant wire type uses plain varint encoding, so a negative roleId
             // takes ten bytes; zigzag encoding is not used here.
-            ProtoWriter.WriteInt64(field1, writer);
+            ProtoWriter.WriteInt64(roleId, writer);
     }
     private static rennotia.C2GS_Arena_Ranking_Top_Req ReadC2GS_Arena_Ranking_Top_Req(rennotia.C2GS_Arena_Ranking_Top_Req obj, ProtoReader reader)
     {
@@ -102,16 +102,16 @@ public sealed partial class MySerialize1 : TypeModel{
         if(obj.GetType() != typeof(rennotia.C2GS_Arena_Reduce_CD_Req))
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Reduce_CD_Req), obj.GetType());
         // roleId is written unconditionally, while reduceTime is written only when nonzero.
-        long field1 = obj.roleId;
+        long roleId = obj.roleId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(field1, writer);
-        long field2 = obj.reduceTime;
+            ProtoWriter.WriteInt64(roleId, writer);
+        long reduceTime = obj.reduceTime;
         // A zero reduceTime is omitted, so the reader cannot tell an explicit zero from an absent
         // field; both leave the member at its constructed value.
-        if(field2 != default(long))
+        if(reduceTime != default(long))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(field2, writer);
+            ProtoWriter.WriteInt64(reduceTime, writer);
         }
     }
     private static rennotia.C2GS_Arena_Reduce_CD_Req ReadC2GS_Arena_Reduce_CD_Req(rennotia.C2GS_Arena_Reduce_CD_Req obj, ProtoReader reader)
@@ -206,23 +206,23 @@ public sealed partial class MySerialize1 : TypeModel{
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_BattleLevelMap_Req), obj.GetType());
         // buildingId is always written; mapType and isNext follow only when they are not their
         // defaults.
-        int field1 = obj.buildingId;
+        int buildingId = obj.buildingId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field1, writer);
-        int field2 = obj.mapType;
-        if(field2 != default(int))
+            ProtoWriter.WriteInt32(buildingId, writer);
+        int mapType = obj.mapType;
+        if(mapType != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field2, writer);
+            ProtoWriter.WriteInt32(mapType, writer);
         }
-        bool field3 = obj.isNext;
+        bool isNext = obj.isNext;
         // A false isNext is never sent; the reader relies on the constructed default for a missing
         // field 3.
-        if(field3 != default(bool))
+        if(isNext != default(bool))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // A boolean goes out as a one-byte varint, 1 for true, under field 3.
-            ProtoWriter.WriteBoolean(field3, writer);
+            ProtoWriter.WriteBoolean(isNext, writer);
         }
     }
     private static rennotia.C2GS_BattleLevelMap_Req ReadC2GS_BattleLevelMap_Req(rennotia.C2GS_BattleLevelMap_Req obj, ProtoReader reader)
@@ -262,242 +262,242 @@ public sealed partial class MySerialize1 : TypeModel{
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_BattleNew_Req.NewBattleBaseData), obj.GetType());
         // Fields are written in ascending number order from 1 to 38; protobuf readers accept any
         // order, but keeping it makes the output stable for a given set of values.
-        int field1 = obj.attack;
-        if(field1 != default(int))
+        int attack = obj.attack;
+        if(attack != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field1, writer);
+            ProtoWriter.WriteInt32(attack, writer);
         }
-        int field2 = obj.defense;
-        if(field2 != default(int))
+        int defense = obj.defense;
+        if(defense != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field2, writer);
+            ProtoWriter.WriteInt32(defense, writer);
         }
-        int field3 = obj.speed;
-        if(field3 != default(int))
+        int speed = obj.speed;
+        if(speed != default(int))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field3, writer);
+            ProtoWriter.WriteInt32(speed, writer);
         }
-        int field4 = obj.crit;
-        if(field4 != default(int))
+        int crit = obj.crit;
+        if(crit != default(int))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field4, writer);
+            ProtoWriter.WriteInt32(crit, writer);
         }
-        int field5 = obj.critProbability;
-        if(field5 != default(int))
+        int critProbability = obj.critProbability;
+        if(critProbability != default(int))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field5, writer);
+            ProtoWriter.WriteInt32(critProbability, writer);
         }
-        int field6 = obj.dodge;
-        if(field6 != default(int))
+        int dodge = obj.dodge;
+        if(dodge != default(int))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field6, writer);
+            ProtoWriter.WriteInt32(dodge, writer);
         }
-        int field7 = obj.landResistance;
-        if(field7 != default(int))
+        int landResistance = obj.landResistance;
+        if(landResistance != default(int))
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field7, writer);
+            ProtoWriter.WriteInt32(landResistance, writer);
         }
-        int field8 = obj.waterResistance;
-        if(field8 != default(int))
+        int waterResistance = obj.waterResistance;
+        if(waterResistance != default(int))
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field8, writer);
+            ProtoWriter.WriteInt32(waterResistance, writer);
         }
-        int field9 = obj.fireResistance;
-        if(field9 != default(int))
+        int fireResistance = obj.fireResistance;
+        if(fireResistance != default(int))
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field9, writer);
+            ProtoWriter.WriteInt32(fireResistance, writer);
         }
-        int field10 = obj.windResistance;
-        if(field10 != default(int))
+        int windResistance = obj.windResistance;
+        if(windResistance != default(int))
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field10, writer);
+            ProtoWriter.WriteInt32(windResistance, writer);
         }
-        int field11 = obj.lightResistance;
-        if(field11 != default(int))
+        int lightResistance = obj.lightResistance;
+        if(lightResistance != default(int))
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field11, writer);
+            ProtoWriter.WriteInt32(lightResistance, writer);
         }
-        int field12 = obj.darkResistance;
-        if(field12 != default(int))
+        int darkResistance = obj.darkResistance;
+        if(darkResistance != default(int))
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field12, writer);
+            ProtoWriter.WriteInt32(darkResistance, writer);
         }
-        int field13 = obj.land;
-        if(field13 != default(int))
+        int land = obj.land;
+        if(land != default(int))
         {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field13, writer);
+            ProtoWriter.WriteInt32(land, writer);
         }
-        int field14 = obj.water;
-        if(field14 != default(int))
+        int water = obj.water;
+        if(water != default(int))
         {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field14, writer);
+            ProtoWriter.WriteInt32(water, writer);
         }
-        int field15 = obj.fire;
-        if(field15 != default(int))
+        int fire = obj.fire;
+        if(fire != default(int))
         {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field15, writer);
+            ProtoWriter.WriteInt32(fire, writer);
         }
-        int field16 = obj.wind;
-        if(field16 != default(int))
+        int wind = obj.wind;
+        if(wind != default(int))
         {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field16, writer);
+            ProtoWriter.WriteInt32(wind, writer);
         }
-        int field17 = obj.light;
-        if(field17 != default(int))
+        int light = obj.light;
+        if(light != default(int))
         {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field17, writer);
+            ProtoWriter.WriteInt32(light, writer);
         }
-        int field18 = obj.dark;
+        int dark = obj.dark;
         // Field numbers from 16 upward need a two-byte header, so numbers 16 to 38 cost one extra
         // byte each when present.
-        if(field18 != default(int))
+        if(dark != default(int))
         {
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field18, writer);
+            ProtoWriter.WriteInt32(dark, writer);
         }
         // A zero HP is omitted like every other stat, so the receiver sees a missing value and
         // cannot tell it apart from an HP of zero.
-        int field19 = obj.HP;
-        if(field19 != default(int))
+        int hp = obj.HP;
+        if(hp != default(int))
         {
             ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field19, writer);
+            ProtoWriter.WriteInt32(hp, writer);
         }
-        int field20 = obj.MP;
-        if(field20 != default(int))
+        int mp = obj.MP;
+        if(mp != default(int))
         {
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field20, writer);
+            ProtoWriter.WriteInt32(mp, writer);
         }
-        int field21 = obj.maxHP;
-        if(field21 != default(int))
+        int maxHP = obj.maxHP;
+        if(maxHP != default(int))
         {
             ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field21, writer);
+            ProtoWriter.WriteInt32(maxHP, writer);
         }
-        int field22 = obj.maxMP;
-        if(field22 != default(int))
+        int maxMP = obj.maxMP;
+        if(maxMP != default(int))
         {
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field22, writer);
+            ProtoWriter.WriteInt32(maxMP, writer);
         }
-        int field23 = obj.magic1;
-        if(field23 != default(int))
+        int magic1 = obj.magic1;
+        if(magic1 != default(int))
         {
             ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field23, writer);
+            ProtoWriter.WriteInt32(magic1, writer);
         }
-        int field24 = obj.magic2;
-        if(field24 != default(int))
+        int magic2 = obj.magic2;
+        if(magic2 != default(int))
         {
             ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field24, writer);
+            ProtoWriter.WriteInt32(magic2, writer);
         }
-        int field25 = obj.magic3;
-        if(field25 != default(int))
+        int magic3 = obj.magic3;
+        if(magic3 != default(int))
         {
             ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field25, writer);
+            ProtoWriter.WriteInt32(magic3, writer);
         }
-        int field26 = obj.magic4;
-        if(field26 != default(int))
+        int magic4 = obj.magic4;
+        if(magic4 != default(int))
         {
             ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field26, writer);
+            ProtoWriter.WriteInt32(magic4, writer);
         }
-        int field27 = obj.magic5;
-        if(field27 != default(int))
+        int magic5 = obj.magic5;
+        if(magic5 != default(int))
         {
             ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field27, writer);
+            ProtoWriter.WriteInt32(magic5, writer);
         }
-        int field28 = obj.magic6;
-        if(field28 != default(int))
+        int magic6 = obj.magic6;
+        if(magic6 != default(int))
         {
             ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field28, writer);
+            ProtoWriter.WriteInt32(magic6, writer);
         }
-        int field29 = obj.magic1level;
-        if(field29 != default(int))
+        int magic1level = obj.magic1level;
+        if(magic1level != default(int))
         {
             ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field29, writer);
+            ProtoWriter.WriteInt32(magic1level, writer);
         }
-        int field30 = obj.magic2level;
-        if(field30 != default(int))
+        int magic2level = obj.magic2level;
+        if(magic2level != default(int))
         {
             ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field30, writer);
+            ProtoWriter.WriteInt32(magic2level, writer);
         }
-        int field31 = obj.magic3level;
-        if(field31 != default(int))
+        int magic3level = obj.magic3level;
+        if(magic3level != default(int))
         {
             ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field31, writer);
+            ProtoWriter.WriteInt32(magic3level, writer);
         }
-        int field32 = obj.magic4level;
-        if(field32 != default(int))
+        int magic4level = obj.magic4level;
+        if(magic4level != default(int))
         {
             ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field32, writer);
+            ProtoWriter.WriteInt32(magic4level, writer);
         }
-        int field33 = obj.magic5level;
-        if(field33 != default(int))
+        int magic5level = obj.magic5level;
+        if(magic5level != default(int))
         {
             ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field33, writer);
+            ProtoWriter.WriteInt32(magic5level, writer);
         }
-        int field34 = obj.magic6level;
-        if(field34 != default(int))
+        int magic6level = obj.magic6level;
+        if(magic6level != default(int))
         {
             ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field34, writer);
+            ProtoWriter.WriteInt32(magic6level, writer);
         }
-        int field35 = obj.level;
-        if(field35 != default(int))
+        int level = obj.level;
+        if(level != default(int))
         {
             ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field35, writer);
+            ProtoWriter.WriteInt32(level, writer);
         }
-        string field36 = obj.icon;
+        string icon = obj.icon;
         // Both null and the empty string are skipped, so after a round trip either comes back as
         // the member's constructed value.
-        if(field36 != null && field36 != "")
+        if(icon != null && icon != "")
         {
             ProtoWriter.WriteFieldHeader(36, WireType.String, writer);
             // WriteString writes a length prefix followed by the UTF-8 bytes under the String wire
             // type, matching the header just written.
-            ProtoWriter.WriteString(field36, writer);
+            ProtoWriter.WriteString(icon, writer);
         }
-        string field37 = obj.name;
-        if(field37 != null && field37 != "")
+        string name = obj.name;
+        if(name != null && name != "")
         {
             ProtoWriter.WriteFieldHeader(37, WireType.String, writer);
-            ProtoWriter.WriteString(field37, writer);
+            ProtoWriter.WriteString(name, writer);
         }
         // id is the last field, number 38, and is omitted when it is zero like the other stats.
-        int field38 = obj.id;
-        if(field38 != default(int))
+        int id = obj.id;
+        if(id != default(int))
         {
             ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(field38, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
     }
 }

@@ -9,11 +9,11 @@ public sealed partial class MySerialize1 : TypeModel {
  /// id; renumbering any of them breaks messages already written with the old numbers.
  /// </summary>
  private static global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData ReadNewBattleBaseData(global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData instance, ProtoReader source) {
-  int num;
+  int field;
   // ReadFieldHeader returns zero at the end of the current message or sub-item, so the loop stops
   // at the sub-item boundary set by the caller's StartSubItem.
-  while((num = source.ReadFieldHeader()) > 0) {
-   switch(num) {
+  while((field = source.ReadFieldHeader()) > 0) {
+   switch(field) {
     case 1: {
      // The object is created lazily on the first field so that a caller-supplied instance is
      // updated in place; NoteObject registers the new object with the reader before any field is
@@ -408,47 +408,47 @@ public sealed partial class MySerialize1 : TypeModel {
   // Only the exact type is accepted; a subclass would lose its extra members on the wire, so it
   // throws instead of writing a partial message.
   if(instance.GetType() != typeof(global::rennotia.C2GS_BattleNew_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.C2GS_BattleNew_Req), instance.GetType());
-  int num = instance.enemyID;
+  int enemyID = instance.enemyID;
   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-  ProtoWriter.WriteInt32(num, dest);
-  int num1 = instance.battleType;
+  ProtoWriter.WriteInt32(enemyID, dest);
+  int battleType = instance.battleType;
   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-  ProtoWriter.WriteInt32(num1, dest);
-  int num2 = instance.cellId;
+  ProtoWriter.WriteInt32(battleType, dest);
+  int cellId = instance.cellId;
   // A zero cellId is omitted, so the reader keeps whatever value the target instance already
   // holds, which is the default on a fresh object.
-  if(num2 != (int)(0))
+  if(cellId != (int)(0))
   {
    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-   ProtoWriter.WriteInt32(num2, dest);
+   ProtoWriter.WriteInt32(cellId, dest);
   }
-  int num3 = instance.mapType;
-  if(num3 != (int)(0))
+  int mapType = instance.mapType;
+  if(mapType != (int)(0))
   {
    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-   ProtoWriter.WriteInt32(num3, dest);
+   ProtoWriter.WriteInt32(mapType, dest);
   }
-  global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData newBattleBaseData = instance.selfBaseData;
+  global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData selfBaseData = instance.selfBaseData;
   // A null sub-message writes nothing at all, so on read selfBaseData stays as it was rather than
   // becoming an empty object.
-  if(newBattleBaseData != null)
+  if(selfBaseData != null)
   {
    // Nested messages use the length-delimited wire type; StartSubItem and EndSubItem must bracket
    // the nested write so its length prefix is filled in.
    ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-   SubItemToken subItemToken1 = ProtoWriter.StartSubItem(newBattleBaseData, dest);
-   WriteNewBattleBaseData(newBattleBaseData, dest);
-   ProtoWriter.EndSubItem(subItemToken1, dest);
+   SubItemToken token = ProtoWriter.StartSubItem(selfBaseData, dest);
+   WriteNewBattleBaseData(selfBaseData, dest);
+   ProtoWriter.EndSubItem(token, dest);
   }
   // The enemy uses the same layout as self under field 6; swapping 5 and 6 would exchange the two
   // fighters.
-  global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData newBattleBaseData1 = instance.enemyBaseData;
-  if(newBattleBaseData1 != null)
+  global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData enemyBaseData = instance.enemyBaseData;
+  if(enemyBaseData != null)
   {
    ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-   SubItemToken subItemToken2 = ProtoWriter.StartSubItem(newBattleBaseData1, dest);
-   WriteNewBattleBaseData(newBattleBaseData1, dest);
-   ProtoWriter.EndSubItem(subItemToken2, dest);
+   SubItemToken token = ProtoWriter.StartSubItem(enemyBaseData, dest);
+   WriteNewBattleBaseData(enemyBaseData, dest);
+   ProtoWriter.EndSubItem(token, dest);
   }
  }
  /// <summary>
@@ -456,9 +456,9 @@ public sealed partial class MySerialize1 : TypeModel {
  /// nested NewBattleBaseData messages.
  /// </summary>
  private static global::rennotia.C2GS_BattleNew_Req ReadC2GS_BattleNew_Req(global::rennotia.C2GS_BattleNew_Req instance, ProtoReader source) {
-  int num;
-  while((num = source.ReadFieldHeader()) > 0) {
-   switch(num) {
+  int field;
+  while((field = source.ReadFieldHeader()) > 0) {
+   switch(field) {
     case 1: {
      if(instance == null) {
       global::rennotia.C2GS_BattleNew_Req value_ = new global::rennotia.C2GS_BattleNew_Req();
@@ -503,16 +503,16 @@ public sealed partial class MySerialize1 : TypeModel {
      }
      // The nested read gets the existing selfBaseData so a repeated field 5 merges into it instead
      // of replacing it; the token limits the nested loop to this field's length.
-     SubItemToken subItemToken1 = ProtoReader.StartSubItem(source);
-     global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData newBattleBaseData1 = ReadNewBattleBaseData(instance.selfBaseData, source);
+     SubItemToken token = ProtoReader.StartSubItem(source);
+     global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData subItem = ReadNewBattleBaseData(instance.selfBaseData, source);
      // EndSubItem must follow the nested read even when it read nothing, or the outer loop would
      // continue inside the sub-item's bytes.
-     ProtoReader.EndSubItem(subItemToken1, source);
+     ProtoReader.EndSubItem(token, source);
      // ReadNewBattleBaseData never returns null, so this check keeps the assignment only as a
      // guard.
-     if(newBattleBaseData1 != null)
+     if(subItem != null)
      {
-      instance.selfBaseData = newBattleBaseData1;
+      instance.selfBaseData = subItem;
      }
      break;
     }
@@ -522,12 +522,12 @@ public sealed partial class MySerialize1 : TypeModel {
       ProtoReader.NoteObject(value_, source);
       instance = value_;
      }
-     SubItemToken subItemToken2 = ProtoReader.StartSubItem(source);
-     global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData newBattleBaseData2 = ReadNewBattleBaseData(instance.enemyBaseData, source);
-     ProtoReader.EndSubItem(subItemToken2, source);
-     if(newBattleBaseData2 != null)
+     SubItemToken token = ProtoReader.StartSubItem(source);
+     global::rennotia.C2GS_BattleNew_Req.NewBattleBaseData subItem = ReadNewBattleBaseData(instance.enemyBaseData, source);
+     ProtoReader.EndSubItem(token, source);
+     if(subItem != null)
      {
-      instance.enemyBaseData = newBattleBaseData2;
+      instance.enemyBaseData = subItem;
      }
      break;
     }
@@ -555,26 +555,26 @@ public sealed partial class MySerialize1 : TypeModel {
  /// </summary>
  private static void WriteC2GS_Battle_Level_Success_Req(global::rennotia.C2GS_Battle_Level_Success_Req instance, ProtoWriter dest) {
   if(instance.GetType() != typeof(global::rennotia.C2GS_Battle_Level_Success_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.C2GS_Battle_Level_Success_Req), instance.GetType());
-  int num = instance.buildingId;
+  int buildingId = instance.buildingId;
   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-  ProtoWriter.WriteInt32(num, dest);
-  int num1 = instance.mapId;
+  ProtoWriter.WriteInt32(buildingId, dest);
+  int mapId = instance.mapId;
   ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-  ProtoWriter.WriteInt32(num1, dest);
-  int num2 = instance.mapType;
-  if(num2 != (int)(0))
+  ProtoWriter.WriteInt32(mapId, dest);
+  int mapType = instance.mapType;
+  if(mapType != (int)(0))
   {
    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-   ProtoWriter.WriteInt32(num2, dest);
+   ProtoWriter.WriteInt32(mapType, dest);
   }
  }
  /// <summary>
  /// Field numbers here must match the writer above: 1 buildingId, 2 mapId, 3 mapType.
  /// </summary>
  private static global::rennotia.C2GS_Battle_Level_Success_Req ReadC2GS_Battle_Level_Success_Req(global::rennotia.C2GS_Battle_Level_Success_Req instance, ProtoReader source) {
-  int num;
-  while((num = source.ReadFieldHeader()) > 0) {
-   switch(num) {
+  int field;
+  while((field = source.ReadFieldHeader()) > 0) {
+   switch(field) {
     case 1: {
      if(instance == null) {
       global::rennotia.C2GS_Battle_Level_Success_Req value_ = new global::rennotia.C2GS_Battle_Level_Success_Req();
@@ -626,14 +626,14 @@ public sealed partial class MySerialize1 : TypeModel {
  /// </summary>
  private static void WriteC2GS_Battle_Log_PlayBack_Req(global::rennotia.C2GS_Battle_Log_PlayBack_Req instance, ProtoWriter dest) {
   if(instance.GetType() != typeof(global::rennotia.C2GS_Battle_Log_PlayBack_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.C2GS_Battle_Log_PlayBack_Req), instance.GetType());
-  int num = instance.battleLogID;
+  int battleLogID = instance.battleLogID;
   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-  ProtoWriter.WriteInt32(num, dest);
+  ProtoWriter.WriteInt32(battleLogID, dest);
  }
  private static global::rennotia.C2GS_Battle_Log_PlayBack_Req ReadC2GS_Battle_Log_PlayBack_Req(global::rennotia.C2GS_Battle_Log_PlayBack_Req instance, ProtoReader source) {
-  int num;
-  while((num = source.ReadFieldHeader()) > 0) {
-   switch(num) {
+  int field;
+  while((field = source.ReadFieldHeader()) > 0) {
+   switch(field) {
     case 1: {
      if(instance == null) {
       global::rennotia.C2GS_Battle_Log_PlayBack_Req value_ = new global::rennotia.C2GS_Battle_Log_PlayBack_Req();
@@ -672,9 +672,9 @@ public sealed partial class MySerialize1 : TypeModel {
  /// returned.
  /// </summary>
  private static global::rennotia.C2GS_Battle_Log_View_All_Req ReadC2GS_Battle_Log_View_All_Req(global::rennotia.C2GS_Battle_Log_View_All_Req instance, ProtoReader source) {
-  int num;
-  while((num = source.ReadFieldHeader()) > 0) {
-   switch(num) {
+  int field;
+  while((field = source.ReadFieldHeader()) > 0) {
+   switch(field) {
     default: {
      if(instance == null) {
       global::rennotia.C2GS_Battle_Log_View_All_Req value_ = new global::rennotia.C2GS_Battle_Log_View_All_Req();
@@ -699,14 +699,14 @@ public sealed partial class MySerialize1 : TypeModel {
  /// </summary>
  private static void WriteC2GS_Battle_Log_View_Req(global::rennotia.C2GS_Battle_Log_View_Req instance, ProtoWriter dest) {
   if(instance.GetType() != typeof(global::rennotia.C2GS_Battle_Log_View_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.C2GS_Battle_Log_View_Req), instance.GetType());
-  int num = instance.battleLogID;
+  int battleLogID = instance.battleLogID;
   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-  ProtoWriter.WriteInt32(num, dest);
+  ProtoWriter.WriteInt32(battleLogID, dest);
  }
  private static global::rennotia.C2GS_Battle_Log_View_Req ReadC2GS_Battle_Log_View_Req(global::rennotia.C2GS_Battle_Log_View_Req instance, ProtoReader source) {
-  int num;
-  while((num = source.ReadFieldHeader()) > 0) {
-   switch(num) {
+  int field;
+  while((field = source.ReadFieldHeader()) > 0) {
+   switch(field) {
     case 1: {
      if(instance == null) {
       global::rennotia.C2GS_Battle_Log_View_Req value_ = new global::rennotia.C2GS_Battle_Log_View_Req();

@@ -198,12 +198,12 @@ public sealed partial class MySerialize1 : TypeModel
                     message = created;
                 }
                 rennotia.Subject_RewardExtra target = message;
-                string text = reader.ReadString();
+                string value = reader.ReadString();
                 // A null from ReadString leaves any existing rewardParam untouched instead of
                 // clearing it.
-                if (text != null)
+                if (value != null)
                 {
-                    target.rewardParam = text;
+                    target.rewardParam = value;
                 }
                 continue;
             }
