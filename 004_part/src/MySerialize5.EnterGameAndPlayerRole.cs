@@ -19,28 +19,28 @@ public sealed partial class MySerialize5 : TypeModel
         while((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
 			// NoteObject registers the new object with the reader before any field is set, so
 			// protobuf-net reference tracking sees it as soon as it exists.
-			case 1: if(instance == null) { var tmp = new Enter_Game_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 1: if(instance == null) { var created = new Enter_Game_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.roleId = source.ReadInt64();
 				break;
-			case 2: if(instance == null) { var tmp = new Enter_Game_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 2: if(instance == null) { var created = new Enter_Game_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.deviceModel = source.ReadInt32();
 				break;
-			case 3: if(instance == null) { var tmp = new Enter_Game_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 3: if(instance == null) { var created = new Enter_Game_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.serverId = source.ReadInt32();
 				break;
-			case 4: if(instance == null) { var tmp = new Enter_Game_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 4: if(instance == null) { var created = new Enter_Game_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.isGM = source.ReadBoolean();
 				break;
 			// Unknown field numbers are skipped rather than rejected, so a message from a newer
 			// peer with extra fields still parses. The object is still created, so the result is
 			// never null.
-			default: if(instance == null) { var tmp = new Enter_Game_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			default: if(instance == null) { var created = new Enter_Game_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 				source.SkipField();
 				break;
 		}}
 		// An empty body has no fields and never enters the loop, so this creates a default object.
 		// Callers always get a non-null result.
-		if(instance == null) { var tmp = new Enter_Game_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+		if(instance == null) { var created = new Enter_Game_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 		return instance;
 	}
     /// <summary>
@@ -54,79 +54,79 @@ public sealed partial class MySerialize5 : TypeModel
         // method cannot write, so it throws instead of writing a partial message.
         if(instance.GetType() != typeof(Enter_Game_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(Enter_Game_Res),instance.GetType());
-		int tmpcode;
-		tmpcode = instance.errorCode;
+		int errorCode;
+		errorCode = instance.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Negative Int32 values are sign-extended as a varint and take 10 bytes. For example, an
 		// errorCode of -1 costs 10 bytes, while 0 costs 1 byte.
-		ProtoWriter.WriteInt32(tmpcode, dest);
-		bool tmpcode_2;
-		tmpcode_2 = instance.isFirst;
-		if(tmpcode_2)
+		ProtoWriter.WriteInt32(errorCode, dest);
+		bool isFirst;
+		isFirst = instance.isFirst;
+		if(isFirst)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(tmpcode_2, dest);
+			ProtoWriter.WriteBoolean(isFirst, dest);
 		}
-		Player_Role tmpcode_3;
-		tmpcode_3 = instance.playerRole;
-		if(null != tmpcode_3)
+		Player_Role playerRole;
+		playerRole = instance.playerRole;
+		if(null != playerRole)
 		{
 			// The nested message uses WireType.String, which means it is length-prefixed.
 			// StartSubItem reserves the prefix, and EndSubItem fills it in once the body length is
 			// known. The two calls must stay paired.
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			SubItemToken token_tmpcode_3 = ProtoWriter.StartSubItem(tmpcode_3, dest);
-			WritePlayer_Role(tmpcode_3, dest);
-			ProtoWriter.EndSubItem(token_tmpcode_3, dest);
+			SubItemToken playerRoleToken = ProtoWriter.StartSubItem(playerRole, dest);
+			WritePlayer_Role(playerRole, dest);
+			ProtoWriter.EndSubItem(playerRoleToken, dest);
 		}
-		bool tmpcode_5;
-		tmpcode_5 = instance.isActive;
-		if(tmpcode_5)
+		bool isActive;
+		isActive = instance.isActive;
+		if(isActive)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(tmpcode_5, dest);
+			ProtoWriter.WriteBoolean(isActive, dest);
 		}
-		bool tmpcode_6;
-		tmpcode_6 = instance.closeAppstore;
-		if(tmpcode_6)
+		bool closeAppstore;
+		closeAppstore = instance.closeAppstore;
+		if(closeAppstore)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(tmpcode_6, dest);
+			ProtoWriter.WriteBoolean(closeAppstore, dest);
 		}
     }
     private static Enter_Game_Res ReadEnter_Game_Res(Enter_Game_Res instance, ProtoReader source)
     {
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
-			case 1: if(instance == null) { var tmp = new Enter_Game_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 1: if(instance == null) { var created = new Enter_Game_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.errorCode = source.ReadInt32();
 				break;
-			case 2: if(instance == null) { var tmp = new Enter_Game_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 2: if(instance == null) { var created = new Enter_Game_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.isFirst = source.ReadBoolean();
 				break;
-			case 3: if(instance == null) { var tmp = new Enter_Game_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 3: if(instance == null) { var created = new Enter_Game_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				// The existing playerRole is passed in, so a repeated field 3 merges into it
 				// instead of replacing it. The field is only assigned when a non-null result comes
 				// back.
-				var tmp_3_dft = instance.playerRole;
+				var existingPlayerRole = instance.playerRole;
 				// StartSubItem limits the reader to the length-prefixed body. EndSubItem checks
 				// that the body was fully consumed and restores the outer limit.
-				SubItemToken readertk_3 = ProtoReader.StartSubItem(source);
-				var tmp_3 = ReadPlayer_Role(tmp_3_dft, source);
-				ProtoReader.EndSubItem(readertk_3, source);
-				if(null != tmp_3) instance.playerRole = tmp_3;				
+				SubItemToken playerRoleToken = ProtoReader.StartSubItem(source);
+				var playerRole = ReadPlayer_Role(existingPlayerRole, source);
+				ProtoReader.EndSubItem(playerRoleToken, source);
+				if(null != playerRole) instance.playerRole = playerRole;				
 				break;
-			case 4: if(instance == null) { var tmp = new Enter_Game_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 4: if(instance == null) { var created = new Enter_Game_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.isActive = source.ReadBoolean();
 				break;
-			case 5: if(instance == null) { var tmp = new Enter_Game_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 5: if(instance == null) { var created = new Enter_Game_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.closeAppstore = source.ReadBoolean();
 				break;
-			default: if(instance == null) { var tmp = new Enter_Game_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			default: if(instance == null) { var created = new Enter_Game_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				source.SkipField();
 				break;
 		}}
-		if(instance == null) { var tmp = new Enter_Game_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+		if(instance == null) { var created = new Enter_Game_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 		return instance;
 	}
     /// <summary>
@@ -136,23 +136,23 @@ public sealed partial class MySerialize5 : TypeModel
     {
         if(instance.GetType() != typeof(Enter_Port_Req))
 			TypeModel.ThrowUnexpectedSubtype(typeof(Enter_Port_Req),instance.GetType());
-		int tmpcode;
-		tmpcode = instance.seaId;
+		int seaId;
+		seaId = instance.seaId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmpcode, dest);
+		ProtoWriter.WriteInt32(seaId, dest);
     }
     private static Enter_Port_Req ReadEnter_Port_Req(Enter_Port_Req instance, ProtoReader source)
     {
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
-			case 1: if(instance == null) { var tmp = new Enter_Port_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 1: if(instance == null) { var created = new Enter_Port_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.seaId = source.ReadInt32();
 				break;
-			default: if(instance == null) { var tmp = new Enter_Port_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			default: if(instance == null) { var created = new Enter_Port_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 				source.SkipField();
 				break;
 		}}
-		if(instance == null) { var tmp = new Enter_Port_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+		if(instance == null) { var created = new Enter_Port_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 		return instance;
 	}
     /// <summary>
@@ -162,41 +162,41 @@ public sealed partial class MySerialize5 : TypeModel
     {
         if(instance.GetType() != typeof(Enter_Port_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(Enter_Port_Res),instance.GetType());
-		int tmpcode;
-		tmpcode = instance.errorCode;
+		int errorCode;
+		errorCode = instance.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmpcode, dest);
-		Sea_Port tmpcode_2;
-		tmpcode_2 = instance.seaPort;
-		if(null != tmpcode_2)
+		ProtoWriter.WriteInt32(errorCode, dest);
+		Sea_Port seaPort;
+		seaPort = instance.seaPort;
+		if(null != seaPort)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			SubItemToken token_tmpcode_2 = ProtoWriter.StartSubItem(tmpcode_2, dest);
-			WriteSea_Port(tmpcode_2, dest);
-			ProtoWriter.EndSubItem(token_tmpcode_2, dest);
+			SubItemToken seaPortToken = ProtoWriter.StartSubItem(seaPort, dest);
+			WriteSea_Port(seaPort, dest);
+			ProtoWriter.EndSubItem(seaPortToken, dest);
 		}
     }
     private static Enter_Port_Res ReadEnter_Port_Res(Enter_Port_Res instance, ProtoReader source)
     {
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
-			case 1: if(instance == null) { var tmp = new Enter_Port_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 1: if(instance == null) { var created = new Enter_Port_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.errorCode = source.ReadInt32();
 				break;
-			case 2: if(instance == null) { var tmp = new Enter_Port_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 2: if(instance == null) { var created = new Enter_Port_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				// Merges into any existing seaPort, in the same way as playerRole in
 				// Enter_Game_Res.
-				var tmp_2_dft = instance.seaPort;
-				SubItemToken readertk_2 = ProtoReader.StartSubItem(source);
-				var tmp_2 = ReadSea_Port(tmp_2_dft, source);
-				ProtoReader.EndSubItem(readertk_2, source);
-				if(null != tmp_2) instance.seaPort = tmp_2;				
+				var existingSeaPort = instance.seaPort;
+				SubItemToken seaPortToken = ProtoReader.StartSubItem(source);
+				var seaPort = ReadSea_Port(existingSeaPort, source);
+				ProtoReader.EndSubItem(seaPortToken, source);
+				if(null != seaPort) instance.seaPort = seaPort;				
 				break;
-			default: if(instance == null) { var tmp = new Enter_Port_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			default: if(instance == null) { var created = new Enter_Port_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				source.SkipField();
 				break;
 		}}
-		if(instance == null) { var tmp = new Enter_Port_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+		if(instance == null) { var created = new Enter_Port_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 		return instance;
 	}
     /// <summary>
@@ -215,34 +215,34 @@ public sealed partial class MySerialize5 : TypeModel
     {
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
-			default: if(instance == null) { var tmp = new Equipment_Clear_Cooling_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			default: if(instance == null) { var created = new Equipment_Clear_Cooling_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 				source.SkipField();
 				break;
 		}}
-		if(instance == null) { var tmp = new Equipment_Clear_Cooling_Req(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+		if(instance == null) { var created = new Equipment_Clear_Cooling_Req(); ProtoReader.NoteObject(created, source); instance = created; } 
 		return instance;
 	}
     private static void WriteEquipment_Clear_Cooling_Res(Equipment_Clear_Cooling_Res instance, ProtoWriter dest)
     {
         if(instance.GetType() != typeof(Equipment_Clear_Cooling_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(Equipment_Clear_Cooling_Res),instance.GetType());
-		int tmpcode;
-		tmpcode = instance.errorCode;
+		int errorCode;
+		errorCode = instance.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmpcode, dest);
+		ProtoWriter.WriteInt32(errorCode, dest);
     }
     private static Equipment_Clear_Cooling_Res ReadEquipment_Clear_Cooling_Res(Equipment_Clear_Cooling_Res instance, ProtoReader source)
     {
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
-			case 1: if(instance == null) { var tmp = new Equipment_Clear_Cooling_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 1: if(instance == null) { var created = new Equipment_Clear_Cooling_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.errorCode = source.ReadInt32();
 				break;
-			default: if(instance == null) { var tmp = new Equipment_Clear_Cooling_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			default: if(instance == null) { var created = new Equipment_Clear_Cooling_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 				source.SkipField();
 				break;
 		}}
-		if(instance == null) { var tmp = new Equipment_Clear_Cooling_Res(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+		if(instance == null) { var created = new Equipment_Clear_Cooling_Res(); ProtoReader.NoteObject(created, source); instance = created; } 
 		return instance;
 	}
     /// <summary>
@@ -291,113 +291,113 @@ public sealed partial class MySerialize5 : TypeModel
     {
         if(instance.GetType() != typeof(Player_Role))
 			TypeModel.ThrowUnexpectedSubtype(typeof(Player_Role),instance.GetType());
-		long tmpcode_1;
-		tmpcode_1 = instance.roleId;
+		long roleId;
+		roleId = instance.roleId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(tmpcode_1, dest);
-		int tmpcode_2;
-		tmpcode_2 = instance.portId;
-		if((int)tmpcode_2 != 0)
+		ProtoWriter.WriteInt64(roleId, dest);
+		int portId;
+		portId = instance.portId;
+		if((int)portId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmpcode_2, dest);
+			ProtoWriter.WriteInt32(portId, dest);
 		}
-		Player_Role.Player_Role_Base tmpcode_3;
-		tmpcode_3 = instance.playerRoleBase;
-		if(null != tmpcode_3)
+		Player_Role.Player_Role_Base playerRoleBase;
+		playerRoleBase = instance.playerRoleBase;
+		if(null != playerRoleBase)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			SubItemToken token_tmpcode_3 = ProtoWriter.StartSubItem(tmpcode_3, dest);
-			WritePlayer_Role_Base(tmpcode_3, dest);
-			ProtoWriter.EndSubItem(token_tmpcode_3, dest);
+			SubItemToken playerRoleBaseToken = ProtoWriter.StartSubItem(playerRoleBase, dest);
+			WritePlayer_Role_Base(playerRoleBase, dest);
+			ProtoWriter.EndSubItem(playerRoleBaseToken, dest);
 		}
-		Player_Role.Player_Role_Wealth tmpcode_4;
-		tmpcode_4 = instance.playerRoleWealth;
-		if(null != tmpcode_4)
+		Player_Role.Player_Role_Wealth playerRoleWealth;
+		playerRoleWealth = instance.playerRoleWealth;
+		if(null != playerRoleWealth)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-			SubItemToken token_tmpcode_4 = ProtoWriter.StartSubItem(tmpcode_4, dest);
-			WritePlayer_Role_Wealth(tmpcode_4, dest);
-			ProtoWriter.EndSubItem(token_tmpcode_4, dest);
+			SubItemToken playerRoleWealthToken = ProtoWriter.StartSubItem(playerRoleWealth, dest);
+			WritePlayer_Role_Wealth(playerRoleWealth, dest);
+			ProtoWriter.EndSubItem(playerRoleWealthToken, dest);
 		}
-		Player_Role.Player_Role_Degree tmpcode_5;
-		tmpcode_5 = instance.playerRoleDegree;
-		if(null != tmpcode_5)
+		Player_Role.Player_Role_Degree playerRoleDegree;
+		playerRoleDegree = instance.playerRoleDegree;
+		if(null != playerRoleDegree)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-			SubItemToken token_tmpcode_5 = ProtoWriter.StartSubItem(tmpcode_5, dest);
-			WritePlayer_Role_Degree(tmpcode_5, dest);
-			ProtoWriter.EndSubItem(token_tmpcode_5, dest);
+			SubItemToken playerRoleDegreeToken = ProtoWriter.StartSubItem(playerRoleDegree, dest);
+			WritePlayer_Role_Degree(playerRoleDegree, dest);
+			ProtoWriter.EndSubItem(playerRoleDegreeToken, dest);
 		}
-		Player_Role.Player_Role_Vip tmpcode_6;
-		tmpcode_6 = instance.playerRoleVip;
-		if(null != tmpcode_6)
+		Player_Role.Player_Role_Vip playerRoleVip;
+		playerRoleVip = instance.playerRoleVip;
+		if(null != playerRoleVip)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-			SubItemToken token_tmpcode_6 = ProtoWriter.StartSubItem(tmpcode_6, dest);
-			WritePlayer_Role_Vip(tmpcode_6, dest);
-			ProtoWriter.EndSubItem(token_tmpcode_6, dest);
+			SubItemToken playerRoleVipToken = ProtoWriter.StartSubItem(playerRoleVip, dest);
+			WritePlayer_Role_Vip(playerRoleVip, dest);
+			ProtoWriter.EndSubItem(playerRoleVipToken, dest);
 		}
-		Player_Role.Player_Role_Rank tmpcode_7;
-		tmpcode_7 = instance.playerRoleRank;
-		if(null != tmpcode_7)
+		Player_Role.Player_Role_Rank playerRoleRank;
+		playerRoleRank = instance.playerRoleRank;
+		if(null != playerRoleRank)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-			SubItemToken token_tmpcode_7 = ProtoWriter.StartSubItem(tmpcode_7, dest);
-			WritePlayer_Role_Rank(tmpcode_7, dest);
-			ProtoWriter.EndSubItem(token_tmpcode_7, dest);
+			SubItemToken playerRoleRankToken = ProtoWriter.StartSubItem(playerRoleRank, dest);
+			WritePlayer_Role_Rank(playerRoleRank, dest);
+			ProtoWriter.EndSubItem(playerRoleRankToken, dest);
 		}
-		int tmpcode_8;
-		tmpcode_8 = instance.modifyTon;
-		if((int)tmpcode_8 != 0)
+		int modifyTon;
+		modifyTon = instance.modifyTon;
+		if((int)modifyTon != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmpcode_8, dest);
+			ProtoWriter.WriteInt32(modifyTon, dest);
 		}
-		Player_Role.Player_Role_Girl tmpcode_9;
-		tmpcode_9 = instance.playerRoleGirl;
-		if(null != tmpcode_9)
+		Player_Role.Player_Role_Girl playerRoleGirl;
+		playerRoleGirl = instance.playerRoleGirl;
+		if(null != playerRoleGirl)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-			SubItemToken token_tmpcode_9 = ProtoWriter.StartSubItem(tmpcode_9, dest);
-			WritePlayer_Role_Girl(tmpcode_9, dest);
-			ProtoWriter.EndSubItem(token_tmpcode_9, dest);
+			SubItemToken playerRoleGirlToken = ProtoWriter.StartSubItem(playerRoleGirl, dest);
+			WritePlayer_Role_Girl(playerRoleGirl, dest);
+			ProtoWriter.EndSubItem(playerRoleGirlToken, dest);
 		}
-		int tmpcode_10;
-		tmpcode_10 = instance.buildingId;
-		if((int)tmpcode_10 != 0)
+		int buildingId;
+		buildingId = instance.buildingId;
+		if((int)buildingId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmpcode_10, dest);
+			ProtoWriter.WriteInt32(buildingId, dest);
 		}
 		// Each list element is written with its own field 11 header, not as one packed block. A
 		// null list writes nothing, and an empty list also writes nothing. A reader cannot tell
 		// the two apart.
-		IList tmpcode_11;
-		tmpcode_11 = instance.roleEquipmentList;
-		if(null != tmpcode_11)
-			foreach(Item_Pack tmpcode_11_loopA in tmpcode_11)
+		IList roleEquipmentList;
+		roleEquipmentList = instance.roleEquipmentList;
+		if(null != roleEquipmentList)
+			foreach(Item_Pack itemPack in roleEquipmentList)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-				SubItemToken token_tmpcode_11_loopA = ProtoWriter.StartSubItem(tmpcode_11_loopA, dest);
-				WriteItem_Pack(tmpcode_11_loopA, dest);
-				ProtoWriter.EndSubItem(token_tmpcode_11_loopA, dest);
+				SubItemToken itemPackToken = ProtoWriter.StartSubItem(itemPack, dest);
+				WriteItem_Pack(itemPack, dest);
+				ProtoWriter.EndSubItem(itemPackToken, dest);
 			}
-		int tmpcode_12;
-		tmpcode_12 = instance.roomId;
-		if((int)tmpcode_12 != 0)
+		int roomId;
+		roomId = instance.roomId;
+		if((int)roomId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmpcode_12, dest);
+			ProtoWriter.WriteInt32(roomId, dest);
 		}
-		Player_Role.Player_Role_Company tmpcode_13;
-		tmpcode_13 = instance.playerCompany;
-		if(null != tmpcode_13)
+		Player_Role.Player_Role_Company playerCompany;
+		playerCompany = instance.playerCompany;
+		if(null != playerCompany)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-			SubItemToken token_tmpcode_13 = ProtoWriter.StartSubItem(tmpcode_13, dest);
-			WritePlayer_Role_Company(tmpcode_13, dest);
-			ProtoWriter.EndSubItem(token_tmpcode_13, dest);
+			SubItemToken playerCompanyToken = ProtoWriter.StartSubItem(playerCompany, dest);
+			WritePlayer_Role_Company(playerCompany, dest);
+			ProtoWriter.EndSubItem(playerCompanyToken, dest);
 		}
     }
     /// <summary>
@@ -408,90 +408,90 @@ public sealed partial class MySerialize5 : TypeModel
     {
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
-			case 1: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 1: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.roleId = source.ReadInt64();
 				break;
-			case 2: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 2: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.portId = source.ReadInt32();
 				break;
-			case 3: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
-				var tmp_3_dft = instance.playerRoleBase;
-				SubItemToken readertk_3 = ProtoReader.StartSubItem(source);
-				var tmp_3 = ReadPlayer_Role_Base(tmp_3_dft, source);
-				ProtoReader.EndSubItem(readertk_3, source);
-				if(null != tmp_3) instance.playerRoleBase = tmp_3;				
+			case 3: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
+				var existingPlayerRoleBase = instance.playerRoleBase;
+				SubItemToken playerRoleBaseToken = ProtoReader.StartSubItem(source);
+				var playerRoleBase = ReadPlayer_Role_Base(existingPlayerRoleBase, source);
+				ProtoReader.EndSubItem(playerRoleBaseToken, source);
+				if(null != playerRoleBase) instance.playerRoleBase = playerRoleBase;				
 				break;
-			case 4: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
-				var tmp_4_dft = instance.playerRoleWealth;
-				SubItemToken readertk_4 = ProtoReader.StartSubItem(source);
-				var tmp_4 = ReadPlayer_Role_Wealth(tmp_4_dft, source);
-				ProtoReader.EndSubItem(readertk_4, source);
-				if(null != tmp_4) instance.playerRoleWealth = tmp_4;				
+			case 4: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
+				var existingPlayerRoleWealth = instance.playerRoleWealth;
+				SubItemToken playerRoleWealthToken = ProtoReader.StartSubItem(source);
+				var playerRoleWealth = ReadPlayer_Role_Wealth(existingPlayerRoleWealth, source);
+				ProtoReader.EndSubItem(playerRoleWealthToken, source);
+				if(null != playerRoleWealth) instance.playerRoleWealth = playerRoleWealth;				
 				break;
-			case 5: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
-				var tmp_5_dft = instance.playerRoleDegree;
-				SubItemToken readertk_5 = ProtoReader.StartSubItem(source);
-				var tmp_5 = ReadPlayer_Role_Degree(tmp_5_dft, source);
-				ProtoReader.EndSubItem(readertk_5, source);
-				if(null != tmp_5) instance.playerRoleDegree = tmp_5;				
+			case 5: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
+				var existingPlayerRoleDegree = instance.playerRoleDegree;
+				SubItemToken playerRoleDegreeToken = ProtoReader.StartSubItem(source);
+				var playerRoleDegree = ReadPlayer_Role_Degree(existingPlayerRoleDegree, source);
+				ProtoReader.EndSubItem(playerRoleDegreeToken, source);
+				if(null != playerRoleDegree) instance.playerRoleDegree = playerRoleDegree;				
 				break;
-			case 6: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
-				var tmp_6_dft = instance.playerRoleVip;
-				SubItemToken readertk_6 = ProtoReader.StartSubItem(source);
-				var tmp_6 = ReadPlayer_Role_Vip(tmp_6_dft, source);
-				ProtoReader.EndSubItem(readertk_6, source);
-				if(null != tmp_6) instance.playerRoleVip = tmp_6;				
+			case 6: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
+				var existingPlayerRoleVip = instance.playerRoleVip;
+				SubItemToken playerRoleVipToken = ProtoReader.StartSubItem(source);
+				var playerRoleVip = ReadPlayer_Role_Vip(existingPlayerRoleVip, source);
+				ProtoReader.EndSubItem(playerRoleVipToken, source);
+				if(null != playerRoleVip) instance.playerRoleVip = playerRoleVip;				
 				break;
-			case 7: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
-				var tmp_7_dft = instance.playerRoleRank;
-				SubItemToken readertk_7 = ProtoReader.StartSubItem(source);
-				var tmp_7 = ReadPlayer_Role_Rank(tmp_7_dft, source);
-				ProtoReader.EndSubItem(readertk_7, source);
-				if(null != tmp_7) instance.playerRoleRank = tmp_7;				
+			case 7: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
+				var existingPlayerRoleRank = instance.playerRoleRank;
+				SubItemToken playerRoleRankToken = ProtoReader.StartSubItem(source);
+				var playerRoleRank = ReadPlayer_Role_Rank(existingPlayerRoleRank, source);
+				ProtoReader.EndSubItem(playerRoleRankToken, source);
+				if(null != playerRoleRank) instance.playerRoleRank = playerRoleRank;				
 				break;
-			case 8: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 8: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.modifyTon = source.ReadInt32();
 				break;
-			case 9: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
-				var tmp_9_dft = instance.playerRoleGirl;
-				SubItemToken readertk_9 = ProtoReader.StartSubItem(source);
-				var tmp_9 = ReadPlayer_Role_Girl(tmp_9_dft, source);
-				ProtoReader.EndSubItem(readertk_9, source);
-				if(null != tmp_9) instance.playerRoleGirl = tmp_9;				
+			case 9: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
+				var existingPlayerRoleGirl = instance.playerRoleGirl;
+				SubItemToken playerRoleGirlToken = ProtoReader.StartSubItem(source);
+				var playerRoleGirl = ReadPlayer_Role_Girl(existingPlayerRoleGirl, source);
+				ProtoReader.EndSubItem(playerRoleGirlToken, source);
+				if(null != playerRoleGirl) instance.playerRoleGirl = playerRoleGirl;				
 				break;
-			case 10: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 10: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.buildingId = source.ReadInt32();
 				break;
-			case 11: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
-				var tmp_11_lst = instance.roleEquipmentList;
-				if(tmp_11_lst == null) { tmp_11_lst = new List<Item_Pack>(); }
+			case 11: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
+				var roleEquipmentList = instance.roleEquipmentList;
+				if(roleEquipmentList == null) { roleEquipmentList = new List<Item_Pack>(); }
 				// Remembers the field number so the loop below can take every directly following
 				// field 11 entry in one pass.
-				int fieldNumberUsed_11 = source.FieldNumber;
+				int repeatedFieldNumber = source.FieldNumber;
 				do{
-					SubItemToken readertk_11 = ProtoReader.StartSubItem(source);
+					SubItemToken itemPackToken = ProtoReader.StartSubItem(source);
 					// Each element is read into a new Item_Pack (null is passed in), so elements
 					// never merge with each other.
-					var tmp_11 = ReadItem_Pack(null, source);
-					ProtoReader.EndSubItem(readertk_11, source);
-					tmp_11_lst.Add(tmp_11);
-				}while(source.TryReadFieldHeader(fieldNumberUsed_11));
+					var itemPack = ReadItem_Pack(null, source);
+					ProtoReader.EndSubItem(itemPackToken, source);
+					roleEquipmentList.Add(itemPack);
+				}while(source.TryReadFieldHeader(repeatedFieldNumber));
 				break;
-			case 12: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			case 12: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
 				instance.roomId = source.ReadInt32();
 				break;
-			case 13: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
-				var tmp_13_dft = instance.playerCompany;
-				SubItemToken readertk_13 = ProtoReader.StartSubItem(source);
-				var tmp_13 = ReadPlayer_Role_Company(tmp_13_dft, source);
-				ProtoReader.EndSubItem(readertk_13, source);
-				if(null != tmp_13) instance.playerCompany = tmp_13;				
+			case 13: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
+				var existingPlayerCompany = instance.playerCompany;
+				SubItemToken playerCompanyToken = ProtoReader.StartSubItem(source);
+				var playerCompany = ReadPlayer_Role_Company(existingPlayerCompany, source);
+				ProtoReader.EndSubItem(playerCompanyToken, source);
+				if(null != playerCompany) instance.playerCompany = playerCompany;				
 				break;
-			default: if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+			default: if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
 				source.SkipField();
 				break;
 		}}
-		if(instance == null) { var tmp = new Player_Role(); ProtoReader.NoteObject(tmp, source); instance = tmp; } 
+		if(instance == null) { var created = new Player_Role(); ProtoReader.NoteObject(created, source); instance = created; } 
 		return instance;
 	}
 }
