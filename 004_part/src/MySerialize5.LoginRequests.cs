@@ -21,82 +21,82 @@ public sealed partial class MySerialize5 : TypeModel
                     // The instance is created only once a field is seen. NoteObject registers it
                     // with the reader before any member is set, so reference tracking sees the
                     // same instance that gets filled.
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val1 = reader.ReadString();
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var deviceUniqueID = reader.ReadString();
                     // A null result leaves the current value in place. When merging into an
                     // existing obj, only fields present on the wire change.
-                    if(val1 != null) obj.deviceUniqueID = val1;
+                    if(deviceUniqueID != null) obj.deviceUniqueID = deviceUniqueID;
                     break;
                 case 5:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val2 = reader.ReadString();
-                    if(val2 != null) obj.cooperateID = val2;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var cooperateID = reader.ReadString();
+                    if(cooperateID != null) obj.cooperateID = cooperateID;
                     break;
                 case 6:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val3 = reader.ReadString();
-                    if(val3 != null) obj.clientVersion = val3;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var clientVersion = reader.ReadString();
+                    if(clientVersion != null) obj.clientVersion = clientVersion;
                     break;
                 case 7:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val4 = reader.ReadString();
-                    if(val4 != null) obj.channel = val4;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var channel = reader.ReadString();
+                    if(channel != null) obj.channel = channel;
                     break;
                 case 10:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val5 = reader.ReadString();
-                    if(val5 != null) obj.macadress = val5;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var macadress = reader.ReadString();
+                    if(macadress != null) obj.macadress = macadress;
                     break;
                 case 11:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val6 = reader.ReadString();
-                    if(val6 != null) obj.idaf = val6;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var idaf = reader.ReadString();
+                    if(idaf != null) obj.idaf = idaf;
                     break;
                 case 12:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val7 = reader.ReadString();
-                    if(val7 != null) obj.cyAppkey = val7;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var cyAppkey = reader.ReadString();
+                    if(cyAppkey != null) obj.cyAppkey = cyAppkey;
                     break;
                 case 13:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val8 = reader.ReadString();
-                    if(val8 != null) obj.cyTGchannel = val8;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var cyTGchannel = reader.ReadString();
+                    if(cyTGchannel != null) obj.cyTGchannel = cyTGchannel;
                     break;
                 case 14:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val9 = reader.ReadString();
-                    if(val9 != null) obj.cyPaychannel = val9;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var cyPaychannel = reader.ReadString();
+                    if(cyPaychannel != null) obj.cyPaychannel = cyPaychannel;
                     break;
                 case 15:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val10 = reader.ReadString();
-                    if(val10 != null) obj.cyData = val10;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var cyData = reader.ReadString();
+                    if(cyData != null) obj.cyData = cyData;
                     break;
                 case 16:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val11 = reader.ReadString();
-                    if(val11 != null) obj.cyAppsecret = val11;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var cyAppsecret = reader.ReadString();
+                    if(cyAppsecret != null) obj.cyAppsecret = cyAppsecret;
                     break;
                 case 17:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val12 = reader.ReadString();
-                    if(val12 != null) obj.cySdkVersion = val12;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var cySdkVersion = reader.ReadString();
+                    if(cySdkVersion != null) obj.cySdkVersion = cySdkVersion;
                     break;
                 case 18:
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val13 = reader.ReadString();
-                    if(val13 != null) obj.userId = val13;
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var userId = reader.ReadString();
+                    if(userId != null) obj.userId = userId;
                     break;
                 default:
                     // Unknown field numbers are skipped rather than rejected. A message with extra
                     // fields still reads, and the extra data is dropped.
-                    if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     reader.SkipField();
                     break;
             }
         // An empty message produces no field headers, so this guarantees a non-null instance with
         // default members instead of returning null.
-        if (obj == null) { var __newObj = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+        if (obj == null) { var created = new C2LS_CY_Check_Token_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     /// <summary>
@@ -109,11 +109,11 @@ public sealed partial class MySerialize5 : TypeModel
         // Only the exact type is accepted. A subclass would have members this writer never emits,
         // so it fails here instead of silently losing data.
         if(obj.GetType() != typeof(C2LS_Facebook_Account_Bind_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(C2LS_Facebook_Account_Bind_Req), obj.GetType());
-        var val1 = obj.facebookId;
-        if (val1 != null)
+        var facebookId = obj.facebookId;
+        if (facebookId != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(val1, writer);
+            ProtoWriter.WriteString(facebookId, writer);
         }
     }
     /// <summary>
@@ -125,16 +125,16 @@ public sealed partial class MySerialize5 : TypeModel
         int field;
             while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
                 case 1:
-                    if (obj == null) { var __newObj = new C2LS_Facebook_Account_Bind_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val1 = reader.ReadString();
-                    if(val1 != null) obj.facebookId = val1;
+                    if (obj == null) { var created = new C2LS_Facebook_Account_Bind_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var facebookId = reader.ReadString();
+                    if(facebookId != null) obj.facebookId = facebookId;
                     break;
                 default:
-                    if (obj == null) { var __newObj = new C2LS_Facebook_Account_Bind_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Facebook_Account_Bind_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     reader.SkipField();
                     break;
             }
-        if (obj == null) { var __newObj = new C2LS_Facebook_Account_Bind_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+        if (obj == null) { var created = new C2LS_Facebook_Account_Bind_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     /// <summary>
@@ -145,11 +145,11 @@ public sealed partial class MySerialize5 : TypeModel
     {
 
         if(obj.GetType() != typeof(C2LS_Login_BBS_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(C2LS_Login_BBS_Req), obj.GetType());
-        var val1 = obj.channelId;
-        if (val1 != null && val1 != "")
+        var channelId = obj.channelId;
+        if (channelId != null && channelId != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(val1, writer);
+            ProtoWriter.WriteString(channelId, writer);
         }
     }
     private static C2LS_Login_BBS_Req ReadC2LS_Login_BBS_Req(C2LS_Login_BBS_Req obj, ProtoReader reader)
@@ -157,16 +157,16 @@ public sealed partial class MySerialize5 : TypeModel
         int field;
             while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
                 case 1:
-                    if (obj == null) { var __newObj = new C2LS_Login_BBS_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val1 = reader.ReadString();
-                    if(val1 != null) obj.channelId = val1;
+                    if (obj == null) { var created = new C2LS_Login_BBS_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var channelId = reader.ReadString();
+                    if(channelId != null) obj.channelId = channelId;
                     break;
                 default:
-                    if (obj == null) { var __newObj = new C2LS_Login_BBS_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_BBS_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     reader.SkipField();
                     break;
             }
-        if (obj == null) { var __newObj = new C2LS_Login_BBS_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+        if (obj == null) { var created = new C2LS_Login_BBS_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     /// <summary>
@@ -177,62 +177,62 @@ public sealed partial class MySerialize5 : TypeModel
     {
 
         if(obj.GetType() != typeof(C2LS_Login_Challenge_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(C2LS_Login_Challenge_Req), obj.GetType());
-        var val1 = obj.accountName;
-        if (val1 != null)
+        var accountName = obj.accountName;
+        if (accountName != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(val1, writer);
+            ProtoWriter.WriteString(accountName, writer);
         }
-        var val2 = obj.password;
-        if (val2 != null)
+        var password = obj.password;
+        if (password != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(val2, writer);
+            ProtoWriter.WriteString(password, writer);
         }
         // accountType is written even when it is 0, so the field is always present on the wire. A
         // negative value is encoded as a 10-byte varint because it is a plain int32, not zigzag.
-        var val3 = obj.accountType;
+        var accountType = obj.accountType;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val3, writer);
-        var val4 = obj.deviceUniqueID;
-        if (val4 != null)
+        ProtoWriter.WriteInt32(accountType, writer);
+        var deviceUniqueID = obj.deviceUniqueID;
+        if (deviceUniqueID != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(val4, writer);
+            ProtoWriter.WriteString(deviceUniqueID, writer);
         }
-        var val5 = obj.cooperateID;
-        if (val5 != null)
+        var cooperateID = obj.cooperateID;
+        if (cooperateID != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            ProtoWriter.WriteString(val5, writer);
+            ProtoWriter.WriteString(cooperateID, writer);
         }
         // firstLogin is always written, for the same reason as accountType.
-        var val6 = obj.firstLogin;
+        var firstLogin = obj.firstLogin;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val6, writer);
-        var val7 = obj.macadress;
-        if (val7 != null)
+        ProtoWriter.WriteInt32(firstLogin, writer);
+        var macadress = obj.macadress;
+        if (macadress != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            ProtoWriter.WriteString(val7, writer);
+            ProtoWriter.WriteString(macadress, writer);
         }
-        var val8 = obj.idaf;
-        if (val8 != null)
+        var idaf = obj.idaf;
+        if (idaf != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-            ProtoWriter.WriteString(val8, writer);
+            ProtoWriter.WriteString(idaf, writer);
         }
-        var val9 = obj.versionNum;
-        if (val9 != null && val9 != "")
+        var versionNum = obj.versionNum;
+        if (versionNum != null && versionNum != "")
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-            ProtoWriter.WriteString(val9, writer);
+            ProtoWriter.WriteString(versionNum, writer);
         }
-        var val10 = obj.channelId;
-        if (val10 != null && val10 != "")
+        var channelId = obj.channelId;
+        if (channelId != null && channelId != "")
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            ProtoWriter.WriteString(val10, writer);
+            ProtoWriter.WriteString(channelId, writer);
         }
     }
     /// <summary>
@@ -244,59 +244,59 @@ public sealed partial class MySerialize5 : TypeModel
         int field;
             while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
                 case 1:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val1 = reader.ReadString();
-                    if(val1 != null) obj.accountName = val1;
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var accountName = reader.ReadString();
+                    if(accountName != null) obj.accountName = accountName;
                     break;
                 case 2:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val2 = reader.ReadString();
-                    if(val2 != null) obj.password = val2;
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var password = reader.ReadString();
+                    if(password != null) obj.password = password;
                     break;
                 case 3:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     obj.accountType = reader.ReadInt32();
                     break;
                 case 4:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val3 = reader.ReadString();
-                    if(val3 != null) obj.deviceUniqueID = val3;
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var deviceUniqueID = reader.ReadString();
+                    if(deviceUniqueID != null) obj.deviceUniqueID = deviceUniqueID;
                     break;
                 case 5:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val4 = reader.ReadString();
-                    if(val4 != null) obj.cooperateID = val4;
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var cooperateID = reader.ReadString();
+                    if(cooperateID != null) obj.cooperateID = cooperateID;
                     break;
                 case 6:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     obj.firstLogin = reader.ReadInt32();
                     break;
                 case 7:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val5 = reader.ReadString();
-                    if(val5 != null) obj.macadress = val5;
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var macadress = reader.ReadString();
+                    if(macadress != null) obj.macadress = macadress;
                     break;
                 case 8:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val6 = reader.ReadString();
-                    if(val6 != null) obj.idaf = val6;
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var idaf = reader.ReadString();
+                    if(idaf != null) obj.idaf = idaf;
                     break;
                 case 9:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val7 = reader.ReadString();
-                    if(val7 != null) obj.versionNum = val7;
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var versionNum = reader.ReadString();
+                    if(versionNum != null) obj.versionNum = versionNum;
                     break;
                 case 10:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val8 = reader.ReadString();
-                    if(val8 != null) obj.channelId = val8;
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var channelId = reader.ReadString();
+                    if(channelId != null) obj.channelId = channelId;
                     break;
                 default:
-                    if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     reader.SkipField();
                     break;
             }
-        if (obj == null) { var __newObj = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+        if (obj == null) { var created = new C2LS_Login_Challenge_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     /// <summary>
@@ -307,17 +307,17 @@ public sealed partial class MySerialize5 : TypeModel
     {
 
         if(obj.GetType() != typeof(C2LS_Login_Get_Server_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(C2LS_Login_Get_Server_Req), obj.GetType());
-        var val1 = obj.clientVersion;
-        if (val1 != null)
+        var clientVersion = obj.clientVersion;
+        if (clientVersion != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(val1, writer);
+            ProtoWriter.WriteString(clientVersion, writer);
         }
-        var val2 = obj.channel;
-        if (val2 != null && val2 != "")
+        var channel = obj.channel;
+        if (channel != null && channel != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(val2, writer);
+            ProtoWriter.WriteString(channel, writer);
         }
     }
     /// <summary>
@@ -328,21 +328,21 @@ public sealed partial class MySerialize5 : TypeModel
         int field;
             while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
                 case 1:
-                    if (obj == null) { var __newObj = new C2LS_Login_Get_Server_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val1 = reader.ReadString();
-                    if(val1 != null) obj.clientVersion = val1;
+                    if (obj == null) { var created = new C2LS_Login_Get_Server_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var clientVersion = reader.ReadString();
+                    if(clientVersion != null) obj.clientVersion = clientVersion;
                     break;
                 case 2:
-                    if (obj == null) { var __newObj = new C2LS_Login_Get_Server_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val2 = reader.ReadString();
-                    if(val2 != null) obj.channel = val2;
+                    if (obj == null) { var created = new C2LS_Login_Get_Server_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var channel = reader.ReadString();
+                    if(channel != null) obj.channel = channel;
                     break;
                 default:
-                    if (obj == null) { var __newObj = new C2LS_Login_Get_Server_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_Get_Server_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     reader.SkipField();
                     break;
             }
-        if (obj == null) { var __newObj = new C2LS_Login_Get_Server_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+        if (obj == null) { var created = new C2LS_Login_Get_Server_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     /// <summary>
@@ -353,33 +353,33 @@ public sealed partial class MySerialize5 : TypeModel
     {
 
         if(obj.GetType() != typeof(C2LS_Login_Proof_New_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(C2LS_Login_Proof_New_Req), obj.GetType());
-        var val1 = obj.a;
-        if (val1 != null)
+        var aBytes = obj.a;
+        if (aBytes != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteBytes(val1, writer);
+            ProtoWriter.WriteBytes(aBytes, writer);
         }
-        var val2 = obj.m1;
-        if (val2 != null)
+        var m1Bytes = obj.m1;
+        if (m1Bytes != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteBytes(val2, writer);
+            ProtoWriter.WriteBytes(m1Bytes, writer);
         }
-        var val3 = obj.clientVersion;
-        if (val3 != null)
+        var clientVersion = obj.clientVersion;
+        if (clientVersion != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(val3, writer);
+            ProtoWriter.WriteString(clientVersion, writer);
         }
-        var val4 = obj.channel;
-        if (val4 != null)
+        var channel = obj.channel;
+        if (channel != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(val4, writer);
+            ProtoWriter.WriteString(channel, writer);
         }
-        var val5 = obj.accountType;
+        var accountType = obj.accountType;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val5, writer);
+        ProtoWriter.WriteInt32(accountType, writer);
     }
     /// <summary>
     /// Same layout as C2LS_Login_Proof_Req for fields 1 and 2, plus clientVersion, channel and
@@ -390,38 +390,38 @@ public sealed partial class MySerialize5 : TypeModel
         int field;
             while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
                 case 1:
-                    if (obj == null) { var __newObj = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     // AppendBytes concatenates with any existing array instead of replacing it. If
                     // obj already holds 3 bytes in a and the wire holds 2, a ends up with 5 bytes.
                     // A repeated field 1 in one message also accumulates.
-                    var val1 = ProtoReader.AppendBytes(((C2LS_Login_Proof_New_Req)obj).@a, reader);
-                    if(val1 != null) obj.@a = val1;
+                    var aBytes = ProtoReader.AppendBytes(((C2LS_Login_Proof_New_Req)obj).@a, reader);
+                    if(aBytes != null) obj.@a = aBytes;
                     break;
                 case 2:
-                    if (obj == null) { var __newObj = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val2 = ProtoReader.AppendBytes(((C2LS_Login_Proof_New_Req)obj).@m1, reader);
-                    if(val2 != null) obj.@m1 = val2;
+                    if (obj == null) { var created = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var m1Bytes = ProtoReader.AppendBytes(((C2LS_Login_Proof_New_Req)obj).@m1, reader);
+                    if(m1Bytes != null) obj.@m1 = m1Bytes;
                     break;
                 case 3:
-                    if (obj == null) { var __newObj = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val3 = reader.ReadString();
-                    if(val3 != null) obj.@clientVersion = val3;
+                    if (obj == null) { var created = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var clientVersion = reader.ReadString();
+                    if(clientVersion != null) obj.@clientVersion = clientVersion;
                     break;
                 case 4:
-                    if (obj == null) { var __newObj = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val4 = reader.ReadString();
-                    if(val4 != null) obj.@channel = val4;
+                    if (obj == null) { var created = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var channel = reader.ReadString();
+                    if(channel != null) obj.@channel = channel;
                     break;
                 case 5:
-                    if (obj == null) { var __newObj = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     obj.accountType = reader.ReadInt32();
                     break;
                 default:
-                    if (obj == null) { var __newObj = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     reader.SkipField();
                     break;
             }
-        if (obj == null) { var __newObj = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+        if (obj == null) { var created = new C2LS_Login_Proof_New_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     /// <summary>
@@ -432,17 +432,17 @@ public sealed partial class MySerialize5 : TypeModel
     {
 
         if(obj.GetType() != typeof(C2LS_Login_Proof_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(C2LS_Login_Proof_Req), obj.GetType());
-        var val1 = obj.a;
-        if (val1 != null)
+        var aBytes = obj.a;
+        if (aBytes != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteBytes(val1, writer);
+            ProtoWriter.WriteBytes(aBytes, writer);
         }
-        var val2 = obj.m1;
-        if (val2 != null)
+        var m1Bytes = obj.m1;
+        if (m1Bytes != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteBytes(val2, writer);
+            ProtoWriter.WriteBytes(m1Bytes, writer);
         }
     }
     private static C2LS_Login_Proof_Req ReadC2LS_Login_Proof_Req(C2LS_Login_Proof_Req obj, ProtoReader reader)
@@ -450,23 +450,23 @@ public sealed partial class MySerialize5 : TypeModel
         int field;
             while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
                 case 1:
-                    if (obj == null) { var __newObj = new C2LS_Login_Proof_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_Proof_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     // As in the newer proof request, existing bytes in a are kept and the read
                     // bytes are appended after them.
-                    var val1 = ProtoReader.AppendBytes(((C2LS_Login_Proof_Req)obj).@a, reader);
-                    if(val1 != null) obj.@a = val1;
+                    var aBytes = ProtoReader.AppendBytes(((C2LS_Login_Proof_Req)obj).@a, reader);
+                    if(aBytes != null) obj.@a = aBytes;
                     break;
                 case 2:
-                    if (obj == null) { var __newObj = new C2LS_Login_Proof_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
-                    var val2 = ProtoReader.AppendBytes(((C2LS_Login_Proof_Req)obj).@m1, reader);
-                    if(val2 != null) obj.@m1 = val2;
+                    if (obj == null) { var created = new C2LS_Login_Proof_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    var m1Bytes = ProtoReader.AppendBytes(((C2LS_Login_Proof_Req)obj).@m1, reader);
+                    if(m1Bytes != null) obj.@m1 = m1Bytes;
                     break;
                 default:
-                    if (obj == null) { var __newObj = new C2LS_Login_Proof_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                    if (obj == null) { var created = new C2LS_Login_Proof_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
                     reader.SkipField();
                     break;
             }
-        if (obj == null) { var __newObj = new C2LS_Login_Proof_Req(); ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+        if (obj == null) { var created = new C2LS_Login_Proof_Req(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     /// <summary>
@@ -477,11 +477,11 @@ public sealed partial class MySerialize5 : TypeModel
     {
 
         if(obj.GetType() != typeof(Login_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(Login_Req), obj.GetType());
-        var val1 = obj.accountType;
+        var accountType = obj.accountType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Reordering or renumbering the enum members in code does not change what is sent, because
         // the mapping here is explicit. A new member must be added here, or writing it throws.
-        switch(val1)
+        switch(accountType)
         {
             case Login_Req.AccountType.Device_Uniquely_ID:
                 ProtoWriter.WriteInt32(0, writer);
@@ -501,47 +501,47 @@ public sealed partial class MySerialize5 : TypeModel
             default:
                 // Any value outside the five listed members, such as a cast integer, throws
                 // instead of sending an unknown number.
-                ProtoWriter.ThrowEnumException(writer, val1);
+                ProtoWriter.ThrowEnumException(writer, accountType);
                 break;
         }
-        var val2 = obj.serverId;
+        var serverId = obj.serverId;
         // serverId 0 is treated as unset and omitted, so a receiver sees its default for field 2.
-        if (val2 != 0)
+        if (serverId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(serverId, writer);
         }
-        var val3 = obj.mac;
+        var mac = obj.mac;
         // All string fields of Login_Req are omitted when null or empty. Unlike the challenge
         // request, an empty string never reaches the wire here.
-        if (val3 != null && val3 != "")
+        if (mac != null && mac != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(val3, writer);
+            ProtoWriter.WriteString(mac, writer);
         }
-        var val4 = obj.imei;
-        if (val4 != null && val4 != "")
+        var imei = obj.imei;
+        if (imei != null && imei != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(val4, writer);
+            ProtoWriter.WriteString(imei, writer);
         }
-        var val5 = obj.account;
-        if (val5 != null && val5 != "")
+        var account = obj.account;
+        if (account != null && account != "")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            ProtoWriter.WriteString(val5, writer);
+            ProtoWriter.WriteString(account, writer);
         }
-        var val6 = obj.password;
-        if (val6 != null && val6 != "")
+        var password = obj.password;
+        if (password != null && password != "")
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoWriter.WriteString(val6, writer);
+            ProtoWriter.WriteString(password, writer);
         }
-        var val7 = obj.deviceModel;
-        if (val7 != null && val7 != "")
+        var deviceModel = obj.deviceModel;
+        if (deviceModel != null && deviceModel != "")
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            ProtoWriter.WriteString(val7, writer);
+            ProtoWriter.WriteString(deviceModel, writer);
         }
     }
 }

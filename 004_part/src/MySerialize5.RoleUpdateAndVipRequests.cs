@@ -21,10 +21,10 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         /// </summary>
         private static rennotia.C2GS_TreasureIsland_Initial_Req ReadC2GS_TreasureIsland_Initial_Req(rennotia.C2GS_TreasureIsland_Initial_Req value, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns the next field number, or 0 at the end of the message, which
             // ends the loop. A payload with no fields never enters the loop body.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 // The object is created before its field is consumed, so a message holding only
                 // unknown fields still yields a registered instance.
@@ -49,13 +49,13 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
 			// written as the base type, because no subtype marker goes on the wire. A null obj
 			// also fails here, since GetType is called on it.
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2GS_TreasureIsland_Lottery_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_TreasureIsland_Lottery_Req), ((object)obj).GetType());
-            int val = obj.lotteryCount;
+            int lotteryCount = obj.lotteryCount;
             // lotteryCount is written even when it is 0. For a lotteryCount of 5 the output is
             // header byte 0x08 (field 1 shifted left 3 bits, wire type 0), followed by 0x05.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // A plain varint is used, so values 0 to 127 take one byte, while a negative count is
             // sign-extended to 64 bits and takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(lotteryCount, dest);
 		}
         /// <summary>
         /// When value is non-null, fields found in the stream overwrite it in place and absent ones
@@ -64,9 +64,9 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         /// </summary>
         private static rennotia.C2GS_TreasureIsland_Lottery_Req ReadC2GS_TreasureIsland_Lottery_Req(rennotia.C2GS_TreasureIsland_Lottery_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1 /* lotteryCount*/: {
                         // NoteObject registers the newly created instance with the reader before
@@ -92,24 +92,24 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         private static void WriteC2GS_Update_Role_Avatar_Req(rennotia.C2GS_Update_Role_Avatar_Req obj, ProtoBuf.ProtoWriter dest)
         {
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2GS_Update_Role_Avatar_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Update_Role_Avatar_Req), ((object)obj).GetType());
-            string val = obj.roleAvatar;
+            string roleAvatar = obj.roleAvatar;
             // A null roleAvatar emits nothing. An empty string is not null, so it is still written
             // as header 0x0A (field 1, wire type 2) followed by length 0.
-            if (val != null)
+            if (roleAvatar != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val, dest);
+                ProtoBuf.ProtoWriter.WriteString(roleAvatar, dest);
             }
 		}
         private static rennotia.C2GS_Update_Role_Avatar_Req ReadC2GS_Update_Role_Avatar_Req(rennotia.C2GS_Update_Role_Avatar_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     // Because of the null check, only a non-null result from ReadString replaces
                     // roleAvatar; otherwise the instance keeps its existing value.
-                    case 1 /* roleAvatar*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Avatar_Req(), source); {  rennotia.C2GS_Update_Role_Avatar_Req obj = value;  string key = source.ReadString();  if (key != null)  obj.roleAvatar = key;  } break;
+                    case 1 /* roleAvatar*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Avatar_Req(), source); {  rennotia.C2GS_Update_Role_Avatar_Req target = value;  string roleAvatar = source.ReadString();  if (roleAvatar != null)  target.roleAvatar = roleAvatar;  } break;
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Avatar_Req(), source);
                         source.SkipField(); // unknown
@@ -125,22 +125,22 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2GS_Update_Role_Birthday_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Update_Role_Birthday_Req), ((object)obj).GetType());
             // No format check is applied to roleBirthday, so any string, including an empty one,
             // is written unchanged.
-            string val = obj.roleBirthday;
-            if (val != null)
+            string roleBirthday = obj.roleBirthday;
+            if (roleBirthday != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val, dest);
+                ProtoBuf.ProtoWriter.WriteString(roleBirthday, dest);
             }
 		}
         private static rennotia.C2GS_Update_Role_Birthday_Req ReadC2GS_Update_Role_Birthday_Req(rennotia.C2GS_Update_Role_Birthday_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     // Same rule as the other string fields: only a non-null read replaces
                     // roleBirthday, and if the field repeats, the last occurrence wins.
-                    case 1 /* roleBirthday*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Birthday_Req(), source); {  rennotia.C2GS_Update_Role_Birthday_Req obj = value;  string key = source.ReadString();  if (key != null)  obj.roleBirthday = key;  } break;
+                    case 1 /* roleBirthday*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Birthday_Req(), source); {  rennotia.C2GS_Update_Role_Birthday_Req target = value;  string roleBirthday = source.ReadString();  if (roleBirthday != null)  target.roleBirthday = roleBirthday;  } break;
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Birthday_Req(), source);
                         source.SkipField(); // unknown
@@ -156,15 +156,15 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2GS_Update_Role_Family_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Update_Role_Family_Req), ((object)obj).GetType());
             // roleFamilyId is always written, so 0 is sent explicitly as 0x08 0x00 rather than
             // being omitted.
-            int val = obj.roleFamilyId;
+            int roleFamilyId = obj.roleFamilyId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(roleFamilyId, dest);
 		}
         private static rennotia.C2GS_Update_Role_Family_Req ReadC2GS_Update_Role_Family_Req(rennotia.C2GS_Update_Role_Family_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1 /* roleFamilyId*/: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Family_Req(), source);
@@ -193,9 +193,9 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         /// </summary>
         private static rennotia.C2GS_Update_Role_Fleet_Name_Msg_Req ReadC2GS_Update_Role_Fleet_Name_Msg_Req(rennotia.C2GS_Update_Role_Fleet_Name_Msg_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Fleet_Name_Msg_Req(), source);
@@ -212,22 +212,22 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2GS_Update_Role_Fleet_Name_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Update_Role_Fleet_Name_Req), ((object)obj).GetType());
             // A null roleFleetName is left off the wire, and on reading the member keeps whatever
             // value it already had.
-            string val = obj.roleFleetName;
-            if (val != null)
+            string roleFleetName = obj.roleFleetName;
+            if (roleFleetName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val, dest);
+                ProtoBuf.ProtoWriter.WriteString(roleFleetName, dest);
             }
 		}
         private static rennotia.C2GS_Update_Role_Fleet_Name_Req ReadC2GS_Update_Role_Fleet_Name_Req(rennotia.C2GS_Update_Role_Fleet_Name_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     // A later roleFleetName field replaces an earlier one, so the last occurrence
                     // in the stream wins.
-                    case 1 /* roleFleetName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Fleet_Name_Req(), source); {  rennotia.C2GS_Update_Role_Fleet_Name_Req obj = value;  string key = source.ReadString();  if (key != null)  obj.roleFleetName = key;  } break;
+                    case 1 /* roleFleetName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Fleet_Name_Req(), source); {  rennotia.C2GS_Update_Role_Fleet_Name_Req target = value;  string roleFleetName = source.ReadString();  if (roleFleetName != null)  target.roleFleetName = roleFleetName;  } break;
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Fleet_Name_Req(), source);
                         source.SkipField(); // unknown
@@ -243,25 +243,25 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2GS_Update_Role_Girl_Name_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Update_Role_Girl_Name_Req), ((object)obj).GetType());
             // roleGirlId is always written as a varint. For example, an id of 300 becomes the
             // bytes 0x08, 0xAC, 0x02.
-            long val = obj.roleGirlId;
+            long roleGirlId = obj.roleGirlId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(roleGirlId, dest);
             // roleGirlName is optional on the wire. Omitting it while still sending roleGirlId is
             // valid, and the reader then keeps the member's current value.
-            string val2 = obj.roleGirlName;
-            if (val2 != null)
+            string roleGirlName = obj.roleGirlName;
+            if (roleGirlName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                ProtoBuf.ProtoWriter.WriteString(roleGirlName, dest);
             }
-            bool val3 = obj.useChangeNameCard;
+            bool useChangeNameCard = obj.useChangeNameCard;
             // useChangeNameCard is written only when true, giving 0x18 0x01 (field 3, wire type
             // 0). False produces no bytes, so reading into an existing instance leaves its prior
             // value in place.
-            if (val3)
+            if (useChangeNameCard)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+                ProtoBuf.ProtoWriter.WriteBoolean(useChangeNameCard, dest);
             }
 		}
         /// <summary>
@@ -270,9 +270,9 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         /// </summary>
         private static rennotia.C2GS_Update_Role_Girl_Name_Req ReadC2GS_Update_Role_Girl_Name_Req(rennotia.C2GS_Update_Role_Girl_Name_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1 /* roleGirlId*/: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Girl_Name_Req(), source);
@@ -281,7 +281,7 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
                         value.roleGirlId = source.ReadInt64();
                         break;
                     }
-                    case 2 /* roleGirlName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Girl_Name_Req(), source); {  rennotia.C2GS_Update_Role_Girl_Name_Req obj = value;  string key = source.ReadString();  if (key != null)  obj.roleGirlName = key;  } break;
+                    case 2 /* roleGirlName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Girl_Name_Req(), source); {  rennotia.C2GS_Update_Role_Girl_Name_Req target = value;  string roleGirlName = source.ReadString();  if (roleGirlName != null)  target.roleGirlName = roleGirlName;  } break;
                     case 3 /* useChangeNameCard*/: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_Girl_Name_Req(), source);
                         value.useChangeNameCard = source.ReadBoolean();
@@ -302,20 +302,20 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2GS_Update_Role_School_Name_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Update_Role_School_Name_Req), ((object)obj).GetType());
             // schoolName follows the same null-skip rule: null sends nothing, and an empty string
             // is still sent with length 0.
-            string val = obj.schoolName;
-            if (val != null)
+            string schoolName = obj.schoolName;
+            if (schoolName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val, dest);
+                ProtoBuf.ProtoWriter.WriteString(schoolName, dest);
             }
 		}
         private static rennotia.C2GS_Update_Role_School_Name_Req ReadC2GS_Update_Role_School_Name_Req(rennotia.C2GS_Update_Role_School_Name_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
-                    case 1 /* schoolName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_School_Name_Req(), source); {  rennotia.C2GS_Update_Role_School_Name_Req obj = value;  string key = source.ReadString();  if (key != null)  obj.schoolName = key;  } break;
+                    case 1 /* schoolName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_School_Name_Req(), source); {  rennotia.C2GS_Update_Role_School_Name_Req target = value;  string schoolName = source.ReadString();  if (schoolName != null)  target.schoolName = schoolName;  } break;
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Update_Role_School_Name_Req(), source);
                         source.SkipField(); // unknown
@@ -331,15 +331,15 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2GS_Vip_Func_Switch_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Vip_Func_Switch_Req), ((object)obj).GetType());
             // funcSwitch is always written, so false goes out explicitly as 0x08 0x00.
             // useChangeNameCard, by contrast, is dropped when false.
-            bool val = obj.funcSwitch;
+            bool funcSwitch = obj.funcSwitch;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(funcSwitch, dest);
 		}
         private static rennotia.C2GS_Vip_Func_Switch_Req ReadC2GS_Vip_Func_Switch_Req(rennotia.C2GS_Vip_Func_Switch_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1 /* funcSwitch*/: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Vip_Func_Switch_Req(), source);
@@ -363,15 +363,15 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2GS_Vip_Get_Info_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Vip_Get_Info_Req), ((object)obj).GetType());
             // level is sent even when it is 0, under the same 0x08 header as every other field-1
             // varint in these messages.
-            int val = obj.level;
+            int level = obj.level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 		}
         private static rennotia.C2GS_Vip_Get_Info_Req ReadC2GS_Vip_Get_Info_Req(rennotia.C2GS_Vip_Get_Info_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1 /* level*/: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Vip_Get_Info_Req(), source);
@@ -401,9 +401,9 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         /// </summary>
         private static rennotia.C2GS_Vip_Get_List_Req ReadC2GS_Vip_Get_List_Req(rennotia.C2GS_Vip_Get_List_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Vip_Get_List_Req(), source);
@@ -424,9 +424,9 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         /// </summary>
         private static rennotia.C2GS_Vip_Get_Player_Req ReadC2GS_Vip_Get_Player_Req(rennotia.C2GS_Vip_Get_Player_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Vip_Get_Player_Req(), source);
@@ -449,9 +449,9 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         /// </summary>
         private static rennotia.C2GS_Week_Magazine_Ranking_Req ReadC2GS_Week_Magazine_Ranking_Req(rennotia.C2GS_Week_Magazine_Ranking_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2GS_Week_Magazine_Ranking_Req(), source);
@@ -470,29 +470,29 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         private static void WriteC2LS_Account_Bind_Req(rennotia.C2LS_Account_Bind_Req obj, ProtoBuf.ProtoWriter dest)
         {
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2LS_Account_Bind_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2LS_Account_Bind_Req), ((object)obj).GetType());
-            string val = obj.accountName;
-            if (val != null)
+            string accountName = obj.accountName;
+            if (accountName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val, dest);
+                ProtoBuf.ProtoWriter.WriteString(accountName, dest);
             }
-            string val2 = obj.password;
-            if (val2 != null)
+            string password = obj.password;
+            if (password != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                ProtoBuf.ProtoWriter.WriteString(password, dest);
             }
-            string val3 = obj.deviceUniqueID;
-            if (val3 != null)
+            string deviceUniqueID = obj.deviceUniqueID;
+            if (deviceUniqueID != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val3, dest);
+                ProtoBuf.ProtoWriter.WriteString(deviceUniqueID, dest);
             }
-            string val4 = obj.cooperateID;
-            if (val4 != null)
+            string cooperateID = obj.cooperateID;
+            if (cooperateID != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val4, dest);
+                ProtoBuf.ProtoWriter.WriteString(cooperateID, dest);
             }
 		}
         /// <summary>
@@ -501,14 +501,14 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         /// </summary>
         private static rennotia.C2LS_Account_Bind_Req ReadC2LS_Account_Bind_Req(rennotia.C2LS_Account_Bind_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
-                    case 1 /* accountName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Bind_Req(), source); {  rennotia.C2LS_Account_Bind_Req obj = value;  string key = source.ReadString();  if (key != null)  obj.accountName = key;  } break;
-                    case 2 /* password*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Bind_Req(), source); {  rennotia.C2LS_Account_Bind_Req obj2 = value;  string key2 = source.ReadString();  if (key2 != null)  obj2.password = key2;  } break;
-                    case 3 /* deviceUniqueID*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Bind_Req(), source); {  rennotia.C2LS_Account_Bind_Req obj3 = value;  string key3 = source.ReadString();  if (key3 != null)  obj3.deviceUniqueID = key3;  } break;
-                    case 4 /* cooperateID*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Bind_Req(), source); {  rennotia.C2LS_Account_Bind_Req obj4 = value;  string key4 = source.ReadString();  if (key4 != null)  obj4.cooperateID = key4;  } break;
+                    case 1 /* accountName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Bind_Req(), source); {  rennotia.C2LS_Account_Bind_Req target = value;  string accountName = source.ReadString();  if (accountName != null)  target.accountName = accountName;  } break;
+                    case 2 /* password*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Bind_Req(), source); {  rennotia.C2LS_Account_Bind_Req target = value;  string password = source.ReadString();  if (password != null)  target.password = password;  } break;
+                    case 3 /* deviceUniqueID*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Bind_Req(), source); {  rennotia.C2LS_Account_Bind_Req target = value;  string deviceUniqueID = source.ReadString();  if (deviceUniqueID != null)  target.deviceUniqueID = deviceUniqueID;  } break;
+                    case 4 /* cooperateID*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Bind_Req(), source); {  rennotia.C2LS_Account_Bind_Req target = value;  string cooperateID = source.ReadString();  if (cooperateID != null)  target.cooperateID = cooperateID;  } break;
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Bind_Req(), source);
                         // Field numbers above 4, or any other undefined number, are consumed here
@@ -528,23 +528,23 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         private static void WriteC2LS_Account_Code_Req(rennotia.C2LS_Account_Code_Req obj, ProtoBuf.ProtoWriter dest)
         {
 			if((object)((object)obj).GetType() != (object)typeof(rennotia.C2LS_Account_Code_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2LS_Account_Code_Req), ((object)obj).GetType());
-            string val = obj.accountName;
-            if (val != null)
+            string accountName = obj.accountName;
+            if (accountName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val, dest);
+                ProtoBuf.ProtoWriter.WriteString(accountName, dest);
             }
-            string val2 = obj.invitationCode;
-            if (val2 != null)
+            string invitationCode = obj.invitationCode;
+            if (invitationCode != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                ProtoBuf.ProtoWriter.WriteString(invitationCode, dest);
             }
-            string val3 = obj.cooperateID;
-            if (val3 != null)
+            string cooperateID = obj.cooperateID;
+            if (cooperateID != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val3, dest);
+                ProtoBuf.ProtoWriter.WriteString(cooperateID, dest);
             }
 		}
         /// <summary>
@@ -553,13 +553,13 @@ public sealed partial class MySerialize5 : global::ProtoBuf.Meta.TypeModel
         /// </summary>
         private static rennotia.C2LS_Account_Code_Req ReadC2LS_Account_Code_Req(rennotia.C2LS_Account_Code_Req value, ProtoBuf.ProtoReader source)
         {
-            int num;
-			while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+			while((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
-                    case 1 /* accountName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Code_Req(), source); {  rennotia.C2LS_Account_Code_Req obj = value;  string key = source.ReadString();  if (key != null)  obj.accountName = key;  } break;
-                    case 2 /* invitationCode*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Code_Req(), source); {  rennotia.C2LS_Account_Code_Req obj2 = value;  string key2 = source.ReadString();  if (key2 != null)  obj2.invitationCode = key2;  } break;
-                    case 3 /* cooperateID*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Code_Req(), source); {  rennotia.C2LS_Account_Code_Req obj3 = value;  string key3 = source.ReadString();  if (key3 != null)  obj3.cooperateID = key3;  } break;
+                    case 1 /* accountName*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Code_Req(), source); {  rennotia.C2LS_Account_Code_Req target = value;  string accountName = source.ReadString();  if (accountName != null)  target.accountName = accountName;  } break;
+                    case 2 /* invitationCode*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Code_Req(), source); {  rennotia.C2LS_Account_Code_Req target = value;  string invitationCode = source.ReadString();  if (invitationCode != null)  target.invitationCode = invitationCode;  } break;
+                    case 3 /* cooperateID*/: if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Code_Req(), source); {  rennotia.C2LS_Account_Code_Req target = value;  string cooperateID = source.ReadString();  if (cooperateID != null)  target.cooperateID = cooperateID;  } break;
                     default: {
                         if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new rennotia.C2LS_Account_Code_Req(), source);
                         source.SkipField(); // unknown

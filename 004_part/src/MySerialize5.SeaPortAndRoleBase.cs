@@ -30,77 +30,77 @@ public sealed partial class MySerialize5 : TypeModel
         // seaId is written even when zero because there is no default check, so field 1 is always
         // present. With id 300 the bytes are the tag 0x08, which is field 1 shifted left three
         // with wire type 0, followed by the varint 0xAC 0x02.
-        int num = instance.seaId;
+        int seaId = instance.seaId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
-        rennotia.Sea_Port.Sea_Port_Base _seaPortBase = instance.seaPortBase;
-        if (_seaPortBase != null)
+        ProtoWriter.WriteInt32(seaId, dest);
+        rennotia.Sea_Port.Sea_Port_Base seaPortBase = instance.seaPortBase;
+        if (seaPortBase != null)
         {
             // Wire type String means length-delimited, giving the tag 0x12, which is (2 << 3) | 2.
             // StartSubItem opens a length prefix that EndSubItem completes once WriteSea_Port_Base
             // has written the child, so each token must be ended on the same writer before the
             // next field starts.
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(_seaPortBase, dest);
-            WriteSea_Port_Base(_seaPortBase, dest);
-            ProtoWriter.EndSubItem(token, dest);
+            SubItemToken seaPortBaseToken = ProtoWriter.StartSubItem(seaPortBase, dest);
+            WriteSea_Port_Base(seaPortBase, dest);
+            ProtoWriter.EndSubItem(seaPortBaseToken, dest);
         }
-        rennotia.Sea_Port.Sea_Port_Flourish _seaPortFlourish = instance.seaPortFlourish;
-        if (_seaPortFlourish != null)
+        rennotia.Sea_Port.Sea_Port_Flourish seaPortFlourish = instance.seaPortFlourish;
+        if (seaPortFlourish != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken token2 = ProtoWriter.StartSubItem(_seaPortFlourish, dest);
-            WriteSea_Port_Flourish(_seaPortFlourish, dest);
-            ProtoWriter.EndSubItem(token2, dest);
+            SubItemToken seaPortFlourishToken = ProtoWriter.StartSubItem(seaPortFlourish, dest);
+            WriteSea_Port_Flourish(seaPortFlourish, dest);
+            ProtoWriter.EndSubItem(seaPortFlourishToken, dest);
         }
         // The list is read once into a local and walked in order; the reader appends entries in
         // the same order, so list order survives a round trip.
-        List<rennotia.Sea_Port.Sea_Port_Flourish_Money> _seaPortFlourishMoneyList = instance.seaPortFlourishMoneyList;
-        if (_seaPortFlourishMoneyList != null)
+        List<rennotia.Sea_Port.Sea_Port_Flourish_Money> seaPortFlourishMoneyList = instance.seaPortFlourishMoneyList;
+        if (seaPortFlourishMoneyList != null)
         {
-            List<rennotia.Sea_Port.Sea_Port_Flourish_Money> list = _seaPortFlourishMoneyList;
+            List<rennotia.Sea_Port.Sea_Port_Flourish_Money> list = seaPortFlourishMoneyList;
             // Each element gets its own header and sub-item. A list of three entries therefore
             // writes tag 0x22, which is (4 << 3) | 2, three times, each followed by that entry's
             // length and bytes.
-            foreach (rennotia.Sea_Port.Sea_Port_Flourish_Money item in list)
+            foreach (rennotia.Sea_Port.Sea_Port_Flourish_Money seaPortFlourishMoney in list)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                SubItemToken token3 = ProtoWriter.StartSubItem(item, dest);
-                WriteSea_Port_Flourish_Money(item, dest);
-                ProtoWriter.EndSubItem(token3, dest);
+                SubItemToken seaPortFlourishMoneyToken = ProtoWriter.StartSubItem(seaPortFlourishMoney, dest);
+                WriteSea_Port_Flourish_Money(seaPortFlourishMoney, dest);
+                ProtoWriter.EndSubItem(seaPortFlourishMoneyToken, dest);
             }
         }
-        rennotia.Sea_Port.Sea_Port_Change_Build _seaPortChangeBuild = instance.seaPortChangeBuild;
-        if (_seaPortChangeBuild != null)
+        rennotia.Sea_Port.Sea_Port_Change_Build seaPortChangeBuild = instance.seaPortChangeBuild;
+        if (seaPortChangeBuild != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            SubItemToken token4 = ProtoWriter.StartSubItem(_seaPortChangeBuild, dest);
-            WriteSea_Port_Change_Build(_seaPortChangeBuild, dest);
-            ProtoWriter.EndSubItem(token4, dest);
+            SubItemToken seaPortChangeBuildToken = ProtoWriter.StartSubItem(seaPortChangeBuild, dest);
+            WriteSea_Port_Change_Build(seaPortChangeBuild, dest);
+            ProtoWriter.EndSubItem(seaPortChangeBuildToken, dest);
         }
         // Winners use the same repeated layout under tag 0x32, which is (6 << 3) | 2, one
         // sub-message per element.
-        List<rennotia.Sea_Port.Sea_Port_Winner> _seaPortWinnerList = instance.seaPortWinnerList;
-        if (_seaPortWinnerList != null)
+        List<rennotia.Sea_Port.Sea_Port_Winner> seaPortWinnerList = instance.seaPortWinnerList;
+        if (seaPortWinnerList != null)
         {
-            List<rennotia.Sea_Port.Sea_Port_Winner> list2 = _seaPortWinnerList;
-            foreach (rennotia.Sea_Port.Sea_Port_Winner item2 in list2)
+            List<rennotia.Sea_Port.Sea_Port_Winner> list2 = seaPortWinnerList;
+            foreach (rennotia.Sea_Port.Sea_Port_Winner seaPortWinner in list2)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                SubItemToken token5 = ProtoWriter.StartSubItem(item2, dest);
-                WriteSea_Port_Winner(item2, dest);
-                ProtoWriter.EndSubItem(token5, dest);
+                SubItemToken seaPortWinnerToken = ProtoWriter.StartSubItem(seaPortWinner, dest);
+                WriteSea_Port_Winner(seaPortWinner, dest);
+                ProtoWriter.EndSubItem(seaPortWinnerToken, dest);
             }
         }
         // Field 7 comes last here, but the reader dispatches by number, so the order of these
         // blocks does not affect decoding as long as the numbers stay fixed.
-        rennotia.Sea_Port.Role_Flourish_Money _roleFlourishMoney = instance.roleFlourishMoney;
-        if (_roleFlourishMoney != null)
+        rennotia.Sea_Port.Role_Flourish_Money roleFlourishMoney = instance.roleFlourishMoney;
+        if (roleFlourishMoney != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token6 = ProtoWriter.StartSubItem(_roleFlourishMoney, dest);
-            WriteRole_Flourish_Money(_roleFlourishMoney, dest);
-            ProtoWriter.EndSubItem(token6, dest);
+            SubItemToken roleFlourishMoneyToken = ProtoWriter.StartSubItem(roleFlourishMoney, dest);
+            WriteRole_Flourish_Money(roleFlourishMoney, dest);
+            ProtoWriter.EndSubItem(roleFlourishMoneyToken, dest);
         }
     }
 
@@ -112,10 +112,10 @@ public sealed partial class MySerialize5 : TypeModel
     /// </summary>
     private static rennotia.Sea_Port ReadSea_Port(rennotia.Sea_Port instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -123,9 +123,9 @@ public sealed partial class MySerialize5 : TypeModel
                     // stream. NoteObject must see the new object before its members are populated.
                     if (instance == null)
                     {
-                        rennotia.Sea_Port obj3 = new rennotia.Sea_Port();
-                        ProtoReader.NoteObject(obj3, source);
-                        instance = obj3;
+                        rennotia.Sea_Port created = new rennotia.Sea_Port();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // A repeated field 1 simply overwrites seaId, so if the stream holds 5 and
                     // then 9, the result holds 9.
@@ -136,24 +136,24 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Sea_Port obj = new rennotia.Sea_Port();
-                        ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        rennotia.Sea_Port created = new rennotia.Sea_Port();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    rennotia.Sea_Port obj5 = instance;
+                    rennotia.Sea_Port target = instance;
                     // The current child, possibly null, is passed to the nested read so that it
                     // can fill the existing object rather than always start fresh. StartSubItem
                     // limits that read to the child's length prefix, and EndSubItem restores the
                     // outer limit.
-                    rennotia.Sea_Port.Sea_Port_Base _seaPortBase = instance.seaPortBase;
-                    SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    rennotia.Sea_Port.Sea_Port_Base a4 = ReadSea_Port_Base(_seaPortBase, source);
-                    ProtoReader.EndSubItem(token2, source);
+                    rennotia.Sea_Port.Sea_Port_Base existingSeaPortBase = instance.seaPortBase;
+                    SubItemToken seaPortBaseToken = ProtoReader.StartSubItem(source);
+                    rennotia.Sea_Port.Sea_Port_Base seaPortBase = ReadSea_Port_Base(existingSeaPortBase, source);
+                    ProtoReader.EndSubItem(seaPortBaseToken, source);
                     // The child is assigned only when the nested read returns non-null, so an
                     // existing reference is never cleared by this step.
-                    if (a4 != null)
+                    if (seaPortBase != null)
                     {
-                        obj5.seaPortBase = a4;
+                        target.seaPortBase = seaPortBase;
                     }
                     continue;
                 }
@@ -161,21 +161,21 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Sea_Port obj2 = new rennotia.Sea_Port();
-                        ProtoReader.NoteObject(obj2, source);
-                        instance = obj2;
+                        rennotia.Sea_Port created = new rennotia.Sea_Port();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    rennotia.Sea_Port obj6 = instance;
+                    rennotia.Sea_Port target = instance;
                     // This uses the same fill-and-assign pattern as field 2: the existing record,
                     // if any, goes into ReadSea_Port_Flourish, and only a non-null result replaces
                     // it.
-                    rennotia.Sea_Port.Sea_Port_Flourish _seaPortFlourish = instance.seaPortFlourish;
-                    SubItemToken token3 = ProtoReader.StartSubItem(source);
-                    rennotia.Sea_Port.Sea_Port_Flourish a5 = ReadSea_Port_Flourish(_seaPortFlourish, source);
-                    ProtoReader.EndSubItem(token3, source);
-                    if (a5 != null)
+                    rennotia.Sea_Port.Sea_Port_Flourish existingSeaPortFlourish = instance.seaPortFlourish;
+                    SubItemToken seaPortFlourishToken = ProtoReader.StartSubItem(source);
+                    rennotia.Sea_Port.Sea_Port_Flourish seaPortFlourish = ReadSea_Port_Flourish(existingSeaPortFlourish, source);
+                    ProtoReader.EndSubItem(seaPortFlourishToken, source);
+                    if (seaPortFlourish != null)
                     {
-                        obj6.seaPortFlourish = a5;
+                        target.seaPortFlourish = seaPortFlourish;
                     }
                     continue;
                 }
@@ -183,53 +183,53 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Sea_Port obj8 = new rennotia.Sea_Port();
-                        ProtoReader.NoteObject(obj8, source);
-                        instance = obj8;
+                        rennotia.Sea_Port created = new rennotia.Sea_Port();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Entries are appended to the list already on the instance, so reading into an
                     // object that holds items extends the list rather than replacing it.
-                    List<rennotia.Sea_Port.Sea_Port_Flourish_Money> list = instance.seaPortFlourishMoneyList;
-                    if (list == null)
+                    List<rennotia.Sea_Port.Sea_Port_Flourish_Money> seaPortFlourishMoneyList = instance.seaPortFlourishMoneyList;
+                    if (seaPortFlourishMoneyList == null)
                     {
-                        list = new List<rennotia.Sea_Port.Sea_Port_Flourish_Money>();
+                        seaPortFlourishMoneyList = new List<rennotia.Sea_Port.Sea_Port_Flourish_Money>();
                     }
                     // TryReadFieldHeader consumes the next header only while it carries this same
                     // field number, so a run of consecutive field-4 entries is read in one pass.
                     // If another field interleaves, the loop exits, and a later field-4 header
                     // re-enters this case and keeps appending.
-                    int fieldNumber = source.FieldNumber;
+                    int repeatedFieldNumber = source.FieldNumber;
                     do
                     {
-                        List<rennotia.Sea_Port.Sea_Port_Flourish_Money> obj4 = list;
-                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        List<rennotia.Sea_Port.Sea_Port_Flourish_Money> targetList = seaPortFlourishMoneyList;
+                        SubItemToken seaPortFlourishMoneyToken = ProtoReader.StartSubItem(source);
                         // Each element is read with null, so a new object is created for it
                         // instead of reusing the one before.
-                        rennotia.Sea_Port.Sea_Port_Flourish_Money item = ReadSea_Port_Flourish_Money(null, source);
-                        ProtoReader.EndSubItem(token, source);
-                        obj4.Add(item);
+                        rennotia.Sea_Port.Sea_Port_Flourish_Money seaPortFlourishMoney = ReadSea_Port_Flourish_Money(null, source);
+                        ProtoReader.EndSubItem(seaPortFlourishMoneyToken, source);
+                        targetList.Add(seaPortFlourishMoney);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 }
                 case 5:
                 {
                     if (instance == null)
                     {
-                        rennotia.Sea_Port obj9 = new rennotia.Sea_Port();
-                        ProtoReader.NoteObject(obj9, source);
-                        instance = obj9;
+                        rennotia.Sea_Port created = new rennotia.Sea_Port();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    rennotia.Sea_Port obj10 = instance;
+                    rennotia.Sea_Port target = instance;
                     // The build-change record follows the fill-and-assign pattern as well; two
                     // occurrences of field 5 both go through the same existing object.
-                    rennotia.Sea_Port.Sea_Port_Change_Build _seaPortChangeBuild = instance.seaPortChangeBuild;
-                    SubItemToken token4 = ProtoReader.StartSubItem(source);
-                    rennotia.Sea_Port.Sea_Port_Change_Build a6 = ReadSea_Port_Change_Build(_seaPortChangeBuild, source);
-                    ProtoReader.EndSubItem(token4, source);
-                    if (a6 != null)
+                    rennotia.Sea_Port.Sea_Port_Change_Build existingSeaPortChangeBuild = instance.seaPortChangeBuild;
+                    SubItemToken seaPortChangeBuildToken = ProtoReader.StartSubItem(source);
+                    rennotia.Sea_Port.Sea_Port_Change_Build seaPortChangeBuild = ReadSea_Port_Change_Build(existingSeaPortChangeBuild, source);
+                    ProtoReader.EndSubItem(seaPortChangeBuildToken, source);
+                    if (seaPortChangeBuild != null)
                     {
-                        obj10.seaPortChangeBuild = a6;
+                        target.seaPortChangeBuild = seaPortChangeBuild;
                     }
                     continue;
                 }
@@ -237,50 +237,50 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Sea_Port obj11 = new rennotia.Sea_Port();
-                        ProtoReader.NoteObject(obj11, source);
-                        instance = obj11;
+                        rennotia.Sea_Port created = new rennotia.Sea_Port();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Winners are gathered like the funds entries: the list already on the
                     // instance receives them, and each sub-item yields one new object in stream
                     // order.
-                    List<rennotia.Sea_Port.Sea_Port_Winner> list2 = instance.seaPortWinnerList;
-                    if (list2 == null)
+                    List<rennotia.Sea_Port.Sea_Port_Winner> seaPortWinnerList = instance.seaPortWinnerList;
+                    if (seaPortWinnerList == null)
                     {
-                        list2 = new List<rennotia.Sea_Port.Sea_Port_Winner>();
+                        seaPortWinnerList = new List<rennotia.Sea_Port.Sea_Port_Winner>();
                     }
                     // The field number is captured before the loop because TryReadFieldHeader
                     // compares against it on every pass.
-                    int fieldNumber2 = source.FieldNumber;
+                    int repeatedFieldNumber = source.FieldNumber;
                     do
                     {
-                        List<rennotia.Sea_Port.Sea_Port_Winner> obj7 = list2;
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        rennotia.Sea_Port.Sea_Port_Winner item2 = ReadSea_Port_Winner(null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        obj7.Add(item2);
+                        List<rennotia.Sea_Port.Sea_Port_Winner> targetList = seaPortWinnerList;
+                        SubItemToken seaPortWinnerToken = ProtoReader.StartSubItem(source);
+                        rennotia.Sea_Port.Sea_Port_Winner seaPortWinner = ReadSea_Port_Winner(null, source);
+                        ProtoReader.EndSubItem(seaPortWinnerToken, source);
+                        targetList.Add(seaPortWinner);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber2));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 }
                 case 7:
                 {
                     if (instance == null)
                     {
-                        rennotia.Sea_Port obj12 = new rennotia.Sea_Port();
-                        ProtoReader.NoteObject(obj12, source);
-                        instance = obj12;
+                        rennotia.Sea_Port created = new rennotia.Sea_Port();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    rennotia.Sea_Port obj13 = instance;
+                    rennotia.Sea_Port target = instance;
                     // The field-7 record, like the other single children, is passed its existing
                     // object and replaced only by a non-null result.
-                    rennotia.Sea_Port.Role_Flourish_Money _roleFlourishMoney = instance.roleFlourishMoney;
-                    SubItemToken token5 = ProtoReader.StartSubItem(source);
-                    rennotia.Sea_Port.Role_Flourish_Money a7 = ReadRole_Flourish_Money(_roleFlourishMoney, source);
-                    ProtoReader.EndSubItem(token5, source);
-                    if (a7 != null)
+                    rennotia.Sea_Port.Role_Flourish_Money existingRoleFlourishMoney = instance.roleFlourishMoney;
+                    SubItemToken roleFlourishMoneyToken = ProtoReader.StartSubItem(source);
+                    rennotia.Sea_Port.Role_Flourish_Money roleFlourishMoney = ReadRole_Flourish_Money(existingRoleFlourishMoney, source);
+                    ProtoReader.EndSubItem(roleFlourishMoneyToken, source);
+                    if (roleFlourishMoney != null)
                     {
-                        obj13.roleFlourishMoney = a7;
+                        target.roleFlourishMoney = roleFlourishMoney;
                     }
                     continue;
                 }
@@ -291,9 +291,9 @@ public sealed partial class MySerialize5 : TypeModel
             // the skipped data is not kept.
             if (instance == null)
             {
-                rennotia.Sea_Port obj14 = new rennotia.Sea_Port();
-                ProtoReader.NoteObject(obj14, source);
-                instance = obj14;
+                rennotia.Sea_Port created = new rennotia.Sea_Port();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             source.SkipField();
         }
@@ -301,9 +301,9 @@ public sealed partial class MySerialize5 : TypeModel
         // so callers never need a null check on the result.
         if (instance == null)
         {
-            rennotia.Sea_Port obj15 = new rennotia.Sea_Port();
-            ProtoReader.NoteObject(obj15, source);
-            instance = obj15;
+            rennotia.Sea_Port created = new rennotia.Sea_Port();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -317,12 +317,12 @@ public sealed partial class MySerialize5 : TypeModel
         if (instance.GetType() != typeof(rennotia.Player_Role.Player_Role_Base)) ThrowUnexpectedSubtype(typeof(rennotia.Player_Role.Player_Role_Base), instance.GetType());
         // campId and countryId are written unconditionally, so a zero id still costs two bytes,
         // the tag and a 0x00 value.
-        int num = instance.campId;
+        int campId = instance.campId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
-        int num2 = instance.countryId;
+        ProtoWriter.WriteInt32(campId, dest);
+        int countryId = instance.countryId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num2, dest);
+        ProtoWriter.WriteInt32(countryId, dest);
         // A null name writes nothing. An empty string writes tag 0x1A, which is (3 << 3) | 2,
         // followed by length zero, so for this field the reader can tell empty from missing.
         string admiralName = instance.admiralName;
@@ -339,9 +339,9 @@ public sealed partial class MySerialize5 : TypeModel
         }
         // admiralGender goes out as a plain int32 varint. A negative value would take ten bytes,
         // because int32 values are sign-extended to 64 bits before varint encoding.
-        int num3 = instance.admiralGender;
+        int admiralGender = instance.admiralGender;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num3, dest);
+        ProtoWriter.WriteInt32(admiralGender, dest);
         // roleName follows the same null-only rule as the admiral strings, written as tag 0x32
         // plus a length and the UTF-8 bytes.
         string roleName = instance.roleName;
@@ -369,18 +369,18 @@ public sealed partial class MySerialize5 : TypeModel
     /// </summary>
     private static rennotia.Player_Role.Player_Role_Base ReadPlayer_Role_Base(rennotia.Player_Role.Player_Role_Base instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Base obj3 = new rennotia.Player_Role.Player_Role_Base();
-                        ProtoReader.NoteObject(obj3, source);
-                        instance = obj3;
+                        rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The int cases overwrite directly, so a later occurrence of field 1 or 2 wins
                     // over an earlier one.
@@ -391,9 +391,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Base obj = new rennotia.Player_Role.Player_Role_Base();
-                        ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.countryId = source.ReadInt32();
                     continue;
@@ -402,17 +402,17 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Base obj5 = new rennotia.Player_Role.Player_Role_Base();
-                        ProtoReader.NoteObject(obj5, source);
-                        instance = obj5;
+                        rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    rennotia.Player_Role.Player_Role_Base obj6 = instance;
+                    rennotia.Player_Role.Player_Role_Base target = instance;
                     // The value is assigned only for a non-null result, so a name already on the
                     // instance is never replaced by null.
-                    string text = source.ReadString();
-                    if (text != null)
+                    string admiralName = source.ReadString();
+                    if (admiralName != null)
                     {
-                        obj6.admiralName = text;
+                        target.admiralName = admiralName;
                     }
                     continue;
                 }
@@ -420,15 +420,15 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Base obj2 = new rennotia.Player_Role.Player_Role_Base();
-                        ProtoReader.NoteObject(obj2, source);
-                        instance = obj2;
+                        rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    rennotia.Player_Role.Player_Role_Base obj7 = instance;
-                    string text2 = source.ReadString();
-                    if (text2 != null)
+                    rennotia.Player_Role.Player_Role_Base target = instance;
+                    string admiralAvatar = source.ReadString();
+                    if (admiralAvatar != null)
                     {
-                        obj7.admiralAvatar = text2;
+                        target.admiralAvatar = admiralAvatar;
                     }
                     continue;
                 }
@@ -436,9 +436,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Base obj4 = new rennotia.Player_Role.Player_Role_Base();
-                        ProtoReader.NoteObject(obj4, source);
-                        instance = obj4;
+                        rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // admiralGender is decoded as int32, the same type the writer used. A ten-byte
                     // negative varint therefore comes back as the original negative number.
@@ -449,15 +449,15 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Base obj8 = new rennotia.Player_Role.Player_Role_Base();
-                        ProtoReader.NoteObject(obj8, source);
-                        instance = obj8;
+                        rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    rennotia.Player_Role.Player_Role_Base obj9 = instance;
-                    string text3 = source.ReadString();
-                    if (text3 != null)
+                    rennotia.Player_Role.Player_Role_Base target = instance;
+                    string roleName = source.ReadString();
+                    if (roleName != null)
                     {
-                        obj9.roleName = text3;
+                        target.roleName = roleName;
                     }
                     continue;
                 }
@@ -465,18 +465,18 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Base obj10 = new rennotia.Player_Role.Player_Role_Base();
-                        ProtoReader.NoteObject(obj10, source);
-                        instance = obj10;
+                        rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    rennotia.Player_Role.Player_Role_Base obj11 = instance;
+                    rennotia.Player_Role.Player_Role_Base target = instance;
                     // Because the writer omits an empty cyUserId, a role written with an empty id
                     // comes back holding whatever the new or supplied object already had in this
                     // field, not necessarily an empty string.
-                    string text4 = source.ReadString();
-                    if (text4 != null)
+                    string cyUserId = source.ReadString();
+                    if (cyUserId != null)
                     {
-                        obj11.cyUserId = text4;
+                        target.cyUserId = cyUserId;
                     }
                     continue;
                 }
@@ -485,18 +485,18 @@ public sealed partial class MySerialize5 : TypeModel
             // still returns non-null when only unknown fields arrive.
             if (instance == null)
             {
-                rennotia.Player_Role.Player_Role_Base obj13 = new rennotia.Player_Role.Player_Role_Base();
-                ProtoReader.NoteObject(obj13, source);
-                instance = obj13;
+                rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             source.SkipField();
         }
         // No fields at all still yields a new registered object with every member at its default.
         if (instance == null)
         {
-            rennotia.Player_Role.Player_Role_Base obj12 = new rennotia.Player_Role.Player_Role_Base();
-            ProtoReader.NoteObject(obj12, source);
-            instance = obj12;
+            rennotia.Player_Role.Player_Role_Base created = new rennotia.Player_Role.Player_Role_Base();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -514,87 +514,87 @@ public sealed partial class MySerialize5 : TypeModel
         if (instance.GetType() != typeof(rennotia.Player_Role.Player_Role_Wealth)) ThrowUnexpectedSubtype(typeof(rennotia.Player_Role.Player_Role_Wealth), instance.GetType());
         // roleIngot 0 still costs two bytes, tag 0x08 and value 0x00, because zeros are not
         // skipped.
-        int num = instance.roleIngot;
+        int roleIngot = instance.roleIngot;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
-        int num2 = instance.roleMoney;
+        ProtoWriter.WriteInt32(roleIngot, dest);
+        int roleMoney = instance.roleMoney;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num2, dest);
-        int num3 = instance.roleEnergy;
+        ProtoWriter.WriteInt32(roleMoney, dest);
+        int roleEnergy = instance.roleEnergy;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num3, dest);
-        int num4 = instance.roleMostEnergy;
+        ProtoWriter.WriteInt32(roleEnergy, dest);
+        int roleMostEnergy = instance.roleMostEnergy;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num4, dest);
-        int num5 = instance.roleTechnology;
+        ProtoWriter.WriteInt32(roleMostEnergy, dest);
+        int roleTechnology = instance.roleTechnology;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num5, dest);
+        ProtoWriter.WriteInt32(roleTechnology, dest);
         // Values are written as they are; a negative changeValue is sign-extended, so it costs ten
         // bytes where a small positive value costs one.
-        int num6 = instance.changeValue;
+        int changeValue = instance.changeValue;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num6, dest);
-        int num7 = instance.honour;
+        ProtoWriter.WriteInt32(changeValue, dest);
+        int honour = instance.honour;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num7, dest);
-        int num8 = instance.lovePoint;
+        ProtoWriter.WriteInt32(honour, dest);
+        int lovePoint = instance.lovePoint;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num8, dest);
-        int num9 = instance.incEnergy;
+        ProtoWriter.WriteInt32(lovePoint, dest);
+        int incEnergy = instance.incEnergy;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num9, dest);
-        int num10 = instance.incLovepoint;
+        ProtoWriter.WriteInt32(incEnergy, dest);
+        int incLovepoint = instance.incLovepoint;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num10, dest);
-        int num11 = instance.roleMostLovePoint;
+        ProtoWriter.WriteInt32(incLovepoint, dest);
+        int roleMostLovePoint = instance.roleMostLovePoint;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num11, dest);
-        int num12 = instance.rankScore;
+        ProtoWriter.WriteInt32(roleMostLovePoint, dest);
+        int rankScore = instance.rankScore;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num12, dest);
-        int num13 = instance.HP;
+        ProtoWriter.WriteInt32(rankScore, dest);
+        int hp = instance.HP;
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num13, dest);
-        int num14 = instance.MP;
+        ProtoWriter.WriteInt32(hp, dest);
+        int mp = instance.MP;
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num14, dest);
-        int num15 = instance.roomCount;
+        ProtoWriter.WriteInt32(mp, dest);
+        int roomCount = instance.roomCount;
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num15, dest);
+        ProtoWriter.WriteInt32(roomCount, dest);
         // This is the first field needing a two-byte tag; values from here on cost one extra byte
         // each, even at zero.
-        int num16 = instance.HPMax;
+        int hpMax = instance.HPMax;
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num16, dest);
-        int num17 = instance.HPRecover;
+        ProtoWriter.WriteInt32(hpMax, dest);
+        int hpRecover = instance.HPRecover;
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num17, dest);
-        int num18 = instance.MPMax;
+        ProtoWriter.WriteInt32(hpRecover, dest);
+        int mpMax = instance.MPMax;
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num18, dest);
-        int num19 = instance.MPRecover;
+        ProtoWriter.WriteInt32(mpMax, dest);
+        int mpRecover = instance.MPRecover;
         ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num19, dest);
-        int num20 = instance.roleCoupon;
+        ProtoWriter.WriteInt32(mpRecover, dest);
+        int roleCoupon = instance.roleCoupon;
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num20, dest);
-        int num21 = instance.roleBoutiqueCoupon;
+        ProtoWriter.WriteInt32(roleCoupon, dest);
+        int roleBoutiqueCoupon = instance.roleBoutiqueCoupon;
         ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num21, dest);
-        int num22 = instance.SP;
+        ProtoWriter.WriteInt32(roleBoutiqueCoupon, dest);
+        int sp = instance.SP;
         ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num22, dest);
-        int num23 = instance.towerScore;
+        ProtoWriter.WriteInt32(sp, dest);
+        int towerScore = instance.towerScore;
         ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num23, dest);
-        int num24 = instance.roleEssence;
+        ProtoWriter.WriteInt32(towerScore, dest);
+        int roleEssence = instance.roleEssence;
         ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num24, dest);
+        ProtoWriter.WriteInt32(roleEssence, dest);
         // The last field, 25, has tag 200, which is (25 << 3) | 0, encoded as 0xC8 0x01 before the
         // value.
-        int num25 = instance.peachHeart;
+        int peachHeart = instance.peachHeart;
         ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num25, dest);
+        ProtoWriter.WriteInt32(peachHeart, dest);
     }
 
     /// <summary>
@@ -603,18 +603,18 @@ public sealed partial class MySerialize5 : TypeModel
     /// </summary>
     private static rennotia.Player_Role.Player_Role_Wealth ReadPlayer_Role_Wealth(rennotia.Player_Role.Player_Role_Wealth instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj22 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj22, source);
-                        instance = obj22;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Each case takes the same two steps: create and register the object if none
                     // exists yet, then overwrite the matching counter with the decoded int32.
@@ -625,9 +625,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj15 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj15, source);
-                        instance = obj15;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleMoney = source.ReadInt32();
                     continue;
@@ -636,9 +636,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj4 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj4, source);
-                        instance = obj4;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleEnergy = source.ReadInt32();
                     continue;
@@ -647,9 +647,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj2 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj2, source);
-                        instance = obj2;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleMostEnergy = source.ReadInt32();
                     continue;
@@ -658,9 +658,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj21 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj21, source);
-                        instance = obj21;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleTechnology = source.ReadInt32();
                     continue;
@@ -669,9 +669,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj13 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj13, source);
-                        instance = obj13;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.changeValue = source.ReadInt32();
                     continue;
@@ -680,9 +680,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj8 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj8, source);
-                        instance = obj8;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.honour = source.ReadInt32();
                     continue;
@@ -691,9 +691,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj7 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj7, source);
-                        instance = obj7;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.lovePoint = source.ReadInt32();
                     continue;
@@ -702,9 +702,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj11 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj11, source);
-                        instance = obj11;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.incEnergy = source.ReadInt32();
                     continue;
@@ -713,9 +713,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj10 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj10, source);
-                        instance = obj10;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.incLovepoint = source.ReadInt32();
                     continue;
@@ -724,9 +724,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj24 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj24, source);
-                        instance = obj24;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleMostLovePoint = source.ReadInt32();
                     continue;
@@ -735,9 +735,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj23 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj23, source);
-                        instance = obj23;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.rankScore = source.ReadInt32();
                     continue;
@@ -746,9 +746,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj20 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj20, source);
-                        instance = obj20;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Field 13 reads into the same-named member the writer used for field 13; the
                     // pairing of number and member must match the writer exactly.
@@ -759,9 +759,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj19 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj19, source);
-                        instance = obj19;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.MP = source.ReadInt32();
                     continue;
@@ -770,9 +770,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj18 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj18, source);
-                        instance = obj18;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roomCount = source.ReadInt32();
                     continue;
@@ -781,9 +781,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj17 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj17, source);
-                        instance = obj17;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.HPMax = source.ReadInt32();
                     continue;
@@ -792,9 +792,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj16 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj16, source);
-                        instance = obj16;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.HPRecover = source.ReadInt32();
                     continue;
@@ -803,9 +803,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj14 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj14, source);
-                        instance = obj14;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.MPMax = source.ReadInt32();
                     continue;
@@ -814,9 +814,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj12 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj12, source);
-                        instance = obj12;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.MPRecover = source.ReadInt32();
                     continue;
@@ -825,9 +825,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj9 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj9, source);
-                        instance = obj9;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleCoupon = source.ReadInt32();
                     continue;
@@ -836,9 +836,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj6 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj6, source);
-                        instance = obj6;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleBoutiqueCoupon = source.ReadInt32();
                     continue;
@@ -847,9 +847,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj5 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj5, source);
-                        instance = obj5;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.SP = source.ReadInt32();
                     continue;
@@ -858,9 +858,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj3 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj3, source);
-                        instance = obj3;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.towerScore = source.ReadInt32();
                     continue;
@@ -869,9 +869,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleEssence = source.ReadInt32();
                     continue;
@@ -880,9 +880,9 @@ public sealed partial class MySerialize5 : TypeModel
                 {
                     if (instance == null)
                     {
-                        rennotia.Player_Role.Player_Role_Wealth obj25 = new rennotia.Player_Role.Player_Role_Wealth();
-                        ProtoReader.NoteObject(obj25, source);
-                        instance = obj25;
+                        rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.peachHeart = source.ReadInt32();
                     continue;
@@ -892,18 +892,18 @@ public sealed partial class MySerialize5 : TypeModel
             // ensured, so extra counters in a stream do not stop decoding.
             if (instance == null)
             {
-                rennotia.Player_Role.Player_Role_Wealth obj26 = new rennotia.Player_Role.Player_Role_Wealth();
-                ProtoReader.NoteObject(obj26, source);
-                instance = obj26;
+                rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             source.SkipField();
         }
         // An empty sub-message still returns a new object with every counter at its default.
         if (instance == null)
         {
-            rennotia.Player_Role.Player_Role_Wealth obj27 = new rennotia.Player_Role.Player_Role_Wealth();
-            ProtoReader.NoteObject(obj27, source);
-            instance = obj27;
+            rennotia.Player_Role.Player_Role_Wealth created = new rennotia.Player_Role.Player_Role_Wealth();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -917,18 +917,18 @@ public sealed partial class MySerialize5 : TypeModel
         if (instance.GetType() != typeof(rennotia.Player_Role.Player_Role_Degree)) ThrowUnexpectedSubtype(typeof(rennotia.Player_Role.Player_Role_Degree), instance.GetType());
         // With generalDegree 10, the bytes are 0x08 0x0A; any value from 0 to 127 fits in one byte
         // after its tag.
-        int num = instance.generalDegree;
+        int generalDegree = instance.generalDegree;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
+        ProtoWriter.WriteInt32(generalDegree, dest);
         // generalExp uses tag 0x10, which is (2 << 3) | 0. A value of 300 would follow as 0xAC
         // 0x02, as in the seaId example.
-        int num2 = instance.generalExp;
+        int generalExp = instance.generalExp;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num2, dest);
+        ProtoWriter.WriteInt32(generalExp, dest);
         // nextLevelExp is written even when zero, so a reader always receives all three fields
         // from this writer.
-        int num3 = instance.nextLevelExp;
+        int nextLevelExp = instance.nextLevelExp;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num3, dest);
+        ProtoWriter.WriteInt32(nextLevelExp, dest);
     }
 }

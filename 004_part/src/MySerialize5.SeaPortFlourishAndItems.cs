@@ -28,12 +28,12 @@ public sealed partial class MySerialize5 : TypeModel
 		// or sub-message has no more fields.
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			if (1 == num)
+			if (1 == fieldNumber)
 			{
 				// Every branch repeats this step: the instance is created only when the first
 				// field arrives. NoteObject is called right after construction so that the
@@ -41,117 +41,117 @@ public sealed partial class MySerialize5 : TypeModel
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Base sea_Port_Base = new Sea_Port_Base();
-					ProtoReader.NoteObject(sea_Port_Base, source);
-					obj = (instance = sea_Port_Base);
+					Sea_Port_Base created = new Sea_Port_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.countryId = source.ReadInt32();
 				continue;
 			}
-			if (2 == num)
+			if (2 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Base sea_Port_Base2 = new Sea_Port_Base();
-					ProtoReader.NoteObject(sea_Port_Base2, source);
-					obj = (instance = sea_Port_Base2);
+					Sea_Port_Base created = new Sea_Port_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
-				Sea_Port_Base sea_Port_Base3 = instance;
+				Sea_Port_Base target = instance;
 				// A null from ReadString leaves the existing seaName in place instead of clearing
 				// it.
-				string text = source.ReadString();
-				if (text != null)
+				string seaName = source.ReadString();
+				if (seaName != null)
 				{
-					sea_Port_Base3.seaName = text;
+					target.seaName = seaName;
 				}
 				continue;
 			}
-			if (3 == num)
+			if (3 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Base sea_Port_Base4 = new Sea_Port_Base();
-					ProtoReader.NoteObject(sea_Port_Base4, source);
-					obj = (instance = sea_Port_Base4);
+					Sea_Port_Base created = new Sea_Port_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
-				Sea_Port_Base sea_Port_Base5 = instance;
-				string text = source.ReadString();
-				if (text != null)
+				Sea_Port_Base target = instance;
+				string portName = source.ReadString();
+				if (portName != null)
 				{
-					sea_Port_Base5.portName = text;
+					target.portName = portName;
 				}
 				continue;
 			}
-			if (4 == num)
+			if (4 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Base sea_Port_Base6 = new Sea_Port_Base();
-					ProtoReader.NoteObject(sea_Port_Base6, source);
-					obj = (instance = sea_Port_Base6);
+					Sea_Port_Base created = new Sea_Port_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.campId = source.ReadInt32();
 				continue;
 			}
-			if (5 == num)
+			if (5 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Base sea_Port_Base7 = new Sea_Port_Base();
-					ProtoReader.NoteObject(sea_Port_Base7, source);
-					obj = (instance = sea_Port_Base7);
+					Sea_Port_Base created = new Sea_Port_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.campChange = source.ReadBoolean();
 				continue;
 			}
-			if (6 == num)
+			if (6 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Base sea_Port_Base8 = new Sea_Port_Base();
-					ProtoReader.NoteObject(sea_Port_Base8, source);
-					obj = (instance = sea_Port_Base8);
+					Sea_Port_Base created = new Sea_Port_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.levelRequire = source.ReadInt32();
 				continue;
 			}
-			if (7 == num)
+			if (7 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Base sea_Port_Base9 = new Sea_Port_Base();
-					ProtoReader.NoteObject(sea_Port_Base9, source);
-					obj = (instance = sea_Port_Base9);
+					Sea_Port_Base created = new Sea_Port_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.featRequire = source.ReadInt32();
 				continue;
 			}
-			if (8 == num)
+			if (8 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Base sea_Port_Base10 = new Sea_Port_Base();
-					ProtoReader.NoteObject(sea_Port_Base10, source);
-					obj = (instance = sea_Port_Base10);
+					Sea_Port_Base created = new Sea_Port_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.taskRequire = source.ReadInt32();
 				continue;
 			}
-			if (9 == num)
+			if (9 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Base sea_Port_Base11 = new Sea_Port_Base();
-					ProtoReader.NoteObject(sea_Port_Base11, source);
-					obj = (instance = sea_Port_Base11);
+					Sea_Port_Base created = new Sea_Port_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.campRequire = source.ReadInt32();
 				continue;
@@ -161,9 +161,9 @@ public sealed partial class MySerialize5 : TypeModel
 			// lines up.
 			if (instance == null)
 			{
-				Sea_Port_Base sea_Port_Base12 = new Sea_Port_Base();
-				ProtoReader.NoteObject(sea_Port_Base12, source);
-				instance = sea_Port_Base12;
+				Sea_Port_Base created = new Sea_Port_Base();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			// Without SkipField, the unread payload bytes would be parsed as the next field header
 			// and the rest of the message would be misread.
@@ -173,9 +173,9 @@ public sealed partial class MySerialize5 : TypeModel
 		// this creates a blank object so callers never receive null.
 		if (instance == null)
 		{
-			Sea_Port_Base sea_Port_Base13 = new Sea_Port_Base();
-			ProtoReader.NoteObject(sea_Port_Base13, source);
-			instance = sea_Port_Base13;
+			Sea_Port_Base created = new Sea_Port_Base();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -193,29 +193,29 @@ public sealed partial class MySerialize5 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Sea_Port_Flourish), instance.GetType());
 		}
-		long num = instance.flourishValue;
+		long flourishValue = instance.flourishValue;
 		// The header is the varint (field << 3) | wire type. Here field 1 with Varint (0) encodes
 		// as the single byte 8, and field 7 later encodes as 56.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num, dest);
-		int num2 = instance.flourishLevel;
+		ProtoWriter.WriteInt64(flourishValue, dest);
+		int flourishLevel = instance.flourishLevel;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		long num3 = instance.nextLevelFlourishValue;
+		ProtoWriter.WriteInt32(flourishLevel, dest);
+		long nextLevelFlourishValue = instance.nextLevelFlourishValue;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num3, dest);
-		long num4 = instance.alliesReputation;
+		ProtoWriter.WriteInt64(nextLevelFlourishValue, dest);
+		long alliesReputation = instance.alliesReputation;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num4, dest);
-		long num5 = instance.axisReputation;
+		ProtoWriter.WriteInt64(alliesReputation, dest);
+		long axisReputation = instance.axisReputation;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num5, dest);
-		long num6 = instance.neutralReputation;
+		ProtoWriter.WriteInt64(axisReputation, dest);
+		long neutralReputation = instance.neutralReputation;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num6, dest);
-		long num7 = instance.flourishMoneyCount;
+		ProtoWriter.WriteInt64(neutralReputation, dest);
+		long flourishMoneyCount = instance.flourishMoneyCount;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num7, dest);
+		ProtoWriter.WriteInt64(flourishMoneyCount, dest);
 	}
 
 	/// <summary>
@@ -227,108 +227,108 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			if (1 == num)
+			if (1 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish sea_Port_Flourish = new Sea_Port_Flourish();
-					ProtoReader.NoteObject(sea_Port_Flourish, source);
-					obj = (instance = sea_Port_Flourish);
+					Sea_Port_Flourish created = new Sea_Port_Flourish();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.flourishValue = source.ReadInt64();
 				continue;
 			}
-			if (2 == num)
+			if (2 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish sea_Port_Flourish2 = new Sea_Port_Flourish();
-					ProtoReader.NoteObject(sea_Port_Flourish2, source);
-					obj = (instance = sea_Port_Flourish2);
+					Sea_Port_Flourish created = new Sea_Port_Flourish();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.flourishLevel = source.ReadInt32();
 				continue;
 			}
-			if (3 == num)
+			if (3 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish sea_Port_Flourish3 = new Sea_Port_Flourish();
-					ProtoReader.NoteObject(sea_Port_Flourish3, source);
-					obj = (instance = sea_Port_Flourish3);
+					Sea_Port_Flourish created = new Sea_Port_Flourish();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.nextLevelFlourishValue = source.ReadInt64();
 				continue;
 			}
-			if (4 == num)
+			if (4 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish sea_Port_Flourish4 = new Sea_Port_Flourish();
-					ProtoReader.NoteObject(sea_Port_Flourish4, source);
-					obj = (instance = sea_Port_Flourish4);
+					Sea_Port_Flourish created = new Sea_Port_Flourish();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.alliesReputation = source.ReadInt64();
 				continue;
 			}
-			if (5 == num)
+			if (5 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish sea_Port_Flourish5 = new Sea_Port_Flourish();
-					ProtoReader.NoteObject(sea_Port_Flourish5, source);
-					obj = (instance = sea_Port_Flourish5);
+					Sea_Port_Flourish created = new Sea_Port_Flourish();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.axisReputation = source.ReadInt64();
 				continue;
 			}
-			if (6 == num)
+			if (6 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish sea_Port_Flourish6 = new Sea_Port_Flourish();
-					ProtoReader.NoteObject(sea_Port_Flourish6, source);
-					obj = (instance = sea_Port_Flourish6);
+					Sea_Port_Flourish created = new Sea_Port_Flourish();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.neutralReputation = source.ReadInt64();
 				continue;
 			}
-			if (7 == num)
+			if (7 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish sea_Port_Flourish7 = new Sea_Port_Flourish();
-					ProtoReader.NoteObject(sea_Port_Flourish7, source);
-					obj = (instance = sea_Port_Flourish7);
+					Sea_Port_Flourish created = new Sea_Port_Flourish();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.flourishMoneyCount = source.ReadInt64();
 				continue;
 			}
 			if (instance == null)
 			{
-				Sea_Port_Flourish sea_Port_Flourish8 = new Sea_Port_Flourish();
-				ProtoReader.NoteObject(sea_Port_Flourish8, source);
-				instance = sea_Port_Flourish8;
+				Sea_Port_Flourish created = new Sea_Port_Flourish();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			Sea_Port_Flourish sea_Port_Flourish9 = new Sea_Port_Flourish();
-			ProtoReader.NoteObject(sea_Port_Flourish9, source);
-			instance = sea_Port_Flourish9;
+			Sea_Port_Flourish created = new Sea_Port_Flourish();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -344,23 +344,23 @@ public sealed partial class MySerialize5 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Sea_Port_Flourish_Money), instance.GetType());
 		}
-		int num = instance.roleId;
+		int roleId = instance.roleId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		string text = instance.admiralName;
+		ProtoWriter.WriteInt32(roleId, dest);
+		string admiralName = instance.admiralName;
 		// WriteString cannot represent null, so a null name is skipped. On reading, the name keeps
 		// whatever the target object already held.
-		if (text != null)
+		if (admiralName != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(text, dest);
+			ProtoWriter.WriteString(admiralName, dest);
 		}
-		long num2 = instance.contribution;
+		long contribution = instance.contribution;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num2, dest);
-		long num3 = instance.flourishMoney;
+		ProtoWriter.WriteInt64(contribution, dest);
+		long flourishMoney = instance.flourishMoney;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num3, dest);
+		ProtoWriter.WriteInt64(flourishMoney, dest);
 	}
 
 	/// <summary>
@@ -371,77 +371,77 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			if (1 == num)
+			if (1 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish_Money sea_Port_Flourish_Money = new Sea_Port_Flourish_Money();
-					ProtoReader.NoteObject(sea_Port_Flourish_Money, source);
-					obj = (instance = sea_Port_Flourish_Money);
+					Sea_Port_Flourish_Money created = new Sea_Port_Flourish_Money();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.roleId = source.ReadInt32();
 				continue;
 			}
-			if (2 == num)
+			if (2 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish_Money sea_Port_Flourish_Money2 = new Sea_Port_Flourish_Money();
-					ProtoReader.NoteObject(sea_Port_Flourish_Money2, source);
-					obj = (instance = sea_Port_Flourish_Money2);
+					Sea_Port_Flourish_Money created = new Sea_Port_Flourish_Money();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
-				Sea_Port_Flourish_Money sea_Port_Flourish_Money3 = instance;
-				string text = source.ReadString();
-				if (text != null)
+				Sea_Port_Flourish_Money target = instance;
+				string admiralName = source.ReadString();
+				if (admiralName != null)
 				{
-					sea_Port_Flourish_Money3.admiralName = text;
+					target.admiralName = admiralName;
 				}
 				continue;
 			}
-			if (3 == num)
+			if (3 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish_Money sea_Port_Flourish_Money4 = new Sea_Port_Flourish_Money();
-					ProtoReader.NoteObject(sea_Port_Flourish_Money4, source);
-					obj = (instance = sea_Port_Flourish_Money4);
+					Sea_Port_Flourish_Money created = new Sea_Port_Flourish_Money();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.contribution = source.ReadInt64();
 				continue;
 			}
-			if (4 == num)
+			if (4 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Flourish_Money sea_Port_Flourish_Money5 = new Sea_Port_Flourish_Money();
-					ProtoReader.NoteObject(sea_Port_Flourish_Money5, source);
-					obj = (instance = sea_Port_Flourish_Money5);
+					Sea_Port_Flourish_Money created = new Sea_Port_Flourish_Money();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.flourishMoney = source.ReadInt64();
 				continue;
 			}
 			if (instance == null)
 			{
-				Sea_Port_Flourish_Money sea_Port_Flourish_Money6 = new Sea_Port_Flourish_Money();
-				ProtoReader.NoteObject(sea_Port_Flourish_Money6, source);
-				instance = sea_Port_Flourish_Money6;
+				Sea_Port_Flourish_Money created = new Sea_Port_Flourish_Money();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			Sea_Port_Flourish_Money sea_Port_Flourish_Money7 = new Sea_Port_Flourish_Money();
-			ProtoReader.NoteObject(sea_Port_Flourish_Money7, source);
-			instance = sea_Port_Flourish_Money7;
+			Sea_Port_Flourish_Money created = new Sea_Port_Flourish_Money();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -458,27 +458,27 @@ public sealed partial class MySerialize5 : TypeModel
 		}
 		// When isCreate is false nothing is written, so the reader leaves the flag as the fresh or
 		// merged object had it.
-		bool flag = instance.isCreate;
-		if (flag)
+		bool isCreate = instance.isCreate;
+		if (isCreate)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(flag, dest);
+			ProtoWriter.WriteBoolean(isCreate, dest);
 		}
-		int num = instance.changeBuildId;
+		int changeBuildId = instance.changeBuildId;
 		// Marker -1 is omitted. This also keeps the output short, because a negative int32 written
 		// as a varint takes 10 bytes. For example, id 7 becomes two bytes (header 16, then 7).
-		if (num != -1)
+		if (changeBuildId != -1)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(changeBuildId, dest);
 		}
-		long num2 = instance.changeBuildTime;
+		long changeBuildTime = instance.changeBuildTime;
 		// The time uses the same -1 marker as the id. A time of 0 is still written, as the header
 		// byte 24 followed by 0.
-		if (num2 != -1)
+		if (changeBuildTime != -1)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(num2, dest);
+			ProtoWriter.WriteInt64(changeBuildTime, dest);
 		}
 	}
 
@@ -491,60 +491,60 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			if (1 == num)
+			if (1 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Change_Build sea_Port_Change_Build = new Sea_Port_Change_Build();
-					ProtoReader.NoteObject(sea_Port_Change_Build, source);
-					obj = (instance = sea_Port_Change_Build);
+					Sea_Port_Change_Build created = new Sea_Port_Change_Build();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.isCreate = source.ReadBoolean();
 				continue;
 			}
-			if (2 == num)
+			if (2 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Change_Build sea_Port_Change_Build2 = new Sea_Port_Change_Build();
-					ProtoReader.NoteObject(sea_Port_Change_Build2, source);
-					obj = (instance = sea_Port_Change_Build2);
+					Sea_Port_Change_Build created = new Sea_Port_Change_Build();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.changeBuildId = source.ReadInt32();
 				continue;
 			}
-			if (3 == num)
+			if (3 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Change_Build sea_Port_Change_Build3 = new Sea_Port_Change_Build();
-					ProtoReader.NoteObject(sea_Port_Change_Build3, source);
-					obj = (instance = sea_Port_Change_Build3);
+					Sea_Port_Change_Build created = new Sea_Port_Change_Build();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.changeBuildTime = source.ReadInt64();
 				continue;
 			}
 			if (instance == null)
 			{
-				Sea_Port_Change_Build sea_Port_Change_Build4 = new Sea_Port_Change_Build();
-				ProtoReader.NoteObject(sea_Port_Change_Build4, source);
-				instance = sea_Port_Change_Build4;
+				Sea_Port_Change_Build created = new Sea_Port_Change_Build();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			Sea_Port_Change_Build sea_Port_Change_Build5 = new Sea_Port_Change_Build();
-			ProtoReader.NoteObject(sea_Port_Change_Build5, source);
-			instance = sea_Port_Change_Build5;
+			Sea_Port_Change_Build created = new Sea_Port_Change_Build();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -559,21 +559,21 @@ public sealed partial class MySerialize5 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Sea_Port_Winner), instance.GetType());
 		}
-		string text = instance.winnerPlayerName;
+		string winnerPlayerName = instance.winnerPlayerName;
 		// The name is written only when it is neither null nor equal to this exact literal. A
 		// record carrying that literal reads back with the name the target object already held,
 		// not with the literal.
-		if (text != null && !(text == "无人攻陷"))
+		if (winnerPlayerName != null && !(winnerPlayerName == "无人攻陷"))
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(text, dest);
+			ProtoWriter.WriteString(winnerPlayerName, dest);
 		}
-		long num = instance.winnerTime;
+		long winnerTime = instance.winnerTime;
 		// A time of -1 is skipped. Any other value, including 0, goes out as field 2.
-		if (num != -1)
+		if (winnerTime != -1)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(num, dest);
+			ProtoWriter.WriteInt64(winnerTime, dest);
 		}
 	}
 
@@ -585,53 +585,53 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			if (1 == num)
+			if (1 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Winner sea_Port_Winner = new Sea_Port_Winner();
-					ProtoReader.NoteObject(sea_Port_Winner, source);
-					obj = (instance = sea_Port_Winner);
+					Sea_Port_Winner created = new Sea_Port_Winner();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
-				Sea_Port_Winner sea_Port_Winner2 = instance;
-				string text = source.ReadString();
-				if (text != null)
+				Sea_Port_Winner target = instance;
+				string winnerPlayerName = source.ReadString();
+				if (winnerPlayerName != null)
 				{
-					sea_Port_Winner2.winnerPlayerName = text;
+					target.winnerPlayerName = winnerPlayerName;
 				}
 				continue;
 			}
-			if (2 == num)
+			if (2 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Sea_Port_Winner sea_Port_Winner3 = new Sea_Port_Winner();
-					ProtoReader.NoteObject(sea_Port_Winner3, source);
-					obj = (instance = sea_Port_Winner3);
+					Sea_Port_Winner created = new Sea_Port_Winner();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.winnerTime = source.ReadInt64();
 				continue;
 			}
 			if (instance == null)
 			{
-				Sea_Port_Winner sea_Port_Winner4 = new Sea_Port_Winner();
-				ProtoReader.NoteObject(sea_Port_Winner4, source);
-				instance = sea_Port_Winner4;
+				Sea_Port_Winner created = new Sea_Port_Winner();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			Sea_Port_Winner sea_Port_Winner5 = new Sea_Port_Winner();
-			ProtoReader.NoteObject(sea_Port_Winner5, source);
-			instance = sea_Port_Winner5;
+			Sea_Port_Winner created = new Sea_Port_Winner();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -646,17 +646,17 @@ public sealed partial class MySerialize5 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Role_Flourish_Money), instance.GetType());
 		}
-		long num = instance.Contribution;
+		long contribution = instance.Contribution;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num, dest);
-		long num2 = instance.flourishMoney;
+		ProtoWriter.WriteInt64(contribution, dest);
+		long flourishMoney = instance.flourishMoney;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num2, dest);
-		int num3 = instance.grantOil;
+		ProtoWriter.WriteInt64(flourishMoney, dest);
+		int grantOil = instance.grantOil;
 		// The header for field 8 with Varint is (8 << 3) | 0 = 64. The reader must match on 8, not
 		// 3, or grantOil would be skipped as unknown.
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
+		ProtoWriter.WriteInt32(grantOil, dest);
 	}
 
 	/// <summary>
@@ -667,60 +667,60 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			if (1 == num)
+			if (1 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Role_Flourish_Money role_Flourish_Money = new Role_Flourish_Money();
-					ProtoReader.NoteObject(role_Flourish_Money, source);
-					obj = (instance = role_Flourish_Money);
+					Role_Flourish_Money created = new Role_Flourish_Money();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.Contribution = source.ReadInt64();
 				continue;
 			}
-			if (2 == num)
+			if (2 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Role_Flourish_Money role_Flourish_Money2 = new Role_Flourish_Money();
-					ProtoReader.NoteObject(role_Flourish_Money2, source);
-					obj = (instance = role_Flourish_Money2);
+					Role_Flourish_Money created = new Role_Flourish_Money();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.flourishMoney = source.ReadInt64();
 				continue;
 			}
-			if (8 == num)
+			if (8 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Role_Flourish_Money role_Flourish_Money3 = new Role_Flourish_Money();
-					ProtoReader.NoteObject(role_Flourish_Money3, source);
-					obj = (instance = role_Flourish_Money3);
+					Role_Flourish_Money created = new Role_Flourish_Money();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.grantOil = source.ReadInt32();
 				continue;
 			}
 			if (instance == null)
 			{
-				Role_Flourish_Money role_Flourish_Money4 = new Role_Flourish_Money();
-				ProtoReader.NoteObject(role_Flourish_Money4, source);
-				instance = role_Flourish_Money4;
+				Role_Flourish_Money created = new Role_Flourish_Money();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			Role_Flourish_Money role_Flourish_Money5 = new Role_Flourish_Money();
-			ProtoReader.NoteObject(role_Flourish_Money5, source);
-			instance = role_Flourish_Money5;
+			Role_Flourish_Money created = new Role_Flourish_Money();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -735,19 +735,19 @@ public sealed partial class MySerialize5 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Player_Item), instance.GetType());
 		}
-		long num = instance.Player_Item_ID;
+		long playerItemID = instance.Player_Item_ID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num, dest);
-		Player_Item.Player_Item_Base player_Item_Base = instance.playerItemBase;
-		if (player_Item_Base != null)
+		ProtoWriter.WriteInt64(playerItemID, dest);
+		Player_Item.Player_Item_Base playerItemBase = instance.playerItemBase;
+		if (playerItemBase != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			// StartSubItem reserves space for the length prefix and EndSubItem fills it once
 			// WritePlayer_Item_Base has written its bytes. Writing the nested fields outside this
 			// pair would mix them into the outer message's fields.
-			SubItemToken token = ProtoWriter.StartSubItem(player_Item_Base, dest);
-			WritePlayer_Item_Base(player_Item_Base, dest);
-			ProtoWriter.EndSubItem(token, dest);
+			SubItemToken playerItemBaseToken = ProtoWriter.StartSubItem(playerItemBase, dest);
+			WritePlayer_Item_Base(playerItemBase, dest);
+			ProtoWriter.EndSubItem(playerItemBaseToken, dest);
 		}
 	}
 
@@ -759,65 +759,65 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			if (1 == num)
+			if (1 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Player_Item player_Item = new Player_Item();
-					ProtoReader.NoteObject(player_Item, source);
-					obj = (instance = player_Item);
+					Player_Item created = new Player_Item();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.Player_Item_ID = source.ReadInt64();
 			}
-			else if (2 == num)
+			else if (2 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Player_Item player_Item = new Player_Item();
-					ProtoReader.NoteObject(player_Item, source);
-					obj = (instance = player_Item);
+					Player_Item created = new Player_Item();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
-				Player_Item player_Item2 = instance;
+				Player_Item target = instance;
 				// The existing playerItemBase is passed in, so field 2 merges into it. If field 2
 				// appears twice, the second occurrence updates the same base object instead of
 				// replacing it.
-				Player_Item.Player_Item_Base o = instance.playerItemBase;
+				Player_Item.Player_Item_Base existingPlayerItemBase = instance.playerItemBase;
 				// StartSubItem reads the length prefix and limits the reader to that many bytes.
 				// ReadPlayer_Item_Base's loop then sees a header of zero at the sub-message end,
 				// and EndSubItem returns control to the outer message.
-				SubItemToken token = ProtoReader.StartSubItem(source);
-				Player_Item.Player_Item_Base player_Item_Base = ReadPlayer_Item_Base(o, source);
-				ProtoReader.EndSubItem(token, source);
+				SubItemToken playerItemBaseToken = ProtoReader.StartSubItem(source);
+				Player_Item.Player_Item_Base playerItemBase = ReadPlayer_Item_Base(existingPlayerItemBase, source);
+				ProtoReader.EndSubItem(playerItemBaseToken, source);
 				// ReadPlayer_Item_Base always returns a non-null object, so an empty sub-message
 				// still attaches a blank base with default field values.
-				if (player_Item_Base != null)
+				if (playerItemBase != null)
 				{
-					player_Item2.playerItemBase = player_Item_Base;
+					target.playerItemBase = playerItemBase;
 				}
 			}
 			else
 			{
 				if (instance == null)
 				{
-					Player_Item player_Item = new Player_Item();
-					ProtoReader.NoteObject(player_Item, source);
-					instance = player_Item;
+					Player_Item created = new Player_Item();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				source.SkipField();
 			}
 		}
 		if (instance == null)
 		{
-			Player_Item player_Item = new Player_Item();
-			ProtoReader.NoteObject(player_Item, source);
-			instance = player_Item;
+			Player_Item created = new Player_Item();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -832,15 +832,15 @@ public sealed partial class MySerialize5 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Player_Item.Player_Item_Base), instance.GetType());
 		}
-		int num = instance.itemId;
+		int itemId = instance.itemId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.amount;
+		ProtoWriter.WriteInt32(itemId, dest);
+		int amount = instance.amount;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.strengthenLevel;
+		ProtoWriter.WriteInt32(amount, dest);
+		int strengthenLevel = instance.strengthenLevel;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
+		ProtoWriter.WriteInt32(strengthenLevel, dest);
 	}
 
 	/// <summary>
@@ -851,60 +851,60 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			if (1 == num)
+			if (1 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Player_Item.Player_Item_Base player_Item_Base = new Player_Item.Player_Item_Base();
-					ProtoReader.NoteObject(player_Item_Base, source);
-					obj = (instance = player_Item_Base);
+					Player_Item.Player_Item_Base created = new Player_Item.Player_Item_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.itemId = source.ReadInt32();
 				continue;
 			}
-			if (2 == num)
+			if (2 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Player_Item.Player_Item_Base player_Item_Base = new Player_Item.Player_Item_Base();
-					ProtoReader.NoteObject(player_Item_Base, source);
-					obj = (instance = player_Item_Base);
+					Player_Item.Player_Item_Base created = new Player_Item.Player_Item_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.amount = source.ReadInt32();
 				continue;
 			}
-			if (3 == num)
+			if (3 == fieldNumber)
 			{
 				object obj = instance;
 				if (obj == null)
 				{
-					Player_Item.Player_Item_Base player_Item_Base = new Player_Item.Player_Item_Base();
-					ProtoReader.NoteObject(player_Item_Base, source);
-					obj = (instance = player_Item_Base);
+					Player_Item.Player_Item_Base created = new Player_Item.Player_Item_Base();
+					ProtoReader.NoteObject(created, source);
+					obj = (instance = created);
 				}
 				instance.strengthenLevel = source.ReadInt32();
 				continue;
 			}
 			if (instance == null)
 			{
-				Player_Item.Player_Item_Base player_Item_Base = new Player_Item.Player_Item_Base();
-				ProtoReader.NoteObject(player_Item_Base, source);
-				instance = player_Item_Base;
+				Player_Item.Player_Item_Base created = new Player_Item.Player_Item_Base();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			Player_Item.Player_Item_Base player_Item_Base = new Player_Item.Player_Item_Base();
-			ProtoReader.NoteObject(player_Item_Base, source);
-			instance = player_Item_Base;
+			Player_Item.Player_Item_Base created = new Player_Item.Player_Item_Base();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
