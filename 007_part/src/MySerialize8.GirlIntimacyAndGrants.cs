@@ -20,57 +20,57 @@ public sealed partial class MySerialize8 : TypeModel {
                         // Every case creates the object before it touches a member, because the
                         // field order on the wire is not fixed. Any case can be the first one to
                         // run.
-                        rennotia.GS2C_Girl_Intimacy_Add_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Add_Res();
+                        rennotia.GS2C_Girl_Intimacy_Add_Res created = new rennotia.GS2C_Girl_Intimacy_Add_Res();
                         // NoteObject registers the new object with the reader right after
                         // construction. This is done before any member is filled, so reference
                         // tracking sees the same object that is returned.
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Add_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Add_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Add_Res created = new rennotia.GS2C_Girl_Intimacy_Add_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.sourceId = source.ReadInt32();
                     break;
                 }
                 case 3: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Add_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Add_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Add_Res created = new rennotia.GS2C_Girl_Intimacy_Add_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleGirlId = source.ReadInt64();
                     break;
                 }
                 case 4: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Add_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Add_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Add_Res created = new rennotia.GS2C_Girl_Intimacy_Add_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.addIntimacy = source.ReadInt32();
                     break;
                 }
                 case 5: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Add_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Add_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Add_Res created = new rennotia.GS2C_Girl_Intimacy_Add_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.itemId = source.ReadInt32();
                     break;
                 }
                 case 6: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Add_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Add_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Add_Res created = new rennotia.GS2C_Girl_Intimacy_Add_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.isFirstGet = source.ReadBoolean();
                     break;
@@ -80,9 +80,9 @@ public sealed partial class MySerialize8 : TypeModel {
                 // never null.
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Add_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Add_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Add_Res created = new rennotia.GS2C_Girl_Intimacy_Add_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // SkipField uses the wire type of the current header to know how many bytes to
                     // pass over.
@@ -94,9 +94,9 @@ public sealed partial class MySerialize8 : TypeModel {
         // An empty message has no headers, so the loop never runs. This still yields a default
         // object, so callers never receive null.
         if (instance == null) {
-            rennotia.GS2C_Girl_Intimacy_Add_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Add_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_Girl_Intimacy_Add_Res created = new rennotia.GS2C_Girl_Intimacy_Add_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -110,61 +110,61 @@ public sealed partial class MySerialize8 : TypeModel {
         {
             // errorCode is written even when it is zero. For 0 this costs two bytes: header 0x08
             // (field 1 << 3 | varint) and value 0x00.
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            long val = instance.roleGirlId;
+            long roleGirlId = instance.roleGirlId;
             // Zero values are omitted. The reader then sees no field and leaves the member at its
             // default of zero, so a round trip gives back the same value.
-            if(val != default(long)) {
+            if(roleGirlId != default(long)) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // roleGirlId is a 64-bit varint. The matching reader must use ReadInt64, or large
                 // ids would be cut short.
-                ProtoWriter.WriteInt64(val, dest);
+                ProtoWriter.WriteInt64(roleGirlId, dest);
             }
         }
         {
-            int val = instance.oldRank;
-            if(val != default(int)) {
+            int oldRank = instance.oldRank;
+            if(oldRank != default(int)) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(oldRank, dest);
             }
         }
         {
-            int val = instance.newRank;
-            if(val != default(int)) {
+            int newRank = instance.newRank;
+            if(newRank != default(int)) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(newRank, dest);
             }
         }
         {
-            int val = instance.oldIntimacy;
-            if(val != default(int)) {
+            int oldIntimacy = instance.oldIntimacy;
+            if(oldIntimacy != default(int)) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(oldIntimacy, dest);
             }
         }
         {
-            int val = instance.newIntimacy;
-            if(val != default(int)) {
+            int newIntimacy = instance.newIntimacy;
+            if(newIntimacy != default(int)) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(newIntimacy, dest);
             }
         }
         {
-            int val = instance.rewardItemId;
-            if(val != default(int)) {
+            int rewardItemId = instance.rewardItemId;
+            if(rewardItemId != default(int)) {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(rewardItemId, dest);
             }
         }
         {
-            int val = instance.rewardItemCount;
-            if(val != default(int)) {
+            int rewardItemCount = instance.rewardItemCount;
+            if(rewardItemCount != default(int)) {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(rewardItemCount, dest);
             }
         }
     }
@@ -179,81 +179,81 @@ public sealed partial class MySerialize8 : TypeModel {
             switch(num) {
                 case 1: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.roleGirlId = source.ReadInt64();
                     break;
                 }
                 case 3: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.oldRank = source.ReadInt32();
                     break;
                 }
                 case 4: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.newRank = source.ReadInt32();
                     break;
                 }
                 case 5: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.oldIntimacy = source.ReadInt32();
                     break;
                 }
                 case 6: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.newIntimacy = source.ReadInt32();
                     break;
                 }
                 case 7: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.rewardItemId = source.ReadInt32();
                     break;
                 }
                 case 8: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.rewardItemCount = source.ReadInt32();
                     break;
                 }
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -261,9 +261,9 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         if (instance == null) {
-            rennotia.GS2C_Girl_Intimacy_Level_Up_Res __newinst__ = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_Girl_Intimacy_Level_Up_Res created = new rennotia.GS2C_Girl_Intimacy_Level_Up_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -275,24 +275,24 @@ public sealed partial class MySerialize8 : TypeModel {
     {
         if(((object)instance).GetType() != typeof(rennotia.GS2C_Girl_Task_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Girl_Task_Res), ((object)instance).GetType());
         {
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int val = instance.girlId;
+            int girlId = instance.girlId;
             // girlId is written even when it is zero, unlike the optional fields of the other
             // replies.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(girlId, dest);
         }
         {
             List<int> list = instance.taskIdLst;
             // A null list writes nothing, and so does an empty one. The reader cannot tell the two
             // apart.
             if(list != null) {
-                List<int> __values__ = list;
-                { using (List<int>.Enumerator en = __values__.GetEnumerator()) { 
+                List<int> taskIds = list;
+                { using (List<int>.Enumerator en = taskIds.GetEnumerator()) { 
                     while(en.MoveNext()) { 
                         int val = en.Current;
                         // Each element gets its own header. For example, [5, 7] is written as 0x18
@@ -315,33 +315,33 @@ public sealed partial class MySerialize8 : TypeModel {
             switch(num) {
                 case 1: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Task_Res __newinst__ = new rennotia.GS2C_Girl_Task_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Task_Res created = new rennotia.GS2C_Girl_Task_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Task_Res __newinst__ = new rennotia.GS2C_Girl_Task_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Task_Res created = new rennotia.GS2C_Girl_Task_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.girlId = source.ReadInt32();
                     break;
                 }
                 case 3: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Task_Res __newinst__ = new rennotia.GS2C_Girl_Task_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Task_Res created = new rennotia.GS2C_Girl_Task_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Values are appended after any existing items. A list is started here when
                     // the member holds none.
-                    List<int> __list__ = instance.taskIdLst;
-                    if(__list__ == null) {
-                        __list__ = new List<int>();
+                    List<int> taskIds = instance.taskIdLst;
+                    if(taskIds == null) {
+                        taskIds = new List<int>();
                     }
                     // The length-delimited wire type marks the packed form: one header followed by
                     // a run of varints.
@@ -351,7 +351,7 @@ public sealed partial class MySerialize8 : TypeModel {
                         // HasSubValue stops at the end of the packed block, so an empty block adds
                         // nothing.
                         while(ProtoReader.HasSubValue(WireType.Variant, source))
-                            __list__.Add(source.ReadInt32());
+                            taskIds.Add(source.ReadInt32());
                         // EndSubItem must pair with StartSubItem so the reader returns to the
                         // outer message's limit.
                         ProtoReader.EndSubItem(token, source);
@@ -364,15 +364,15 @@ public sealed partial class MySerialize8 : TypeModel {
                     // pass.
                     int parentFieldNumber = source.FieldNumber;
                     do { 
-                        __list__.Add(source.ReadInt32());
+                        taskIds.Add(source.ReadInt32());
                     } while (source.TryReadFieldHeader(parentFieldNumber));
                     break;
                 }
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_Girl_Task_Res __newinst__ = new rennotia.GS2C_Girl_Task_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Girl_Task_Res created = new rennotia.GS2C_Girl_Task_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -380,9 +380,9 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         if (instance == null) {
-            rennotia.GS2C_Girl_Task_Res __newinst__ = new rennotia.GS2C_Girl_Task_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_Girl_Task_Res created = new rennotia.GS2C_Girl_Task_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -394,9 +394,9 @@ public sealed partial class MySerialize8 : TypeModel {
     {
         if(((object)instance).GetType() != typeof(rennotia.GS2C_GM_Send_Email_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_GM_Send_Email_Res), ((object)instance).GetType());
         {
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
     }
     /// <summary>
@@ -410,18 +410,18 @@ public sealed partial class MySerialize8 : TypeModel {
             switch(num) {
                 case 1: {
                     if (instance == null) {
-                        rennotia.GS2C_GM_Send_Email_Res __newinst__ = new rennotia.GS2C_GM_Send_Email_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_GM_Send_Email_Res created = new rennotia.GS2C_GM_Send_Email_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_GM_Send_Email_Res __newinst__ = new rennotia.GS2C_GM_Send_Email_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_GM_Send_Email_Res created = new rennotia.GS2C_GM_Send_Email_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -429,9 +429,9 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         if (instance == null) {
-            rennotia.GS2C_GM_Send_Email_Res __newinst__ = new rennotia.GS2C_GM_Send_Email_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_GM_Send_Email_Res created = new rennotia.GS2C_GM_Send_Email_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -443,17 +443,17 @@ public sealed partial class MySerialize8 : TypeModel {
     {
         if(((object)instance).GetType() != typeof(rennotia.GS2C_Grant_GetMoney_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Grant_GetMoney_Res), ((object)instance).GetType());
         {
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int val = instance.money;
+            int money = instance.money;
             // Skipping zero is safe because the reader's default is also zero. Money of 300 takes
             // three bytes: 0x10 0xAC 0x02.
-            if(val != default(int)) {
+            if(money != default(int)) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(money, dest);
             }
         }
     }
@@ -468,27 +468,27 @@ public sealed partial class MySerialize8 : TypeModel {
             switch(num) {
                 case 1: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_GetMoney_Res __newinst__ = new rennotia.GS2C_Grant_GetMoney_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_GetMoney_Res created = new rennotia.GS2C_Grant_GetMoney_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_GetMoney_Res __newinst__ = new rennotia.GS2C_Grant_GetMoney_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_GetMoney_Res created = new rennotia.GS2C_Grant_GetMoney_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.money = source.ReadInt32();
                     break;
                 }
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_GetMoney_Res __newinst__ = new rennotia.GS2C_Grant_GetMoney_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_GetMoney_Res created = new rennotia.GS2C_Grant_GetMoney_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -496,9 +496,9 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         if (instance == null) {
-            rennotia.GS2C_Grant_GetMoney_Res __newinst__ = new rennotia.GS2C_Grant_GetMoney_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_Grant_GetMoney_Res created = new rennotia.GS2C_Grant_GetMoney_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -510,17 +510,17 @@ public sealed partial class MySerialize8 : TypeModel {
     {
         if(((object)instance).GetType() != typeof(rennotia.GS2C_Grant_GetOil_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Grant_GetOil_Res), ((object)instance).GetType());
         {
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int val = instance.oil;
+            int oil = instance.oil;
             // A negative oil value is still written, because only zero is skipped. A negative
             // int32 varint takes ten bytes.
-            if(val != default(int)) {
+            if(oil != default(int)) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(oil, dest);
             }
         }
     }
@@ -534,27 +534,27 @@ public sealed partial class MySerialize8 : TypeModel {
             switch(num) {
                 case 1: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_GetOil_Res __newinst__ = new rennotia.GS2C_Grant_GetOil_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_GetOil_Res created = new rennotia.GS2C_Grant_GetOil_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_GetOil_Res __newinst__ = new rennotia.GS2C_Grant_GetOil_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_GetOil_Res created = new rennotia.GS2C_Grant_GetOil_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.oil = source.ReadInt32();
                     break;
                 }
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_GetOil_Res __newinst__ = new rennotia.GS2C_Grant_GetOil_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_GetOil_Res created = new rennotia.GS2C_Grant_GetOil_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -562,9 +562,9 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         if (instance == null) {
-            rennotia.GS2C_Grant_GetOil_Res __newinst__ = new rennotia.GS2C_Grant_GetOil_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_Grant_GetOil_Res created = new rennotia.GS2C_Grant_GetOil_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -576,15 +576,15 @@ public sealed partial class MySerialize8 : TypeModel {
     {
         if(((object)instance).GetType() != typeof(rennotia.GS2C_Grant_ReceiveMoney_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Grant_ReceiveMoney_Res), ((object)instance).GetType());
         {
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int val = instance.money;
-            if(val != default(int)) {
+            int money = instance.money;
+            if(money != default(int)) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(money, dest);
             }
         }
     }
@@ -598,27 +598,27 @@ public sealed partial class MySerialize8 : TypeModel {
             switch(num) {
                 case 1: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_ReceiveMoney_Res __newinst__ = new rennotia.GS2C_Grant_ReceiveMoney_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_ReceiveMoney_Res created = new rennotia.GS2C_Grant_ReceiveMoney_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_ReceiveMoney_Res __newinst__ = new rennotia.GS2C_Grant_ReceiveMoney_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_ReceiveMoney_Res created = new rennotia.GS2C_Grant_ReceiveMoney_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.money = source.ReadInt32();
                     break;
                 }
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_ReceiveMoney_Res __newinst__ = new rennotia.GS2C_Grant_ReceiveMoney_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_ReceiveMoney_Res created = new rennotia.GS2C_Grant_ReceiveMoney_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -626,9 +626,9 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         if (instance == null) {
-            rennotia.GS2C_Grant_ReceiveMoney_Res __newinst__ = new rennotia.GS2C_Grant_ReceiveMoney_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_Grant_ReceiveMoney_Res created = new rennotia.GS2C_Grant_ReceiveMoney_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -640,15 +640,15 @@ public sealed partial class MySerialize8 : TypeModel {
     {
         if(((object)instance).GetType() != typeof(rennotia.GS2C_Grant_ReceiveOil_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Grant_ReceiveOil_Res), ((object)instance).GetType());
         {
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int val = instance.oil;
-            if(val != default(int)) {
+            int oil = instance.oil;
+            if(oil != default(int)) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(oil, dest);
             }
         }
     }
@@ -662,27 +662,27 @@ public sealed partial class MySerialize8 : TypeModel {
             switch(num) {
                 case 1: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_ReceiveOil_Res __newinst__ = new rennotia.GS2C_Grant_ReceiveOil_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_ReceiveOil_Res created = new rennotia.GS2C_Grant_ReceiveOil_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_ReceiveOil_Res __newinst__ = new rennotia.GS2C_Grant_ReceiveOil_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_ReceiveOil_Res created = new rennotia.GS2C_Grant_ReceiveOil_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.oil = source.ReadInt32();
                     break;
                 }
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_ReceiveOil_Res __newinst__ = new rennotia.GS2C_Grant_ReceiveOil_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_ReceiveOil_Res created = new rennotia.GS2C_Grant_ReceiveOil_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -690,9 +690,9 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         if (instance == null) {
-            rennotia.GS2C_Grant_ReceiveOil_Res __newinst__ = new rennotia.GS2C_Grant_ReceiveOil_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_Grant_ReceiveOil_Res created = new rennotia.GS2C_Grant_ReceiveOil_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -704,22 +704,22 @@ public sealed partial class MySerialize8 : TypeModel {
     {
         if(((object)instance).GetType() != typeof(rennotia.GS2C_Grant_Send_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Grant_Send_Res), ((object)instance).GetType());
         {
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int val = instance.money;
-            if(val != default(int)) {
+            int money = instance.money;
+            if(money != default(int)) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(money, dest);
             }
         }
         {
-            int val = instance.oil;
-            if(val != default(int)) {
+            int oil = instance.oil;
+            if(oil != default(int)) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(oil, dest);
             }
         }
     }
@@ -733,36 +733,36 @@ public sealed partial class MySerialize8 : TypeModel {
             switch(num) {
                 case 1: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_Send_Res __newinst__ = new rennotia.GS2C_Grant_Send_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_Send_Res created = new rennotia.GS2C_Grant_Send_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_Send_Res __newinst__ = new rennotia.GS2C_Grant_Send_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_Send_Res created = new rennotia.GS2C_Grant_Send_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.money = source.ReadInt32();
                     break;
                 }
                 case 3: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_Send_Res __newinst__ = new rennotia.GS2C_Grant_Send_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_Send_Res created = new rennotia.GS2C_Grant_Send_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.oil = source.ReadInt32();
                     break;
                 }
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_Grant_Send_Res __newinst__ = new rennotia.GS2C_Grant_Send_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Grant_Send_Res created = new rennotia.GS2C_Grant_Send_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -770,9 +770,9 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         if (instance == null) {
-            rennotia.GS2C_Grant_Send_Res __newinst__ = new rennotia.GS2C_Grant_Send_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_Grant_Send_Res created = new rennotia.GS2C_Grant_Send_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -783,9 +783,9 @@ public sealed partial class MySerialize8 : TypeModel {
     {
         if(((object)instance).GetType() != typeof(rennotia.GS2C_Heartbeat_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Heartbeat_Res), ((object)instance).GetType());
         {
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
     }
     /// <summary>
@@ -798,18 +798,18 @@ public sealed partial class MySerialize8 : TypeModel {
             switch(num) {
                 case 1: {
                     if (instance == null) {
-                        rennotia.GS2C_Heartbeat_Res __newinst__ = new rennotia.GS2C_Heartbeat_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Heartbeat_Res created = new rennotia.GS2C_Heartbeat_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.errorCode = source.ReadInt32();
                     break;
                 }
                 default: {
                     if (instance == null) {
-                        rennotia.GS2C_Heartbeat_Res __newinst__ = new rennotia.GS2C_Heartbeat_Res();
-                        ProtoReader.NoteObject(__newinst__, source);
-                        instance = __newinst__;
+                        rennotia.GS2C_Heartbeat_Res created = new rennotia.GS2C_Heartbeat_Res();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -817,9 +817,9 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         if (instance == null) {
-            rennotia.GS2C_Heartbeat_Res __newinst__ = new rennotia.GS2C_Heartbeat_Res();
-            ProtoReader.NoteObject(__newinst__, source);
-            instance = __newinst__;
+            rennotia.GS2C_Heartbeat_Res created = new rennotia.GS2C_Heartbeat_Res();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -831,16 +831,16 @@ public sealed partial class MySerialize8 : TypeModel {
     {
         if(((object)instance).GetType() != typeof(rennotia.GS2C_Industry_Choice_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Industry_Choice_Res), ((object)instance).GetType());
         {
-            int val = instance.errorCode;
+            int errorCode = instance.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
             List<rennotia.Job_Industrys> list = instance.choice;
             // A null or empty choice list writes no field 2 at all.
             if(list != null) {
-                List<rennotia.Job_Industrys> __values__ = list;
-                { using (List<rennotia.Job_Industrys>.Enumerator en = __values__.GetEnumerator()) { 
+                List<rennotia.Job_Industrys> choices = list;
+                { using (List<rennotia.Job_Industrys>.Enumerator en = choices.GetEnumerator()) { 
                     while(en.MoveNext()) { 
                         rennotia.Job_Industrys val = en.Current;
                         // Each element is its own length-delimited sub-message under field 2. The
@@ -857,21 +857,21 @@ public sealed partial class MySerialize8 : TypeModel {
             }
         }
         {
-            int val = instance.sysFreeChannel;
+            int sysFreeChannel = instance.sysFreeChannel;
             // The channel fields come after the list on the wire. Readers match fields by number,
             // so this order is not required for decoding.
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(sysFreeChannel, dest);
         }
         {
-            int val = instance.skillChannel;
+            int skillChannel = instance.skillChannel;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(skillChannel, dest);
         }
         {
-            int val = instance.leftChannel;
+            int leftChannel = instance.leftChannel;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(leftChannel, dest);
         }
     }
 }

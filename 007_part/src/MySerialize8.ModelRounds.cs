@@ -108,37 +108,37 @@ public sealed partial class MySerialize8 : TypeModel
         // errorCode is always written, even when it is 0. That is two bytes, 0x08 0x00. All other
         // scalar fields are left out when they equal 0, so the reader sees them as their default
         // of 0 either way.
-        int num1 = instance.errorCode;
+        int errorCode = instance.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative Int32 is sign-extended and written as a 10-byte varint. For example, -1 costs
         // 10 bytes where 1 costs 1.
-        ProtoWriter.WriteInt32(num1, dest);
-        int num2 = instance.roleAttrScore;
-        if (num2 != 0)
+        ProtoWriter.WriteInt32(errorCode, dest);
+        int roleAttrScore = instance.roleAttrScore;
+        if (roleAttrScore != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(roleAttrScore, dest);
         }
-        int num3 = instance.roleDresScore;
-        if (num3 != 0)
+        int roleDresScore = instance.roleDresScore;
+        if (roleDresScore != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num3, dest);
+            ProtoWriter.WriteInt32(roleDresScore, dest);
         }
-        int num4 = instance.partnerDresScore;
-        if (num4 != 0)
+        int partnerDresScore = instance.partnerDresScore;
+        if (partnerDresScore != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num4, dest);
+            ProtoWriter.WriteInt32(partnerDresScore, dest);
         }
         // The last field ends with an early return instead of an if-block. Any field added after
         // it has to be written before this point, or the return will skip it whenever the value is
         // 0.
-        int num5 = instance.roleBaseScore;
-        if (num5 == 0)
+        int roleBaseScore = instance.roleBaseScore;
+        if (roleBaseScore == 0)
             return;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num5, dest);
+        ProtoWriter.WriteInt32(roleBaseScore, dest);
     }
     
     
@@ -222,38 +222,38 @@ public sealed partial class MySerialize8 : TypeModel
     {
         if (instance.GetType() != typeof (rennotia.GS2C_Model_Round_Enter_Res))
             TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Model_Round_Enter_Res), instance.GetType());
-        int num1 = instance.errorCode;
+        int errorCode = instance.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num1, dest);
-        int num2 = instance.photoNum;
-        if (num2 != 0)
+        ProtoWriter.WriteInt32(errorCode, dest);
+        int photoNum = instance.photoNum;
+        if (photoNum != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(photoNum, dest);
         }
-        int num3 = instance.needScore;
-        if (num3 != 0)
+        int needScore = instance.needScore;
+        if (needScore != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num3, dest);
+            ProtoWriter.WriteInt32(needScore, dest);
         }
-        int num4 = instance.themeId;
-        if (num4 != 0)
+        int themeId = instance.themeId;
+        if (themeId != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num4, dest);
+            ProtoWriter.WriteInt32(themeId, dest);
         }
-        int num5 = instance.levelId;
-        if (num5 != 0)
+        int levelId = instance.levelId;
+        if (levelId != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num5, dest);
+            ProtoWriter.WriteInt32(levelId, dest);
         }
-        int num6 = instance.roundType;
-        if (num6 != 0)
+        int roundType = instance.roundType;
+        if (roundType != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num6, dest);
+            ProtoWriter.WriteInt32(roundType, dest);
         }
         // A null successGirl list writes nothing, and so does an empty one. The reader cannot tell
         // these two cases apart.
@@ -392,83 +392,83 @@ public sealed partial class MySerialize8 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl), instance.GetType());
         // friendType is always written, even when it is 0, just like errorCode in the top-level
         // responses.
-        int num1 = instance.friendType;
+        int friendType = instance.friendType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num1, dest);
-        long num2 = instance.friendId;
-        if (num2 != 0L)
+        ProtoWriter.WriteInt32(friendType, dest);
+        long friendId = instance.friendId;
+        if (friendId != 0L)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num2, dest);
+            ProtoWriter.WriteInt64(friendId, dest);
         }
-        string str1 = instance.friendName;
+        string friendName = instance.friendName;
         // A string is written only when it is neither null nor empty. Both cases arrive as an
         // absent field, and the reader leaves the property unchanged.
-        if (str1 != null)
+        if (friendName != null)
         {
-            if (!(str1 == ""))
+            if (!(friendName == ""))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(str1, dest);
+                ProtoWriter.WriteString(friendName, dest);
             }
         }
-        string str2 = instance.friendIcon;
-        if (str2 != null)
+        string friendIcon = instance.friendIcon;
+        if (friendIcon != null)
         {
-            if (!(str2 == ""))
+            if (!(friendIcon == ""))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                ProtoWriter.WriteString(str2, dest);
+                ProtoWriter.WriteString(friendIcon, dest);
             }
         }
-        int num3 = instance.girlId;
-        if (num3 != 0)
+        int girlId = instance.girlId;
+        if (girlId != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num3, dest);
+            ProtoWriter.WriteInt32(girlId, dest);
         }
-        long num4 = instance.roleGirlId;
-        if (num4 != 0L)
+        long roleGirlId = instance.roleGirlId;
+        if (roleGirlId != 0L)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num4, dest);
+            ProtoWriter.WriteInt64(roleGirlId, dest);
         }
-        string str3 = instance.girlName;
-        if (str3 != null)
+        string girlName = instance.girlName;
+        if (girlName != null)
         {
-            if (!(str3 == ""))
+            if (!(girlName == ""))
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                ProtoWriter.WriteString(str3, dest);
+                ProtoWriter.WriteString(girlName, dest);
             }
         }
-        string str4 = instance.girlCloth;
-        if (str4 != null)
+        string girlCloth = instance.girlCloth;
+        if (girlCloth != null)
         {
-            if (!(str4 == ""))
+            if (!(girlCloth == ""))
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                ProtoWriter.WriteString(str4, dest);
+                ProtoWriter.WriteString(girlCloth, dest);
             }
         }
-        int num5 = instance.girlCharm;
-        if (num5 != 0)
+        int girlCharm = instance.girlCharm;
+        if (girlCharm != 0)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num5, dest);
+            ProtoWriter.WriteInt32(girlCharm, dest);
         }
-        int num6 = instance.girlKnowledge;
-        if (num6 != 0)
+        int girlKnowledge = instance.girlKnowledge;
+        if (girlKnowledge != 0)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num6, dest);
+            ProtoWriter.WriteInt32(girlKnowledge, dest);
         }
-        int num7 = instance.girlContacts;
+        int girlContacts = instance.girlContacts;
         // Same early-return layout as the other writers. Any new field must go before this check.
-        if (num7 == 0)
+        if (girlContacts == 0)
             return;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num7, dest);
+        ProtoWriter.WriteInt32(girlContacts, dest);
     }
      /// <summary>
      /// Reads one invitable-friend entry, which has eleven fields. This method is called only from
@@ -506,10 +506,10 @@ public sealed partial class MySerialize8 : TypeModel
                     rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl inviteListResCanInviteGirl1 = instance;
                     // A string is assigned only when ReadString returns a value. Otherwise the
                     // property keeps whatever it held before.
-                    string str1 = reader.ReadString();
-                    if (str1 != null)
+                    string friendName = reader.ReadString();
+                    if (friendName != null)
                     {
-                        inviteListResCanInviteGirl1.friendName = str1;
+                        inviteListResCanInviteGirl1.friendName = friendName;
                         continue;
                     }
                     continue;
@@ -520,10 +520,10 @@ public sealed partial class MySerialize8 : TypeModel
                         ProtoReader.NoteObject(instance, reader);
                     }
                     rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl inviteListResCanInviteGirl2 = instance;
-                    string str2 = reader.ReadString();
-                    if (str2 != null)
+                    string friendIcon = reader.ReadString();
+                    if (friendIcon != null)
                     {
-                        inviteListResCanInviteGirl2.friendIcon = str2;
+                        inviteListResCanInviteGirl2.friendIcon = friendIcon;
                         continue;
                     }
                     continue;
@@ -550,10 +550,10 @@ public sealed partial class MySerialize8 : TypeModel
                         ProtoReader.NoteObject(instance, reader);
                     }
                     rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl inviteListResCanInviteGirl3 = instance;
-                    string str3 = reader.ReadString();
-                    if (str3 != null)
+                    string girlName = reader.ReadString();
+                    if (girlName != null)
                     {
-                        inviteListResCanInviteGirl3.girlName = str3;
+                        inviteListResCanInviteGirl3.girlName = girlName;
                         continue;
                     }
                     continue;
@@ -564,10 +564,10 @@ public sealed partial class MySerialize8 : TypeModel
                         ProtoReader.NoteObject(instance, reader);
                     }
                     rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl inviteListResCanInviteGirl4 = instance;
-                    string str4 = reader.ReadString();
-                    if (str4 != null)
+                    string girlCloth = reader.ReadString();
+                    if (girlCloth != null)
                     {
-                        inviteListResCanInviteGirl4.girlCloth = str4;
+                        inviteListResCanInviteGirl4.girlCloth = girlCloth;
                         continue;
                     }
                     continue;
@@ -700,33 +700,33 @@ public sealed partial class MySerialize8 : TypeModel
     {
         if (instance.GetType() != typeof (rennotia.GS2C_Model_Round_List_Res))
             TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Model_Round_List_Res), instance.GetType());
-        int num1 = instance.errorCode;
+        int errorCode = instance.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num1, dest);
-        int num2 = instance.themeId;
-        if (num2 != 0)
+        ProtoWriter.WriteInt32(errorCode, dest);
+        int themeId = instance.themeId;
+        if (themeId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(themeId, dest);
         }
-        int num3 = instance.levelId;
-        if (num3 != 0)
+        int levelId = instance.levelId;
+        if (levelId != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num3, dest);
+            ProtoWriter.WriteInt32(levelId, dest);
         }
-        int num4 = instance.canEnterCount;
-        if (num4 != 0)
+        int canEnterCount = instance.canEnterCount;
+        if (canEnterCount != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num4, dest);
+            ProtoWriter.WriteInt32(canEnterCount, dest);
         }
         // endTime is an Int32. A value of 0 is indistinguishable from an absent value on the wire.
-        int num5 = instance.endTime;
-        if (num5 == 0)
+        int endTime = instance.endTime;
+        if (endTime == 0)
             return;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num5, dest);
+        ProtoWriter.WriteInt32(endTime, dest);
     }
     
      /// <summary>

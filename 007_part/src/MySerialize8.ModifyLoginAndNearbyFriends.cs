@@ -43,16 +43,16 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Modify_Company_Info_Res), instance.GetType());
     // errorCode is always written, even when it is 0, so the reader sees an explicit field 1. On
     // the wire the header is (1 << 3) | 0 = 0x08, followed by the varint value.
-    int num1 = instance.errorCode;
+    int errorCode = instance.errorCode;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
+    ProtoWriter.WriteInt32(errorCode, dest);
     // modifyType is written only when non-zero. A reader given no field 2 leaves the member at its
     // default, so 0 round-trips the same way.
-    int num2 = instance.modifyType;
-    if (num2 == 0)
+    int modifyType = instance.modifyType;
+    if (modifyType == 0)
       return;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
+    ProtoWriter.WriteInt32(modifyType, dest);
   }
 
   private static rennotia.GS2C_Modify_Company_Info_Res ReadGS2C_Modify_Company_Info_Res(rennotia.GS2C_Modify_Company_Info_Res instance, ProtoReader source)
@@ -88,22 +88,22 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
   {
     if (instance.GetType() != typeof (rennotia.GS2C_Modify_Staff_Identity_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Modify_Staff_Identity_Res), instance.GetType());
-    int num1 = instance.errorCode;
+    int errorCode = instance.errorCode;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    int num2 = instance.identityType;
-    if (num2 != 0)
+    ProtoWriter.WriteInt32(errorCode, dest);
+    int identityType = instance.identityType;
+    if (identityType != 0)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num2, dest);
+      ProtoWriter.WriteInt32(identityType, dest);
     }
     // A 64-bit id needs WriteInt64. Writing it through WriteInt32 would truncate ids above
     // int.MaxValue.
-    long num3 = instance.staffRoleId;
-    if (num3 == 0L)
+    long staffRoleId = instance.staffRoleId;
+    if (staffRoleId == 0L)
       return;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num3, dest);
+    ProtoWriter.WriteInt64(staffRoleId, dest);
   }
 
   private static rennotia.GS2C_Modify_Staff_Identity_Res ReadGS2C_Modify_Staff_Identity_Res(rennotia.GS2C_Modify_Staff_Identity_Res instance, ProtoReader source)
@@ -247,42 +247,42 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
   {
     if (instance.GetType() != typeof (rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un), instance.GetType());
-    long num1 = instance.roleId;
+    long roleId = instance.roleId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num1, dest);
+    ProtoWriter.WriteInt64(roleId, dest);
     // Admiral_Name is skipped only when null. An empty name is still sent as field 2 with length
     // 0, while empty Admiral_Avatar and location strings are omitted.
-    string str1 = instance.Admiral_Name;
-    if (str1 != null)
+    string admiralName = instance.Admiral_Name;
+    if (admiralName != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      ProtoWriter.WriteString(str1, dest);
+      ProtoWriter.WriteString(admiralName, dest);
     }
-    string str2 = instance.Admiral_Avatar;
-    if (str2 != null && !(str2 == string.Empty))
+    string admiralAvatar = instance.Admiral_Avatar;
+    if (admiralAvatar != null && !(admiralAvatar == string.Empty))
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-      ProtoWriter.WriteString(str2, dest);
+      ProtoWriter.WriteString(admiralAvatar, dest);
     }
-    int num2 = instance.Admiral_Avatar_Version;
-    if (num2 != 0)
+    int admiralAvatarVersion = instance.Admiral_Avatar_Version;
+    if (admiralAvatarVersion != 0)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num2, dest);
+      ProtoWriter.WriteInt32(admiralAvatarVersion, dest);
     }
-    int num3 = instance.level;
-    if (num3 != 0)
+    int level = instance.level;
+    if (level != 0)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num3, dest);
+      ProtoWriter.WriteInt32(level, dest);
     }
     // location uses field 7, and the reader's case 7 must keep matching it. Changing either side
     // alone would send the value through SkipField and lose it.
-    string str3 = instance.location;
-    if (str3 == null || str3 == string.Empty)
+    string location = instance.location;
+    if (location == null || location == string.Empty)
       return;
     ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-    ProtoWriter.WriteString(str3, dest);
+    ProtoWriter.WriteString(location, dest);
   }
 
   private static rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un ReadBI_Friend_Un(rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un instance, ProtoReader source)
@@ -301,17 +301,17 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
           if (instance == null)
             ProtoReader.NoteObject(instance = new rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un(), source);
           rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un biFriendUn1 = instance;
-          string s1 = source.ReadString();
-          if (s1 != null)
-            biFriendUn1.Admiral_Name = s1;
+          string admiralName = source.ReadString();
+          if (admiralName != null)
+            biFriendUn1.Admiral_Name = admiralName;
           continue;
         case 3:
           if (instance == null)
             ProtoReader.NoteObject(instance = new rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un(), source);
           rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un biFriendUn2 = instance;
-          string s2 = source.ReadString();
-          if (s2 != null)
-            biFriendUn2.Admiral_Avatar = s2;
+          string admiralAvatar = source.ReadString();
+          if (admiralAvatar != null)
+            biFriendUn2.Admiral_Avatar = admiralAvatar;
           continue;
         case 4:
           if (instance == null)
@@ -328,9 +328,9 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
           if (instance == null)
             ProtoReader.NoteObject(instance = new rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un(), source);
           rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un biFriendUn3 = instance;
-          string s3 = source.ReadString();
-          if (s3 != null)
-            biFriendUn3.location = s3;
+          string location = source.ReadString();
+          if (location != null)
+            biFriendUn3.location = location;
           continue;
         default:
           if (instance == null)
@@ -348,9 +348,9 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
   {
     if (instance.GetType() != typeof (rennotia.GS2C_Nearby_Friend_List_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Nearby_Friend_List_Res), instance.GetType());
-    int num1 = instance.errorCode;
+    int errorCode = instance.errorCode;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
+    ProtoWriter.WriteInt32(errorCode, dest);
     // A null list writes nothing. An empty list also writes nothing, because a repeated field has
     // no entries to emit.
     List<rennotia.GS2C_Nearby_Friend_List_Res.BI_Friend_Un> biFriendUnList = instance.friendRes;
@@ -422,28 +422,28 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
   {
     if (instance.GetType() != typeof (rennotia.GS2C_New_GirlDating_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_New_GirlDating_Res), instance.GetType());
-    int num1 = instance.errorCode;
+    int errorCode = instance.errorCode;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    long num2 = instance.roleGirlId;
-    if (num2 != 0L)
+    ProtoWriter.WriteInt32(errorCode, dest);
+    long roleGirlId = instance.roleGirlId;
+    if (roleGirlId != 0L)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(num2, dest);
+      ProtoWriter.WriteInt64(roleGirlId, dest);
     }
     // Both booleans are sent only when true. A missing field 3 or 4 reads back as false, matching
     // the omitted value.
-    bool flag1 = instance.isDating;
-    if (flag1)
+    bool isDating = instance.isDating;
+    if (isDating)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-      ProtoWriter.WriteBoolean(flag1, dest);
+      ProtoWriter.WriteBoolean(isDating, dest);
     }
-    bool flag2 = instance.isFrist;
-    if (!flag2)
+    bool isFrist = instance.isFrist;
+    if (!isFrist)
       return;
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-    ProtoWriter.WriteBoolean(flag2, dest);
+    ProtoWriter.WriteBoolean(isFrist, dest);
   }
 
   private static rennotia.GS2C_New_GirlDating_Res ReadGS2C_New_GirlDating_Res(rennotia.GS2C_New_GirlDating_Res instance, ProtoReader source)
@@ -565,43 +565,43 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
   {
     if (instance.GetType() != typeof (rennotia.Company_Info))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.Company_Info), instance.GetType());
-    long num1 = instance.companyId;
+    long companyId = instance.companyId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num1, dest);
+    ProtoWriter.WriteInt64(companyId, dest);
     // companyName, chairmanName and notice are skipped only when null. Empty strings are still
     // sent with length 0.
-    string str1 = instance.companyName;
-    if (str1 != null)
+    string companyName = instance.companyName;
+    if (companyName != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      ProtoWriter.WriteString(str1, dest);
+      ProtoWriter.WriteString(companyName, dest);
     }
-    int num2 = instance.companyRank;
+    int companyRank = instance.companyRank;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    int num3 = instance.companyExp;
+    ProtoWriter.WriteInt32(companyRank, dest);
+    int companyExp = instance.companyExp;
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num3, dest);
-    int num4 = instance.staffNum;
+    ProtoWriter.WriteInt32(companyExp, dest);
+    int staffNum = instance.staffNum;
     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num4, dest);
-    int num5 = instance.capitalNum;
+    ProtoWriter.WriteInt32(staffNum, dest);
+    int capitalNum = instance.capitalNum;
     ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num5, dest);
-    long num6 = instance.chairmanId;
+    ProtoWriter.WriteInt32(capitalNum, dest);
+    long chairmanId = instance.chairmanId;
     ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num6, dest);
-    string str2 = instance.chairmanName;
-    if (str2 != null)
+    ProtoWriter.WriteInt64(chairmanId, dest);
+    string chairmanName = instance.chairmanName;
+    if (chairmanName != null)
     {
       ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-      ProtoWriter.WriteString(str2, dest);
+      ProtoWriter.WriteString(chairmanName, dest);
     }
-    string str3 = instance.notice;
-    if (str3 != null)
+    string notice = instance.notice;
+    if (notice != null)
     {
       ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-      ProtoWriter.WriteString(str3, dest);
+      ProtoWriter.WriteString(notice, dest);
     }
     List<rennotia.Department_Info> departmentInfoList = instance.departmentInfo;
     if (departmentInfoList != null)
@@ -628,10 +628,10 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
       ProtoWriter.WriteBoolean(flag, dest);
     }
     // ranking is sent only when non-zero, so a ranking of 0 reads back as the member's default.
-    int num7 = instance.ranking;
-    if (num7 == 0)
+    int ranking = instance.ranking;
+    if (ranking == 0)
       return;
     ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num7, dest);
+    ProtoWriter.WriteInt32(ranking, dest);
   }
 }

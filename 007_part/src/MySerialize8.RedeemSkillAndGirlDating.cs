@@ -169,15 +169,15 @@ public sealed partial class MySerialize8 : TypeModel
 		// Int32 varints take 1 to 5 bytes for non-negative values. A negative value such as -1 is
 		// sign-extended and takes 10 bytes.
 		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.Skill_Type;
+		int skillType = instance.Skill_Type;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.Skill_Beging_Time;
+		ProtoWriter.WriteInt32(skillType, dest);
+		int skillBegingTime = instance.Skill_Beging_Time;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
-		int num4 = instance.Skill_Time;
+		ProtoWriter.WriteInt32(skillBegingTime, dest);
+		int skillTime = instance.Skill_Time;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num4, dest);
+		ProtoWriter.WriteInt32(skillTime, dest);
 	}
 
 	/// <summary>
@@ -411,11 +411,11 @@ public sealed partial class MySerialize8 : TypeModel
 		ProtoWriter.WriteInt32(num, dest);
 		// girlId is written only when non-zero. A reader therefore sees 0 both for "sent as 0" and
 		// for "not sent".
-		int num2 = instance.girlId;
-		if (num2 != 0)
+		int girlId = instance.girlId;
+		if (girlId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(girlId, dest);
 		}
 	}
 
@@ -467,29 +467,29 @@ public sealed partial class MySerialize8 : TypeModel
 		int num = instance.PlaceId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.DatingCount;
+		int datingCount = instance.DatingCount;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		bool num3 = instance.isExpLock;
+		ProtoWriter.WriteInt32(datingCount, dest);
+		bool isExpLock = instance.isExpLock;
 		// A false bool is omitted. On read it stays at the type default, false.
-		if (num3)
+		if (isExpLock)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			// A bool goes out as a one-byte varint, 1.
-			ProtoWriter.WriteBoolean(num3, dest);
+			ProtoWriter.WriteBoolean(isExpLock, dest);
 		}
-		bool num4 = instance.isOpen;
-		if (num4)
+		bool isOpen = instance.isOpen;
+		if (isOpen)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(num4, dest);
+			ProtoWriter.WriteBoolean(isOpen, dest);
 		}
-		int num5 = instance.index;
+		int index = instance.index;
 		// index 0 is omitted, so it is indistinguishable from absent.
-		if (num5 != 0)
+		if (index != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num5, dest);
+			ProtoWriter.WriteInt32(index, dest);
 		}
 	}
 
@@ -646,11 +646,11 @@ public sealed partial class MySerialize8 : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		// taskId is omitted when it is 0.
-		int num2 = instance.taskId;
-		if (num2 != 0)
+		int taskId = instance.taskId;
+		if (taskId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(taskId, dest);
 		}
 	}
 
@@ -702,38 +702,38 @@ public sealed partial class MySerialize8 : TypeModel
 		int num = instance.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.sourceId;
-		if (num2 != 0)
+		int sourceId = instance.sourceId;
+		if (sourceId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(sourceId, dest);
 		}
 		// roleGirlId is 64-bit and is written with WriteInt64. Values above int.MaxValue, for
 		// example 3000000000, take 5 varint bytes.
-		long num3 = instance.roleGirlId;
-		if (num3 != 0L)
+		long roleGirlId = instance.roleGirlId;
+		if (roleGirlId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(num3, dest);
+			ProtoWriter.WriteInt64(roleGirlId, dest);
 		}
-		int num4 = instance.addIntimacy;
-		if (num4 != 0)
+		int addIntimacy = instance.addIntimacy;
+		if (addIntimacy != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num4, dest);
+			ProtoWriter.WriteInt32(addIntimacy, dest);
 		}
-		int num5 = instance.itemId;
-		if (num5 != 0)
+		int itemId = instance.itemId;
+		if (itemId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num5, dest);
+			ProtoWriter.WriteInt32(itemId, dest);
 		}
 		// isFirstGet is written only when true.
-		bool num6 = instance.isFirstGet;
-		if (num6)
+		bool isFirstGet = instance.isFirstGet;
+		if (isFirstGet)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(num6, dest);
+			ProtoWriter.WriteBoolean(isFirstGet, dest);
 		}
 	}
 }

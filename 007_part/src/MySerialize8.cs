@@ -105,10 +105,10 @@ public sealed partial class MySerialize8 : TypeModel
 						ProtoReader.NoteObject(staff_Info8, protoReader);
 						staff_Info = staff_Info8;
 					}
-					string text2 = protoReader.ReadString();
-					if (text2 != null)
+					string roleName = protoReader.ReadString();
+					if (roleName != null)
 					{
-						staff_Info.roleName = text2;
+						staff_Info.roleName = roleName;
 					}
 				}
 			}
@@ -456,9 +456,9 @@ public sealed partial class MySerialize8 : TypeModel
 						{
 							if (push == null)
 							{
-								rennotia.GS2C_Get_Push_Res.Push push2 = new rennotia.GS2C_Get_Push_Res.Push();
-								ProtoReader.NoteObject(push2, protoReader);
-								push = push2;
+								rennotia.GS2C_Get_Push_Res.Push created = new rennotia.GS2C_Get_Push_Res.Push();
+								ProtoReader.NoteObject(created, protoReader);
+								push = created;
 							}
 							protoReader.SkipField();
 						}
@@ -466,9 +466,9 @@ public sealed partial class MySerialize8 : TypeModel
 						{
 							if (push == null)
 							{
-								rennotia.GS2C_Get_Push_Res.Push push3 = new rennotia.GS2C_Get_Push_Res.Push();
-								ProtoReader.NoteObject(push3, protoReader);
-								push = push3;
+								rennotia.GS2C_Get_Push_Res.Push created = new rennotia.GS2C_Get_Push_Res.Push();
+								ProtoReader.NoteObject(created, protoReader);
+								push = created;
 							}
 							push.limitTime = protoReader.ReadInt64();
 						}
@@ -477,9 +477,9 @@ public sealed partial class MySerialize8 : TypeModel
 					{
 						if (push == null)
 						{
-							rennotia.GS2C_Get_Push_Res.Push push4 = new rennotia.GS2C_Get_Push_Res.Push();
-							ProtoReader.NoteObject(push4, protoReader);
-							push = push4;
+							rennotia.GS2C_Get_Push_Res.Push created = new rennotia.GS2C_Get_Push_Res.Push();
+							ProtoReader.NoteObject(created, protoReader);
+							push = created;
 						}
 						push.itemParam = protoReader.ReadInt32();
 					}
@@ -488,9 +488,9 @@ public sealed partial class MySerialize8 : TypeModel
 				{
 					if (push == null)
 					{
-						rennotia.GS2C_Get_Push_Res.Push push5 = new rennotia.GS2C_Get_Push_Res.Push();
-						ProtoReader.NoteObject(push5, protoReader);
-						push = push5;
+						rennotia.GS2C_Get_Push_Res.Push created = new rennotia.GS2C_Get_Push_Res.Push();
+						ProtoReader.NoteObject(created, protoReader);
+						push = created;
 					}
 					push.itemKey = protoReader.ReadInt64();
 				}
@@ -499,18 +499,18 @@ public sealed partial class MySerialize8 : TypeModel
 			{
 				if (push == null)
 				{
-					rennotia.GS2C_Get_Push_Res.Push push6 = new rennotia.GS2C_Get_Push_Res.Push();
-					ProtoReader.NoteObject(push6, protoReader);
-					push = push6;
+					rennotia.GS2C_Get_Push_Res.Push created = new rennotia.GS2C_Get_Push_Res.Push();
+					ProtoReader.NoteObject(created, protoReader);
+					push = created;
 				}
 				push.pushType = protoReader.ReadInt32();
 			}
 		}
 		if (push == null)
 		{
-			rennotia.GS2C_Get_Push_Res.Push push7 = new rennotia.GS2C_Get_Push_Res.Push();
-			ProtoReader.NoteObject(push7, protoReader);
-			push = push7;
+			rennotia.GS2C_Get_Push_Res.Push created = new rennotia.GS2C_Get_Push_Res.Push();
+			ProtoReader.NoteObject(created, protoReader);
+			push = created;
 		}
 		return push;
 	}
@@ -779,10 +779,10 @@ public sealed partial class MySerialize8 : TypeModel
 													ProtoReader.NoteObject(redeemInfo4, protoReader);
 													redeemInfo = redeemInfo4;
 												}
-												string text2 = protoReader.ReadString();
-												if (text2 != null)
+												string packName = protoReader.ReadString();
+												if (packName != null)
 												{
-													redeemInfo.packName = text2;
+													redeemInfo.packName = packName;
 												}
 											}
 										}
@@ -880,10 +880,10 @@ public sealed partial class MySerialize8 : TypeModel
 						ProtoReader.NoteObject(redeemInfo11, protoReader);
 						redeemInfo = redeemInfo11;
 					}
-					string text3 = protoReader.ReadString();
-					if (text3 != null)
+					string batchDesc = protoReader.ReadString();
+					if (batchDesc != null)
 					{
-						redeemInfo.batchDesc = text3;
+						redeemInfo.batchDesc = batchDesc;
 					}
 				}
 			}
@@ -895,10 +895,10 @@ public sealed partial class MySerialize8 : TypeModel
 					ProtoReader.NoteObject(redeemInfo12, protoReader);
 					redeemInfo = redeemInfo12;
 				}
-				string text4 = protoReader.ReadString();
-				if (text4 != null)
+				string batchId = protoReader.ReadString();
+				if (batchId != null)
 				{
-					redeemInfo.batchId = text4;
+					redeemInfo.batchId = batchId;
 				}
 			}
 		}
