@@ -37,12 +37,12 @@ private static rennotia.Player_Item ReadPlayer_Item(rennotia.Player_Item instanc
 				// object, not null.
 				if (instance == null)
 				{
-					global::rennotia.Player_Item obj = new global::rennotia.Player_Item();
+					global::rennotia.Player_Item created = new global::rennotia.Player_Item();
 					// NoteObject registers the new object with the reader as soon as it exists,
 					// before any of its fields are read. The same create-then-note step repeats in
 					// every branch because any field may be the first to arrive.
-					ProtoBuf.ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				// SkipField consumes the value according to its wire type, which keeps the stream
 				// aligned for the next header.
@@ -52,9 +52,9 @@ private static rennotia.Player_Item ReadPlayer_Item(rennotia.Player_Item instanc
 			{
 				if (instance == null)
 				{
-					global::rennotia.Player_Item obj2 = new global::rennotia.Player_Item();
-					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					global::rennotia.Player_Item created = new global::rennotia.Player_Item();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				// The current playerItemBase is passed in, so the nested reader can work on the
 				// existing object. The token limits the nested read to the sub-message's length
@@ -76,9 +76,9 @@ private static rennotia.Player_Item ReadPlayer_Item(rennotia.Player_Item instanc
 		{
 			if (instance == null)
 			{
-				global::rennotia.Player_Item obj3 = new global::rennotia.Player_Item();
-				ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				instance = obj3;
+				global::rennotia.Player_Item created = new global::rennotia.Player_Item();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			// Field 1 is a varint. If field 1 appears twice, the later value overwrites the
 			// earlier one, so the last occurrence wins.
@@ -88,9 +88,9 @@ private static rennotia.Player_Item ReadPlayer_Item(rennotia.Player_Item instanc
 	// Reached only when the stream held no fields at all for this message.
 	if (instance == null)
 	{
-		global::rennotia.Player_Item obj4 = new global::rennotia.Player_Item();
-		ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-		instance = obj4;
+		global::rennotia.Player_Item created = new global::rennotia.Player_Item();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }
@@ -130,9 +130,9 @@ private static global::rennotia.Role_Formation_Location ReadRole_Formation_Locat
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Formation_Location obj = new global::rennotia.Role_Formation_Location();
-					ProtoBuf.ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					global::rennotia.Role_Formation_Location created = new global::rennotia.Role_Formation_Location();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				reader.SkipField();
 			}
@@ -140,9 +140,9 @@ private static global::rennotia.Role_Formation_Location ReadRole_Formation_Locat
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Formation_Location obj2 = new global::rennotia.Role_Formation_Location();
-					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					global::rennotia.Role_Formation_Location created = new global::rennotia.Role_Formation_Location();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.roleWarShipId = reader.ReadInt64();
 			}
@@ -151,18 +151,18 @@ private static global::rennotia.Role_Formation_Location ReadRole_Formation_Locat
 		{
 			if (instance == null)
 			{
-				global::rennotia.Role_Formation_Location obj3 = new global::rennotia.Role_Formation_Location();
-				ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				instance = obj3;
+				global::rennotia.Role_Formation_Location created = new global::rennotia.Role_Formation_Location();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			instance.roleFormationLocationId = reader.ReadInt32();
 		}
 	}
 	if (instance == null)
 	{
-		global::rennotia.Role_Formation_Location obj4 = new global::rennotia.Role_Formation_Location();
-		ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-		instance = obj4;
+		global::rennotia.Role_Formation_Location created = new global::rennotia.Role_Formation_Location();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }
@@ -218,9 +218,9 @@ private static global::rennotia.Role_Formation_Point ReadRole_Formation_Point(gl
 					{
 						if (instance == null)
 						{
-							global::rennotia.Role_Formation_Point obj = new global::rennotia.Role_Formation_Point();
-							ProtoBuf.ProtoReader.NoteObject(obj, reader);
-							instance = obj;
+							global::rennotia.Role_Formation_Point created = new global::rennotia.Role_Formation_Point();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							instance = created;
 						}
 						reader.SkipField();
 					}
@@ -228,9 +228,9 @@ private static global::rennotia.Role_Formation_Point ReadRole_Formation_Point(gl
 					{
 						if (instance == null)
 						{
-							global::rennotia.Role_Formation_Point obj2 = new global::rennotia.Role_Formation_Point();
-							ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-							instance = obj2;
+							global::rennotia.Role_Formation_Point created = new global::rennotia.Role_Formation_Point();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							instance = created;
 						}
 						instance.bufferValue = reader.ReadInt32();
 					}
@@ -239,9 +239,9 @@ private static global::rennotia.Role_Formation_Point ReadRole_Formation_Point(gl
 				{
 					if (instance == null)
 					{
-						global::rennotia.Role_Formation_Point obj3 = new global::rennotia.Role_Formation_Point();
-						ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-						instance = obj3;
+						global::rennotia.Role_Formation_Point created = new global::rennotia.Role_Formation_Point();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						instance = created;
 					}
 					// The ReadString result is assigned only when it is non-null, so a null result
 					// leaves the previous bufferType in place.
@@ -257,9 +257,9 @@ private static global::rennotia.Role_Formation_Point ReadRole_Formation_Point(gl
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Formation_Point obj4 = new global::rennotia.Role_Formation_Point();
-					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-					instance = obj4;
+					global::rennotia.Role_Formation_Point created = new global::rennotia.Role_Formation_Point();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.bufferId = reader.ReadInt32();
 			}
@@ -268,18 +268,18 @@ private static global::rennotia.Role_Formation_Point ReadRole_Formation_Point(gl
 		{
 			if (instance == null)
 			{
-				global::rennotia.Role_Formation_Point obj5 = new global::rennotia.Role_Formation_Point();
-				ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-				instance = obj5;
+				global::rennotia.Role_Formation_Point created = new global::rennotia.Role_Formation_Point();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			instance.roleFormationPointId = reader.ReadInt32();
 		}
 	}
 	if (instance == null)
 	{
-		global::rennotia.Role_Formation_Point obj6 = new global::rennotia.Role_Formation_Point();
-		ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-		instance = obj6;
+		global::rennotia.Role_Formation_Point created = new global::rennotia.Role_Formation_Point();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }
@@ -376,9 +376,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 											{
 												if (instance == null)
 												{
-													global::rennotia.Role_Girl.Role_Girl_Base obj = new global::rennotia.Role_Girl.Role_Girl_Base();
-													ProtoBuf.ProtoReader.NoteObject(obj, reader);
-													instance = obj;
+													global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+													ProtoBuf.ProtoReader.NoteObject(created, reader);
+													instance = created;
 												}
 												reader.SkipField();
 											}
@@ -386,9 +386,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 											{
 												if (instance == null)
 												{
-													global::rennotia.Role_Girl.Role_Girl_Base obj2 = new global::rennotia.Role_Girl.Role_Girl_Base();
-													ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-													instance = obj2;
+													global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+													ProtoBuf.ProtoReader.NoteObject(created, reader);
+													instance = created;
 												}
 												// ReadBoolean reads the varint that WriteBoolean
 												// produced. Because the writer sends this field only
@@ -401,9 +401,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 										{
 											if (instance == null)
 											{
-												global::rennotia.Role_Girl.Role_Girl_Base obj3 = new global::rennotia.Role_Girl.Role_Girl_Base();
-												ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-												instance = obj3;
+												global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+												ProtoBuf.ProtoReader.NoteObject(created, reader);
+												instance = created;
 											}
 											instance.GirlMaxRank = reader.ReadInt32();
 										}
@@ -412,9 +412,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 									{
 										if (instance == null)
 										{
-											global::rennotia.Role_Girl.Role_Girl_Base obj4 = new global::rennotia.Role_Girl.Role_Girl_Base();
-											ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-											instance = obj4;
+											global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+											ProtoBuf.ProtoReader.NoteObject(created, reader);
+											instance = created;
 										}
 										instance.ExpLock = reader.ReadBoolean();
 									}
@@ -423,9 +423,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 								{
 									if (instance == null)
 									{
-										global::rennotia.Role_Girl.Role_Girl_Base obj5 = new global::rennotia.Role_Girl.Role_Girl_Base();
-										ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-										instance = obj5;
+										global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+										ProtoBuf.ProtoReader.NoteObject(created, reader);
+										instance = created;
 									}
 									// GirlNextExp arrives only when the writer saw a non-zero
 									// value. Otherwise this branch never runs and the field keeps
@@ -437,9 +437,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 							{
 								if (instance == null)
 								{
-									global::rennotia.Role_Girl.Role_Girl_Base obj6 = new global::rennotia.Role_Girl.Role_Girl_Base();
-									ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-									instance = obj6;
+									global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+									ProtoBuf.ProtoReader.NoteObject(created, reader);
+									instance = created;
 								}
 								instance.GirlExp = reader.ReadInt32();
 							}
@@ -448,9 +448,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 						{
 							if (instance == null)
 							{
-								global::rennotia.Role_Girl.Role_Girl_Base obj7 = new global::rennotia.Role_Girl.Role_Girl_Base();
-								ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-								instance = obj7;
+								global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+								ProtoBuf.ProtoReader.NoteObject(created, reader);
+								instance = created;
 							}
 							instance.GirlRank = reader.ReadInt32();
 						}
@@ -459,9 +459,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 					{
 						if (instance == null)
 						{
-							global::rennotia.Role_Girl.Role_Girl_Base obj8 = new global::rennotia.Role_Girl.Role_Girl_Base();
-							ProtoBuf.ProtoReader.NoteObject(obj8, reader);
-							instance = obj8;
+							global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							instance = created;
 						}
 						instance.GirlTon = reader.ReadInt32();
 					}
@@ -470,9 +470,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 				{
 					if (instance == null)
 					{
-						global::rennotia.Role_Girl.Role_Girl_Base obj9 = new global::rennotia.Role_Girl.Role_Girl_Base();
-						ProtoBuf.ProtoReader.NoteObject(obj9, reader);
-						instance = obj9;
+						global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						instance = created;
 					}
 					instance.GirlTypeId = reader.ReadInt32();
 				}
@@ -481,9 +481,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Base obj10 = new global::rennotia.Role_Girl.Role_Girl_Base();
-					ProtoBuf.ProtoReader.NoteObject(obj10, reader);
-					instance = obj10;
+					global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.GirlId = reader.ReadInt32();
 			}
@@ -492,9 +492,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 		{
 			if (instance == null)
 			{
-				global::rennotia.Role_Girl.Role_Girl_Base obj11 = new global::rennotia.Role_Girl.Role_Girl_Base();
-				ProtoBuf.ProtoReader.NoteObject(obj11, reader);
-				instance = obj11;
+				global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			// As with bufferType, a null string result leaves GirlName unchanged.
 			global::rennotia.Role_Girl.Role_Girl_Base instanc = instance;
@@ -507,9 +507,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(glob
 	}
 	if (instance == null)
 	{
-		global::rennotia.Role_Girl.Role_Girl_Base obj12 = new global::rennotia.Role_Girl.Role_Girl_Base();
-		ProtoBuf.ProtoReader.NoteObject(obj12, reader);
-		instance = obj12;
+		global::rennotia.Role_Girl.Role_Girl_Base created = new global::rennotia.Role_Girl.Role_Girl_Base();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }
@@ -568,9 +568,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Property ReadRole_Girl_Prope
 					{
 						if (instance == null)
 						{
-							global::rennotia.Role_Girl.Role_Girl_Property obj = new global::rennotia.Role_Girl.Role_Girl_Property();
-							ProtoBuf.ProtoReader.NoteObject(obj, reader);
-							instance = obj;
+							global::rennotia.Role_Girl.Role_Girl_Property created = new global::rennotia.Role_Girl.Role_Girl_Property();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							instance = created;
 						}
 						reader.SkipField();
 					}
@@ -578,9 +578,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Property ReadRole_Girl_Prope
 					{
 						if (instance == null)
 						{
-							global::rennotia.Role_Girl.Role_Girl_Property obj2 = new global::rennotia.Role_Girl.Role_Girl_Property();
-							ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-							instance = obj2;
+							global::rennotia.Role_Girl.Role_Girl_Property created = new global::rennotia.Role_Girl.Role_Girl_Property();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							instance = created;
 						}
 						instance.fate = reader.ReadInt32();
 					}
@@ -589,9 +589,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Property ReadRole_Girl_Prope
 				{
 					if (instance == null)
 					{
-						global::rennotia.Role_Girl.Role_Girl_Property obj3 = new global::rennotia.Role_Girl.Role_Girl_Property();
-						ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-						instance = obj3;
+						global::rennotia.Role_Girl.Role_Girl_Property created = new global::rennotia.Role_Girl.Role_Girl_Property();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						instance = created;
 					}
 					instance.contact = reader.ReadInt32();
 				}
@@ -600,9 +600,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Property ReadRole_Girl_Prope
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Property obj4 = new global::rennotia.Role_Girl.Role_Girl_Property();
-					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-					instance = obj4;
+					global::rennotia.Role_Girl.Role_Girl_Property created = new global::rennotia.Role_Girl.Role_Girl_Property();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.charm = reader.ReadInt32();
 			}
@@ -611,18 +611,18 @@ private static global::rennotia.Role_Girl.Role_Girl_Property ReadRole_Girl_Prope
 		{
 			if (instance == null)
 			{
-				global::rennotia.Role_Girl.Role_Girl_Property obj5 = new global::rennotia.Role_Girl.Role_Girl_Property();
-				ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-				instance = obj5;
+				global::rennotia.Role_Girl.Role_Girl_Property created = new global::rennotia.Role_Girl.Role_Girl_Property();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			instance.knowledge = reader.ReadInt32();
 		}
 	}
 	if (instance == null)
 	{
-		global::rennotia.Role_Girl.Role_Girl_Property obj6 = new global::rennotia.Role_Girl.Role_Girl_Property();
-		ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-		instance = obj6;
+		global::rennotia.Role_Girl.Role_Girl_Property created = new global::rennotia.Role_Girl.Role_Girl_Property();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }
@@ -664,9 +664,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Dating ReadRole_Girl_Dating(
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Dating obj = new global::rennotia.Role_Girl.Role_Girl_Dating();
-					ProtoBuf.ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					global::rennotia.Role_Girl.Role_Girl_Dating created = new global::rennotia.Role_Girl.Role_Girl_Dating();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				reader.SkipField();
 			}
@@ -674,9 +674,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Dating ReadRole_Girl_Dating(
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Dating obj2 = new global::rennotia.Role_Girl.Role_Girl_Dating();
-					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					global::rennotia.Role_Girl.Role_Girl_Dating created = new global::rennotia.Role_Girl.Role_Girl_Dating();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.datingTime = reader.ReadInt32();
 			}
@@ -685,18 +685,18 @@ private static global::rennotia.Role_Girl.Role_Girl_Dating ReadRole_Girl_Dating(
 		{
 			if (instance == null)
 			{
-				global::rennotia.Role_Girl.Role_Girl_Dating obj3 = new global::rennotia.Role_Girl.Role_Girl_Dating();
-				ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				instance = obj3;
+				global::rennotia.Role_Girl.Role_Girl_Dating created = new global::rennotia.Role_Girl.Role_Girl_Dating();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			instance.datingStatus = reader.ReadInt32();
 		}
 	}
 	if (instance == null)
 	{
-		global::rennotia.Role_Girl.Role_Girl_Dating obj4 = new global::rennotia.Role_Girl.Role_Girl_Dating();
-		ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-		instance = obj4;
+		global::rennotia.Role_Girl.Role_Girl_Dating created = new global::rennotia.Role_Girl.Role_Girl_Dating();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }
@@ -738,9 +738,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Flower ReadRole_Girl_Flower(
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Flower obj = new global::rennotia.Role_Girl.Role_Girl_Flower();
-					ProtoBuf.ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					global::rennotia.Role_Girl.Role_Girl_Flower created = new global::rennotia.Role_Girl.Role_Girl_Flower();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				reader.SkipField();
 			}
@@ -748,9 +748,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Flower ReadRole_Girl_Flower(
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Flower obj2 = new global::rennotia.Role_Girl.Role_Girl_Flower();
-					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					global::rennotia.Role_Girl.Role_Girl_Flower created = new global::rennotia.Role_Girl.Role_Girl_Flower();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.flowerNum = reader.ReadInt32();
 			}
@@ -759,18 +759,18 @@ private static global::rennotia.Role_Girl.Role_Girl_Flower ReadRole_Girl_Flower(
 		{
 			if (instance == null)
 			{
-				global::rennotia.Role_Girl.Role_Girl_Flower obj3 = new global::rennotia.Role_Girl.Role_Girl_Flower();
-				ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				instance = obj3;
+				global::rennotia.Role_Girl.Role_Girl_Flower created = new global::rennotia.Role_Girl.Role_Girl_Flower();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			instance.flowerID = reader.ReadInt32();
 		}
 	}
 	if (instance == null)
 	{
-		global::rennotia.Role_Girl.Role_Girl_Flower obj4 = new global::rennotia.Role_Girl.Role_Girl_Flower();
-		ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-		instance = obj4;
+		global::rennotia.Role_Girl.Role_Girl_Flower created = new global::rennotia.Role_Girl.Role_Girl_Flower();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }
@@ -812,9 +812,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Suit ReadRole_Girl_Suit(glob
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Suit obj = new global::rennotia.Role_Girl.Role_Girl_Suit();
-					ProtoBuf.ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					global::rennotia.Role_Girl.Role_Girl_Suit created = new global::rennotia.Role_Girl.Role_Girl_Suit();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				reader.SkipField();
 			}
@@ -822,9 +822,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Suit ReadRole_Girl_Suit(glob
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Suit obj2 = new global::rennotia.Role_Girl.Role_Girl_Suit();
-					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					global::rennotia.Role_Girl.Role_Girl_Suit created = new global::rennotia.Role_Girl.Role_Girl_Suit();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.status = reader.ReadInt32();
 			}
@@ -833,18 +833,18 @@ private static global::rennotia.Role_Girl.Role_Girl_Suit ReadRole_Girl_Suit(glob
 		{
 			if (instance == null)
 			{
-				global::rennotia.Role_Girl.Role_Girl_Suit obj3 = new global::rennotia.Role_Girl.Role_Girl_Suit();
-				ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				instance = obj3;
+				global::rennotia.Role_Girl.Role_Girl_Suit created = new global::rennotia.Role_Girl.Role_Girl_Suit();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			instance.suitId = reader.ReadInt32();
 		}
 	}
 	if (instance == null)
 	{
-		global::rennotia.Role_Girl.Role_Girl_Suit obj4 = new global::rennotia.Role_Girl.Role_Girl_Suit();
-		ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-		instance = obj4;
+		global::rennotia.Role_Girl.Role_Girl_Suit created = new global::rennotia.Role_Girl.Role_Girl_Suit();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }
@@ -902,9 +902,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Dream ReadRole_Girl_Dream(gl
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Dream obj = new global::rennotia.Role_Girl.Role_Girl_Dream();
-					ProtoBuf.ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					global::rennotia.Role_Girl.Role_Girl_Dream created = new global::rennotia.Role_Girl.Role_Girl_Dream();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				reader.SkipField();
 			}
@@ -912,9 +912,9 @@ private static global::rennotia.Role_Girl.Role_Girl_Dream ReadRole_Girl_Dream(gl
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.Role_Girl_Dream obj2 = new global::rennotia.Role_Girl.Role_Girl_Dream();
-					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					global::rennotia.Role_Girl.Role_Girl_Dream created = new global::rennotia.Role_Girl.Role_Girl_Dream();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				// Starts from the instance's current list, or from a new list when the instance
 				// has none.
@@ -947,18 +947,18 @@ private static global::rennotia.Role_Girl.Role_Girl_Dream ReadRole_Girl_Dream(gl
 		{
 			if (instance == null)
 			{
-				global::rennotia.Role_Girl.Role_Girl_Dream obj3 = new global::rennotia.Role_Girl.Role_Girl_Dream();
-				ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				instance = obj3;
+				global::rennotia.Role_Girl.Role_Girl_Dream created = new global::rennotia.Role_Girl.Role_Girl_Dream();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			instance.dreamId = reader.ReadInt32();
 		}
 	}
 	if (instance == null)
 	{
-		global::rennotia.Role_Girl.Role_Girl_Dream obj4 = new global::rennotia.Role_Girl.Role_Girl_Dream();
-		ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-		instance = obj4;
+		global::rennotia.Role_Girl.Role_Girl_Dream created = new global::rennotia.Role_Girl.Role_Girl_Dream();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }
@@ -1000,9 +1000,9 @@ private static global::rennotia.Role_Girl.PowerLoveInfo ReadPowerLoveInfo(global
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.PowerLoveInfo obj = new global::rennotia.Role_Girl.PowerLoveInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					global::rennotia.Role_Girl.PowerLoveInfo created = new global::rennotia.Role_Girl.PowerLoveInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				reader.SkipField();
 			}
@@ -1010,9 +1010,9 @@ private static global::rennotia.Role_Girl.PowerLoveInfo ReadPowerLoveInfo(global
 			{
 				if (instance == null)
 				{
-					global::rennotia.Role_Girl.PowerLoveInfo obj2 = new global::rennotia.Role_Girl.PowerLoveInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					global::rennotia.Role_Girl.PowerLoveInfo created = new global::rennotia.Role_Girl.PowerLoveInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.Num = reader.ReadInt32();
 			}
@@ -1021,9 +1021,9 @@ private static global::rennotia.Role_Girl.PowerLoveInfo ReadPowerLoveInfo(global
 		{
 			if (instance == null)
 			{
-				global::rennotia.Role_Girl.PowerLoveInfo obj3 = new global::rennotia.Role_Girl.PowerLoveInfo();
-				ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				instance = obj3;
+				global::rennotia.Role_Girl.PowerLoveInfo created = new global::rennotia.Role_Girl.PowerLoveInfo();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			// Type is read as a 32-bit varint; the header byte seen for this branch is 0x08.
 			instance.Type = reader.ReadInt32();
@@ -1031,9 +1031,9 @@ private static global::rennotia.Role_Girl.PowerLoveInfo ReadPowerLoveInfo(global
 	}
 	if (instance == null)
 	{
-		global::rennotia.Role_Girl.PowerLoveInfo obj4 = new global::rennotia.Role_Girl.PowerLoveInfo();
-		ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-		instance = obj4;
+		global::rennotia.Role_Girl.PowerLoveInfo created = new global::rennotia.Role_Girl.PowerLoveInfo();
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
+		instance = created;
 	}
 	return instance;
 }

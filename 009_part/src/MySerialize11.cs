@@ -13,41 +13,41 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
         
         // serialize itemPack with field-number=1, type=Item_Pack
         {
-            global::rennotia.Item_Pack val = obj.itemPack;
-            if (val != null)
+            global::rennotia.Item_Pack itemPack = obj.itemPack;
+            if (itemPack != null)
             {
                 // The tag byte is (field << 3) | wire type. Field 1 length-delimited is (1 << 3) |
                 // 2 = 0x0A.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 // StartSubItem reserves space for the nested length, and EndSubItem fills it in
                 // after WriteItem_Pack. The three calls must stay in this order.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-                WriteItem_Pack(val, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(itemPack, dest);
+                WriteItem_Pack(itemPack, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         
         // serialize generalId with field-number=2, type=int
         {
-            int val = obj.generalId;
+            int generalId = obj.generalId;
             // A zero generalId is not written at all. The reader then leaves the field at its
             // prior value, which is 0 for a new object.
-            if(val != default(int))
+            if(generalId != default(int))
             {
                 // The tag is (2 << 3) | 0 = 0x10. A negative int32 is written as a 10-byte varint,
                 // so -1 costs 10 bytes while 1 costs one byte.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(generalId, dest);
             }
         }
         
         // serialize yaobaoUseType with field-number=3, type=int
         {
-            int val = obj.yaobaoUseType;
-            if(val != default(int))
+            int yaobaoUseType = obj.yaobaoUseType;
+            if(yaobaoUseType != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(yaobaoUseType, dest);
             }
         }
     }
@@ -114,21 +114,21 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
         
         // serialize errorCode with field-number=1, type=int
         {
-            int val = obj.errorCode;
+            int errorCode = obj.errorCode;
             // Unlike the other ints, there is no zero check here. The tag is (1 << 3) | 0 = 0x08,
             // so a zero code is the two bytes 0x08 0x00.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         
         // serialize itemId with field-number=2, type=int
         {
-            int val = obj.itemId;
+            int itemId = obj.itemId;
             // A zero itemId is omitted. The reader cannot tell 0 from absent.
-            if(val != default(int))
+            if(itemId != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
             }
         }
     }
@@ -167,9 +167,9 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
         {
             // Written even when 0. A long uses up to 10 varint bytes; 300 takes two bytes (0xAC
             // 0x02).
-            long val = obj.roleWarshipId;
+            long roleWarshipId = obj.roleWarshipId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(roleWarshipId, dest);
         }
         
         // serialize itemPackList with field-number=2, type=Item_Pack, IsList=True
@@ -249,19 +249,19 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
         
         // serialize errorCode with field-number=1, type=int
         {
-            int val = obj.errorCode;
+            int errorCode = obj.errorCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         
         // serialize roleWarshipId with field-number=2, type=long
         {
-            long val = obj.roleWarshipId;
+            long roleWarshipId = obj.roleWarshipId;
             // A zero id is left out, so on reading the property stays at its prior value.
-            if(val != default(long))
+            if(roleWarshipId != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(roleWarshipId, dest);
             }
         }
         
@@ -332,10 +332,10 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
         
         // serialize roleGirlId with field-number=1, type=long
         {
-            long val = obj.roleGirlId;
+            long roleGirlId = obj.roleGirlId;
             // The tag is 0x08. A zero id still produces the bytes 0x08 0x00.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(roleGirlId, dest);
         }
     }
     
@@ -367,18 +367,18 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
         
         // serialize errorCode with field-number=1, type=int
         {
-            int val = obj.errorCode;
+            int errorCode = obj.errorCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         
         // serialize roleGirlId with field-number=2, type=long
         {
-            long val = obj.roleGirlId;
-            if(val != default(long))
+            long roleGirlId = obj.roleGirlId;
+            if(roleGirlId != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(roleGirlId, dest);
             }
         }
         
@@ -449,67 +449,67 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
         
         // serialize Faculty_ID with field-number=1, type=int
         {
-            int val = obj.Faculty_ID;
+            int facultyID = obj.Faculty_ID;
             // The tag is 0x08, and a zero value adds one byte 0x00.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(facultyID, dest);
         }
         
         // serialize Study_Literature with field-number=2, type=int
         {
-            int val = obj.Study_Literature;
+            int studyLiterature = obj.Study_Literature;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(studyLiterature, dest);
         }
         
         // serialize Study_Math with field-number=3, type=int
         {
-            int val = obj.Study_Math;
+            int studyMath = obj.Study_Math;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(studyMath, dest);
         }
         
         // serialize Study_Language with field-number=4, type=int
         {
-            int val = obj.Study_Language;
+            int studyLanguage = obj.Study_Language;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(studyLanguage, dest);
         }
         
         // serialize Study_Technology with field-number=5, type=int
         {
-            int val = obj.Study_Technology;
+            int studyTechnology = obj.Study_Technology;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(studyTechnology, dest);
         }
         
         // serialize Study_Sports with field-number=6, type=int
         {
-            int val = obj.Study_Sports;
+            int studySports = obj.Study_Sports;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(studySports, dest);
         }
         
         // serialize Study_Art with field-number=7, type=int
         {
-            int val = obj.Study_Art;
+            int studyArt = obj.Study_Art;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(studyArt, dest);
         }
         
         // serialize Family with field-number=8, type=int
         {
-            int val = obj.Family;
+            int family = obj.Family;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(family, dest);
         }
         
         // serialize Term_ID with field-number=9, type=int
         {
-            int val = obj.Term_ID;
+            int termID = obj.Term_ID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             // The tag is (9 << 3) | 0 = 0x48.
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(termID, dest);
         }
     }
     
@@ -577,131 +577,131 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
         // serialize errorCode with field-number=1, type=int
         {
             // This is the only field that is always present in the profile, even for a zero code.
-            int val = obj.errorCode;
+            int errorCode = obj.errorCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         
         // serialize roleId with field-number=2, type=long
         {
-            long val = obj.roleId;
-            if(val != default(long))
+            long roleId = obj.roleId;
+            if(roleId != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(roleId, dest);
             }
         }
         
         // serialize campId with field-number=3, type=int
         {
-            int val = obj.campId;
-            if(val != default(int))
+            int campId = obj.campId;
+            if(campId != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(campId, dest);
             }
         }
         
         // serialize Admiral_Avatar with field-number=4, type=string
         {
-            string val = obj.Admiral_Avatar;
+            string admiralAvatar = obj.Admiral_Avatar;
             // Both null and "" are skipped, so the reader cannot distinguish them. An absent name
             // stays at the object's prior value.
-            if(val != default(string) && val != "")
+            if(admiralAvatar != default(string) && admiralAvatar != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 // WriteString emits a length prefix and the UTF-8 bytes. "ab" is written as 0x22
                 // 0x02 0x61 0x62.
-                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(admiralAvatar, dest);
             }
         }
         
         // serialize roleFleetName with field-number=5, type=string
         {
-            string val = obj.roleFleetName;
-            if(val != default(string) && val != "")
+            string roleFleetName = obj.roleFleetName;
+            if(roleFleetName != default(string) && roleFleetName != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(roleFleetName, dest);
             }
         }
         
         // serialize admiralDegree with field-number=6, type=int
         {
-            int val = obj.admiralDegree;
-            if(val != default(int))
+            int admiralDegree = obj.admiralDegree;
+            if(admiralDegree != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(admiralDegree, dest);
             }
         }
         
         // serialize roleRank with field-number=7, type=int
         {
-            int val = obj.roleRank;
-            if(val != default(int))
+            int roleRank = obj.roleRank;
+            if(roleRank != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(roleRank, dest);
             }
         }
         
         // serialize vipDegree with field-number=8, type=int
         {
-            int val = obj.vipDegree;
-            if(val != default(int))
+            int vipDegree = obj.vipDegree;
+            if(vipDegree != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(vipDegree, dest);
             }
         }
         
         // serialize deviceModel with field-number=9, type=int
         {
-            int val = obj.deviceModel;
-            if(val != default(int))
+            int deviceModel = obj.deviceModel;
+            if(deviceModel != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(deviceModel, dest);
             }
         }
         
         // serialize roleFormation with field-number=10, type=Role_Formation
         {
-            global::rennotia.Role_Formation val = obj.roleFormation;
-            if (val != null)
+            global::rennotia.Role_Formation roleFormation = obj.roleFormation;
+            if (roleFormation != null)
             {
                 // The tag is (10 << 3) | 2 = 0x52. The formation is nested with its own length
                 // prefix.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-                WriteRole_Formation(val, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(roleFormation, dest);
+                WriteRole_Formation(roleFormation, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         
         // serialize playerAttr with field-number=11, type=Player_Study_Attr
         {
-            global::rennotia.Player_Short_Info_Res.Player_Study_Attr val = obj.playerAttr;
-            if (val != null)
+            global::rennotia.Player_Short_Info_Res.Player_Study_Attr playerAttr = obj.playerAttr;
+            if (playerAttr != null)
             {
                 // The tag is (11 << 3) | 2 = 0x5A. Inside it, every study attribute is written,
                 // including zeros.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-                WritePlayer_Study_Attr(val, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerAttr, dest);
+                WritePlayer_Study_Attr(playerAttr, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         
         // serialize schoolName with field-number=12, type=string
         {
-            string val = obj.schoolName;
+            string schoolName = obj.schoolName;
             // An empty school name is dropped just like null.
-            if(val != default(string) && val != "")
+            if(schoolName != default(string) && schoolName != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(schoolName, dest);
             }
         }
         
