@@ -10,7 +10,7 @@ using ProtoBuf.Meta;
 public sealed partial class MySerialize9 : TypeModel
 {
 	/// <summary>
-	/// The types of this model in key order; filled by the constructor in MySerialize9.3.cs.
+	/// The types of this model in key order; filled by the constructor in MySerialize9.DeserializeAndKnownTypes.cs.
 	/// </summary>
 	private readonly Type[] knownTypes;
 
