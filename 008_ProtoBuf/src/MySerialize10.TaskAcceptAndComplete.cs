@@ -16,27 +16,27 @@ public  sealed partial class MySerialize10 : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_TaskDaily_Quit_Res), obj.GetType());
 		// errorCode is written even when it is 0, so a success reply still carries field 1. Its
 		// encoding is header 0x08 followed by 0x00.
-		int num1 = obj.errorCode;
+		int errorCode = obj.errorCode;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
-		int num2 = obj.taskId;
+		ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
+		int taskId = obj.taskId;
 		// A taskId of 0 is left off the wire. The reader then keeps the default 0, so the round
 		// trip gives the same value.
-		if (num2 == 0)
+		if (taskId == 0)
 			return;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(taskId, dest);
 	}
 
 	private static rennotia.GS2C_TaskDaily_Quit_Res ReadGS2C_TaskDaily_Quit_Res(rennotia.GS2C_TaskDaily_Quit_Res obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or the current sub-item, which ends
 		// the loop. Fields may arrive in any order, and a repeated scalar field keeps the last
 		// value read.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					if (obj == null)
@@ -68,22 +68,22 @@ public  sealed partial class MySerialize10 : TypeModel
 	{
 		if ((object) obj.GetType() != (object) typeof (rennotia.GS2C_Task_Accept_Res))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_Accept_Res), obj.GetType());
-		int num1 = obj.errorCode;
+		int errorCode = obj.errorCode;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
-		int num2 = obj.taskId;
-		if (num2 == 0)
+		ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
+		int taskId = obj.taskId;
+		if (taskId == 0)
 			return;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(taskId, dest);
 	}
 
 	private static rennotia.GS2C_Task_Accept_Res ReadGS2C_Task_Accept_Res(rennotia.GS2C_Task_Accept_Res obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					if (obj == null)
@@ -113,45 +113,45 @@ public  sealed partial class MySerialize10 : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_Complete_Res.Reward_Item), obj.GetType());
 		// Every reward item field is optional. An item with all fields 0 is written as an empty
 		// sub-message of length 0, and it still reads back as one list entry.
-		int num = obj.packType;
-		if (num != 0)
+		int packType = obj.packType;
+		if (packType != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(packType, dest);
 		}
-		int num2 = obj.serialNumber;
-		if (num2 != 0)
+		int serialNumber = obj.serialNumber;
+		if (serialNumber != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(serialNumber, dest);
 		}
-		int num3 = obj.itemId;
-		if (num3 != 0)
+		int itemId = obj.itemId;
+		if (itemId != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
 		}
-		int num4 = obj.strengthenLevel;
-		if (num4 != 0)
+		int strengthenLevel = obj.strengthenLevel;
+		if (strengthenLevel != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(strengthenLevel, dest);
 		}
 		// A negative int32 such as a debt amount is sign-extended by WriteInt32, so it takes 10
 		// varint bytes instead of 1 to 5.
-		int num5 = obj.amount;
-		if (num5 == 0)
+		int amount = obj.amount;
+		if (amount == 0)
 			return;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(amount, dest);
 	}
 
 	private static rennotia.GS2C_Task_Complete_Res.Reward_Item ReadReward_Item(rennotia.GS2C_Task_Complete_Res.Reward_Item obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					if (obj == null)
@@ -196,59 +196,59 @@ public  sealed partial class MySerialize10 : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_Complete_Res), obj.GetType());
 		// Unlike the other replies, this one always writes taskId as well as errorCode, even when
 		// taskId is 0.
-		int num1 = obj.errorCode;
+		int errorCode = obj.errorCode;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
-		int num2 = obj.taskId;
+		ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
+		int taskId = obj.taskId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-		int num3 = obj.Reward_Money;
-		if (num3 != 0)
+		ProtoBuf.ProtoWriter.WriteInt32(taskId, dest);
+		int rewardMoney = obj.Reward_Money;
+		if (rewardMoney != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardMoney, dest);
 		}
-		int num4 = obj.Reward_Ingot;
-		if (num4 != 0)
+		int rewardIngot = obj.Reward_Ingot;
+		if (rewardIngot != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardIngot, dest);
 		}
-		int num5 = obj.Reward_CG;
-		if (num5 != 0)
+		int rewardCG = obj.Reward_CG;
+		if (rewardCG != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardCG, dest);
 		}
-		int num6 = obj.Reward_Consequence;
-		if (num6 != 0)
+		int rewardConsequence = obj.Reward_Consequence;
+		if (rewardConsequence != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardConsequence, dest);
 		}
-		int num7 = obj.Reward_Skill_ID;
-		if (num7 != 0)
+		int rewardSkillID = obj.Reward_Skill_ID;
+		if (rewardSkillID != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardSkillID, dest);
 		}
-		int num8 = obj.Reward_Girl_ID;
-		if (num8 != 0)
+		int rewardGirlID = obj.Reward_Girl_ID;
+		if (rewardGirlID != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardGirlID, dest);
 		}
-		int num9 = obj.Reward_Girl_Intimacy;
-		if (num9 != 0)
+		int rewardGirlIntimacy = obj.Reward_Girl_Intimacy;
+		if (rewardGirlIntimacy != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardGirlIntimacy, dest);
 		}
-		int num10 = obj.Reward_ExploreCount;
-		if (num10 != 0)
+		int rewardExploreCount = obj.Reward_ExploreCount;
+		if (rewardExploreCount != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardExploreCount, dest);
 		}
 		// Field 11 is written between fields 10 and 12 so the output stays in ascending field
 		// order. A null list and an empty list both write nothing, and both read back as no field
@@ -269,50 +269,50 @@ public  sealed partial class MySerialize10 : TypeModel
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		int num11 = obj.Reward_Exp;
-		if (num11 != 0)
+		int rewardExp = obj.Reward_Exp;
+		if (rewardExp != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardExp, dest);
 		}
-		int num12 = obj.Reward_AttrType1;
-		if (num12 != 0)
+		int rewardAttrType1 = obj.Reward_AttrType1;
+		if (rewardAttrType1 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardAttrType1, dest);
 		}
-		int num13 = obj.Reward_AttrNum1;
-		if (num13 != 0)
+		int rewardAttrNum1 = obj.Reward_AttrNum1;
+		if (rewardAttrNum1 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardAttrNum1, dest);
 		}
-		int num14 = obj.Reward_AttrType2;
-		if (num14 != 0)
+		int rewardAttrType2 = obj.Reward_AttrType2;
+		if (rewardAttrType2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardAttrType2, dest);
 		}
-		int num15 = obj.Reward_AttrNum2;
-		if (num15 != 0)
+		int rewardAttrNum2 = obj.Reward_AttrNum2;
+		if (rewardAttrNum2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardAttrNum2, dest);
 		}
-		int num16 = obj.nextTaskId;
+		int nextTaskId = obj.nextTaskId;
 		// Field 17 needs a two-byte header, because (17 << 3) | 0 = 136 is encoded as 0x88 0x01.
-		if (num16 == 0)
+		if (nextTaskId == 0)
 			return;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(nextTaskId, dest);
 	}
 
 	private static rennotia.GS2C_Task_Complete_Res ReadGS2C_Task_Complete_Res(rennotia.GS2C_Task_Complete_Res obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					if (obj == null)
@@ -438,17 +438,17 @@ public  sealed partial class MySerialize10 : TypeModel
 	{
 		if ((object) obj.GetType() != (object) typeof (rennotia.GS2C_Task_Delete_Res))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_Delete_Res), obj.GetType());
-		int num = obj.errorCode;
+		int errorCode = obj.errorCode;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
 	}
 
 	private static rennotia.GS2C_Task_Delete_Res ReadGS2C_Task_Delete_Res(rennotia.GS2C_Task_Delete_Res obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					if (obj == null)
@@ -471,27 +471,27 @@ public  sealed partial class MySerialize10 : TypeModel
 	{
 		if ((object) obj.GetType() != (object) typeof (rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem), obj.GetType());
-		int num1 = obj.taskId;
-		if (num1 != 0)
+		int taskId = obj.taskId;
+		if (taskId != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(taskId, dest);
 		}
 		// taskCategory is the last field, so a zero value simply returns early. Adding a field
 		// after it means turning this early return back into an if block.
-		int num2 = obj.taskCategory;
-		if (num2 == 0)
+		int taskCategory = obj.taskCategory;
+		if (taskCategory == 0)
 			return;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(taskCategory, dest);
 	}
 
 	private static rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem ReadGetAccept_TaskItem(rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					if (obj == null)
@@ -519,9 +519,9 @@ public  sealed partial class MySerialize10 : TypeModel
 	{
 		if ((object) obj.GetType() != (object) typeof (rennotia.GS2C_Task_GetAccept_Res))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_GetAccept_Res), obj.GetType());
-		int num = obj.errorCode;
+		int errorCode = obj.errorCode;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
 		// A null task list writes only errorCode, and the reader treats it the same as an empty
 		// list.
 		List<rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem> list = obj.tasks;
@@ -538,10 +538,10 @@ public  sealed partial class MySerialize10 : TypeModel
 
 	private static rennotia.GS2C_Task_GetAccept_Res ReadGS2C_Task_GetAccept_Res(rennotia.GS2C_Task_GetAccept_Res obj, ProtoBuf.ProtoReader source)
 	{
-		int num1;
-		while ((num1 = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num1)
+			switch (fieldNumber)
 			{
 				case 1:
 					if (obj == null)
@@ -556,7 +556,7 @@ public  sealed partial class MySerialize10 : TypeModel
 						list = new List<rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem>();
 					// As with field 11 in the complete reply, consecutive field 2 entries are read
 					// here in one run.
-					int num2 = source.FieldNumber;
+					int repeatedField = source.FieldNumber;
 					do
 					{
 						List<rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem> items = list;
@@ -565,7 +565,7 @@ public  sealed partial class MySerialize10 : TypeModel
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						items.Add(item);
 					}
-					while (source.TryReadFieldHeader(num2));
+					while (source.TryReadFieldHeader(repeatedField));
 					continue;
 				default:
 					if (obj == null)
@@ -583,19 +583,19 @@ public  sealed partial class MySerialize10 : TypeModel
 	{
 		if ((object) obj.GetType() != (object) typeof (rennotia.GS2C_Task_GetCompleted_Res))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Task_GetCompleted_Res), obj.GetType());
-		int num1 = obj.errorCode;
+		int errorCode = obj.errorCode;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
 		// Task ids are written unpacked, with one header per element. A list [3, 7] becomes 0x10
 		// 0x03 0x10 0x07. A zero id is still written, because a list element is not filtered the
 		// way single fields are.
 		List<int> list = obj.taskIds;
 		if (list == null)
 			return;
-		foreach (int num2 in list)
+		foreach (int taskId in list)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(taskId, dest);
 		}
 	}
 }

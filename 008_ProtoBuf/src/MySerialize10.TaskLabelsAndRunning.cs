@@ -53,12 +53,12 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
           }
           // Packed form: the sub-item bounds the block by its length prefix, and HasSubValue stops
           // at that bound, so an empty block adds nothing and leaves the list unchanged.
-          global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
           while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
             taskIds.Add(source.ReadInt32());
           // EndSubItem must pair with StartSubItem on the same token, or the reader's position and
           // nesting depth go out of step for later fields.
-          global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
           continue;
         // Unknown field numbers are skipped by wire type, so messages from a newer sender with
         // extra fields still decode.
@@ -183,13 +183,13 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoReader.NoteObject((object) labelsTaskItem, source);
             obj = labelsTaskItem;
           }
-          global::rennotia.GS2C_Task_GetLabels_Res.GetLabels_TaskItem labelsTaskItem1 = obj;
+          global::rennotia.GS2C_Task_GetLabels_Res.GetLabels_TaskItem target = obj;
           // A null string from the reader leaves the title as it was, so an earlier value is not
           // cleared.
-          string str = source.ReadString();
-          if (str != null)
+          string title = source.ReadString();
+          if (title != null)
           {
-            labelsTaskItem1.title = str;
+            target.title = title;
             continue;
           }
           continue;
