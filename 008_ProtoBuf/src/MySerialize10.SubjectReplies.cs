@@ -14,28 +14,28 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
         // this type's field layout, which would lose its extra members.
         if (((object)writeData).GetType() != typeof(global::rennotia.GS2C_Subject_Get_Buddy_Res)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Subject_Get_Buddy_Res), ((object)writeData).GetType());
         {
-            int __value = writeData.errorCode;
+            int errorCode = writeData.errorCode;
             // Negative int32 values are written as ten-byte varints, because WriteInt32
             // sign-extends them; for example, errorCode -1 takes 11 bytes including its header.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy> __list = writeData.buddys;
+            global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy> buddys = writeData.buddys;
             // A null list writes nothing, and so does an empty one; both read back the same way,
             // as no field 2 at all.
-            if (__list != null)
+            if (buddys != null)
             {
                 {
-                    foreach (global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy __item in __list)
+                    foreach (global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy item in buddys)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                         // A length-prefixed sub-message follows. The token must be closed by
                         // EndSubItem on the same writer before the next item, or the length prefix
                         // is not completed.
-                        global::ProtoBuf.SubItemToken __token_buddys = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
-                        WriteBuddy(__item, dest);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(__token_buddys, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                        WriteBuddy(item, dest);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -62,8 +62,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Get_Buddy_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.errorCode = __value;
+                        int errorCode = source.ReadInt32();
+                        obj.errorCode = errorCode;
                     }
                     break;
                 case 2:
@@ -76,25 +76,25 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                         // A null list is replaced by a fresh local list, but that list is never
                         // assigned back to obj.buddys. Entries added to it only reach the object
                         // when buddys was already non-null.
-                        global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy> __list = obj.buddys; if (__list == null) __list = new global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy>();
+                        global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy> buddys = obj.buddys; if (buddys == null) buddys = new global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy>();
                         // The field number is captured so the do/while can keep consuming
                         // consecutive field-2 entries in one pass. Entries of field 2 that come
                         // after other fields fall back to this case and are appended to the same
                         // list.
-                        int __fieldNumber = source.FieldNumber;
+                        int repeatedField = source.FieldNumber;
                         do
                         {
                             {
-                                global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy> obj0 = __list;
-                                global::ProtoBuf.SubItemToken __token_buddys = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy> list = buddys;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each buddy is read into a new instance, because null is passed
                                 // in. An existing entry is never merged, so repeated reads append
                                 // duplicates instead of updating entries.
-                                global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy __value = ReadBuddy(null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(__token_buddys, source);
-                                obj0.Add(__value);
+                                global::rennotia.GS2C_Subject_Get_Buddy_Res.Buddy item = ReadBuddy(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
-                        } while (source.TryReadFieldHeader(__fieldNumber));
+                        } while (source.TryReadFieldHeader(repeatedField));
                     }
                     break;
                 default:
@@ -131,24 +131,24 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
         // expects.
         if (((object)writeData).GetType() != typeof(global::rennotia.GS2C_Subject_Get_Res.Subject)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Subject_Get_Res.Subject), ((object)writeData).GetType());
         {
-            int __value = writeData.subjectId;
+            int subjectId = writeData.subjectId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(subjectId, dest);
         }
         {
-            int __value = writeData.score;
+            int score = writeData.score;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
         }
         {
-            int __value = writeData.totalScore;
+            int totalScore = writeData.totalScore;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(totalScore, dest);
         }
         {
-            int __value = writeData.subjectNum;
+            int subjectNum = writeData.subjectNum;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(subjectNum, dest);
         }
     }
 
@@ -169,8 +169,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Get_Res.Subject();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.subjectId = __value;
+                        int subjectId = source.ReadInt32();
+                        obj.subjectId = subjectId;
                     }
                     break;
                 case 2:
@@ -180,8 +180,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Get_Res.Subject();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.score = __value;
+                        int score = source.ReadInt32();
+                        obj.score = score;
                     }
                     break;
                 case 3:
@@ -191,8 +191,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Get_Res.Subject();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.totalScore = __value;
+                        int totalScore = source.ReadInt32();
+                        obj.totalScore = totalScore;
                     }
                     break;
                 case 4:
@@ -202,8 +202,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Get_Res.Subject();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.subjectNum = __value;
+                        int subjectNum = source.ReadInt32();
+                        obj.subjectNum = subjectNum;
                     }
                     break;
                 default:
@@ -234,23 +234,23 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
         global::rennotia.GS2C_Subject_Get_Res writeData = obj;
         if (((object)writeData).GetType() != typeof(global::rennotia.GS2C_Subject_Get_Res)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Subject_Get_Res), ((object)writeData).GetType());
         {
-            int __value = writeData.errorCode;
+            int errorCode = writeData.errorCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Res.Subject> __list = writeData.subjects;
+            global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Res.Subject> subjects = writeData.subjects;
             // A null or empty subjects list writes no field 2, so the reader cannot tell the two
             // apart.
-            if (__list != null)
+            if (subjects != null)
             {
                 {
-                    foreach (global::rennotia.GS2C_Subject_Get_Res.Subject __item in __list)
+                    foreach (global::rennotia.GS2C_Subject_Get_Res.Subject item in subjects)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken __token_subjects = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
-                        WriteSubject(__item, dest);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(__token_subjects, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                        WriteSubject(item, dest);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -274,8 +274,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Get_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.errorCode = __value;
+                        int errorCode = source.ReadInt32();
+                        obj.errorCode = errorCode;
                     }
                     break;
                 case 2:
@@ -288,21 +288,21 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                         // A null list is replaced by a fresh local list, but that list is never
                         // assigned back to obj.subjects. Entries added to it only reach the object
                         // when subjects was already non-null.
-                        global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Res.Subject> __list = obj.subjects; if (__list == null) __list = new global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Res.Subject>();
-                        int __fieldNumber = source.FieldNumber;
+                        global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Res.Subject> subjects = obj.subjects; if (subjects == null) subjects = new global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Res.Subject>();
+                        int repeatedField = source.FieldNumber;
                         do
                         {
                             {
-                                global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Res.Subject> obj0 = __list;
-                                global::ProtoBuf.SubItemToken __token_subjects = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::System.Collections.Generic.List<global::rennotia.GS2C_Subject_Get_Res.Subject> list = subjects;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each subject is read into a new instance, because null is passed
                                 // in, so duplicate subjectIds on the wire become separate list
                                 // entries.
-                                global::rennotia.GS2C_Subject_Get_Res.Subject __value = ReadSubject(null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(__token_subjects, source);
-                                obj0.Add(__value);
+                                global::rennotia.GS2C_Subject_Get_Res.Subject item = ReadSubject(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
-                        } while (source.TryReadFieldHeader(__fieldNumber));
+                        } while (source.TryReadFieldHeader(repeatedField));
                     }
                     break;
                 default:
@@ -336,69 +336,69 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
         // one-byte header plus a one-byte value for each field.
         if (((object)writeData).GetType() != typeof(global::rennotia.GS2C_Subject_Properties_Res)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Subject_Properties_Res), ((object)writeData).GetType());
         {
-            int __value = writeData.errorCode;
+            int errorCode = writeData.errorCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int __value = writeData.light;
+            int light = writeData.light;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(light, dest);
         }
         {
-            int __value = writeData.dark;
+            int dark = writeData.dark;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dark, dest);
         }
         {
-            int __value = writeData.wind;
+            int wind = writeData.wind;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(wind, dest);
         }
         {
-            int __value = writeData.fire;
+            int fire = writeData.fire;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(fire, dest);
         }
         {
-            int __value = writeData.water;
+            int water = writeData.water;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(water, dest);
         }
         {
-            int __value = writeData.land;
+            int land = writeData.land;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(land, dest);
         }
         {
-            int __value = writeData.lightMax;
+            int lightMax = writeData.lightMax;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lightMax, dest);
         }
         {
-            int __value = writeData.darkMax;
+            int darkMax = writeData.darkMax;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(darkMax, dest);
         }
         {
-            int __value = writeData.windMax;
+            int windMax = writeData.windMax;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(windMax, dest);
         }
         {
-            int __value = writeData.fireMax;
+            int fireMax = writeData.fireMax;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(fireMax, dest);
         }
         {
-            int __value = writeData.waterMax;
+            int waterMax = writeData.waterMax;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(waterMax, dest);
         }
         {
-            int __value = writeData.landMax;
+            int landMax = writeData.landMax;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(landMax, dest);
         }
     }
 
@@ -419,8 +419,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.errorCode = __value;
+                        int errorCode = source.ReadInt32();
+                        obj.errorCode = errorCode;
                     }
                     break;
                 case 2:
@@ -430,8 +430,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.light = __value;
+                        int light = source.ReadInt32();
+                        obj.light = light;
                     }
                     break;
                 case 3:
@@ -441,8 +441,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.dark = __value;
+                        int dark = source.ReadInt32();
+                        obj.dark = dark;
                     }
                     break;
                 case 4:
@@ -452,8 +452,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.wind = __value;
+                        int wind = source.ReadInt32();
+                        obj.wind = wind;
                     }
                     break;
                 case 5:
@@ -463,8 +463,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.fire = __value;
+                        int fire = source.ReadInt32();
+                        obj.fire = fire;
                     }
                     break;
                 case 6:
@@ -474,8 +474,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.water = __value;
+                        int water = source.ReadInt32();
+                        obj.water = water;
                     }
                     break;
                 case 7:
@@ -485,8 +485,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.land = __value;
+                        int land = source.ReadInt32();
+                        obj.land = land;
                     }
                     break;
                 case 8:
@@ -496,8 +496,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.lightMax = __value;
+                        int lightMax = source.ReadInt32();
+                        obj.lightMax = lightMax;
                     }
                     break;
                 case 9:
@@ -507,8 +507,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.darkMax = __value;
+                        int darkMax = source.ReadInt32();
+                        obj.darkMax = darkMax;
                     }
                     break;
                 case 10:
@@ -518,8 +518,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.windMax = __value;
+                        int windMax = source.ReadInt32();
+                        obj.windMax = windMax;
                     }
                     break;
                 case 11:
@@ -529,8 +529,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.fireMax = __value;
+                        int fireMax = source.ReadInt32();
+                        obj.fireMax = fireMax;
                     }
                     break;
                 case 12:
@@ -540,8 +540,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.waterMax = __value;
+                        int waterMax = source.ReadInt32();
+                        obj.waterMax = waterMax;
                     }
                     break;
                 case 13:
@@ -551,8 +551,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Properties_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.landMax = __value;
+                        int landMax = source.ReadInt32();
+                        obj.landMax = landMax;
                     }
                     break;
                 default:
@@ -583,36 +583,36 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
         global::rennotia.GS2C_Subject_RewardExtra_Res writeData = obj;
         if (((object)writeData).GetType() != typeof(global::rennotia.GS2C_Subject_RewardExtra_Res)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Subject_RewardExtra_Res), ((object)writeData).GetType());
         {
-            int __value = writeData.errorCode;
+            int errorCode = writeData.errorCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int __value = writeData.subjectId;
+            int subjectId = writeData.subjectId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(subjectId, dest);
         }
         {
-            int __value = writeData.score;
+            int score = writeData.score;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
         }
         {
-            int __value = writeData.totalScore;
+            int totalScore = writeData.totalScore;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(totalScore, dest);
         }
         {
-            bool __value = writeData.isComplete;
+            bool isComplete = writeData.isComplete;
             // Here isComplete is always written, even when false, which differs from the study
             // reply; a false value takes two bytes, the header 0x28 and the value 0.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isComplete, dest);
         }
         {
-            int __value = writeData.subjectNum;
+            int subjectNum = writeData.subjectNum;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(subjectNum, dest);
         }
     }
 
@@ -632,8 +632,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_RewardExtra_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.errorCode = __value;
+                        int errorCode = source.ReadInt32();
+                        obj.errorCode = errorCode;
                     }
                     break;
                 case 2:
@@ -643,8 +643,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_RewardExtra_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.subjectId = __value;
+                        int subjectId = source.ReadInt32();
+                        obj.subjectId = subjectId;
                     }
                     break;
                 case 3:
@@ -654,8 +654,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_RewardExtra_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.score = __value;
+                        int score = source.ReadInt32();
+                        obj.score = score;
                     }
                     break;
                 case 4:
@@ -665,8 +665,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_RewardExtra_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.totalScore = __value;
+                        int totalScore = source.ReadInt32();
+                        obj.totalScore = totalScore;
                     }
                     break;
                 case 5:
@@ -678,8 +678,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                         }
                         // ReadBoolean turns the varint back into bool. A wrong wire type for field
                         // 5 makes the reader throw instead of misreading it.
-                        bool __value = source.ReadBoolean();
-                        obj.isComplete = __value;
+                        bool isComplete = source.ReadBoolean();
+                        obj.isComplete = isComplete;
                     }
                     break;
                 case 6:
@@ -689,8 +689,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_RewardExtra_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.subjectNum = __value;
+                        int subjectNum = source.ReadInt32();
+                        obj.subjectNum = subjectNum;
                     }
                     break;
                 default:
@@ -721,23 +721,23 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
         global::rennotia.GS2C_Subject_Study_Flash_Res writeData = obj;
         if (((object)writeData).GetType() != typeof(global::rennotia.GS2C_Subject_Study_Flash_Res)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Subject_Study_Flash_Res), ((object)writeData).GetType());
         {
-            int __value = writeData.errorCode;
+            int errorCode = writeData.errorCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int __value = writeData.subjectId;
+            int subjectId = writeData.subjectId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(subjectId, dest);
         }
         {
-            int __value = writeData.costIngot;
+            int costIngot = writeData.costIngot;
             // Zero is never written for costIngot: an absent field 3 reads back as 0, so the reply
             // round-trips either way and saves two bytes when nothing was spent.
-            if (__value != default(int))
+            if (costIngot != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(costIngot, dest);
             }
         }
     }
@@ -759,8 +759,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Study_Flash_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.errorCode = __value;
+                        int errorCode = source.ReadInt32();
+                        obj.errorCode = errorCode;
                     }
                     break;
                 case 2:
@@ -770,8 +770,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Study_Flash_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.subjectId = __value;
+                        int subjectId = source.ReadInt32();
+                        obj.subjectId = subjectId;
                     }
                     break;
                 case 3:
@@ -781,8 +781,8 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::rennotia.GS2C_Subject_Study_Flash_Res();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int __value = source.ReadInt32();
-                        obj.costIngot = __value;
+                        int costIngot = source.ReadInt32();
+                        obj.costIngot = costIngot;
                     }
                     break;
                 default:
@@ -813,103 +813,103 @@ public sealed partial class MySerialize10 : global::ProtoBuf.Meta.TypeModel
         global::rennotia.GS2C_Subject_Study_Res writeData = obj;
         if (((object)writeData).GetType() != typeof(global::rennotia.GS2C_Subject_Study_Res)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Subject_Study_Res), ((object)writeData).GetType());
         {
-            int __value = writeData.errorCode;
+            int errorCode = writeData.errorCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         }
         {
-            int __value = writeData.subjectId;
+            int subjectId = writeData.subjectId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(subjectId, dest);
         }
         {
-            int __value = writeData.literatureGet;
+            int literatureGet = writeData.literatureGet;
             // From field 3 through field 9 every zero value is left out of the stream, unlike
             // errorCode and subjectId, which are always sent. A reader that was not given a prior
             // object therefore sees 0 for any gain the server did not report.
-            if (__value != default(int))
+            if (literatureGet != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(literatureGet, dest);
             }
         }
         {
-            int __value = writeData.mathGet;
-            if (__value != default(int))
+            int mathGet = writeData.mathGet;
+            if (mathGet != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(mathGet, dest);
             }
         }
         {
-            int __value = writeData.languageGet;
-            if (__value != default(int))
+            int languageGet = writeData.languageGet;
+            if (languageGet != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(languageGet, dest);
             }
         }
         {
-            int __value = writeData.technologyGet;
-            if (__value != default(int))
+            int technologyGet = writeData.technologyGet;
+            if (technologyGet != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(technologyGet, dest);
             }
         }
         {
-            int __value = writeData.sportsGet;
-            if (__value != default(int))
+            int sportsGet = writeData.sportsGet;
+            if (sportsGet != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(sportsGet, dest);
             }
         }
         {
-            int __value = writeData.artGet;
-            if (__value != default(int))
+            int artGet = writeData.artGet;
+            if (artGet != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(artGet, dest);
             }
         }
         {
-            int __value = writeData.needEnergy;
+            int needEnergy = writeData.needEnergy;
             // needEnergy follows the same omit-when-zero rule, so a study that costs no energy
             // sends no field 9.
-            if (__value != default(int))
+            if (needEnergy != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(needEnergy, dest);
             }
         }
         {
-            global::System.Collections.Generic.List<global::rennotia.Subject_RewardExtra> __list = writeData.rewardExtras;
+            global::System.Collections.Generic.List<global::rennotia.Subject_RewardExtra> rewardExtras = writeData.rewardExtras;
             // A null or empty rewardExtras list emits no field 10. The entries keep their list
             // order on the wire.
-            if (__list != null)
+            if (rewardExtras != null)
             {
                 {
-                    foreach (global::rennotia.Subject_RewardExtra __item in __list)
+                    foreach (global::rennotia.Subject_RewardExtra item in rewardExtras)
                     {
                         // Each reward entry is written as its own field-10 header followed by a
                         // length-prefixed sub-message, never as one packed block.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken __token_rewardExtras = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
-                        WriteSubject_RewardExtra(__item, dest);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(__token_rewardExtras, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                        WriteSubject_RewardExtra(item, dest);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
         }
         {
-            bool __value = writeData.isComplete;
+            bool isComplete = writeData.isComplete;
             // isComplete is written only when true. A false value is encoded by leaving field 11
             // out, so a reader must rely on the default of a freshly created object.
-            if (__value != default(bool))
+            if (isComplete != default(bool))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(__value, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(isComplete, dest);
             }
         }
     }
