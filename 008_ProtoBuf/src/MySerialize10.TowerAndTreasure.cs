@@ -20,66 +20,66 @@ public sealed partial class MySerialize10 : TypeModel
         /// Encodes a tower status reply: errorCode always, the scalar ints only when nonzero, then
         /// one length-delimited sub-message per tower state entry, then the two time counters.
         /// </summary>
-        private static void WriteGS2C_Tower_BaseInfo_Res(GS2C_Tower_BaseInfo_Res o, ProtoWriter writer)
+        private static void WriteGS2C_Tower_BaseInfo_Res(GS2C_Tower_BaseInfo_Res obj, ProtoWriter writer)
         {
             // A derived instance makes ThrowUnexpectedSubtype throw, so only exact
-            // GS2C_Tower_BaseInfo_Res objects are encoded; a null o fails earlier, at GetType,
+            // GS2C_Tower_BaseInfo_Res objects are encoded; a null obj fails earlier, at GetType,
             // with NullReferenceException.
-            if (o.GetType() != typeof(GS2C_Tower_BaseInfo_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Tower_BaseInfo_Res), o.GetType());
+            if (obj.GetType() != typeof(GS2C_Tower_BaseInfo_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Tower_BaseInfo_Res), obj.GetType());
 		{
             // errorCode is written even when it is zero, unlike every other scalar in this
             // message, so a code of 0 still appears on the wire as the two bytes 0x08 0x00 (tag
             // for field 1 as varint, then the value).
-            int val = o.errorCode;
+            int errorCode = obj.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(errorCode, writer);
 		}
 		{
-            int val = o.towerId;
+            int towerId = obj.towerId;
             // Zero is skipped, and the reader then leaves towerId at its default, so 0 and absent
             // decode the same. A negative value would be sent as a ten-byte varint, as protobuf
             // int32 encoding requires.
-            if(val != default(int))
+            if(towerId != default(int))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(towerId, writer);
             }
 		}
 		{
-            int val = o.currentBuildingId;
+            int currentBuildingId = obj.currentBuildingId;
             // Same skip-when-zero rule: a building id of 0 is never sent and is recovered on
             // decode only through the default.
-            if(val != default(int))
+            if(currentBuildingId != default(int))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(currentBuildingId, writer);
             }
 		}
 		{
-            int val = o.currentCellId;
-            if(val != default(int))
+            int currentCellId = obj.currentCellId;
+            if(currentCellId != default(int))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(currentCellId, writer);
             }
 		}
 		{
-            int val = o.chanllengeState;
+            int chanllengeState = obj.chanllengeState;
             // A chanllengeState of 0 is never transmitted either; the reader infers it from the
             // field being absent.
-            if(val != default(int))
+            if(chanllengeState != default(int))
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(chanllengeState, writer);
             }
 		}
 		{
-            List<GS2C_Tower_BaseInfo_Res.Towers_State> list = o.towersState;
+            List<GS2C_Tower_BaseInfo_Res.Towers_State> list = obj.towersState;
             // A null list writes nothing, and an empty list writes nothing as well, so both decode
             // to no entries.
             if(list != null)
             {
-                foreach(var val in list)
+                foreach(var item in list)
                 {
                     // Each element gets its own header with wire type String, meaning
                     // length-delimited; for field 6 the tag byte is (6 << 3) | 2 = 0x32.
@@ -87,28 +87,28 @@ public sealed partial class MySerialize10 : TypeModel
                     // StartSubItem opens a length-delimited block whose length is settled when
                     // EndSubItem gets the same token, so each Start must be paired with exactly
                     // one End, in order.
-                    SubItemToken token = ProtoWriter.StartSubItem(val, writer);
-                    WriteTowers_State(val, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                    WriteTowers_State(item, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
 		}
 		{
-            int val = o.leaveChanllegeTime;
+            int leaveChanllegeTime = obj.leaveChanllegeTime;
             // Skipped when zero, like the fields above; the extra-time counter below follows the
             // same rule.
-            if(val != default(int))
+            if(leaveChanllegeTime != default(int))
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(leaveChanllegeTime, writer);
             }
 		}
 		{
-            int val = o.extraChanllegeTime;
-            if(val != default(int))
+            int extraChanllegeTime = obj.extraChanllegeTime;
+            if(extraChanllegeTime != default(int))
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(extraChanllegeTime, writer);
             }
 		}
         }
@@ -119,12 +119,12 @@ public sealed partial class MySerialize10 : TypeModel
         /// </summary>
         private static GS2C_Tower_BaseInfo_Res ReadGS2C_Tower_BaseInfo_Res(GS2C_Tower_BaseInfo_Res obj, ProtoReader reader)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
             // which ends the loop; fields may arrive in any order, and a repeated scalar simply
             // overwrites the earlier value.
-            while((num = reader.ReadFieldHeader()) > 0)
-                switch(num)
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1:
                         {
@@ -166,7 +166,7 @@ public sealed partial class MySerialize10 : TypeModel
                             if(list == null) list = new List<GS2C_Tower_BaseInfo_Res.Towers_State>();
                             // Remembers the current field number so the do-while can keep taking
                             // consecutive field 6 entries without going back through the switch.
-                            int num2 = reader.FieldNumber;
+                            int repeatedField = reader.FieldNumber;
                             do
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -175,7 +175,7 @@ public sealed partial class MySerialize10 : TypeModel
                                 GS2C_Tower_BaseInfo_Res.Towers_State item = ReadTowers_State(null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
-                            } while (reader.TryReadFieldHeader(num2));
+                            } while (reader.TryReadFieldHeader(repeatedField));
                             continue;
                         }
                     case 7:
@@ -208,138 +208,138 @@ public sealed partial class MySerialize10 : TypeModel
         /// Encodes the tower stat bonus reply: errorCode always, then fifteen bonus ints in fields
         /// 2 to 16, each sent only when nonzero.
         /// </summary>
-        private static void WriteGS2C_Tower_Buff_Res(GS2C_Tower_Buff_Res o, ProtoWriter writer)
+        private static void WriteGS2C_Tower_Buff_Res(GS2C_Tower_Buff_Res obj, ProtoWriter writer)
         {
-            if (o.GetType() != typeof(GS2C_Tower_Buff_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Tower_Buff_Res), o.GetType());
+            if (obj.GetType() != typeof(GS2C_Tower_Buff_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Tower_Buff_Res), obj.GetType());
 		{
             // As in the tower status reply, errorCode is the only field here written
             // unconditionally.
-            int val = o.errorCode;
+            int errorCode = obj.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(errorCode, writer);
 		}
 		{
-            int val = o.addAttack;
+            int addAttack = obj.addAttack;
             // Only nonzero bonuses travel. With errorCode 0 and only addSpeed = 5, the body is
             // 0x08 0x00 0x20 0x05, since the tag for field 4 is (4 << 3) | 0 = 0x20.
-            if(val != default(int))
+            if(addAttack != default(int))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addAttack, writer);
             }
 		}
 		{
-            int val = o.addDefense;
-            if(val != default(int))
+            int addDefense = obj.addDefense;
+            if(addDefense != default(int))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addDefense, writer);
             }
 		}
 		{
-            int val = o.addSpeed;
-            if(val != default(int))
+            int addSpeed = obj.addSpeed;
+            if(addSpeed != default(int))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addSpeed, writer);
             }
 		}
 		{
-            int val = o.addDodge;
-            if(val != default(int))
+            int addDodge = obj.addDodge;
+            if(addDodge != default(int))
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addDodge, writer);
             }
 		}
 		{
-            int val = o.addCritP;
-            if(val != default(int))
+            int addCritP = obj.addCritP;
+            if(addCritP != default(int))
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addCritP, writer);
             }
 		}
 		{
-            int val = o.addCritNumber;
-            if(val != default(int))
+            int addCritNumber = obj.addCritNumber;
+            if(addCritNumber != default(int))
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addCritNumber, writer);
             }
 		}
 		{
-            int val = o.addMaxHp;
-            if(val != default(int))
+            int addMaxHp = obj.addMaxHp;
+            if(addMaxHp != default(int))
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addMaxHp, writer);
             }
 		}
 		{
-            int val = o.addMaxMp;
-            if(val != default(int))
+            int addMaxMp = obj.addMaxMp;
+            if(addMaxMp != default(int))
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addMaxMp, writer);
             }
 		}
 		{
-            int val = o.addLightR;
-            if(val != default(int))
+            int addLightR = obj.addLightR;
+            if(addLightR != default(int))
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addLightR, writer);
             }
 		}
 		{
-            int val = o.addDarkR;
-            if(val != default(int))
+            int addDarkR = obj.addDarkR;
+            if(addDarkR != default(int))
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addDarkR, writer);
             }
 		}
 		{
-            int val = o.addWindR;
-            if(val != default(int))
+            int addWindR = obj.addWindR;
+            if(addWindR != default(int))
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addWindR, writer);
             }
 		}
 		{
-            int val = o.addWaterR;
-            if(val != default(int))
+            int addWaterR = obj.addWaterR;
+            if(addWaterR != default(int))
             {
                 ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addWaterR, writer);
             }
 		}
 		{
-            int val = o.addFireR;
-            if(val != default(int))
+            int addFireR = obj.addFireR;
+            if(addFireR != default(int))
             {
                 ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addFireR, writer);
             }
 		}
 		{
-            int val = o.addLandR;
-            if(val != default(int))
+            int addLandR = obj.addLandR;
+            if(addLandR != default(int))
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addLandR, writer);
             }
 		}
 		{
-            int val = o.addMagicAtt;
-            if(val != default(int))
+            int addMagicAtt = obj.addMagicAtt;
+            if(addMagicAtt != default(int))
             {
                 // From field 16 on, the tag needs two bytes: 16 << 3 = 128, encoded as the varint
                 // 0x80 0x01.
                 ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(addMagicAtt, writer);
             }
 		}
         }
@@ -350,11 +350,11 @@ public sealed partial class MySerialize10 : TypeModel
         /// </summary>
         private static GS2C_Tower_Buff_Res ReadGS2C_Tower_Buff_Res(GS2C_Tower_Buff_Res obj, ProtoReader reader)
         {
-            int num;
+            int fieldNumber;
             // The loop ends at the end of the message; each case below assigns one int member, and
             // a later duplicate of the same field wins.
-            while((num = reader.ReadFieldHeader()) > 0)
-                switch(num)
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1:
                         {
@@ -468,13 +468,13 @@ public sealed partial class MySerialize10 : TypeModel
         /// <summary>
         /// Encodes the leave-tower reply, whose only field is errorCode, always written.
         /// </summary>
-        private static void WriteGS2C_Tower_Exit_Res(GS2C_Tower_Exit_Res o, ProtoWriter writer)
+        private static void WriteGS2C_Tower_Exit_Res(GS2C_Tower_Exit_Res obj, ProtoWriter writer)
         {
-            if (o.GetType() != typeof(GS2C_Tower_Exit_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Tower_Exit_Res), o.GetType());
+            if (obj.GetType() != typeof(GS2C_Tower_Exit_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Tower_Exit_Res), obj.GetType());
 		{
-            int val = o.errorCode;
+            int errorCode = obj.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(errorCode, writer);
 		}
         }
 
@@ -484,9 +484,9 @@ public sealed partial class MySerialize10 : TypeModel
         /// </summary>
         private static GS2C_Tower_Exit_Res ReadGS2C_Tower_Exit_Res(GS2C_Tower_Exit_Res obj, ProtoReader reader)
         {
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1:
                         {
@@ -507,20 +507,20 @@ public sealed partial class MySerialize10 : TypeModel
         /// <summary>
         /// Encodes the magic stone conversion result; both fields are written unconditionally.
         /// </summary>
-        private static void WriteGS2C_Transform_MagicStone_Res(GS2C_Transform_MagicStone_Res o, ProtoWriter writer)
+        private static void WriteGS2C_Transform_MagicStone_Res(GS2C_Transform_MagicStone_Res obj, ProtoWriter writer)
         {
-            if (o.GetType() != typeof(GS2C_Transform_MagicStone_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Transform_MagicStone_Res), o.GetType());
+            if (obj.GetType() != typeof(GS2C_Transform_MagicStone_Res)) ThrowUnexpectedSubtype(typeof(GS2C_Transform_MagicStone_Res), obj.GetType());
 		{
-            int val = o.errorCode;
+            int errorCode = obj.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(errorCode, writer);
         }
 		{
             // Unlike in the tower replies, newMagicStoneId is written even when 0, which costs the
             // two bytes 0x10 0x00; the decoded value is 0 either way.
-            int val = o.newMagicStoneId;
+            int newMagicStoneId = obj.newMagicStoneId;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(newMagicStoneId, writer);
 		}
         }
 
@@ -530,9 +530,9 @@ public sealed partial class MySerialize10 : TypeModel
         /// </summary>
         private static GS2C_Transform_MagicStone_Res ReadGS2C_Transform_MagicStone_Res(GS2C_Transform_MagicStone_Res obj, ProtoReader reader)
         {
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1:
                         {
@@ -560,26 +560,26 @@ public sealed partial class MySerialize10 : TypeModel
         /// Encodes one global win-log entry; WriteGS2C_TreasureIsland_Initial_Res calls it inside a
         /// sub-item for each element of treasureGlobalLogs.
         /// </summary>
-        private static void WriteTreasure_Log_Global(GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global o, ProtoWriter writer)
+        private static void WriteTreasure_Log_Global(GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global obj, ProtoWriter writer)
         {
-            if (o.GetType() != typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global)) ThrowUnexpectedSubtype(typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global), o.GetType());
+            if (obj.GetType() != typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global)) ThrowUnexpectedSubtype(typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global), obj.GetType());
 		{
-			string val = o.roleName;
+			string roleName = obj.roleName;
             // A null roleName is left out entirely, while an empty string is still written as a
             // header followed by length 0.
-            if(val != null)
+            if(roleName != null)
 			{
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 // The string goes out as a length-prefixed UTF-8 byte sequence, as protobuf's
                 // string encoding requires.
-                ProtoWriter.WriteString(val, writer);
+                ProtoWriter.WriteString(roleName, writer);
 			}
 		}
 		{
-            int val = o.hitPrizeId;
+            int hitPrizeId = obj.hitPrizeId;
             // hitPrizeId is always written, even when it is 0.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(hitPrizeId, writer);
         }
         }
 
@@ -589,18 +589,18 @@ public sealed partial class MySerialize10 : TypeModel
         /// </summary>
         private static GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global ReadTreasure_Log_Global(GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global obj, ProtoReader reader)
         {
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1:
                         {
                             if(obj == null) ProtoReader.NoteObject(obj = new GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global(), reader);
-                            GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global __restoreObj = obj;
+                            GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global target = obj;
                             // The string is read into a local and assigned only when it is
                             // non-null, so an existing roleName is never overwritten with null.
-                            string val = reader.ReadString();
-                            if(val != null) __restoreObj.roleName = val;
+                            string roleName = reader.ReadString();
+                            if(roleName != null) target.roleName = roleName;
                             continue;
                         }
                     case 2:
@@ -625,30 +625,30 @@ public sealed partial class MySerialize10 : TypeModel
         /// Encodes one prize-board entry: item id, count, board position and quality, all four
         /// always written, so zeros appear explicitly on the wire.
         /// </summary>
-        private static void WriteTreasure_Dic(GS2C_TreasureIsland_Initial_Res.Treasure_Dic o, ProtoWriter writer)
+        private static void WriteTreasure_Dic(GS2C_TreasureIsland_Initial_Res.Treasure_Dic obj, ProtoWriter writer)
         {
-            if (o.GetType() != typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Dic)) ThrowUnexpectedSubtype(typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Dic), o.GetType());
+            if (obj.GetType() != typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Dic)) ThrowUnexpectedSubtype(typeof(GS2C_TreasureIsland_Initial_Res.Treasure_Dic), obj.GetType());
 		{
-            int val = o.itemId;
+            int itemId = obj.itemId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(itemId, writer);
 		}
 		{
-            int val = o.itemNum;
+            int itemNum = obj.itemNum;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(itemNum, writer);
 		}
 		{
             // Each value takes one byte of tag plus its varint. A prizePosition of 300 encodes as
             // 0x18 0xAC 0x02, since 300 needs two varint bytes.
-            int val = o.prizePosition;
+            int prizePosition = obj.prizePosition;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(prizePosition, writer);
 		}
 		{
-            int val = o.quality;
+            int quality = obj.quality;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(quality, writer);
 		}
         }
 
@@ -658,9 +658,9 @@ public sealed partial class MySerialize10 : TypeModel
         /// </summary>
         private static GS2C_TreasureIsland_Initial_Res.Treasure_Dic ReadTreasure_Dic(GS2C_TreasureIsland_Initial_Res.Treasure_Dic obj, ProtoReader reader)
         {
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0)
-                switch(num)
+            int fieldNumber;
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch(fieldNumber)
                 {
                     case 1:
                         {
@@ -702,26 +702,26 @@ public sealed partial class MySerialize10 : TypeModel
         /// Encodes the treasure island initial reply: errorCode, then every prize-board entry as
         /// field 2, then every log entry as field 3, each wrapped as its own sub-message.
         /// </summary>
-        private static void WriteGS2C_TreasureIsland_Initial_Res(GS2C_TreasureIsland_Initial_Res o, ProtoWriter writer)
+        private static void WriteGS2C_TreasureIsland_Initial_Res(GS2C_TreasureIsland_Initial_Res obj, ProtoWriter writer)
         {
-            if (o.GetType() != typeof(GS2C_TreasureIsland_Initial_Res)) ThrowUnexpectedSubtype(typeof(GS2C_TreasureIsland_Initial_Res), o.GetType());
+            if (obj.GetType() != typeof(GS2C_TreasureIsland_Initial_Res)) ThrowUnexpectedSubtype(typeof(GS2C_TreasureIsland_Initial_Res), obj.GetType());
 		{
-            int val = o.errorCode;
+            int errorCode = obj.errorCode;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(errorCode, writer);
 		}
 		{
             // A null or empty treasureDics writes nothing for field 2.
-            List<GS2C_TreasureIsland_Initial_Res.Treasure_Dic> list = o.treasureDics;
+            List<GS2C_TreasureIsland_Initial_Res.Treasure_Dic> list = obj.treasureDics;
             if(list != null)
             {
-                foreach(var val in list)
+                foreach(var item in list)
                 {
                     // The tag for field 2 with wire type String is (2 << 3) | 2 = 0x12; each entry
                     // repeats it before its own length-prefixed body.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(val, writer);
-                    WriteTreasure_Dic(val, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                    WriteTreasure_Dic(item, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -729,16 +729,16 @@ public sealed partial class MySerialize10 : TypeModel
 		{
             // Log entries are written only after all board entries, since the two lists are
             // emitted one after the other; a null or empty list writes nothing.
-            List<GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global> list = o.treasureGlobalLogs;
+            List<GS2C_TreasureIsland_Initial_Res.Treasure_Log_Global> list = obj.treasureGlobalLogs;
             if(list != null)
             {
-                foreach(var val in list)
+                foreach(var item in list)
                 {
                     // The tag for field 3 as length-delimited is (3 << 3) | 2 = 0x1A, and it is
                     // repeated for every log entry.
                     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(val, writer);
-                    WriteTreasure_Log_Global(val, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                    WriteTreasure_Log_Global(item, writer);
                     // Closing each sub-item before writing the next header keeps every entry's
                     // length prefix covering only that entry's bytes.
                     ProtoWriter.EndSubItem(token, writer);
