@@ -137,111 +137,111 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         // Only the exact Magazine_Info type is accepted. A derived runtime type throws here,
         // before anything reaches dest, so a partly written message is never left behind.
         if (((object)obj).GetType() != typeof(rennotia.Magazine_Info)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Magazine_Info), ((object)obj).GetType()); }
-        var v_themeId = obj.themeId;
+        var themeId = obj.themeId;
         // themeId is always written, even when it is 0. Its tag is (1 << 3) | 0 = 0x08, so themeId
         // 300 encodes as the bytes 08 AC 02.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_themeId, dest);
-        var v_roleName = obj.roleName;
+        ProtoBuf.ProtoWriter.WriteInt32(themeId, dest);
+        var roleName = obj.roleName;
         // A null roleName is left out entirely, while an empty string is still written as a field
         // with length 0. The same rule holds for girlName and girlCloths.
-        if (v_roleName != null)
+        if (roleName != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(v_roleName, dest);
+            ProtoBuf.ProtoWriter.WriteString(roleName, dest);
         }
-        var v_girlId = obj.girlId;
+        var girlId = obj.girlId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_girlId, dest);
-        var v_girlName = obj.girlName;
-        if (v_girlName != null)
+        ProtoBuf.ProtoWriter.WriteInt32(girlId, dest);
+        var girlName = obj.girlName;
+        if (girlName != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(v_girlName, dest);
+            ProtoBuf.ProtoWriter.WriteString(girlName, dest);
         }
-        var v_girlCloths = obj.girlCloths;
-        if (v_girlCloths != null)
+        var girlCloths = obj.girlCloths;
+        if (girlCloths != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(v_girlCloths, dest);
+            ProtoBuf.ProtoWriter.WriteString(girlCloths, dest);
         }
-        var v_partnerGirlname = obj.partnerGirlname;
-        if (v_partnerGirlname != null)
+        var partnerGirlname = obj.partnerGirlname;
+        if (partnerGirlname != null)
         {
             // The partner name is written only when it is neither null nor empty. A reader
             // therefore sees no field 6 in both cases and leaves partnerGirlname as it was, so
             // null and empty cannot be told apart after a round trip.
-            if (v_partnerGirlname != "")
+            if (partnerGirlname != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(v_partnerGirlname, dest);
+                ProtoBuf.ProtoWriter.WriteString(partnerGirlname, dest);
             }
         }
-        var v_partnerGirlid = obj.partnerGirlid;
+        var partnerGirlid = obj.partnerGirlid;
         // partnerGirlid is left out when it is 0, unlike girlId and posId, which are always
         // written. A reader that gets no field 7 keeps whatever partnerGirlid it already held.
-        if (v_partnerGirlid != 0)
+        if (partnerGirlid != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(v_partnerGirlid, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(partnerGirlid, dest);
         }
-        var v_partnerGirlcloths = obj.partnerGirlcloths;
-        if (v_partnerGirlcloths != null)
+        var partnerGirlcloths = obj.partnerGirlcloths;
+        if (partnerGirlcloths != null)
         {
             // partnerGirlcloths follows the same null-or-empty omission rule as partnerGirlname.
-            if (v_partnerGirlcloths != "")
+            if (partnerGirlcloths != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(v_partnerGirlcloths, dest);
+                ProtoBuf.ProtoWriter.WriteString(partnerGirlcloths, dest);
             }
         }
-        var v_partnerName = obj.partnerName;
-        if (v_partnerName != null)
+        var partnerName = obj.partnerName;
+        if (partnerName != null)
         {
             // partnerName is skipped when it is null or empty, as the other partner strings are.
-            if (v_partnerName != "")
+            if (partnerName != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(v_partnerName, dest);
+                ProtoBuf.ProtoWriter.WriteString(partnerName, dest);
             }
         }
-        var v_posId = obj.posId;
+        var posId = obj.posId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_posId, dest);
-        var v_posTime = obj.posTime;
+        ProtoBuf.ProtoWriter.WriteInt32(posId, dest);
+        var posTime = obj.posTime;
         // posTime is a float stored as exactly four bytes (Fixed32), not as a varint. Its tag is
         // (11 << 3) | 5 = 93, which is 0x5D. The reader must use ReadSingle for this field to stay
         // aligned.
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(v_posTime, dest);
-        var v_companyName = obj.companyName;
-        if (v_companyName != null)
+        ProtoBuf.ProtoWriter.WriteSingle(posTime, dest);
+        var companyName = obj.companyName;
+        if (companyName != null)
         {
             // companyName is written only when it holds at least one character. Null and empty
             // both leave field 12 out.
-            if (v_companyName != "")
+            if (companyName != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(v_companyName, dest);
+                ProtoBuf.ProtoWriter.WriteString(companyName, dest);
             }
         }
-        var v_createTime = obj.createTime;
+        var createTime = obj.createTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
         // createTime is a 64-bit varint. Small positive values take few bytes, while any negative
         // value takes the full ten bytes.
-        ProtoBuf.ProtoWriter.WriteInt64(v_createTime, dest);
-        var v_roleId = obj.roleId;
+        ProtoBuf.ProtoWriter.WriteInt64(createTime, dest);
+        var roleId = obj.roleId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
         // roleId is always written last, as a 64-bit varint, even when it is 0.
-        ProtoBuf.ProtoWriter.WriteInt64(v_roleId, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(roleId, dest);
     }
     /// <summary>
-    /// Reads a Magazine_Info, merging onto the value passed in if there is one. The tmp string is
+    /// Reads a Magazine_Info, merging onto the value passed in if there is one. The text string is
     /// shared by all string cases and holds only the current field's text.
     /// </summary>
     static rennotia.Magazine_Info ReadMagazine_Info(rennotia.Magazine_Info value, ProtoBuf.ProtoReader source) { int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            string tmp;
+            string text;
             switch (fieldNumber) {
                 case 1: {
                     if (value == null) { var newObj = new rennotia.Magazine_Info(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
@@ -253,10 +253,10 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
                     // A string is assigned only when ReadString returns non-null, so a field that
                     // yields null does not clear an existing value. An empty string is assigned as
                     // received.
-                    tmp = source.ReadString();
-                    if (tmp != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        value.roleName = tmp;
+                        value.roleName = text;
                     }
                     break;
                 }
@@ -267,28 +267,28 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
                 }
                 case 4: {
                     if (value == null) { var newObj = new rennotia.Magazine_Info(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
-                    tmp = source.ReadString();
-                    if (tmp != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        value.girlName = tmp;
+                        value.girlName = text;
                     }
                     break;
                 }
                 case 5: {
                     if (value == null) { var newObj = new rennotia.Magazine_Info(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
-                    tmp = source.ReadString();
-                    if (tmp != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        value.girlCloths = tmp;
+                        value.girlCloths = text;
                     }
                     break;
                 }
                 case 6: {
                     if (value == null) { var newObj = new rennotia.Magazine_Info(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
-                    tmp = source.ReadString();
-                    if (tmp != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        value.partnerGirlname = tmp;
+                        value.partnerGirlname = text;
                     }
                     break;
                 }
@@ -302,19 +302,19 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
                 }
                 case 8: {
                     if (value == null) { var newObj = new rennotia.Magazine_Info(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
-                    tmp = source.ReadString();
-                    if (tmp != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        value.partnerGirlcloths = tmp;
+                        value.partnerGirlcloths = text;
                     }
                     break;
                 }
                 case 9: {
                     if (value == null) { var newObj = new rennotia.Magazine_Info(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
-                    tmp = source.ReadString();
-                    if (tmp != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        value.partnerName = tmp;
+                        value.partnerName = text;
                     }
                     break;
                 }
@@ -332,10 +332,10 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
                 }
                 case 12: {
                     if (value == null) { var newObj = new rennotia.Magazine_Info(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
-                    tmp = source.ReadString();
-                    if (tmp != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        value.companyName = tmp;
+                        value.companyName = text;
                     }
                     break;
                 }
@@ -368,24 +368,24 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
     /// </summary>
     static void WriteItem_Pack(rennotia.Item_Pack obj, ProtoBuf.ProtoWriter dest) {
         if (((object)obj).GetType() != typeof(rennotia.Item_Pack)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Item_Pack), ((object)obj).GetType()); }
-        var v_packType = obj.packType;
+        var packType = obj.packType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_packType, dest);
-        var v_serialNumber = obj.serialNumber;
+        ProtoBuf.ProtoWriter.WriteInt32(packType, dest);
+        var serialNumber = obj.serialNumber;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_serialNumber, dest);
-        var v_playerItem = obj.playerItem;
+        ProtoBuf.ProtoWriter.WriteInt32(serialNumber, dest);
+        var playerItem = obj.playerItem;
         // A null playerItem leaves field 3 out completely. ReadItem_Pack then keeps whatever
         // playerItem the target object already has.
-        if (v_playerItem != null)
+        if (playerItem != null)
         {
             // The nested item uses the length-delimited wire type. StartSubItem opens a
             // length-prefixed region, and EndSubItem must receive the same token to close it with
             // the right size. These calls must stay paired and in nested order around the inner
             // write.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(v_playerItem, dest);
-            WritePlayer_Item(v_playerItem, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(playerItem, dest);
+            WritePlayer_Item(playerItem, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -395,7 +395,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
     /// </summary>
     static rennotia.Item_Pack ReadItem_Pack(rennotia.Item_Pack value, ProtoBuf.ProtoReader source) { int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            rennotia.Player_Item tmp;
+            rennotia.Player_Item playerItem;
             switch (fieldNumber) {
                 case 1: {
                     if (value == null) { var newObj = new rennotia.Item_Pack(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
@@ -412,17 +412,17 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
                     // The current playerItem is passed in, so ReadPlayer_Item updates that
                     // instance instead of replacing it. If field 3 appears twice, the second copy
                     // therefore merges into the first.
-                    tmp = value.playerItem;
+                    playerItem = value.playerItem;
                     // StartSubItem reads the length prefix and limits the reader to that many
                     // bytes. ReadPlayer_Item's loop then ends at the sub-message boundary instead
                     // of reading into the outer fields. EndSubItem must follow to restore the
                     // outer limit.
                     var token_playerItem = ProtoBuf.ProtoReader.StartSubItem(source);
-                    tmp = ReadPlayer_Item(tmp, source);
+                    playerItem = ReadPlayer_Item(playerItem, source);
                     ProtoBuf.ProtoReader.EndSubItem(token_playerItem, source);
                     // ReadPlayer_Item always returns an instance, even for an empty sub-message,
                     // so this assignment always takes place.
-                    if (tmp != null) value.playerItem = tmp;
+                    if (playerItem != null) value.playerItem = playerItem;
                     break;
                 }
                 default: {
@@ -441,12 +441,12 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
     /// </summary>
     static void WriteDepartment_Info(rennotia.Department_Info obj, ProtoBuf.ProtoWriter dest) {
         if (((object)obj).GetType() != typeof(rennotia.Department_Info)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Department_Info), ((object)obj).GetType()); }
-        var v_departmentId = obj.departmentId;
+        var departmentId = obj.departmentId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_departmentId, dest);
-        var v_departmentGrade = obj.departmentGrade;
+        ProtoBuf.ProtoWriter.WriteInt32(departmentId, dest);
+        var departmentGrade = obj.departmentGrade;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_departmentGrade, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(departmentGrade, dest);
     }
     /// <summary>
     /// Reads a Department_Info. Unknown fields are skipped, and the method returns a default
@@ -482,18 +482,18 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
     /// </summary>
     static void WritePlayer_Item(rennotia.Player_Item obj, ProtoBuf.ProtoWriter dest) {
         if (((object)obj).GetType() != typeof(rennotia.Player_Item)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item), ((object)obj).GetType()); }
-        var v_Player_Item_ID = obj.Player_Item_ID;
+        var playerItemID = obj.Player_Item_ID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Player_Item_ID is a 64-bit varint that is written even when it is 0.
-        ProtoBuf.ProtoWriter.WriteInt64(v_Player_Item_ID, dest);
-        var v_playerItemBase = obj.playerItemBase;
-        if (v_playerItemBase != null)
+        ProtoBuf.ProtoWriter.WriteInt64(playerItemID, dest);
+        var playerItemBase = obj.playerItemBase;
+        if (playerItemBase != null)
         {
             // playerItemBase is framed as a length-delimited sub-message in the same way
             // WriteItem_Pack frames playerItem. It is omitted when null.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(v_playerItemBase, dest);
-            WritePlayer_Item_Base(v_playerItemBase, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(playerItemBase, dest);
+            WritePlayer_Item_Base(playerItemBase, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -503,7 +503,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
     /// </summary>
     static rennotia.Player_Item ReadPlayer_Item(rennotia.Player_Item value, ProtoBuf.ProtoReader source) { int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            rennotia.Player_Item.Player_Item_Base tmp;
+            rennotia.Player_Item.Player_Item_Base playerItemBase;
             switch (fieldNumber) {
                 case 1: {
                     if (value == null) { var newObj = new rennotia.Player_Item(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
@@ -514,13 +514,13 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
                     if (value == null) { var newObj = new rennotia.Player_Item(); ProtoBuf.ProtoReader.NoteObject(newObj, source); value = newObj; }
                     // The existing playerItemBase is passed on, so a repeated field 2 merges into
                     // the same nested object instead of creating a new one.
-                    tmp = value.playerItemBase;
+                    playerItemBase = value.playerItemBase;
                     var token_playerItemBase = ProtoBuf.ProtoReader.StartSubItem(source);
-                    tmp = ReadPlayer_Item_Base(tmp, source);
+                    playerItemBase = ReadPlayer_Item_Base(playerItemBase, source);
                     ProtoBuf.ProtoReader.EndSubItem(token_playerItemBase, source);
                     // Assignment always takes place here, because ReadPlayer_Item_Base never
                     // returns null.
-                    if (tmp != null) value.playerItemBase = tmp;
+                    if (playerItemBase != null) value.playerItemBase = playerItemBase;
                     break;
                 }
                 default: {
@@ -540,15 +540,15 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
     /// </summary>
     static void WritePlayer_Item_Base(rennotia.Player_Item.Player_Item_Base obj, ProtoBuf.ProtoWriter dest) {
         if (((object)obj).GetType() != typeof(rennotia.Player_Item.Player_Item_Base)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item.Player_Item_Base), ((object)obj).GetType()); }
-        var v_itemId = obj.itemId;
+        var itemId = obj.itemId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_itemId, dest);
-        var v_amount = obj.amount;
+        ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
+        var amount = obj.amount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_amount, dest);
-        var v_strengthenLevel = obj.strengthenLevel;
+        ProtoBuf.ProtoWriter.WriteInt32(amount, dest);
+        var strengthenLevel = obj.strengthenLevel;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(v_strengthenLevel, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(strengthenLevel, dest);
     }
     /// <summary>
     /// Reads a Player_Item_Base, the innermost level. Its loop stops at the end of the region set
