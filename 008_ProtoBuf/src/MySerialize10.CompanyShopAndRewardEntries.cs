@@ -47,13 +47,13 @@ public sealed partial class MySerialize10 : TypeModel
                     { ProtoReader.NoteObject(instance = new rennotia.Company_Info(), source); }
                     // Start from the current name so that a null result from ReadString leaves the
                     // existing value in place instead of clearing it.
-                    string val_companyName = instance.companyName;
-                    var val_companyName2 = source.ReadString();
-                    if (val_companyName2 != null)
+                    string companyName = instance.companyName;
+                    var readCompanyName = source.ReadString();
+                    if (readCompanyName != null)
                     {
-                        val_companyName = val_companyName2;
+                        companyName = readCompanyName;
                     }
-                    instance.companyName = val_companyName;
+                    instance.companyName = companyName;
                     continue;
 
                 case 3:
@@ -89,25 +89,25 @@ public sealed partial class MySerialize10 : TypeModel
                 case 8:
                     if ((object)instance == null)
                     { ProtoReader.NoteObject(instance = new rennotia.Company_Info(), source); }
-                    string val_chairmanName = instance.chairmanName;
-                    var val_chairmanName2 = source.ReadString();
-                    if (val_chairmanName2 != null)
+                    string chairmanName = instance.chairmanName;
+                    var readChairmanName = source.ReadString();
+                    if (readChairmanName != null)
                     {
-                        val_chairmanName = val_chairmanName2;
+                        chairmanName = readChairmanName;
                     }
-                    instance.chairmanName = val_chairmanName;
+                    instance.chairmanName = chairmanName;
                     continue;
 
                 case 9:
                     if ((object)instance == null)
                     { ProtoReader.NoteObject(instance = new rennotia.Company_Info(), source); }
-                    string val_notice = instance.notice;
-                    var val_notice2 = source.ReadString();
-                    if (val_notice2 != null)
+                    string notice = instance.notice;
+                    var readNotice = source.ReadString();
+                    if (readNotice != null)
                     {
-                        val_notice = val_notice2;
+                        notice = readNotice;
                     }
-                    instance.notice = val_notice;
+                    instance.notice = notice;
                     continue;
 
                 case 10:
@@ -115,10 +115,10 @@ public sealed partial class MySerialize10 : TypeModel
                     { ProtoReader.NoteObject(instance = new rennotia.Company_Info(), source); }
                     // An existing departmentInfo list on a passed-in instance is reused, so its
                     // entries are kept and newly read departments come after them.
-                    var lst_departmentInfo = instance.departmentInfo;
-                    if (lst_departmentInfo == null)
+                    var departmentInfo = instance.departmentInfo;
+                    if (departmentInfo == null)
                     {
-                        lst_departmentInfo = new List<rennotia.Department_Info>();
+                        departmentInfo = new List<rennotia.Department_Info>();
                     }
                     // The field number is captured so that TryReadFieldHeader keeps consuming
                     // back-to-back tag-10 entries in one pass. When the next header carries a
@@ -127,7 +127,7 @@ public sealed partial class MySerialize10 : TypeModel
                     do
                     {
                         SubItemToken token;
-                        List<rennotia.Department_Info> list_ = lst_departmentInfo;
+                        List<rennotia.Department_Info> list = departmentInfo;
                         // Each department is a length-prefixed sub-message. StartSubItem limits
                         // the reader to those bytes, so ReadDepartment_Info sees an end-of-message
                         // header when they run out. EndSubItem then checks that they were fully
@@ -138,7 +138,7 @@ public sealed partial class MySerialize10 : TypeModel
                         ProtoReader.EndSubItem(token, source);
                         // The department is added only after EndSubItem succeeds, so a malformed
                         // entry throws before anything partial reaches the list.
-                        list_.Add(department);
+                        list.Add(department);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -341,13 +341,13 @@ public sealed partial class MySerialize10 : TypeModel
                     { ProtoReader.NoteObject(instance = new rennotia.Shop_Goods(), source); }
                     // As with the other strings, a null read keeps the current goodRegId rather
                     // than overwriting it with null.
-                    string val_goodRegId = instance.goodRegId;
-                    var val_goodRegId2 = source.ReadString();
-                    if (val_goodRegId2 != null)
+                    string goodRegId = instance.goodRegId;
+                    var readGoodRegId = source.ReadString();
+                    if (readGoodRegId != null)
                     {
-                        val_goodRegId = val_goodRegId2;
+                        goodRegId = readGoodRegId;
                     }
-                    instance.goodRegId = val_goodRegId;
+                    instance.goodRegId = goodRegId;
                     continue;
 
                 case 13:
@@ -483,13 +483,13 @@ public sealed partial class MySerialize10 : TypeModel
                 case 5:
                     if ((object)instance == null)
                     { ProtoReader.NoteObject(instance = new rennotia.Subject_RewardExtra(), source); }
-                    string val_rewardParam = instance.rewardParam;
-                    var val_rewardParam2 = source.ReadString();
-                    if (val_rewardParam2 != null)
+                    string rewardParam = instance.rewardParam;
+                    var readRewardParam = source.ReadString();
+                    if (readRewardParam != null)
                     {
-                        val_rewardParam = val_rewardParam2;
+                        rewardParam = readRewardParam;
                     }
-                    instance.rewardParam = val_rewardParam;
+                    instance.rewardParam = rewardParam;
                     continue;
 
                 case 6:
@@ -497,10 +497,10 @@ public sealed partial class MySerialize10 : TypeModel
                     { ProtoReader.NoteObject(instance = new rennotia.Subject_RewardExtra(), source); }
                     // An existing drawSkill list on a passed-in instance is reused, so its
                     // elements stay ahead of the ones read here.
-                    var lst_drawSkill = instance.drawSkill;
-                    if (lst_drawSkill == null)
+                    var drawSkill = instance.drawSkill;
+                    if (drawSkill == null)
                     {
-                        lst_drawSkill = new List<int>();
+                        drawSkill = new List<int>();
                     }
                     // The wire type of the current header tells the two encodings apart. Varint
                     // means one integer per header, and String means a length-prefixed block
@@ -510,12 +510,12 @@ public sealed partial class MySerialize10 : TypeModel
                         // Unpacked path: consecutive tag-6 headers are consumed in one go. The
                         // first non-matching header is left for the outer loop, and continue skips
                         // the packed code below.
-                        int fieldNumber6 = source.FieldNumber;
+                        int repeatedField = source.FieldNumber;
                         do
                         {
-                            lst_drawSkill.Add(source.ReadInt32());
+                            drawSkill.Add(source.ReadInt32());
                         }
-                        while (source.TryReadFieldHeader(fieldNumber6));
+                        while (source.TryReadFieldHeader(repeatedField));
 
                         continue;
                     }
@@ -526,7 +526,7 @@ public sealed partial class MySerialize10 : TypeModel
                     token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
-                        lst_drawSkill.Add(source.ReadInt32());
+                        drawSkill.Add(source.ReadInt32());
                     }
 
                     // EndSubItem checks that the block was consumed exactly before returning to
