@@ -12,9 +12,9 @@ public sealed partial class MySerialize9 : TypeModel {
     /// reference tracking sees it before any nested data.
     /// </summary>
     private static rennotia.GS2C_Player_Company_Info_Res ReadGS2C_Player_Company_Info_Res(rennotia.GS2C_Player_Company_Info_Res instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
                         rennotia.GS2C_Player_Company_Info_Res created = new rennotia.GS2C_Player_Company_Info_Res();
@@ -43,12 +43,12 @@ public sealed partial class MySerialize9 : TypeModel {
                     rennotia.Company_Info existingCompanyInfo = instance.companyInfo;
                     {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                        rennotia.Company_Info pResult = ReadCompany_Info(existingCompanyInfo, source);
+                        rennotia.Company_Info companyInfo = ReadCompany_Info(existingCompanyInfo, source);
                         ProtoReader.EndSubItem(subItemToken, source);
                         // A null result leaves the current company info untouched instead of
                         // clearing it.
-                        if (pResult != null)
-                            companyTarget.companyInfo = pResult;
+                        if (companyInfo != null)
+                            companyTarget.companyInfo = companyInfo;
                     }
                     continue;
                 case 4:
@@ -63,11 +63,11 @@ public sealed partial class MySerialize9 : TypeModel {
                     rennotia.Player_Company_Info existingPlayerInfo = instance.playerInfo;
                     {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                        rennotia.Player_Company_Info pResult = ReadPlayer_Company_Info(existingPlayerInfo, source);
+                        rennotia.Player_Company_Info playerInfo = ReadPlayer_Company_Info(existingPlayerInfo, source);
                         ProtoReader.EndSubItem(subItemToken, source);
                         // Only a non-null result overwrites the player info.
-                        if (pResult != null)
-                            playerTarget.playerInfo = pResult;
+                        if (playerInfo != null)
+                            playerTarget.playerInfo = playerInfo;
                     }
                     continue;
                 // Unknown field numbers are skipped, so newer senders can add fields without
@@ -106,12 +106,12 @@ public sealed partial class MySerialize9 : TypeModel {
         int completeCount = instance.completeCount;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(completeCount, dest);
-        bool flag = instance.isCompleteTask;
+        bool isCompleteTask = instance.isCompleteTask;
         // The completion flag is written only when true; a reader that sees no field 3 keeps the
         // default false.
-        if (flag) {
+        if (isCompleteTask) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(flag, dest);
+            ProtoWriter.WriteBoolean(isCompleteTask, dest);
         }
     }
 
@@ -120,9 +120,9 @@ public sealed partial class MySerialize9 : TypeModel {
     /// object.
     /// </summary>
     private static rennotia.GS2C_Player_Daily_Info_Res.DaliyTask ReadDaliyTask(rennotia.GS2C_Player_Daily_Info_Res.DaliyTask instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
                         rennotia.GS2C_Player_Daily_Info_Res.DaliyTask created = new rennotia.GS2C_Player_Daily_Info_Res.DaliyTask();
@@ -199,9 +199,9 @@ public sealed partial class MySerialize9 : TypeModel {
         List <int> rewardList = rewardId;
         // Reward ids are written unpacked, one field-4 header per value. For example, ids 5 and 9
         // produce two separate varint fields.
-        foreach (int num in rewardList) {
+        foreach (int reward in rewardList) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(reward, dest);
         }
     }
     
@@ -210,9 +210,9 @@ public sealed partial class MySerialize9 : TypeModel {
     /// the scalar fields.
     /// </summary>
     private static rennotia.GS2C_Player_Daily_Info_Res ReadGS2C_Player_Daily_Info_Res(rennotia.GS2C_Player_Daily_Info_Res instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
                         rennotia.GS2C_Player_Daily_Info_Res created = new rennotia.GS2C_Player_Daily_Info_Res();
@@ -240,17 +240,17 @@ public sealed partial class MySerialize9 : TypeModel {
                         existingTasks = new List<rennotia.GS2C_Player_Daily_Info_Res.DaliyTask>();
                     // The field number is kept so that TryReadFieldHeader can consume every
                     // directly following entry of the same repeated field in one pass.
-                    int fieldNumber = source.FieldNumber;
+                    int repeatedField = source.FieldNumber;
                     do {
                         List<rennotia.GS2C_Player_Daily_Info_Res.DaliyTask> list = existingTasks;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         // Each task is read into a new object (null is passed), so entries never
                         // merge into one another.
-                        rennotia.GS2C_Player_Daily_Info_Res.DaliyTask pResult = ReadDaliyTask((rennotia.GS2C_Player_Daily_Info_Res.DaliyTask)null, source);
+                        rennotia.GS2C_Player_Daily_Info_Res.DaliyTask task = ReadDaliyTask((rennotia.GS2C_Player_Daily_Info_Res.DaliyTask)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        list.Add(pResult);
+                        list.Add(task);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber));
+                    while (source.TryReadFieldHeader(repeatedField));
                     continue;
                 case 4:
                     if (instance == null) {
@@ -264,11 +264,11 @@ public sealed partial class MySerialize9 : TypeModel {
                     // Rewards are accepted in both encodings. Any wire type other than String
                     // means unpacked varints, one value per header.
                     if (source.WireType != WireType.String) {
-                        fieldNumber = source.FieldNumber;
+                        repeatedField = source.FieldNumber;
                         do {
                             existingRewards.Add(source.ReadInt32());
                         }
-                        while (source.TryReadFieldHeader(fieldNumber));
+                        while (source.TryReadFieldHeader(repeatedField));
                         continue;
                     }
                     // Wire type String means the packed form: a single length-prefixed block of
@@ -311,9 +311,9 @@ public sealed partial class MySerialize9 : TypeModel {
     /// Reads the feedback response. Any field other than 1 is skipped.
     /// </summary>
     private static rennotia.GS2C_Player_Feed_Back_Res ReadGS2C_Player_Feed_Back_Res(rennotia.GS2C_Player_Feed_Back_Res instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
                         rennotia.GS2C_Player_Feed_Back_Res created = new rennotia.GS2C_Player_Feed_Back_Res();
@@ -366,9 +366,9 @@ public sealed partial class MySerialize9 : TypeModel {
     /// value.
     /// </summary>
     private static rennotia.GS2C_Player_Job_Exp_Res.Job_Exp ReadJob_Exp(rennotia.GS2C_Player_Job_Exp_Res.Job_Exp instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
                         rennotia.GS2C_Player_Job_Exp_Res.Job_Exp created = new rennotia.GS2C_Player_Job_Exp_Res.Job_Exp();
@@ -446,9 +446,9 @@ public sealed partial class MySerialize9 : TypeModel {
     /// do/while loop.
     /// </summary>
     private static rennotia.GS2C_Player_Job_Exp_Res ReadGS2C_Player_Job_Exp_Res(rennotia.GS2C_Player_Job_Exp_Res instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
                         rennotia.GS2C_Player_Job_Exp_Res created = new rennotia.GS2C_Player_Job_Exp_Res();
@@ -466,17 +466,17 @@ public sealed partial class MySerialize9 : TypeModel {
                     List<rennotia.GS2C_Player_Job_Exp_Res.Job_Exp> existingJobExps = instance.job_exp;
                     if (existingJobExps == null)
                         existingJobExps = new List<rennotia.GS2C_Player_Job_Exp_Res.Job_Exp>();
-                    int fieldNumber = source.FieldNumber;
+                    int repeatedField = source.FieldNumber;
                     do {
                         List<rennotia.GS2C_Player_Job_Exp_Res.Job_Exp> list = existingJobExps;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         // A fresh entry is read for each sub-message, with nothing carried over
                         // from the previous one.
-                        rennotia.GS2C_Player_Job_Exp_Res.Job_Exp pResult = ReadJob_Exp((rennotia.GS2C_Player_Job_Exp_Res.Job_Exp)null, source);
+                        rennotia.GS2C_Player_Job_Exp_Res.Job_Exp jobExp = ReadJob_Exp((rennotia.GS2C_Player_Job_Exp_Res.Job_Exp)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        list.Add(pResult);
+                        list.Add(jobExp);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber));
+                    while (source.TryReadFieldHeader(repeatedField));
                     continue;
                 default:
                     if (instance == null) {
@@ -509,12 +509,12 @@ public sealed partial class MySerialize9 : TypeModel {
         long date = instance.date;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(date, dest);
-        bool flag = instance.isDone;
+        bool isDone = instance.isDone;
         // The optional fields are written only when they differ from their defaults: true,
         // nonzero, or a non-empty string.
-        if (flag) {
+        if (isDone) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(flag, dest);
+            ProtoWriter.WriteBoolean(isDone, dest);
         }
         int placeId = instance.placeId;
         if (placeId != 0) {
@@ -551,9 +551,9 @@ public sealed partial class MySerialize9 : TypeModel {
     /// both strings.
     /// </summary>
     private static rennotia.GS2C_Player_Reminder_List_Res.Record ReadRecord(rennotia.GS2C_Player_Reminder_List_Res.Record instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
                         rennotia.GS2C_Player_Reminder_List_Res.Record created = new rennotia.GS2C_Player_Reminder_List_Res.Record();
@@ -675,9 +675,9 @@ public sealed partial class MySerialize9 : TypeModel {
     /// object.
     /// </summary>
     private static rennotia.GS2C_Player_Reminder_List_Res ReadGS2C_Player_Reminder_List_Res(rennotia.GS2C_Player_Reminder_List_Res instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
                         rennotia.GS2C_Player_Reminder_List_Res created = new rennotia.GS2C_Player_Reminder_List_Res();
@@ -705,15 +705,15 @@ public sealed partial class MySerialize9 : TypeModel {
                         existingRecords = new List<rennotia.GS2C_Player_Reminder_List_Res.Record>();
                     // Consecutive field-3 headers are consumed by TryReadFieldHeader, so a long
                     // run of records avoids the outer switch.
-                    int fieldNumber = source.FieldNumber;
+                    int repeatedField = source.FieldNumber;
                     do {
                         List<rennotia.GS2C_Player_Reminder_List_Res.Record> list = existingRecords;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                        rennotia.GS2C_Player_Reminder_List_Res.Record pResult = ReadRecord((rennotia.GS2C_Player_Reminder_List_Res.Record)null, source);
+                        rennotia.GS2C_Player_Reminder_List_Res.Record record = ReadRecord((rennotia.GS2C_Player_Reminder_List_Res.Record)null, source);
                         ProtoReader.EndSubItem(subItemToken, source);
-                        list.Add(pResult);
+                        list.Add(record);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber));
+                    while (source.TryReadFieldHeader(repeatedField));
                     continue;
                 default:
                     if (instance == null) {
