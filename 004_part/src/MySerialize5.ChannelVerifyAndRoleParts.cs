@@ -1355,18 +1355,18 @@ public sealed partial class MySerialize5 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<int> list = value.skills;
-                if(list == null)
-                    list = new List<int>();
+                List<int> skills = value.skills;
+                if(skills == null)
+                    skills = new List<int>();
                 if(reader.WireType != WireType.String) {
-                    int fieldNumber = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do {
-                        list.Add(reader.ReadInt32());
-                    } while(reader.TryReadFieldHeader(fieldNumber));
+                        skills.Add(reader.ReadInt32());
+                    } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 } else {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
-                        list.Add(reader.ReadInt32());
+                        skills.Add(reader.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
@@ -1377,20 +1377,20 @@ public sealed partial class MySerialize5 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<int> list5 = value.nextSkills;
-                if(list5 == null)
-                    list5 = new List<int>();
+                List<int> nextSkills = value.nextSkills;
+                if(nextSkills == null)
+                    nextSkills = new List<int>();
                 if(reader.WireType != WireType.String) {
-                    int fieldNumber5 = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do {
-                        list5.Add(reader.ReadInt32());
-                    } while(reader.TryReadFieldHeader(fieldNumber5));
+                        nextSkills.Add(reader.ReadInt32());
+                    } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 } else {
-                    SubItemToken token5 = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
-                        list5.Add(reader.ReadInt32());
+                        nextSkills.Add(reader.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(token5, reader);
+                    ProtoReader.EndSubItem(token, reader);
                 }
                 break;
             default:
@@ -1415,55 +1415,55 @@ public sealed partial class MySerialize5 : TypeModel {
     private static void WritePlayer_Role_Girl(rennotia.Player_Role.Player_Role_Girl value, ProtoWriter writer) {
         if(value.GetType() != typeof(rennotia.Player_Role.Player_Role_Girl))
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Role.Player_Role_Girl), value.GetType());
-        int faculty_ID = value.Faculty_ID;
+        int facultyID = value.Faculty_ID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(faculty_ID, writer);
-        int study_Literature = value.Study_Literature;
+        ProtoWriter.WriteInt32(facultyID, writer);
+        int studyLiterature = value.Study_Literature;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(study_Literature, writer);
-        int study_Math = value.Study_Math;
+        ProtoWriter.WriteInt32(studyLiterature, writer);
+        int studyMath = value.Study_Math;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(study_Math, writer);
-        int study_Language = value.Study_Language;
+        ProtoWriter.WriteInt32(studyMath, writer);
+        int studyLanguage = value.Study_Language;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(study_Language, writer);
-        int study_Technology = value.Study_Technology;
+        ProtoWriter.WriteInt32(studyLanguage, writer);
+        int studyTechnology = value.Study_Technology;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(study_Technology, writer);
-        int study_Sports = value.Study_Sports;
+        ProtoWriter.WriteInt32(studyTechnology, writer);
+        int studySports = value.Study_Sports;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(study_Sports, writer);
-        int study_Art = value.Study_Art;
+        ProtoWriter.WriteInt32(studySports, writer);
+        int studyArt = value.Study_Art;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(study_Art, writer);
-        int girl_Charm = value.Girl_Charm;
+        ProtoWriter.WriteInt32(studyArt, writer);
+        int girlCharm = value.Girl_Charm;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(girl_Charm, writer);
-        int girl_Connection = value.Girl_Connection;
+        ProtoWriter.WriteInt32(girlCharm, writer);
+        int girlConnection = value.Girl_Connection;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(girl_Connection, writer);
-        int girl_Min_Fortune = value.Girl_Min_Fortune;
+        ProtoWriter.WriteInt32(girlConnection, writer);
+        int girlMinFortune = value.Girl_Min_Fortune;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(girl_Min_Fortune, writer);
-        int girl_Now_Fortune = value.Girl_Now_Fortune;
+        ProtoWriter.WriteInt32(girlMinFortune, writer);
+        int girlNowFortune = value.Girl_Now_Fortune;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(girl_Now_Fortune, writer);
-        int girl_Dating = value.Girl_Dating;
+        ProtoWriter.WriteInt32(girlNowFortune, writer);
+        int girlDating = value.Girl_Dating;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(girl_Dating, writer);
-        int girl_Consequence = value.Girl_Consequence;
+        ProtoWriter.WriteInt32(girlDating, writer);
+        int girlConsequence = value.Girl_Consequence;
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(girl_Consequence, writer);
+        ProtoWriter.WriteInt32(girlConsequence, writer);
         int family = value.Family;
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(family, writer);
-        int term_ID = value.Term_ID;
+        int termID = value.Term_ID;
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(term_ID, writer);
-        string school_Name = value.School_Name;
-        if(school_Name != null && school_Name != "") {
+        ProtoWriter.WriteInt32(termID, writer);
+        string schoolName = value.School_Name;
+        if(schoolName != null && schoolName != "") {
             ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
-            ProtoWriter.WriteString(school_Name, writer);
+            ProtoWriter.WriteString(schoolName, writer);
         }
     }
 
@@ -1597,9 +1597,9 @@ public sealed partial class MySerialize5 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                string school_Name = reader.ReadString();
-                if(school_Name != null)
-                    value.School_Name = school_Name;
+                string schoolName = reader.ReadString();
+                if(schoolName != null)
+                    value.School_Name = schoolName;
                 break;
             default:
                 if(value == null) {
@@ -1632,9 +1632,9 @@ public sealed partial class MySerialize5 : TypeModel {
         rennotia.Player_Item playerItem = value.playerItem;
         if(playerItem != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem(playerItem, writer);
+            SubItemToken playerItemToken = ProtoWriter.StartSubItem(playerItem, writer);
             WritePlayer_Item(playerItem, writer);
-            ProtoWriter.EndSubItem(token, writer);
+            ProtoWriter.EndSubItem(playerItemToken, writer);
         }
     }
 
@@ -1664,9 +1664,9 @@ public sealed partial class MySerialize5 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                SubItemToken token = ProtoReader.StartSubItem(reader);
+                SubItemToken playerItemToken = ProtoReader.StartSubItem(reader);
                 rennotia.Player_Item playerItem = ReadPlayer_Item(value.playerItem, reader);
-                ProtoReader.EndSubItem(token, reader);
+                ProtoReader.EndSubItem(playerItemToken, reader);
                 if(playerItem != null)
                     value.playerItem = playerItem;
                 break;

@@ -613,13 +613,13 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					rennotia.Code_Redeem_Res.Reward_Item reward_Item = enumerator.Current;
+					rennotia.Code_Redeem_Res.Reward_Item rewardItem = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 					// StartSubItem and EndSubItem bracket the nested item so that its length
 					// prefix covers exactly the bytes WriteReward_Item emits. They must stay
 					// paired around that call.
-					SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(reward_Item, writer);
-					WriteReward_Item(reward_Item, writer);
+					SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(rewardItem, writer);
+					WriteReward_Item(rewardItem, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
 				}
 			}
@@ -657,26 +657,26 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel
 					}
 					// New items are appended after any entries already in obj.rewardItems, so
 					// reading into an existing object adds to its list instead of replacing it.
-					List<rennotia.Code_Redeem_Res.Reward_Item> list = obj.rewardItems;
-					if (list == null)
+					List<rennotia.Code_Redeem_Res.Reward_Item> rewardItems = obj.rewardItems;
+					if (rewardItems == null)
 					{
-						list = new List<rennotia.Code_Redeem_Res.Reward_Item>();
+						rewardItems = new List<rennotia.Code_Redeem_Res.Reward_Item>();
 					}
 					// This loop consumes consecutive field-2 entries without going back through
 					// the outer field loop. TryReadFieldHeader only advances when the next header
 					// carries the same field number.
-					int fieldNumber = reader.FieldNumber;
+					int repeatedFieldNumber = reader.FieldNumber;
 					do
 					{
-						List<rennotia.Code_Redeem_Res.Reward_Item> items = list;
+						List<rennotia.Code_Redeem_Res.Reward_Item> items = rewardItems;
 						SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Passing null makes every element a fresh Reward_Item, so list entries
 						// never share an instance.
-						rennotia.Code_Redeem_Res.Reward_Item reward_Item = ReadReward_Item(null, reader);
+						rennotia.Code_Redeem_Res.Reward_Item rewardItem = ReadReward_Item(null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-						items.Add(reward_Item);
+						items.Add(rewardItem);
 					}
-					while (reader.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(repeatedFieldNumber));
 				}
 			}
 			else

@@ -24,11 +24,11 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_TaskDaily_GetList_Req ReadC2GS_TaskDaily_GetList_Req(C2GS_TaskDaily_GetList_Req instance, ProtoReader source)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
 		// This message has no fields, so every header that arrives is skipped, but it still forces
 		// an instance to exist.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			// The instance is created lazily, so a caller-supplied instance is merged into rather
 			// than replaced. NoteObject registers it with the reader before any field is assigned,
@@ -67,12 +67,12 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_TaskDaily_GetRandom_Req ReadC2GS_TaskDaily_GetRandom_Req(C2GS_TaskDaily_GetRandom_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			// A field that appears twice is assigned twice, so the last occurrence wins, as
 			// protocol buffers expects for scalar fields.
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (instance == null)
@@ -122,12 +122,12 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_TaskDaily_GetRunning_Req ReadC2GS_TaskDaily_GetRunning_Req(C2GS_TaskDaily_GetRunning_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			// Only field 1 is recognised. Any other number, including a reused number with a
 			// different wire type, falls through to the skip below.
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				if (instance == null)
 				{
@@ -163,10 +163,10 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_TaskDaily_Quit_Req ReadC2GS_TaskDaily_Quit_Req(C2GS_TaskDaily_Quit_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				if (instance == null)
 				{
@@ -230,10 +230,10 @@ public sealed partial class MySerialize5 : TypeModel
 	/// </summary>
 	private static C2GS_Task_Accept_Req ReadC2GS_Task_Accept_Req(C2GS_Task_Accept_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (instance == null)
@@ -306,10 +306,10 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Task_Complete_Req ReadC2GS_Task_Complete_Req(C2GS_Task_Complete_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (instance == null)
@@ -354,10 +354,10 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Task_Delete_Req ReadC2GS_Task_Delete_Req(C2GS_Task_Delete_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				if (instance == null)
 				{
@@ -402,10 +402,10 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Task_GetAccept_Req ReadC2GS_Task_GetAccept_Req(C2GS_Task_GetAccept_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (instance == null)
@@ -458,10 +458,10 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Task_GetCompleted_Req ReadC2GS_Task_GetCompleted_Req(C2GS_Task_GetCompleted_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				if (instance == null)
 				{
@@ -494,8 +494,8 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Task_GetRunning_Req ReadC2GS_Task_GetRunning_Req(C2GS_Task_GetRunning_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
@@ -531,10 +531,10 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Task_Take_Picture_Req ReadC2GS_Task_Take_Picture_Req(C2GS_Task_Take_Picture_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (instance == null)
@@ -579,10 +579,10 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Term_Choose_Dept_Req ReadC2GS_Term_Choose_Dept_Req(C2GS_Term_Choose_Dept_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				if (instance == null)
 				{
@@ -615,8 +615,8 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Tower_BaseInfo_Req ReadC2GS_Tower_BaseInfo_Req(C2GS_Tower_BaseInfo_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
@@ -641,8 +641,8 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Tower_Buff_Req ReadC2GS_Tower_Buff_Req(C2GS_Tower_Buff_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
@@ -667,8 +667,8 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Tower_Exit_Req ReadC2GS_Tower_Exit_Req(C2GS_Tower_Exit_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
@@ -696,10 +696,10 @@ public sealed partial class MySerialize5 : TypeModel
 	}
 	private static C2GS_Transform_MagicStone_Req ReadC2GS_Transform_MagicStone_Req(C2GS_Transform_MagicStone_Req instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				if (instance == null)
 				{
