@@ -7,13 +7,13 @@
         /// </summary>
         static rennotia.GS2C_Activity_Info_Res ReadGS2C_Activity_Info_Res(rennotia.GS2C_Activity_Info_Res obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the stream or of the current sub-item, which
             // ends the loop. Fields may arrive in any order, and a repeated scalar field
             // overwrites the earlier value.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -74,31 +74,31 @@
                     case 5:
                         {
                             if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new rennotia.GS2C_Activity_Info_Res(), source);
-                            var tmp = obj;
+                            var target = obj;
                             // The existing nested value is passed in so the incoming record merges
                             // into it rather than replacing it. Fields absent from this message
                             // keep their old values.
-                            var prev = tmp.activityCount;
+                            var existingActivityCount = target.activityCount;
                             // The nested record is length-delimited. The token bounds
                             // ReadActivity_Count to that length, so it cannot read into the outer
                             // fields.
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var val = ReadActivity_Count(prev, source);
+                            var activityCount = ReadActivity_Count(existingActivityCount, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // The field is only overwritten on a non-null result, so a prior value
                             // is never cleared to null here.
-                            if (val is not null) tmp.activityCount = val;
+                            if (activityCount is not null) target.activityCount = activityCount;
                             continue;
                         }
                     case 6:
                         {
                             if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new rennotia.GS2C_Activity_Info_Res(), source);
-                            var tmp = obj;
-                            var prev = tmp.payMonth;
+                            var target = obj;
+                            var existingPayMonth = target.payMonth;
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var val = ReadActivity_Pay_Month(prev, source);
+                            var payMonth = ReadActivity_Pay_Month(existingPayMonth, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            if (val is not null) tmp.payMonth = val;
+                            if (payMonth is not null) target.payMonth = payMonth;
                             continue;
                         }
                 }
@@ -126,43 +126,43 @@
             // members would have no field numbers in this layout.
             if (((object)obj).GetType() != typeof(rennotia.BI_Activity))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.BI_Activity), obj.GetType()); }
-            int tmp0 = obj.activityId;
-            if (tmp0 != default(int))
+            int activityId = obj.activityId;
+            if (activityId != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(activityId, dest);
             }
-            int tmp1 = obj.activityType;
-            if (tmp1 != default(int))
+            int activityType = obj.activityType;
+            if (activityType != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(activityType, dest);
             }
-            int tmp2 = obj.activeStatus;
-            if (tmp2 != default(int))
+            int activeStatus = obj.activeStatus;
+            if (activeStatus != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(activeStatus, dest);
             }
             // nextActiveTime is a long, so it goes through WriteInt64. A value past the Int32
             // range would be cut if written with WriteInt32.
-            long tmp3 = obj.nextActiveTime;
-            if (tmp3 != default(long))
+            long nextActiveTime = obj.nextActiveTime;
+            if (nextActiveTime != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(nextActiveTime, dest);
             }
-            int tmp4 = obj.limitRoleLv;
-            if (tmp4 != default(int))
+            int limitRoleLv = obj.limitRoleLv;
+            if (limitRoleLv != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(limitRoleLv, dest);
             }
-            int tmp5 = obj.activitySlotId;
-            if (tmp5 != default(int))
+            int activitySlotId = obj.activitySlotId;
+            if (activitySlotId != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(activitySlotId, dest);
             }
         }
 
@@ -172,10 +172,10 @@
         /// </summary>
         static rennotia.BI_Activity ReadBI_Activity(rennotia.BI_Activity obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -231,15 +231,15 @@
         {
             if (((object)obj).GetType() != typeof(rennotia.GS2C_Activity_List_Res))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Activity_List_Res), obj.GetType()); }
-            int tmp10 = obj.errorCode;
+            int errorCode = obj.errorCode;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
             }
-            var tmp11 = obj.activitys;
+            var activitys = obj.activitys;
             // A null list writes nothing, and so does an empty list. On reading, both give the
             // same result.
-            if (tmp11 is not null) foreach (var item in tmp11)
+            if (activitys is not null) foreach (var item in activitys)
             {
                 // Each element gets its own field-2 header. That is the unpacked repeated form,
                 // which ReadGS2C_Activity_List_Res expects.
@@ -257,10 +257,10 @@
         /// </summary>
         static rennotia.GS2C_Activity_List_Res ReadGS2C_Activity_List_Res(rennotia.GS2C_Activity_List_Res obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -281,9 +281,9 @@
                                 var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // null is passed so each element is a new instance and is never
                                 // merged into an earlier one.
-                                var tmp = ReadBI_Activity(null, source);
+                                var activity = ReadBI_Activity(null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list.Add(tmp);
+                                list.Add(activity);
                             } while (source.TryReadFieldHeader(field));
                             continue;
                         }
@@ -306,42 +306,42 @@
             if (((object)obj).GetType() != typeof(rennotia.GS2C_Activity_SPA_Res))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Activity_SPA_Res), obj.GetType()); }
             // errorCode is written without a zero check, unlike the other fields in this method.
-            int tmp22 = obj.errorCode;
+            int errorCode = obj.errorCode;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp22, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
             }
-            int tmp20 = obj.activityId;
-            if (tmp20 != default(int))
+            int activityId = obj.activityId;
+            if (activityId != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp20, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(activityId, dest);
             }
-            int tmp21 = obj.leftCount;
-            if (tmp21 != default(int))
+            int leftCount = obj.leftCount;
+            if (leftCount != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp21, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(leftCount, dest);
             }
             // noRoleGirlId is a long here, while the activity-detail reply carries these IDs as a
             // list of longs in field 4.
-            long tmp23 = obj.noRoleGirlId;
-            if (tmp23 != default(long))
+            long noRoleGirlId = obj.noRoleGirlId;
+            if (noRoleGirlId != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(tmp23, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(noRoleGirlId, dest);
             }
-            int tmp24 = obj.totalMaxCount;
-            if (tmp24 != default(int))
+            int totalMaxCount = obj.totalMaxCount;
+            if (totalMaxCount != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp24, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(totalMaxCount, dest);
             }
-            int tmp25 = obj.totalUseCount;
-            if (tmp25 != default(int))
+            int totalUseCount = obj.totalUseCount;
+            if (totalUseCount != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp25, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(totalUseCount, dest);
             }
         }
 
@@ -350,10 +350,10 @@
         /// </summary>
         static rennotia.GS2C_Activity_SPA_Res ReadGS2C_Activity_SPA_Res(rennotia.GS2C_Activity_SPA_Res obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -410,26 +410,26 @@
         {
             if (((object)obj).GetType() != typeof(rennotia.GS2C_Activity_Start_SPA_Res))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Activity_Start_SPA_Res), obj.GetType()); }
-            int tmp32 = obj.errorCode;
+            int errorCode = obj.errorCode;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp32, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
             }
-            int tmp30 = obj.activityId;
-            if (tmp30 != default(int))
+            int activityId = obj.activityId;
+            if (activityId != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp30, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(activityId, dest);
             }
-            int tmp31 = obj.buyPoseIndex;
+            int buyPoseIndex = obj.buyPoseIndex;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp31, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(buyPoseIndex, dest);
             }
-            int tmp33 = obj.buyEnterIngot;
+            int buyEnterIngot = obj.buyEnterIngot;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp33, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(buyEnterIngot, dest);
             }
         }
 
@@ -439,10 +439,10 @@
         /// </summary>
         static rennotia.GS2C_Activity_Start_SPA_Res ReadGS2C_Activity_Start_SPA_Res(rennotia.GS2C_Activity_Start_SPA_Res obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -486,10 +486,10 @@
         {
             if (((object)obj).GetType() != typeof(rennotia.GS2C_Add_Friend_Res))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Add_Friend_Res), obj.GetType()); }
-            int tmp34 = obj.errorCode;
+            int errorCode = obj.errorCode;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp34, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
             }
         }
 
@@ -498,10 +498,10 @@
         /// </summary>
         static rennotia.GS2C_Add_Friend_Res ReadGS2C_Add_Friend_Res(rennotia.GS2C_Add_Friend_Res obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -527,15 +527,15 @@
         {
             if (((object)obj).GetType() != typeof(rennotia.GS2C_Add_Role_Current_Life_Res.RoleCurrentLife))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Add_Role_Current_Life_Res.RoleCurrentLife), obj.GetType()); }
-            long tmp40 = obj.roleWarShipId;
+            long roleWarShipId = obj.roleWarShipId;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(tmp40, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(roleWarShipId, dest);
             }
-            int tmp41 = obj.roleCurrentLife;
+            int roleCurrentLife = obj.roleCurrentLife;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp41, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(roleCurrentLife, dest);
             }
         }
 
@@ -545,10 +545,10 @@
         /// </summary>
         static rennotia.GS2C_Add_Role_Current_Life_Res.RoleCurrentLife ReadRoleCurrentLife(rennotia.GS2C_Add_Role_Current_Life_Res.RoleCurrentLife obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -580,20 +580,20 @@
         {
             if (((object)obj).GetType() != typeof(rennotia.GS2C_Add_Role_Current_Life_Res))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Add_Role_Current_Life_Res), obj.GetType()); }
-            int tmp44 = obj.errorCode;
+            int errorCode = obj.errorCode;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp44, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
             }
             // money is written as a varint Int32. A negative value takes the full ten-byte varint.
-            int tmp42 = obj.money;
+            int money = obj.money;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp42, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(money, dest);
             }
-            var tmp43 = obj.roleCurrentLife;
+            var roleCurrentLife = obj.roleCurrentLife;
             // A null list and an empty list both write nothing for field 3.
-            if (tmp43 is not null) foreach (var item in tmp43)
+            if (roleCurrentLife is not null) foreach (var item in roleCurrentLife)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -607,10 +607,10 @@
         /// </summary>
         static rennotia.GS2C_Add_Role_Current_Life_Res ReadGS2C_Add_Role_Current_Life_Res(rennotia.GS2C_Add_Role_Current_Life_Res obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -637,9 +637,9 @@
                                 var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each entry is read fresh with null and is never merged into an
                                 // existing element.
-                                var tmp = ReadRoleCurrentLife(null, source);
+                                var currentLife = ReadRoleCurrentLife(null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list.Add(tmp);
+                                list.Add(currentLife);
                             } while (source.TryReadFieldHeader(field));
                             continue;
                         }
@@ -661,22 +661,22 @@
         {
             if (((object)obj).GetType() != typeof(rennotia.GS2C_Add_Role_Current_Life_Use_Res))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Add_Role_Current_Life_Use_Res), obj.GetType()); }
-            int tmp50 = obj.errorCode;
+            int errorCode = obj.errorCode;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp50, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
             }
-            int tmp51 = obj.freeAddNum;
-            if (tmp51 != default(int))
+            int freeAddNum = obj.freeAddNum;
+            if (freeAddNum != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp51, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(freeAddNum, dest);
             }
-            int tmp52 = obj.consumeMoney;
-            if (tmp52 != default(int))
+            int consumeMoney = obj.consumeMoney;
+            if (consumeMoney != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp52, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(consumeMoney, dest);
             }
         }
     }

@@ -35,25 +35,25 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
             }
             // Entries are added to whatever list the object already holds. Merging onto an object
             // that already has entries keeps them, and identical entries are not removed.
-            System.Collections.Generic.List<rennotia.Dream_Info> list = value.dreamItemLst;
-            if(list == null) {
-                list = new System.Collections.Generic.List<rennotia.Dream_Info>();
+            System.Collections.Generic.List<rennotia.Dream_Info> dreamItemLst = value.dreamItemLst;
+            if(dreamItemLst == null) {
+                dreamItemLst = new System.Collections.Generic.List<rennotia.Dream_Info>();
             }
             // Repeated field 2 is read as a run. The current field number is remembered, and
             // TryReadFieldHeader only advances when the next header has that same number. For
             // example, three consecutive field 2 entries followed by a field 1 give three loop
             // passes, and the field 1 header is then read by the outer loop.
-            int tmp = reader.FieldNumber;
+            int repeatedFieldNumber = reader.FieldNumber;
             do {
-                var tmpValue = list;
+                var items = dreamItemLst;
                 // Each entry is a length-prefixed sub-message. StartSubItem limits reading to that
                 // entry, and EndSubItem checks that it was fully consumed before the next header.
                 // Passing null to ReadDream_Info makes every entry a fresh object.
-                var tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                var tmpNewValue = ReadDream_Info(null, reader);
-                ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-                tmpValue.Add(tmpNewValue);
-            } while(reader.TryReadFieldHeader(tmp));
+                var dreamInfoToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                var dreamInfo = ReadDream_Info(null, reader);
+                ProtoBuf.ProtoReader.EndSubItem(dreamInfoToken, reader);
+                items.Add(dreamInfo);
+            } while(reader.TryReadFieldHeader(repeatedFieldNumber));
             break;
         }
         // Fields not known here are skipped rather than rejected. Data carrying extra field
@@ -87,18 +87,18 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
         // The type comparison is exact, so an instance of any subclass throws instead of being
         // written as the base type.
         if((object)obj.GetType() != (object)typeof(rennotia.Role_Girl.PowerLoveInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Role_Girl.PowerLoveInfo), obj.GetType());
-        int __typeIdx_Type = obj.Type;
+        int type = obj.Type;
         // Omitting zeros is only lossless because the reader constructs objects whose integer
         // fields default to zero. Merging onto an existing object with a nonzero Type would keep
         // that old value.
-        if(__typeIdx_Type != default(int)) {
+        if(type != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_Type, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
-        int __typeIdx_Num = obj.Num;
-        if(__typeIdx_Num != default(int)) {
+        int num = obj.Num;
+        if(num != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_Num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
     }
     private static rennotia.Role_Girl.PowerLoveInfo ReadPowerLoveInfo(rennotia.Role_Girl.PowerLoveInfo value, ProtoBuf.ProtoReader reader) {
@@ -150,19 +150,19 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
         if((object)obj.GetType() != (object)typeof(rennotia.Player_Item)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item), obj.GetType());
         // The id is written as a varint Int64. Negative ids therefore take the full ten-byte
         // varint form, because WriteInt64 does not zigzag-encode.
-        long __typeIdx_Player_Item_ID = obj.Player_Item_ID;
+        long playerItemID = obj.Player_Item_ID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(__typeIdx_Player_Item_ID, writer);
-        rennotia.Player_Item.Player_Item_Base __typeIdx_playerItemBase = obj.playerItemBase;
+        ProtoBuf.ProtoWriter.WriteInt64(playerItemID, writer);
+        rennotia.Player_Item.Player_Item_Base playerItemBase = obj.playerItemBase;
         // A null base record produces no field 2 at all. The reader then leaves playerItemBase
         // untouched.
-        if(__typeIdx_playerItemBase != null) {
+        if(playerItemBase != null) {
             // WireType.String marks a length-delimited field. StartSubItem and EndSubItem reserve
             // and then fill in the length prefix around the nested fields written in between.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            var tmpToken = ProtoBuf.ProtoWriter.StartSubItem(__typeIdx_playerItemBase, writer);
-            WritePlayer_Item_Base(__typeIdx_playerItemBase, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(tmpToken, writer);
+            var playerItemBaseToken = ProtoBuf.ProtoWriter.StartSubItem(playerItemBase, writer);
+            WritePlayer_Item_Base(playerItemBase, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(playerItemBaseToken, writer);
         }
     }
     /// <summary>
@@ -189,18 +189,18 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(value, reader);
 #pragma warning restore IDE0017
             }
-            var tmpTarget = value;
+            var target = value;
             // The existing base object is handed to ReadPlayer_Item_Base, so a second field 2 or a
             // merge onto an existing Player_Item updates that object in place rather than
             // replacing it.
-            var tmpOldValue = value.playerItemBase;
-            var tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            var tmpNewValue = ReadPlayer_Item_Base(tmpOldValue, reader);
-            ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
+            var existingPlayerItemBase = value.playerItemBase;
+            var playerItemBaseToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+            var playerItemBase = ReadPlayer_Item_Base(existingPlayerItemBase, reader);
+            ProtoBuf.ProtoReader.EndSubItem(playerItemBaseToken, reader);
             // The result is assigned back only when non-null. When the nested read created the
             // object itself, this step is what attaches it to the Player_Item.
-            if((object)tmpNewValue != null) {
-                tmpTarget.playerItemBase = tmpNewValue;
+            if((object)playerItemBase != null) {
+                target.playerItemBase = playerItemBase;
             }
             break;
         }
@@ -230,12 +230,12 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteDream_Info(rennotia.Dream_Info obj, ProtoBuf.ProtoWriter writer) {
         if((object)obj.GetType() != (object)typeof(rennotia.Dream_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Dream_Info), obj.GetType());
-        int __typeIdx_ItemId = obj.ItemId;
+        int itemId = obj.ItemId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_ItemId, writer);
-        int __typeIdx_ItemNum = obj.ItemNum;
+        ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
+        int itemNum = obj.ItemNum;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_ItemNum, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(itemNum, writer);
     }
     /// <summary>
     /// Reads one Dream_Info. Within this class it is called with null from the Role_Girl_Dream list
@@ -289,15 +289,15 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WritePlayer_Item_Base(rennotia.Player_Item.Player_Item_Base obj, ProtoBuf.ProtoWriter writer) {
         if((object)obj.GetType() != (object)typeof(rennotia.Player_Item.Player_Item_Base)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item.Player_Item_Base), obj.GetType());
-        int __typeIdx_itemId = obj.itemId;
+        int itemId = obj.itemId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_itemId, writer);
-        int __typeIdx_amount = obj.amount;
+        ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
+        int amount = obj.amount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_amount, writer);
-        int __typeIdx_strengthenLevel = obj.strengthenLevel;
+        ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
+        int strengthenLevel = obj.strengthenLevel;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__typeIdx_strengthenLevel, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(strengthenLevel, writer);
     }
     /// <summary>
     /// Reads a Player_Item_Base. When merging into an existing instance passed from

@@ -13,12 +13,12 @@ public sealed partial class MySerialize6 : TypeModel
     /// </summary>
     private static rennotia.GS2C_Arena_Tower_BaseInfo_Res ReadGS2C_Arena_Tower_BaseInfo_Res(rennotia.GS2C_Arena_Tower_BaseInfo_Res value, ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, so the loop
         // stops at the right boundary whether it is reading a top-level message or a nested one.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The instance is created lazily on the first field. NoteObject registers it
@@ -172,10 +172,10 @@ public sealed partial class MySerialize6 : TypeModel
     /// </summary>
     private static rennotia.GS2C_Arena_Tower_Exit_Res ReadGS2C_Arena_Tower_Exit_Res(rennotia.GS2C_Arena_Tower_Exit_Res value, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (value == null)
@@ -293,10 +293,10 @@ public sealed partial class MySerialize6 : TypeModel
     /// </summary>
     private static rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking ReadArena_Tower_Role_Ranking(rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking value, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (value == null)
@@ -437,10 +437,10 @@ public sealed partial class MySerialize6 : TypeModel
     /// </summary>
     private static rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Reward ReadArena_Tower_Reward(rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Reward value, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (value == null)
@@ -548,21 +548,21 @@ public sealed partial class MySerialize6 : TypeModel
         // cannot be distinguished.
         if (playerRanking != null)
         {
-            var singleton3 = playerRanking;
-            using (List<rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking>.Enumerator enumerator3 = singleton3.GetEnumerator())
+            var list = playerRanking;
+            using (List<rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking>.Enumerator enumerator = list.GetEnumerator())
             {
-                while (enumerator3.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking item3 = enumerator3.Current;
+                    rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking ranking = enumerator.Current;
                     // Each entry gets its own field-8 header and length prefix, so the list is
                     // encoded as repeated occurrences of the field. For example, 3 players produce
                     // 3 consecutive field-8 sub-items.
                     ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                    SubItemToken token3 = ProtoWriter.StartSubItem(item3, dest);
-                    WriteArena_Tower_Role_Ranking(item3, dest);
+                    SubItemToken rankingToken = ProtoWriter.StartSubItem(ranking, dest);
+                    WriteArena_Tower_Role_Ranking(ranking, dest);
                     // EndSubItem must close each entry before the next header is written.
                     // Otherwise the lengths of the entries overlap.
-                    ProtoWriter.EndSubItem(token3, dest);
+                    ProtoWriter.EndSubItem(rankingToken, dest);
                 }
             }
         }
@@ -573,10 +573,10 @@ public sealed partial class MySerialize6 : TypeModel
     /// </summary>
     private static rennotia.GS2C_Arena_Tower_RankingLst_Res ReadGS2C_Arena_Tower_RankingLst_Res(rennotia.GS2C_Arena_Tower_RankingLst_Res value, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (value == null)
@@ -657,17 +657,17 @@ public sealed partial class MySerialize6 : TypeModel
                     }
                     // The field number is saved so the loop below keeps consuming consecutive
                     // field-8 entries without going back to the outer switch.
-                    int fieldNumber = source.FieldNumber;
+                    int repeatedFieldNumber = source.FieldNumber;
                     do
                     {
-						List<rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking> token = playerRanking;
-                        var itemToken = ProtoReader.StartSubItem(source);
+						List<rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking> rankings = playerRanking;
+                        var rankingToken = ProtoReader.StartSubItem(source);
                         // Each entry is read into a fresh instance, because null is passed in.
                         // Entries are added in stream order.
-                        rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking item = ReadArena_Tower_Role_Ranking(null, source);
-                        ProtoReader.EndSubItem(itemToken, source);
-                        token.Add(item);
-                    } while (source.TryReadFieldHeader(fieldNumber));
+                        rennotia.GS2C_Arena_Tower_RankingLst_Res.Arena_Tower_Role_Ranking ranking = ReadArena_Tower_Role_Ranking(null, source);
+                        ProtoReader.EndSubItem(rankingToken, source);
+                        rankings.Add(ranking);
+                    } while (source.TryReadFieldHeader(repeatedFieldNumber));
                     break;
                 default:
                     if (value == null)
@@ -716,16 +716,16 @@ public sealed partial class MySerialize6 : TypeModel
 		// written as they are. A null list and an empty list both produce nothing.
 		if (nextPositions != null)
 		{
-			var singleton4 = nextPositions;
-			using (List<int>.Enumerator enumerator4 = singleton4.GetEnumerator())
+			var list = nextPositions;
+			using (List<int>.Enumerator enumerator = list.GetEnumerator())
 			{
-				while (enumerator4.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					int item4 = enumerator4.Current;
+					int position = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					// Negative values written with WriteInt32 take ten bytes on the wire, because
 					// Int32 is sign-extended to 64 bits in variant encoding.
-					ProtoWriter.WriteInt32(item4, dest);
+					ProtoWriter.WriteInt32(position, dest);
 				}
 			}
 		}
