@@ -486,31 +486,31 @@ public sealed partial class MySerialize6 : TypeModel {
 		// thing keeping the two lists apart on the wire.
 		List<BufferInfo> selfPassiveBuffers = obj.selfPassiveBuffers;
 		if(selfPassiveBuffers != null) {
-			List<BufferInfo> list2 = selfPassiveBuffers;
-			foreach (BufferInfo item2 in list2) {
+			List<BufferInfo> list = selfPassiveBuffers;
+			foreach (BufferInfo buffer in list) {
 				ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
-				WriteBufferInfo(item2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(buffer, writer);
+				WriteBufferInfo(buffer, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		List<BufferInfo> enemyPassiveBuffers = obj.enemyPassiveBuffers;
 		if(enemyPassiveBuffers != null) {
-			List<BufferInfo> list3 = enemyPassiveBuffers;
-			foreach (BufferInfo item3 in list3) {
+			List<BufferInfo> list = enemyPassiveBuffers;
+			foreach (BufferInfo buffer in list) {
 				ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item3, writer);
-				WriteBufferInfo(item3, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(buffer, writer);
+				WriteBufferInfo(buffer, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		List<ResourceReward> resourceReward = obj.resourceReward;
 		if(resourceReward != null) {
-			List<ResourceReward> list4 = resourceReward;
-			foreach (ResourceReward item4 in list4) {
+			List<ResourceReward> list = resourceReward;
+			foreach (ResourceReward reward in list) {
 				ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item4, writer);
-				WriteResourceReward(item4, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(reward, writer);
+				WriteResourceReward(reward, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}

@@ -18,59 +18,59 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         }
         // Field 1 uses varint encoding. Its header is (1 << 3) | 0 = 8, followed by the value in
         // 7-bit groups, so roleId 300 becomes the bytes 8, 0xAC, 0x02.
-        long val1 = obj.roleId;
+        long roleId = obj.roleId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(roleId, writer);
         // Only a null roleName is skipped here. companyName at field 8 also skips the empty
         // string, so the two string fields differ in what reaches the wire.
-        string val2 = obj.roleName;
-        if (val2 != null)
+        string roleName = obj.roleName;
+        if (roleName != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(roleName, writer);
         }
         // The score at field 5 follows the same pattern. Both are written unconditionally as Int32
         // varints, and protobuf-net sign-extends a negative Int32 to a ten-byte varint, so
         // negative ids or scores cost ten bytes each.
-        int val3 = obj.girlId;
+        int girlId = obj.girlId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
-        string val4 = obj.girlName;
-        if (val4 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(girlId, writer);
+        string girlName = obj.girlName;
+        if (girlName != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val4, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(girlName, writer);
         }
-        int val5 = obj.score;
+        int score = obj.score;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(score, writer);
         // rank is omitted when it is zero. When data is read into an existing object, a zero rank
         // therefore never overwrites a previous nonzero rank, because no field 6 arrives.
-        int val6 = obj.rank;
-        if (val6 != default(int))
+        int rank = obj.rank;
+        if (rank != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
         }
         // The list is written unpacked: every element gets its own field-7 header, which is (7 <<
         // 3) | 0 = 56. For example, {5, 9} becomes 56, 5, 56, 9. A null list and an empty list
         // both produce no bytes, so a reader cannot tell them apart.
-        var tmpList7 = obj.itemList;
-        if (tmpList7 != null)
+        var itemList = obj.itemList;
+        if (itemList != null)
         {
-            var tmpSafeListVar7 = tmpList7;
-            foreach (int val in tmpSafeListVar7)
+            var list = itemList;
+            foreach (int item in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
             }
         }
         // An empty companyName is treated like null and left out of the message.
-        string val8 = obj.companyName;
-        if (val8 != null && val8 != "")
+        string companyName = obj.companyName;
+        if (companyName != null && companyName != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val8, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(companyName, writer);
         }
     }
 
@@ -83,9 +83,9 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::rennotia.Beauty_Contestant ReadBeauty_Contestant(global::rennotia.Beauty_Contestant obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     // The new instance is created lazily and registered with NoteObject before any
@@ -100,10 +100,10 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::rennotia.Beauty_Contestant(), reader);
                     // A null result leaves the existing roleName in place instead of clearing it.
-                    var val1 = reader.ReadString();
-                    if (val1 != null)
+                    var roleName = reader.ReadString();
+                    if (roleName != null)
                     {
-                        obj.roleName = val1;
+                        obj.roleName = roleName;
                     }
                     break;
                 case 3:
@@ -114,10 +114,10 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
                 case 4:
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::rennotia.Beauty_Contestant(), reader);
-                    var val2 = reader.ReadString();
-                    if (val2 != null)
+                    var girlName = reader.ReadString();
+                    if (girlName != null)
                     {
-                        obj.girlName = val2;
+                        obj.girlName = girlName;
                     }
                     break;
                 case 5:
@@ -135,10 +135,10 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::rennotia.Beauty_Contestant(), reader);
                     // When obj already holds a list, the values read are appended to it, so
                     // reading into a populated instance adds items rather than replacing them.
-                    var tmpList7 = obj.itemList;
-                    if (tmpList7 == null)
+                    var itemList = obj.itemList;
+                    if (itemList == null)
                     {
-                        tmpList7 = new global::System.Collections.Generic.List<int>();
+                        itemList = new global::System.Collections.Generic.List<int>();
                     }
                     // A String wire type on field 7 means a packed run: one header, a length, then
                     // bare varints. For example, 58, 2, 5, 9 yields 5 and 9. StartSubItem bounds
@@ -146,10 +146,10 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
                     // must be given the same token.
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
-                        var tmpToken7 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
-                            tmpList7.Add(reader.ReadInt32());
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmpToken7, reader);
+                            itemList.Add(reader.ReadInt32());
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
                     else
                     {
@@ -157,18 +157,18 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
                         // TryReadFieldHeader then consumes the next header only if it is field 7
                         // again, so 56, 5, 56, 9 is read in one pass. Any other header is left for
                         // the outer loop.
-                        var tmpFieldNumber7 = reader.FieldNumber;
-                        do tmpList7.Add(reader.ReadInt32());
-                        while (reader.TryReadFieldHeader(tmpFieldNumber7));
+                        var repeatedFieldNumber = reader.FieldNumber;
+                        do itemList.Add(reader.ReadInt32());
+                        while (reader.TryReadFieldHeader(repeatedFieldNumber));
                     }
                     break;
                 case 8:
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::rennotia.Beauty_Contestant(), reader);
-                    var val3 = reader.ReadString();
-                    if (val3 != null)
+                    var companyName = reader.ReadString();
+                    if (companyName != null)
                     {
-                        obj.companyName = val3;
+                        obj.companyName = companyName;
                     }
                     break;
                 // An unknown field number is skipped according to its wire type, so a message that
@@ -196,12 +196,12 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Explore_Fall.ItemList), ((object)obj).GetType());
         }
-        int val1 = obj.itemId;
+        int itemId = obj.itemId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-        int val2 = obj.itemNum;
+        global::ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
+        int itemNum = obj.itemNum;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(itemNum, writer);
     }
 
     /// <summary>
@@ -210,9 +210,9 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::rennotia.Explore_Fall.ItemList ReadItemList(global::rennotia.Explore_Fall.ItemList obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -247,55 +247,55 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Base), ((object)obj).GetType());
         }
-        string val1 = obj.GirlName;
-        if (val1 != null)
+        string girlName = obj.GirlName;
+        if (girlName != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(girlName, writer);
         }
-        int val2 = obj.GirlId;
+        int girlId = obj.GirlId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        int val3 = obj.GirlTypeId;
+        global::ProtoBuf.ProtoWriter.WriteInt32(girlId, writer);
+        int girlTypeId = obj.GirlTypeId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
-        int val4 = obj.GirlTon;
+        global::ProtoBuf.ProtoWriter.WriteInt32(girlTypeId, writer);
+        int girlTon = obj.GirlTon;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
-        int val5 = obj.GirlRank;
+        global::ProtoBuf.ProtoWriter.WriteInt32(girlTon, writer);
+        int girlRank = obj.GirlRank;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
-        int val6 = obj.GirlExp;
+        global::ProtoBuf.ProtoWriter.WriteInt32(girlRank, writer);
+        int girlExp = obj.GirlExp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
-        int val7 = obj.GirlNextExp;
-        if (val7 != default(int))
+        global::ProtoBuf.ProtoWriter.WriteInt32(girlExp, writer);
+        int girlNextExp = obj.GirlNextExp;
+        if (girlNextExp != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(girlNextExp, writer);
         }
         // A true flag is written as a varint 1 after header (8 << 3) | 0 = 64, giving the bytes
         // 64, 1. A false flag is omitted entirely, so the reader only ever has to set it to true
         // on a new object.
-        bool val8 = obj.ExpLock;
-        if (val8)
+        bool expLock = obj.ExpLock;
+        if (expLock)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val8, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(expLock, writer);
         }
-        int val9 = obj.GirlMaxRank;
-        if (val9 != default(int))
+        int girlMaxRank = obj.GirlMaxRank;
+        if (girlMaxRank != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(girlMaxRank, writer);
         }
         // girlStatus at field 10 follows the same true-only rule. When data is merged into an
         // existing object, a false value is never sent and cannot turn off a previously true flag.
-        bool val10 = obj.girlStatus;
-        if (val10)
+        bool girlStatus = obj.girlStatus;
+        if (girlStatus)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val10, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(girlStatus, writer);
         }
     }
 
@@ -306,17 +306,17 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::rennotia.Role_Girl.Role_Girl_Base ReadRole_Girl_Base(global::rennotia.Role_Girl.Role_Girl_Base obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::rennotia.Role_Girl.Role_Girl_Base(), reader);
-                    var val1 = reader.ReadString();
-                    if (val1 != null)
+                    var girlName = reader.ReadString();
+                    if (girlName != null)
                     {
-                        obj.GirlName = val1;
+                        obj.GirlName = girlName;
                     }
                     break;
                 case 2:
@@ -386,29 +386,29 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Property), ((object)obj).GetType());
         }
-        int val1 = obj.knowledge;
-        if (val1 != default(int))
+        int knowledge = obj.knowledge;
+        if (knowledge != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(knowledge, writer);
         }
-        int val2 = obj.charm;
-        if (val2 != default(int))
+        int charm = obj.charm;
+        if (charm != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(charm, writer);
         }
-        int val3 = obj.contact;
-        if (val3 != default(int))
+        int contact = obj.contact;
+        if (contact != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(contact, writer);
         }
-        int val4 = obj.fate;
-        if (val4 != default(int))
+        int fate = obj.fate;
+        if (fate != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(fate, writer);
         }
     }
 
@@ -419,9 +419,9 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::rennotia.Role_Girl.Role_Girl_Property ReadRole_Girl_Property(global::rennotia.Role_Girl.Role_Girl_Property obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -464,22 +464,22 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Item_Pack), ((object)obj).GetType());
         }
-        int val1 = obj.packType;
+        int packType = obj.packType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-        int val2 = obj.serialNumber;
+        global::ProtoBuf.ProtoWriter.WriteInt32(packType, writer);
+        int serialNumber = obj.serialNumber;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        global::rennotia.Player_Item val3 = obj.playerItem;
-        if (val3 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(serialNumber, writer);
+        global::rennotia.Player_Item playerItem = obj.playerItem;
+        if (playerItem != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             // StartSubItem reserves the length prefix, and EndSubItem fills it in once
             // WritePlayer_Item has finished, so the prefix covers exactly the nested bytes. The
             // returned token must go back to the EndSubItem that matches it.
-            var SubItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
-            WritePlayer_Item(val3, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(SubItemToken, writer);
+            var playerItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(playerItem, writer);
+            WritePlayer_Item(playerItem, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(playerItemToken, writer);
         }
     }
 
@@ -489,9 +489,9 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::rennotia.Item_Pack ReadItem_Pack(global::rennotia.Item_Pack obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -511,15 +511,15 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
                     // StartSubItem confines the nested read to the embedded length, so the inner
                     // loop ends at the sub-message boundary and not at the end of the outer
                     // message.
-                    var tmp = obj;
-                    var tmp2 = obj.playerItem;
-                    var SubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var tmp3 = ReadPlayer_Item(tmp2, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(SubItemToken, reader);
+                    var target = obj;
+                    var existingPlayerItem = obj.playerItem;
+                    var playerItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var playerItem = ReadPlayer_Item(existingPlayerItem, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(playerItemToken, reader);
                     // The result replaces playerItem only when it is non-null.
-                    if (tmp3 != null)
+                    if (playerItem != null)
                     {
-                        tmp.playerItem = tmp3;
+                        target.playerItem = playerItem;
                     }
                     break;
                 default:
@@ -543,17 +543,17 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Dating), ((object)obj).GetType());
         }
-        int val1 = obj.datingStatus;
-        if (val1 != default(int))
+        int datingStatus = obj.datingStatus;
+        if (datingStatus != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(datingStatus, writer);
         }
-        int val2 = obj.datingTime;
-        if (val2 != default(int))
+        int datingTime = obj.datingTime;
+        if (datingTime != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(datingTime, writer);
         }
     }
 
@@ -563,9 +563,9 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::rennotia.Role_Girl.Role_Girl_Dating ReadRole_Girl_Dating(global::rennotia.Role_Girl.Role_Girl_Dating obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -598,17 +598,17 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Flower), ((object)obj).GetType());
         }
-        int val1 = obj.flowerID;
-        if (val1 != default(int))
+        int flowerID = obj.flowerID;
+        if (flowerID != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(flowerID, writer);
         }
-        int val2 = obj.flowerNum;
-        if (val2 != default(int))
+        int flowerNum = obj.flowerNum;
+        if (flowerNum != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(flowerNum, writer);
         }
     }
 
@@ -618,9 +618,9 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::rennotia.Role_Girl.Role_Girl_Flower ReadRole_Girl_Flower(global::rennotia.Role_Girl.Role_Girl_Flower obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -653,17 +653,17 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Suit), ((object)obj).GetType());
         }
-        int val1 = obj.suitId;
-        if (val1 != default(int))
+        int suitId = obj.suitId;
+        if (suitId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(suitId, writer);
         }
-        int val2 = obj.status;
-        if (val2 != default(int))
+        int status = obj.status;
+        if (status != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(status, writer);
         }
     }
 
@@ -673,9 +673,9 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::rennotia.Role_Girl.Role_Girl_Suit ReadRole_Girl_Suit(global::rennotia.Role_Girl.Role_Girl_Suit obj, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -709,24 +709,24 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Dream), ((object)obj).GetType());
         }
-        int val1 = obj.dreamId;
-        if (val1 != default(int))
+        int dreamId = obj.dreamId;
+        if (dreamId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dreamId, writer);
         }
-        var tmpList2 = obj.dreamItemLst;
-        if (tmpList2 != null)
+        var dreamItemLst = obj.dreamItemLst;
+        if (dreamItemLst != null)
         {
-            var tmpSafeListVar2 = tmpList2;
-            foreach (global::rennotia.Dream_Info val in tmpSafeListVar2)
+            var list = dreamItemLst;
+            foreach (global::rennotia.Dream_Info dreamInfo in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 // Each element gets its own StartSubItem/EndSubItem pair, so every record carries
                 // its own length prefix and the records can be read back one by one.
-                var SubItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer);
-                WriteDream_Info(val, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(SubItemToken, writer);
+                var dreamInfoToken = global::ProtoBuf.ProtoWriter.StartSubItem(dreamInfo, writer);
+                WriteDream_Info(dreamInfo, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(dreamInfoToken, writer);
             }
         }
     }
