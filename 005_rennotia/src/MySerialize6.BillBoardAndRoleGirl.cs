@@ -15,22 +15,22 @@ public sealed partial class MySerialize6 : TypeModel
 		}
 		// errorCode is always written, even when it is 0. Every other scalar in this message is
 		// left out at 0, so a reply always carries at least this one field.
-		int num = obj.errorCode;
+		int errorCode = obj.errorCode;
 		// Fields are emitted in ascending number order. protobuf readers accept any order, but
 		// keeping this order makes the output byte-for-byte repeatable.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.stage;
-		if (num2 != 0)
+		ProtoWriter.WriteInt32(errorCode, writer);
+		int stage = obj.stage;
+		if (stage != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(stage, writer);
 		}
-		int num3 = obj.contestNumber;
-		if (num3 != 0)
+		int contestNumber = obj.contestNumber;
+		if (contestNumber != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(contestNumber, writer);
 		}
 		global::rennotia.GS2C_Beauty_BillBoard_Show_Res.BoardShowInfo boardShowInfo = obj.showInfo;
 		if (boardShowInfo != null)
@@ -45,22 +45,22 @@ public sealed partial class MySerialize6 : TypeModel
 			WriteBoardShowInfo(boardShowInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		int num4 = obj.remainVotingNum;
-		if (num4 != 0)
+		int remainVotingNum = obj.remainVotingNum;
+		if (remainVotingNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(remainVotingNum, writer);
 		}
 	}
 
 	private static global::rennotia.GS2C_Beauty_BillBoard_Show_Res ReadGS2C_Beauty_BillBoard_Show_Res(global::rennotia.GS2C_Beauty_BillBoard_Show_Res obj, ProtoReader reader)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (obj == null)
@@ -96,17 +96,17 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.GS2C_Beauty_BillBoard_Show_Res();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				global::rennotia.GS2C_Beauty_BillBoard_Show_Res gS2C_Beauty_BillBoard_Show_Res = obj;
+				global::rennotia.GS2C_Beauty_BillBoard_Show_Res target = obj;
 				// protobuf merges sub-messages. The existing showInfo is handed to the reader so a
 				// second field-4 block adds to it instead of replacing it. The result is stored
 				// only when it is non-null, so an existing value is never cleared.
-				global::rennotia.GS2C_Beauty_BillBoard_Show_Res.BoardShowInfo boardShowInfo = obj.showInfo;
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				global::rennotia.GS2C_Beauty_BillBoard_Show_Res.BoardShowInfo boardShowInfo2 = ReadBoardShowInfo(boardShowInfo, reader);
-				ProtoReader.EndSubItem(token, reader);
-				if (boardShowInfo2 != null)
+				global::rennotia.GS2C_Beauty_BillBoard_Show_Res.BoardShowInfo existingShowInfo = obj.showInfo;
+				SubItemToken showInfoToken = ProtoReader.StartSubItem(reader);
+				global::rennotia.GS2C_Beauty_BillBoard_Show_Res.BoardShowInfo showInfo = ReadBoardShowInfo(existingShowInfo, reader);
+				ProtoReader.EndSubItem(showInfoToken, reader);
+				if (showInfo != null)
 				{
-					gS2C_Beauty_BillBoard_Show_Res.showInfo = boardShowInfo2;
+					target.showInfo = showInfo;
 				}
 				continue;
 			}
@@ -148,17 +148,17 @@ public sealed partial class MySerialize6 : TypeModel
 		}
 		// This reply has only errorCode, and it is always written. The serialized form is
 		// therefore never empty. A 0 code costs two bytes: a header and a one-byte varint.
-		int num = obj.errorCode;
+		int errorCode = obj.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(errorCode, writer);
 	}
 
 	private static global::rennotia.GS2C_Beauty_Buy_BillBoard_Res ReadGS2C_Beauty_Buy_BillBoard_Res(global::rennotia.GS2C_Beauty_Buy_BillBoard_Res obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				if (obj == null)
 				{
@@ -191,123 +191,123 @@ public sealed partial class MySerialize6 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Explore_Fall), obj.GetType());
 		}
-		int num = obj.money;
+		int money = obj.money;
 		// Zeros are not written, so the absence of any of fields 1 to 15 on read means 0. A
 		// negative count would still be written, as a 10-byte varint.
-		if (num != 0)
+		if (money != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(money, writer);
 		}
-		int num2 = obj.ingot;
-		if (num2 != 0)
+		int ingot = obj.ingot;
+		if (ingot != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(ingot, writer);
 		}
-		int num3 = obj.oil;
-		if (num3 != 0)
+		int oil = obj.oil;
+		if (oil != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(oil, writer);
 		}
-		int num4 = obj.technology;
-		if (num4 != 0)
+		int technology = obj.technology;
+		if (technology != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(technology, writer);
 		}
-		int num5 = obj.exp;
-		if (num5 != 0)
+		int exp = obj.exp;
+		if (exp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num5, writer);
+			ProtoWriter.WriteInt32(exp, writer);
 		}
-		int num6 = obj.honour;
-		if (num6 != 0)
+		int honour = obj.honour;
+		if (honour != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num6, writer);
+			ProtoWriter.WriteInt32(honour, writer);
 		}
 		// A null list and an empty list both produce no field-7 bytes, so the two cases cannot be
 		// told apart after a round trip.
-		List<global::rennotia.Explore_Fall.ItemList> list = obj.itemList;
-		if (list != null)
+		List<global::rennotia.Explore_Fall.ItemList> itemList = obj.itemList;
+		if (itemList != null)
 		{
-			List<global::rennotia.Explore_Fall.ItemList> list2 = list;
-			using (List<global::rennotia.Explore_Fall.ItemList>.Enumerator enumerator = list2.GetEnumerator())
+			List<global::rennotia.Explore_Fall.ItemList> list = itemList;
+			using (List<global::rennotia.Explore_Fall.ItemList>.Enumerator enumerator = list.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
-					global::rennotia.Explore_Fall.ItemList obj2 = enumerator.Current;
+					global::rennotia.Explore_Fall.ItemList item = enumerator.Current;
 					// Each item repeats the field-7 header instead of using one packed block,
 					// because packing applies only to scalar types and never to messages.
 					ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(obj2, writer);
-					WriteItemList(obj2, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					WriteItemList(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		// The totals (fields 8–14) are written and read independently of fields 1–6 and of
 		// itemList. Nothing here checks that they agree.
-		int num7 = obj.totalMoney;
-		if (num7 != 0)
+		int totalMoney = obj.totalMoney;
+		if (totalMoney != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num7, writer);
+			ProtoWriter.WriteInt32(totalMoney, writer);
 		}
-		int num8 = obj.totalIngot;
-		if (num8 != 0)
+		int totalIngot = obj.totalIngot;
+		if (totalIngot != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num8, writer);
+			ProtoWriter.WriteInt32(totalIngot, writer);
 		}
-		int num9 = obj.totalOil;
-		if (num9 != 0)
+		int totalOil = obj.totalOil;
+		if (totalOil != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num9, writer);
+			ProtoWriter.WriteInt32(totalOil, writer);
 		}
-		int num10 = obj.totalTechnology;
-		if (num10 != 0)
+		int totalTechnology = obj.totalTechnology;
+		if (totalTechnology != 0)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num10, writer);
+			ProtoWriter.WriteInt32(totalTechnology, writer);
 		}
-		int num11 = obj.totalExp;
-		if (num11 != 0)
+		int totalExp = obj.totalExp;
+		if (totalExp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num11, writer);
+			ProtoWriter.WriteInt32(totalExp, writer);
 		}
-		int num12 = obj.totalHonour;
-		if (num12 != 0)
+		int totalHonour = obj.totalHonour;
+		if (totalHonour != 0)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num12, writer);
+			ProtoWriter.WriteInt32(totalHonour, writer);
 		}
-		int num13 = obj.totalDropItemNum;
-		if (num13 != 0)
+		int totalDropItemNum = obj.totalDropItemNum;
+		if (totalDropItemNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num13, writer);
+			ProtoWriter.WriteInt32(totalDropItemNum, writer);
 		}
 		// dropItemNum (15) is a separate stored value. It is not derived from itemList.Count.
-		int num14 = obj.dropItemNum;
-		if (num14 != 0)
+		int dropItemNum = obj.dropItemNum;
+		if (dropItemNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num14, writer);
+			ProtoWriter.WriteInt32(dropItemNum, writer);
 		}
 	}
 
 	private static global::rennotia.Explore_Fall ReadExplore_Fall(global::rennotia.Explore_Fall obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (obj == null)
@@ -364,28 +364,28 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.Explore_Fall();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::rennotia.Explore_Fall.ItemList> list = obj.itemList;
-				if (list == null)
+				List<global::rennotia.Explore_Fall.ItemList> itemList = obj.itemList;
+				if (itemList == null)
 				{
-					list = new List<global::rennotia.Explore_Fall.ItemList>();
+					itemList = new List<global::rennotia.Explore_Fall.ItemList>();
 				}
 				// A repeated field arrives as one sub-message per header. The loop keeps reading
 				// while the next header has this same number. If entries with this number come
 				// back later in the stream, this case runs again and adds them after the ones
 				// already read, so order follows the stream.
-				int fieldNumber = reader.FieldNumber;
+				int repeatedFieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::rennotia.Explore_Fall.ItemList> list2 = list;
-					SubItemToken token = ProtoReader.StartSubItem(reader);
+					List<global::rennotia.Explore_Fall.ItemList> items = itemList;
+					SubItemToken itemListToken = ProtoReader.StartSubItem(reader);
 					// null is passed in, so each entry is built as a new ItemList instead of
 					// merging into an earlier one. Two identical entries on the wire give two list
 					// elements.
-					global::rennotia.Explore_Fall.ItemList obj2 = ReadItemList(null, reader);
-					ProtoReader.EndSubItem(token, reader);
-					list2.Add(obj2);
+					global::rennotia.Explore_Fall.ItemList item = ReadItemList(null, reader);
+					ProtoReader.EndSubItem(itemListToken, reader);
+					items.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(repeatedFieldNumber));
 				continue;
 			}
 			case 8:
@@ -478,30 +478,30 @@ public sealed partial class MySerialize6 : TypeModel
 		}
 		// The id is always written, even when it is 0, unlike the later scalars that are skipped
 		// at 0. Only this field guarantees that a serialized Role_Girl is never zero bytes long.
-		long num = obj.roleGirlId;
+		long roleGirlId = obj.roleGirlId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(num, writer);
-		int num2 = obj.roleCurrentLife;
-		if (num2 != 0)
+		ProtoWriter.WriteInt64(roleGirlId, writer);
+		int roleCurrentLife = obj.roleCurrentLife;
+		if (roleCurrentLife != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(roleCurrentLife, writer);
 		}
-		int num3 = obj.evolutionLevel;
-		if (num3 != 0)
+		int evolutionLevel = obj.evolutionLevel;
+		if (evolutionLevel != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(evolutionLevel, writer);
 		}
 		// The default here is -1, not 0, so -1 is the value left off the wire. Any other value,
 		// including 0, is written. A reader that never sees field 4 keeps whatever the freshly
 		// built object already holds, so a round trip is exact only if a new Role_Girl starts with
 		// -1. A negative varint always takes 10 bytes, so leaving -1 out saves that space.
-		long num4 = obj.generalListId;
-		if (num4 != -1)
+		long generalListId = obj.generalListId;
+		if (generalListId != -1)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num4, writer);
+			ProtoWriter.WriteInt64(generalListId, writer);
 		}
 		global::rennotia.Role_Girl.Role_Girl_Base roleGirlBase = obj.roleGirlBase;
 		// One token variable is reused for every sub-message. This works because each StartSubItem
@@ -524,18 +524,18 @@ public sealed partial class MySerialize6 : TypeModel
 		}
 		// Equipment, suits and powerLoveInfo are written in list order, one sub-message per
 		// element, so element order is kept on the wire.
-		List<global::rennotia.Item_Pack> list = obj.roleGirlEquipmentList;
-		if (list != null)
+		List<global::rennotia.Item_Pack> roleGirlEquipmentList = obj.roleGirlEquipmentList;
+		if (roleGirlEquipmentList != null)
 		{
-			List<global::rennotia.Item_Pack> list2 = list;
-			using (List<global::rennotia.Item_Pack>.Enumerator enumerator = list2.GetEnumerator())
+			List<global::rennotia.Item_Pack> list = roleGirlEquipmentList;
+			using (List<global::rennotia.Item_Pack>.Enumerator enumerator = list.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
-					global::rennotia.Item_Pack obj2 = enumerator.Current;
+					global::rennotia.Item_Pack itemPack = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-					token = ProtoWriter.StartSubItem(obj2, writer);
-					WriteItem_Pack(obj2, writer);
+					token = ProtoWriter.StartSubItem(itemPack, writer);
+					WriteItem_Pack(itemPack, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -556,18 +556,18 @@ public sealed partial class MySerialize6 : TypeModel
 			WriteRole_Girl_Flower(roleGirlFlower, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		List<global::rennotia.Role_Girl.Role_Girl_Suit> list3 = obj.suits;
-		if (list3 != null)
+		List<global::rennotia.Role_Girl.Role_Girl_Suit> suits = obj.suits;
+		if (suits != null)
 		{
-			List<global::rennotia.Role_Girl.Role_Girl_Suit> list4 = list3;
-			using (List<global::rennotia.Role_Girl.Role_Girl_Suit>.Enumerator enumerator2 = list4.GetEnumerator())
+			List<global::rennotia.Role_Girl.Role_Girl_Suit> list = suits;
+			using (List<global::rennotia.Role_Girl.Role_Girl_Suit>.Enumerator enumerator = list.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					global::rennotia.Role_Girl.Role_Girl_Suit obj3 = enumerator2.Current;
+					global::rennotia.Role_Girl.Role_Girl_Suit suit = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-					token = ProtoWriter.StartSubItem(obj3, writer);
-					WriteRole_Girl_Suit(obj3, writer);
+					token = ProtoWriter.StartSubItem(suit, writer);
+					WriteRole_Girl_Suit(suit, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -580,18 +580,18 @@ public sealed partial class MySerialize6 : TypeModel
 			WriteRole_Girl_Dream(dreamInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		List<global::rennotia.Role_Girl.PowerLoveInfo> list5 = obj.powerLoveInfo;
-		if (list5 != null)
+		List<global::rennotia.Role_Girl.PowerLoveInfo> powerLoveInfo = obj.powerLoveInfo;
+		if (powerLoveInfo != null)
 		{
-			List<global::rennotia.Role_Girl.PowerLoveInfo> list6 = list5;
-			using (List<global::rennotia.Role_Girl.PowerLoveInfo>.Enumerator enumerator3 = list6.GetEnumerator())
+			List<global::rennotia.Role_Girl.PowerLoveInfo> list = powerLoveInfo;
+			using (List<global::rennotia.Role_Girl.PowerLoveInfo>.Enumerator enumerator = list.GetEnumerator())
 			{
-				while (enumerator3.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					global::rennotia.Role_Girl.PowerLoveInfo obj4 = enumerator3.Current;
+					global::rennotia.Role_Girl.PowerLoveInfo powerLove = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-					token = ProtoWriter.StartSubItem(obj4, writer);
-					WritePowerLoveInfo(obj4, writer);
+					token = ProtoWriter.StartSubItem(powerLove, writer);
+					WritePowerLoveInfo(powerLove, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -600,10 +600,10 @@ public sealed partial class MySerialize6 : TypeModel
 
 	private static global::rennotia.Role_Girl ReadRole_Girl(global::rennotia.Role_Girl obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (obj == null)
@@ -646,16 +646,16 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.Role_Girl();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				global::rennotia.Role_Girl role_Girl = obj;
+				global::rennotia.Role_Girl target = obj;
 				// Same merge rule as the other sub-messages: the current roleGirlBase is passed in
 				// and updated in place, and the property is assigned only for a non-null result.
-				global::rennotia.Role_Girl.Role_Girl_Base roleGirlBase = obj.roleGirlBase;
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				global::rennotia.Role_Girl.Role_Girl_Base role_Girl_Base = ReadRole_Girl_Base(roleGirlBase, reader);
-				ProtoReader.EndSubItem(token, reader);
-				if (role_Girl_Base != null)
+				global::rennotia.Role_Girl.Role_Girl_Base existingRoleGirlBase = obj.roleGirlBase;
+				SubItemToken roleGirlBaseToken = ProtoReader.StartSubItem(reader);
+				global::rennotia.Role_Girl.Role_Girl_Base roleGirlBase = ReadRole_Girl_Base(existingRoleGirlBase, reader);
+				ProtoReader.EndSubItem(roleGirlBaseToken, reader);
+				if (roleGirlBase != null)
 				{
-					role_Girl.roleGirlBase = role_Girl_Base;
+					target.roleGirlBase = roleGirlBase;
 				}
 				continue;
 			}
@@ -666,14 +666,14 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.Role_Girl();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				global::rennotia.Role_Girl role_Girl2 = obj;
-				global::rennotia.Role_Girl.Role_Girl_Property roleGirlProperty = obj.roleGirlProperty;
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				global::rennotia.Role_Girl.Role_Girl_Property role_Girl_Property = ReadRole_Girl_Property(roleGirlProperty, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				if (role_Girl_Property != null)
+				global::rennotia.Role_Girl target = obj;
+				global::rennotia.Role_Girl.Role_Girl_Property existingRoleGirlProperty = obj.roleGirlProperty;
+				SubItemToken roleGirlPropertyToken = ProtoReader.StartSubItem(reader);
+				global::rennotia.Role_Girl.Role_Girl_Property roleGirlProperty = ReadRole_Girl_Property(existingRoleGirlProperty, reader);
+				ProtoReader.EndSubItem(roleGirlPropertyToken, reader);
+				if (roleGirlProperty != null)
 				{
-					role_Girl2.roleGirlProperty = role_Girl_Property;
+					target.roleGirlProperty = roleGirlProperty;
 				}
 				continue;
 			}
@@ -684,26 +684,26 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.Role_Girl();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::rennotia.Item_Pack> list = obj.roleGirlEquipmentList;
-				if (list == null)
+				List<global::rennotia.Item_Pack> roleGirlEquipmentList = obj.roleGirlEquipmentList;
+				if (roleGirlEquipmentList == null)
 				{
-					list = new List<global::rennotia.Item_Pack>();
+					roleGirlEquipmentList = new List<global::rennotia.Item_Pack>();
 				}
 				// Each equipment entry is its own length-delimited sub-message under field 7.
 				// Headers for field 7 that come one after another are consumed here in a single
 				// pass, and later runs of field 7 land in this case again.
-				int fieldNumber = reader.FieldNumber;
+				int repeatedFieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::rennotia.Item_Pack> list2 = list;
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					List<global::rennotia.Item_Pack> items = roleGirlEquipmentList;
+					SubItemToken itemPackToken = ProtoReader.StartSubItem(reader);
 					// Every Item_Pack is read fresh from null, so duplicate entries stay as
 					// separate elements.
-					global::rennotia.Item_Pack obj2 = ReadItem_Pack(null, reader);
-					ProtoReader.EndSubItem(token3, reader);
-					list2.Add(obj2);
+					global::rennotia.Item_Pack itemPack = ReadItem_Pack(null, reader);
+					ProtoReader.EndSubItem(itemPackToken, reader);
+					items.Add(itemPack);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(repeatedFieldNumber));
 				continue;
 			}
 			case 8:
@@ -713,14 +713,14 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.Role_Girl();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				global::rennotia.Role_Girl role_Girl3 = obj;
-				global::rennotia.Role_Girl.Role_Girl_Dating roleGirlDating = obj.roleGirlDating;
-				SubItemToken token4 = ProtoReader.StartSubItem(reader);
-				global::rennotia.Role_Girl.Role_Girl_Dating role_Girl_Dating = ReadRole_Girl_Dating(roleGirlDating, reader);
-				ProtoReader.EndSubItem(token4, reader);
-				if (role_Girl_Dating != null)
+				global::rennotia.Role_Girl target = obj;
+				global::rennotia.Role_Girl.Role_Girl_Dating existingRoleGirlDating = obj.roleGirlDating;
+				SubItemToken roleGirlDatingToken = ProtoReader.StartSubItem(reader);
+				global::rennotia.Role_Girl.Role_Girl_Dating roleGirlDating = ReadRole_Girl_Dating(existingRoleGirlDating, reader);
+				ProtoReader.EndSubItem(roleGirlDatingToken, reader);
+				if (roleGirlDating != null)
 				{
-					role_Girl3.roleGirlDating = role_Girl_Dating;
+					target.roleGirlDating = roleGirlDating;
 				}
 				continue;
 			}
@@ -731,14 +731,14 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.Role_Girl();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				global::rennotia.Role_Girl role_Girl4 = obj;
-				global::rennotia.Role_Girl.Role_Girl_Flower roleGirlFlower = obj.roleGirlFlower;
-				SubItemToken token5 = ProtoReader.StartSubItem(reader);
-				global::rennotia.Role_Girl.Role_Girl_Flower role_Girl_Flower = ReadRole_Girl_Flower(roleGirlFlower, reader);
-				ProtoReader.EndSubItem(token5, reader);
-				if (role_Girl_Flower != null)
+				global::rennotia.Role_Girl target = obj;
+				global::rennotia.Role_Girl.Role_Girl_Flower existingRoleGirlFlower = obj.roleGirlFlower;
+				SubItemToken roleGirlFlowerToken = ProtoReader.StartSubItem(reader);
+				global::rennotia.Role_Girl.Role_Girl_Flower roleGirlFlower = ReadRole_Girl_Flower(existingRoleGirlFlower, reader);
+				ProtoReader.EndSubItem(roleGirlFlowerToken, reader);
+				if (roleGirlFlower != null)
 				{
-					role_Girl4.roleGirlFlower = role_Girl_Flower;
+					target.roleGirlFlower = roleGirlFlower;
 				}
 				continue;
 			}
@@ -749,21 +749,21 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.Role_Girl();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::rennotia.Role_Girl.Role_Girl_Suit> list3 = obj.suits;
-				if (list3 == null)
+				List<global::rennotia.Role_Girl.Role_Girl_Suit> suits = obj.suits;
+				if (suits == null)
 				{
-					list3 = new List<global::rennotia.Role_Girl.Role_Girl_Suit>();
+					suits = new List<global::rennotia.Role_Girl.Role_Girl_Suit>();
 				}
-				int fieldNumber2 = reader.FieldNumber;
+				int repeatedFieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::rennotia.Role_Girl.Role_Girl_Suit> list4 = list3;
-					SubItemToken token6 = ProtoReader.StartSubItem(reader);
-					global::rennotia.Role_Girl.Role_Girl_Suit obj3 = ReadRole_Girl_Suit(null, reader);
-					ProtoReader.EndSubItem(token6, reader);
-					list4.Add(obj3);
+					List<global::rennotia.Role_Girl.Role_Girl_Suit> items = suits;
+					SubItemToken suitToken = ProtoReader.StartSubItem(reader);
+					global::rennotia.Role_Girl.Role_Girl_Suit suit = ReadRole_Girl_Suit(null, reader);
+					ProtoReader.EndSubItem(suitToken, reader);
+					items.Add(suit);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(repeatedFieldNumber));
 				continue;
 			}
 			case 11:
@@ -773,14 +773,14 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.Role_Girl();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				global::rennotia.Role_Girl role_Girl5 = obj;
-				global::rennotia.Role_Girl.Role_Girl_Dream dreamInfo = obj.dreamInfo;
-				SubItemToken token7 = ProtoReader.StartSubItem(reader);
-				global::rennotia.Role_Girl.Role_Girl_Dream role_Girl_Dream = ReadRole_Girl_Dream(dreamInfo, reader);
-				ProtoReader.EndSubItem(token7, reader);
-				if (role_Girl_Dream != null)
+				global::rennotia.Role_Girl target = obj;
+				global::rennotia.Role_Girl.Role_Girl_Dream existingDreamInfo = obj.dreamInfo;
+				SubItemToken dreamInfoToken = ProtoReader.StartSubItem(reader);
+				global::rennotia.Role_Girl.Role_Girl_Dream dreamInfo = ReadRole_Girl_Dream(existingDreamInfo, reader);
+				ProtoReader.EndSubItem(dreamInfoToken, reader);
+				if (dreamInfo != null)
 				{
-					role_Girl5.dreamInfo = role_Girl_Dream;
+					target.dreamInfo = dreamInfo;
 				}
 				continue;
 			}
@@ -791,21 +791,21 @@ public sealed partial class MySerialize6 : TypeModel
 					obj = new global::rennotia.Role_Girl();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::rennotia.Role_Girl.PowerLoveInfo> list5 = obj.powerLoveInfo;
-				if (list5 == null)
+				List<global::rennotia.Role_Girl.PowerLoveInfo> powerLoveInfo = obj.powerLoveInfo;
+				if (powerLoveInfo == null)
 				{
-					list5 = new List<global::rennotia.Role_Girl.PowerLoveInfo>();
+					powerLoveInfo = new List<global::rennotia.Role_Girl.PowerLoveInfo>();
 				}
-				int fieldNumber3 = reader.FieldNumber;
+				int repeatedFieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::rennotia.Role_Girl.PowerLoveInfo> list6 = list5;
-					SubItemToken token8 = ProtoReader.StartSubItem(reader);
-					global::rennotia.Role_Girl.PowerLoveInfo obj4 = ReadPowerLoveInfo(null, reader);
-					ProtoReader.EndSubItem(token8, reader);
-					list6.Add(obj4);
+					List<global::rennotia.Role_Girl.PowerLoveInfo> items = powerLoveInfo;
+					SubItemToken powerLoveToken = ProtoReader.StartSubItem(reader);
+					global::rennotia.Role_Girl.PowerLoveInfo powerLove = ReadPowerLoveInfo(null, reader);
+					ProtoReader.EndSubItem(powerLoveToken, reader);
+					items.Add(powerLove);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(repeatedFieldNumber));
 				continue;
 			}
 			}
