@@ -25,12 +25,12 @@ public sealed partial class MySerialize6 : TypeModel
 					// whose first field is any tag from dereferencing null.
 					if (instance == null)
 					{
-						BattleBaseInfo obj = new BattleBaseInfo();
+						BattleBaseInfo created = new BattleBaseInfo();
 						// NoteObject registers the new object with the reader before its fields
 						// are filled. Reference tracking can then resolve back-references to it
 						// while it is still being read.
-						ProtoReader.NoteObject(obj, source);
-						instance = obj;
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					List<BattleBaseInfo.Magic_SlotNew> magicSlot = instance.magicSlot;
 					if (magicSlot == null)
@@ -46,21 +46,21 @@ public sealed partial class MySerialize6 : TypeModel
 						// Each slot is a length-delimited sub-message. StartSubItem and EndSubItem
 						// must be paired so the reader's position and limit are restored after
 						// each slot.
-						SubItemToken token = ProtoReader.StartSubItem(source);
+						SubItemToken magicSlotNewToken = ProtoReader.StartSubItem(source);
 						// Passing null makes ReadMagic_SlotNew create a fresh slot for every
 						// element rather than reusing one.
-						BattleBaseInfo.Magic_SlotNew item = ReadMagic_SlotNew(null, source);
-						ProtoReader.EndSubItem(token, source);
-						slotList.Add(item);
+						BattleBaseInfo.Magic_SlotNew magicSlotNew = ReadMagic_SlotNew(null, source);
+						ProtoReader.EndSubItem(magicSlotNewToken, source);
+						slotList.Add(magicSlotNew);
 					}
 					while (source.TryReadFieldHeader(magicSlotField));
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						BattleBaseInfo obj3 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					BattleBaseInfo battleBaseInfo = instance;
 					// A null string leaves any existing icon in place rather than clearing it.
@@ -73,9 +73,9 @@ public sealed partial class MySerialize6 : TypeModel
 				case 3:
 					if (instance == null)
 					{
-						BattleBaseInfo obj4 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj4, source);
-						instance = obj4;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					BattleBaseInfo battleBaseInfo2 = instance;
 					string name = source.ReadString();
@@ -87,171 +87,171 @@ public sealed partial class MySerialize6 : TypeModel
 				case 4:
 					if (instance == null)
 					{
-						BattleBaseInfo obj5 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj5, source);
-						instance = obj5;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.level = source.ReadInt32();
 					continue;
 				case 5:
 					if (instance == null)
 					{
-						BattleBaseInfo obj6 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj6, source);
-						instance = obj6;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.Id = source.ReadInt32();
 					continue;
 				case 6:
 					if (instance == null)
 					{
-						BattleBaseInfo obj7 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj7, source);
-						instance = obj7;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.land = source.ReadInt32();
 					continue;
 				case 7:
 					if (instance == null)
 					{
-						BattleBaseInfo obj8 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj8, source);
-						instance = obj8;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.water = source.ReadInt32();
 					continue;
 				case 8:
 					if (instance == null)
 					{
-						BattleBaseInfo obj9 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj9, source);
-						instance = obj9;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.fire = source.ReadInt32();
 					continue;
 				case 9:
 					if (instance == null)
 					{
-						BattleBaseInfo obj10 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj10, source);
-						instance = obj10;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.wind = source.ReadInt32();
 					continue;
 				case 10:
 					if (instance == null)
 					{
-						BattleBaseInfo obj11 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj11, source);
-						instance = obj11;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.light = source.ReadInt32();
 					continue;
 				case 11:
 					if (instance == null)
 					{
-						BattleBaseInfo obj12 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj12, source);
-						instance = obj12;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.dark = source.ReadInt32();
 					continue;
 				case 12:
 					if (instance == null)
 					{
-						BattleBaseInfo obj13 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj13, source);
-						instance = obj13;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.attack = source.ReadInt32();
 					continue;
 				case 13:
 					if (instance == null)
 					{
-						BattleBaseInfo obj14 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj14, source);
-						instance = obj14;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.defense = source.ReadInt32();
 					continue;
 				case 14:
 					if (instance == null)
 					{
-						BattleBaseInfo obj15 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj15, source);
-						instance = obj15;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.speed = source.ReadInt32();
 					continue;
 				case 15:
 					if (instance == null)
 					{
-						BattleBaseInfo obj16 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj16, source);
-						instance = obj16;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.crit = source.ReadInt32();
 					continue;
 				case 16:
 					if (instance == null)
 					{
-						BattleBaseInfo obj17 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj17, source);
-						instance = obj17;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.critProbability = source.ReadInt32();
 					continue;
 				case 17:
 					if (instance == null)
 					{
-						BattleBaseInfo obj18 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj18, source);
-						instance = obj18;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.dodge = source.ReadInt32();
 					continue;
 				case 18:
 					if (instance == null)
 					{
-						BattleBaseInfo obj19 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj19, source);
-						instance = obj19;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.hp = source.ReadInt32();
 					continue;
 				case 19:
 					if (instance == null)
 					{
-						BattleBaseInfo obj20 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj20, source);
-						instance = obj20;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.hpMax = source.ReadInt32();
 					continue;
 				case 20:
 					if (instance == null)
 					{
-						BattleBaseInfo obj21 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj21, source);
-						instance = obj21;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.mp = source.ReadInt32();
 					continue;
 				case 21:
 					if (instance == null)
 					{
-						BattleBaseInfo obj22 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj22, source);
-						instance = obj22;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.mpMax = source.ReadInt32();
 					continue;
 				case 22:
 					if (instance == null)
 					{
-						BattleBaseInfo obj23 = new BattleBaseInfo();
-						ProtoReader.NoteObject(obj23, source);
-						instance = obj23;
+						BattleBaseInfo created = new BattleBaseInfo();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// isNpc is read as a varint boolean, where any non-zero value counts as true.
 					instance.isNpc = source.ReadBoolean();
@@ -261,9 +261,9 @@ public sealed partial class MySerialize6 : TypeModel
 			// unknown fields yields an empty object rather than null.
 			if (instance == null)
 			{
-				BattleBaseInfo obj24 = new BattleBaseInfo();
-				ProtoReader.NoteObject(obj24, source);
-				instance = obj24;
+				BattleBaseInfo created = new BattleBaseInfo();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			// SkipField discards the unknown field according to its wire type. This keeps the
 			// reader aligned and lets older code accept messages with newer fields.
@@ -273,9 +273,9 @@ public sealed partial class MySerialize6 : TypeModel
 		// default instance and never null.
 		if (instance == null)
 		{
-			BattleBaseInfo obj25 = new BattleBaseInfo();
-			ProtoReader.NoteObject(obj25, source);
-			instance = obj25;
+			BattleBaseInfo created = new BattleBaseInfo();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -291,42 +291,42 @@ public sealed partial class MySerialize6 : TypeModel
 		Type type = instance.GetType();
 		if (type != typeof(GS2C_Battle_Level_Success_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Battle_Level_Success_Res), type);
-		int num = instance.errorCode;
+		int errorCode = instance.errorCode;
 		// errorCode is written even when it is 0. A reader can therefore tell an explicit zero
 		// from an absent field, unlike the zero-skipped fields that follow.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.buildingId;
+		ProtoWriter.WriteInt32(errorCode, dest);
+		int buildingId = instance.buildingId;
 		// Zero values are omitted to save bytes. The reader leaves such fields at their default,
 		// so 0 and "absent" decode the same.
-		if (num2 != 0)
+		if (buildingId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(buildingId, dest);
 		}
-		int num3 = instance.mapId;
-		if (num3 != 0)
+		int mapId = instance.mapId;
+		if (mapId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(mapId, dest);
 		}
-		int num4 = instance.mapType;
-		if (num4 != 0)
+		int mapType = instance.mapType;
+		if (mapType != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num4, dest);
+			ProtoWriter.WriteInt32(mapType, dest);
 		}
-		int num5 = instance.nextBuilding;
-		if (num5 != 0)
+		int nextBuilding = instance.nextBuilding;
+		if (nextBuilding != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num5, dest);
+			ProtoWriter.WriteInt32(nextBuilding, dest);
 		}
-		int num6 = instance.pvpScore;
-		if (num6 != 0)
+		int pvpScore = instance.pvpScore;
+		if (pvpScore != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num6, dest);
+			ProtoWriter.WriteInt32(pvpScore, dest);
 		}
 	}
 
@@ -344,71 +344,71 @@ public sealed partial class MySerialize6 : TypeModel
 				case 1:
 					if (instance == null)
 					{
-						GS2C_Battle_Level_Success_Res obj = new GS2C_Battle_Level_Success_Res();
-						ProtoReader.NoteObject(obj, source);
-						instance = obj;
+						GS2C_Battle_Level_Success_Res created = new GS2C_Battle_Level_Success_Res();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.errorCode = source.ReadInt32();
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						GS2C_Battle_Level_Success_Res obj2 = new GS2C_Battle_Level_Success_Res();
-						ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						GS2C_Battle_Level_Success_Res created = new GS2C_Battle_Level_Success_Res();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.buildingId = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						GS2C_Battle_Level_Success_Res obj3 = new GS2C_Battle_Level_Success_Res();
-						ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						GS2C_Battle_Level_Success_Res created = new GS2C_Battle_Level_Success_Res();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.mapId = source.ReadInt32();
 					continue;
 				case 4:
 					if (instance == null)
 					{
-						GS2C_Battle_Level_Success_Res obj4 = new GS2C_Battle_Level_Success_Res();
-						ProtoReader.NoteObject(obj4, source);
-						instance = obj4;
+						GS2C_Battle_Level_Success_Res created = new GS2C_Battle_Level_Success_Res();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.mapType = source.ReadInt32();
 					continue;
 				case 5:
 					if (instance == null)
 					{
-						GS2C_Battle_Level_Success_Res obj5 = new GS2C_Battle_Level_Success_Res();
-						ProtoReader.NoteObject(obj5, source);
-						instance = obj5;
+						GS2C_Battle_Level_Success_Res created = new GS2C_Battle_Level_Success_Res();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.nextBuilding = source.ReadInt32();
 					continue;
 				case 6:
 					if (instance == null)
 					{
-						GS2C_Battle_Level_Success_Res obj6 = new GS2C_Battle_Level_Success_Res();
-						ProtoReader.NoteObject(obj6, source);
-						instance = obj6;
+						GS2C_Battle_Level_Success_Res created = new GS2C_Battle_Level_Success_Res();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.pvpScore = source.ReadInt32();
 					continue;
 			}
 			if (instance == null)
 			{
-				GS2C_Battle_Level_Success_Res obj7 = new GS2C_Battle_Level_Success_Res();
-				ProtoReader.NoteObject(obj7, source);
-				instance = obj7;
+				GS2C_Battle_Level_Success_Res created = new GS2C_Battle_Level_Success_Res();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			GS2C_Battle_Level_Success_Res obj8 = new GS2C_Battle_Level_Success_Res();
-			ProtoReader.NoteObject(obj8, source);
-			instance = obj8;
+			GS2C_Battle_Level_Success_Res created = new GS2C_Battle_Level_Success_Res();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -421,9 +421,9 @@ public sealed partial class MySerialize6 : TypeModel
 		Type type = instance.GetType();
 		if (type != typeof(GS2C_Battle_Log_PlayBack_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Battle_Log_PlayBack_Res), type);
-		int num = instance.errorCode;
+		int errorCode = instance.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
+		ProtoWriter.WriteInt32(errorCode, dest);
 	}
 
 	/// <summary>
@@ -440,26 +440,26 @@ public sealed partial class MySerialize6 : TypeModel
 				case 1:
 					if (instance == null)
 					{
-						GS2C_Battle_Log_PlayBack_Res obj = new GS2C_Battle_Log_PlayBack_Res();
-						ProtoReader.NoteObject(obj, source);
-						instance = obj;
+						GS2C_Battle_Log_PlayBack_Res created = new GS2C_Battle_Log_PlayBack_Res();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.errorCode = source.ReadInt32();
 					continue;
 			}
 			if (instance == null)
 			{
-				GS2C_Battle_Log_PlayBack_Res obj2 = new GS2C_Battle_Log_PlayBack_Res();
-				ProtoReader.NoteObject(obj2, source);
-				instance = obj2;
+				GS2C_Battle_Log_PlayBack_Res created = new GS2C_Battle_Log_PlayBack_Res();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			GS2C_Battle_Log_PlayBack_Res obj3 = new GS2C_Battle_Log_PlayBack_Res();
-			ProtoReader.NoteObject(obj3, source);
-			instance = obj3;
+			GS2C_Battle_Log_PlayBack_Res created = new GS2C_Battle_Log_PlayBack_Res();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -473,9 +473,9 @@ public sealed partial class MySerialize6 : TypeModel
 		Type type = instance.GetType();
 		if (type != typeof(GS2C_Battle_Log_View_All_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Battle_Log_View_All_Res), type);
-		int num = instance.errorCode;
+		int errorCode = instance.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
+		ProtoWriter.WriteInt32(errorCode, dest);
 	}
 
 	/// <summary>
@@ -491,26 +491,26 @@ public sealed partial class MySerialize6 : TypeModel
 				case 1:
 					if (instance == null)
 					{
-						GS2C_Battle_Log_View_All_Res obj = new GS2C_Battle_Log_View_All_Res();
-						ProtoReader.NoteObject(obj, source);
-						instance = obj;
+						GS2C_Battle_Log_View_All_Res created = new GS2C_Battle_Log_View_All_Res();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.errorCode = source.ReadInt32();
 					continue;
 			}
 			if (instance == null)
 			{
-				GS2C_Battle_Log_View_All_Res obj2 = new GS2C_Battle_Log_View_All_Res();
-				ProtoReader.NoteObject(obj2, source);
-				instance = obj2;
+				GS2C_Battle_Log_View_All_Res created = new GS2C_Battle_Log_View_All_Res();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			GS2C_Battle_Log_View_All_Res obj3 = new GS2C_Battle_Log_View_All_Res();
-			ProtoReader.NoteObject(obj3, source);
-			instance = obj3;
+			GS2C_Battle_Log_View_All_Res created = new GS2C_Battle_Log_View_All_Res();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -523,9 +523,9 @@ public sealed partial class MySerialize6 : TypeModel
 		Type type = instance.GetType();
 		if (type != typeof(GS2C_Battle_Log_View_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Battle_Log_View_Res), type);
-		int num = instance.errorCode;
+		int errorCode = instance.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
+		ProtoWriter.WriteInt32(errorCode, dest);
 	}
 
 	/// <summary>
@@ -541,26 +541,26 @@ public sealed partial class MySerialize6 : TypeModel
 				case 1:
 					if (instance == null)
 					{
-						GS2C_Battle_Log_View_Res obj = new GS2C_Battle_Log_View_Res();
-						ProtoReader.NoteObject(obj, source);
-						instance = obj;
+						GS2C_Battle_Log_View_Res created = new GS2C_Battle_Log_View_Res();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.errorCode = source.ReadInt32();
 					continue;
 			}
 			if (instance == null)
 			{
-				GS2C_Battle_Log_View_Res obj2 = new GS2C_Battle_Log_View_Res();
-				ProtoReader.NoteObject(obj2, source);
-				instance = obj2;
+				GS2C_Battle_Log_View_Res created = new GS2C_Battle_Log_View_Res();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		if (instance == null)
 		{
-			GS2C_Battle_Log_View_Res obj3 = new GS2C_Battle_Log_View_Res();
-			ProtoReader.NoteObject(obj3, source);
-			instance = obj3;
+			GS2C_Battle_Log_View_Res created = new GS2C_Battle_Log_View_Res();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -713,27 +713,27 @@ public sealed partial class MySerialize6 : TypeModel
 				case 1:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj, source);
-						instance = obj;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.CurrentHP = source.ReadInt32();
 					continue;
 				case 2:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj2 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.CurrentMP = source.ReadInt32();
 					continue;
 				case 3:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj3 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					List<BufferInfo> bufferInfoLst = instance.bufferInfoLst;
 					if (bufferInfoLst == null)
@@ -746,138 +746,138 @@ public sealed partial class MySerialize6 : TypeModel
 					do
 					{
 						List<BufferInfo> bufferList = bufferInfoLst;
-						SubItemToken token = ProtoReader.StartSubItem(source);
+						SubItemToken bufferInfoToken = ProtoReader.StartSubItem(source);
 						// Each buff gets a fresh BufferInfo, so elements never share state with
 						// one another.
-						BufferInfo item = ReadBufferInfo(null, source);
-						ProtoReader.EndSubItem(token, source);
-						bufferList.Add(item);
+						BufferInfo bufferInfo = ReadBufferInfo(null, source);
+						ProtoReader.EndSubItem(bufferInfoToken, source);
+						bufferList.Add(bufferInfo);
 					}
 					while (source.TryReadFieldHeader(bufferInfoField));
 					continue;
 				case 4:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj5 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj5, source);
-						instance = obj5;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.bufferDamage = source.ReadInt32();
 					continue;
 				case 5:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj6 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj6, source);
-						instance = obj6;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.addHP = source.ReadInt32();
 					continue;
 				case 6:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj7 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj7, source);
-						instance = obj7;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.addMp = source.ReadInt32();
 					continue;
 				case 7:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj8 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj8, source);
-						instance = obj8;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.reduceMP = source.ReadInt32();
 					continue;
 				case 8:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj9 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj9, source);
-						instance = obj9;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.changeAtt = source.ReadInt32();
 					continue;
 				case 9:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj10 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj10, source);
-						instance = obj10;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.changeDef = source.ReadInt32();
 					continue;
 				case 10:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj11 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj11, source);
-						instance = obj11;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.changeSpeed = source.ReadInt32();
 					continue;
 				case 11:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj12 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj12, source);
-						instance = obj12;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.changeDodge = source.ReadInt32();
 					continue;
 				case 12:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj13 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj13, source);
-						instance = obj13;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.changeCrit = source.ReadInt32();
 					continue;
 				case 13:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj14 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj14, source);
-						instance = obj14;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.changeCritPro = source.ReadInt32();
 					continue;
 				case 14:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj15 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj15, source);
-						instance = obj15;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.reduceHP = source.ReadInt32();
 					continue;
 				case 15:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj16 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj16, source);
-						instance = obj16;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.returnDamage = source.ReadInt32();
 					continue;
 				case 16:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj17 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj17, source);
-						instance = obj17;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.otherDamage = source.ReadInt32();
 					continue;
 				case 17:
 					if (instance == null)
 					{
-						BattleStep.RoleState obj18 = new BattleStep.RoleState();
-						ProtoReader.NoteObject(obj18, source);
-						instance = obj18;
+						BattleStep.RoleState created = new BattleStep.RoleState();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.ShieldValue = source.ReadInt32();
 					continue;
@@ -886,18 +886,18 @@ public sealed partial class MySerialize6 : TypeModel
 			// past 17 do not break this reader.
 			if (instance == null)
 			{
-				BattleStep.RoleState obj19 = new BattleStep.RoleState();
-				ProtoReader.NoteObject(obj19, source);
-				instance = obj19;
+				BattleStep.RoleState created = new BattleStep.RoleState();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.SkipField();
 		}
 		// An empty state message still produces an instance, so callers never receive null.
 		if (instance == null)
 		{
-			BattleStep.RoleState obj20 = new BattleStep.RoleState();
-			ProtoReader.NoteObject(obj20, source);
-			instance = obj20;
+			BattleStep.RoleState created = new BattleStep.RoleState();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
