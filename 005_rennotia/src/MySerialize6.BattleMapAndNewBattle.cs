@@ -9,17 +9,17 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
     /// An empty sub-message still yields a new default cell, never null.
     /// </summary>
     private static rennotia.BattleCellInfo ReadBattleCellInfo(rennotia.BattleCellInfo obj, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
             case 1: {
             // The instance is created lazily on the first field so that a caller-supplied obj is
             // merged into rather than replaced; NoteObject registers it with the reader for
             // reference tracking.
             if (obj == null) {
-                rennotia.BattleCellInfo local=new rennotia.BattleCellInfo();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.BattleCellInfo created=new rennotia.BattleCellInfo();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.cellNum = source.ReadInt32();
             break;
@@ -27,9 +27,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 2: {
             if (obj == null) {
-                rennotia.BattleCellInfo local=new rennotia.BattleCellInfo();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.BattleCellInfo created=new rennotia.BattleCellInfo();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.isFirstCell = source.ReadBoolean();
             break;
@@ -37,9 +37,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 3: {
             if (obj == null) {
-                rennotia.BattleCellInfo local=new rennotia.BattleCellInfo();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.BattleCellInfo created=new rennotia.BattleCellInfo();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.isLastCell = source.ReadBoolean();
             break;
@@ -47,46 +47,46 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 4: {
             if (obj == null) {
-                rennotia.BattleCellInfo local=new rennotia.BattleCellInfo();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.BattleCellInfo created=new rennotia.BattleCellInfo();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             // Values are appended to any existing list, so reading into a pre-filled cell merges
             // rather than replaces the positions.
-            List<int> local2 = obj.nextPositions;
+            List<int> nextPositions = obj.nextPositions;
             // The new list is filled but never assigned back to obj.nextPositions, so if that
             // field starts null the values read here are not kept on the object.
-            if (local2 == null) local2 = new List<int>();
+            if (nextPositions == null) nextPositions = new List<int>();
             // Field 4 may arrive either unpacked (one varint per header) or packed (a single
             // length-delimited block); both encodings must be accepted because the writer side
             // decides which one to use.
             if (source.WireType != WireType.String) {
                     // Unpacked form: keep consuming consecutive headers with the same field
                     // number, e.g. three entries of field 4 in a row give three Adds in one pass.
-                    int fieldNumber = source.FieldNumber;
+                    int repeatedFieldNumber = source.FieldNumber;
                     do {
-                    local2.Add(source.ReadInt32());
-                    } while (source.TryReadFieldHeader(fieldNumber));
+                    nextPositions.Add(source.ReadInt32());
+                    } while (source.TryReadFieldHeader(repeatedFieldNumber));
             } else {
                     // Packed form: the block length bounds the loop, and each value inside is a
                     // bare varint with no header.
-                    SubItemToken local3 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant,source)) {
-                    local2.Add(source.ReadInt32());
+                    nextPositions.Add(source.ReadInt32());
 
                     }
                     // EndSubItem must pair with StartSubItem or the reader position no longer
                     // matches the enclosing message.
-                    ProtoBuf.ProtoReader.EndSubItem(local3, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
             break;
             }
 
             case 5: {
             if (obj == null) {
-                rennotia.BattleCellInfo local=new rennotia.BattleCellInfo();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.BattleCellInfo created=new rennotia.BattleCellInfo();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.type = source.ReadInt32();
             break;
@@ -94,9 +94,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 6: {
             if (obj == null) {
-                rennotia.BattleCellInfo local=new rennotia.BattleCellInfo();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.BattleCellInfo created=new rennotia.BattleCellInfo();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.id = source.ReadInt32();
             break;
@@ -104,9 +104,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 7: {
             if (obj == null) {
-                rennotia.BattleCellInfo local=new rennotia.BattleCellInfo();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.BattleCellInfo created=new rennotia.BattleCellInfo();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.isPass = source.ReadBoolean();
             break;
@@ -116,9 +116,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
         // message made only of unknown fields does not come back null.
         default: {
             if (obj == null) {
-                rennotia.BattleCellInfo local=new rennotia.BattleCellInfo();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.BattleCellInfo created=new rennotia.BattleCellInfo();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             source.SkipField();
             break;
@@ -127,9 +127,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
     }
     // Covers a message with no fields at all: the result is always a non-null cell.
     if (obj == null) {
-        rennotia.BattleCellInfo local=new rennotia.BattleCellInfo();
-        ProtoBuf.ProtoReader.NoteObject(local,source);
-        obj= local;
+        rennotia.BattleCellInfo created=new rennotia.BattleCellInfo();
+        ProtoBuf.ProtoReader.NoteObject(created,source);
+        obj= created;
     }
     return obj;
     }
@@ -142,22 +142,22 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(rennotia.GS2C_BattleLevelMap_Res)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_BattleLevelMap_Res), obj.GetType());
         // errorCode is written unconditionally, so a reader always sees field 1, even when it is
         // 0.
-        int local=obj.errorCode;
+        int errorCode=obj.errorCode;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local, dest);
-        int local2=obj.mapType;
+            ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
+        int mapType=obj.mapType;
         // Zero values are omitted to save space; the reader leaves such fields at their default,
         // which is also 0.
-        if(local2!=0){
+        if(mapType!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(mapType, dest);
         }
-        List<rennotia.BattleCellInfo> local3=obj.battleCellInfo;
+        List<rennotia.BattleCellInfo> battleCellInfo=obj.battleCellInfo;
         // A null list and an empty list both produce no field 3 entries, so the reader cannot tell
         // them apart.
-        if (local3 != null)
+        if (battleCellInfo != null)
         {
-            List<rennotia.BattleCellInfo>.Enumerator enumerator = local3.GetEnumerator();
+            List<rennotia.BattleCellInfo>.Enumerator enumerator = battleCellInfo.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 rennotia.BattleCellInfo current=enumerator.Current;
@@ -166,21 +166,21 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 // The token from StartSubItem must be passed to the matching EndSubItem so the
                 // length prefix can be filled in.
-                SubItemToken local4=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 WriteBattleCellInfo(current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(local4, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        bool local5=obj.isTowerSuccess;
+        bool isTowerSuccess=obj.isTowerSuccess;
         // A false bool is omitted, like a zero int.
-        if(local5){
+        if(isTowerSuccess){
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(local5, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(isTowerSuccess, dest);
         }
-        int local6=obj.currentBuildingId;
-        if(local6!=0){
+        int currentBuildingId=obj.currentBuildingId;
+        if(currentBuildingId!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(currentBuildingId, dest);
         }
     }
 
@@ -188,14 +188,14 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
     /// Reads a level-map response, merging into obj when it is supplied.
     /// </summary>
     private static rennotia.GS2C_BattleLevelMap_Res ReadGS2C_BattleLevelMap_Res(rennotia.GS2C_BattleLevelMap_Res obj, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
             case 1: {
             if (obj == null) {
-                rennotia.GS2C_BattleLevelMap_Res local=new rennotia.GS2C_BattleLevelMap_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleLevelMap_Res created=new rennotia.GS2C_BattleLevelMap_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.errorCode = source.ReadInt32();
             break;
@@ -203,9 +203,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 2: {
             if (obj == null) {
-                rennotia.GS2C_BattleLevelMap_Res local=new rennotia.GS2C_BattleLevelMap_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleLevelMap_Res created=new rennotia.GS2C_BattleLevelMap_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.mapType = source.ReadInt32();
             break;
@@ -213,35 +213,35 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 3: {
             if (obj == null) {
-                rennotia.GS2C_BattleLevelMap_Res local=new rennotia.GS2C_BattleLevelMap_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleLevelMap_Res created=new rennotia.GS2C_BattleLevelMap_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             // Cells are appended to any existing list. A newly created list is not assigned back
             // to the object, so when battleCellInfo starts null the cells read here are not stored
             // on it.
-            List<rennotia.BattleCellInfo> local2 = obj.battleCellInfo;
-            if (local2 == null) local2 = new List<rennotia.BattleCellInfo>();
+            List<rennotia.BattleCellInfo> battleCellInfo = obj.battleCellInfo;
+            if (battleCellInfo == null) battleCellInfo = new List<rennotia.BattleCellInfo>();
             // Repeated message fields are consumed in one pass while the next header keeps the
             // same field number; later non-adjacent entries reenter this case and append again.
-            int fieldNumber = source.FieldNumber;
+            int repeatedFieldNumber = source.FieldNumber;
                 do {
-                List<rennotia.BattleCellInfo> local3=local2;
-                SubItemToken local4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                List<rennotia.BattleCellInfo> items=battleCellInfo;
+                SubItemToken cellToken = ProtoBuf.ProtoReader.StartSubItem(source);
                 // Each cell is read fresh (null), so cells are never merged with list entries
                 // already there.
-                rennotia.BattleCellInfo local5 = ReadBattleCellInfo(null, source);
-                ProtoBuf.ProtoReader.EndSubItem(local4, source);
-                local3.Add(local5);
-                } while (source.TryReadFieldHeader(fieldNumber));
+                rennotia.BattleCellInfo cell = ReadBattleCellInfo(null, source);
+                ProtoBuf.ProtoReader.EndSubItem(cellToken, source);
+                items.Add(cell);
+                } while (source.TryReadFieldHeader(repeatedFieldNumber));
             break;
             }
 
             case 4: {
             if (obj == null) {
-                rennotia.GS2C_BattleLevelMap_Res local=new rennotia.GS2C_BattleLevelMap_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleLevelMap_Res created=new rennotia.GS2C_BattleLevelMap_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.isTowerSuccess = source.ReadBoolean();
             break;
@@ -249,9 +249,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 5: {
             if (obj == null) {
-                rennotia.GS2C_BattleLevelMap_Res local=new rennotia.GS2C_BattleLevelMap_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleLevelMap_Res created=new rennotia.GS2C_BattleLevelMap_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.currentBuildingId = source.ReadInt32();
             break;
@@ -259,9 +259,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
         default: {
             if (obj == null) {
-                rennotia.GS2C_BattleLevelMap_Res local=new rennotia.GS2C_BattleLevelMap_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleLevelMap_Res created=new rennotia.GS2C_BattleLevelMap_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             source.SkipField();
             break;
@@ -269,9 +269,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
     }
     }
     if (obj == null) {
-        rennotia.GS2C_BattleLevelMap_Res local=new rennotia.GS2C_BattleLevelMap_Res();
-        ProtoBuf.ProtoReader.NoteObject(local,source);
-        obj= local;
+        rennotia.GS2C_BattleLevelMap_Res created=new rennotia.GS2C_BattleLevelMap_Res();
+        ProtoBuf.ProtoReader.NoteObject(created,source);
+        obj= created;
     }
     return obj;
     }
@@ -282,70 +282,70 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void WriteGS2C_BattleNew_Res(rennotia.GS2C_BattleNew_Res obj, ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(rennotia.GS2C_BattleNew_Res)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_BattleNew_Res), obj.GetType());
-        int local=obj.errorCode;
+        int errorCode=obj.errorCode;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local, dest);
-        List<rennotia.BattleStepInfo> local2=obj.battleInfo;
-        if (local2 != null)
+            ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
+        List<rennotia.BattleStepInfo> battleInfo=obj.battleInfo;
+        if (battleInfo != null)
         {
-            List<rennotia.BattleStepInfo>.Enumerator enumerator = local2.GetEnumerator();
+            List<rennotia.BattleStepInfo>.Enumerator enumerator = battleInfo.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 rennotia.BattleStepInfo current=enumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken local3=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 WriteBattleStepInfo(current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(local3, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // enemyInfo and selfInfo share the BattleBaseInfo writer and differ only in field number
         // (3 vs 4). Swapping those numbers would swap sides for every reader.
-        rennotia.BattleBaseInfo local4=obj.enemyInfo;
-        if(local4!=null){
+        rennotia.BattleBaseInfo enemyInfo=obj.enemyInfo;
+        if(enemyInfo!=null){
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                SubItemToken local5=ProtoBuf.ProtoWriter.StartSubItem(local4, dest);
-                WriteBattleBaseInfo(local4, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(local5, dest);
+                SubItemToken enemyInfoToken=ProtoBuf.ProtoWriter.StartSubItem(enemyInfo, dest);
+                WriteBattleBaseInfo(enemyInfo, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(enemyInfoToken, dest);
         }
-        rennotia.BattleBaseInfo local6=obj.selfInfo;
-        if(local6!=null){
+        rennotia.BattleBaseInfo selfInfo=obj.selfInfo;
+        if(selfInfo!=null){
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                SubItemToken local7=ProtoBuf.ProtoWriter.StartSubItem(local6, dest);
-                WriteBattleBaseInfo(local6, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(local7, dest);
+                SubItemToken selfInfoToken=ProtoBuf.ProtoWriter.StartSubItem(selfInfo, dest);
+                WriteBattleBaseInfo(selfInfo, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(selfInfoToken, dest);
         }
-        int local8=obj.result;
+        int result=obj.result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local8, dest);
-        int local9=obj.mapType;
-        if(local9!=0){
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
+        int mapType=obj.mapType;
+        if(mapType!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local9, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(mapType, dest);
         }
-        int local10=obj.finalSelfhp;
-        if(local10!=0){
+        int finalSelfhp=obj.finalSelfhp;
+        if(finalSelfhp!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local10, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(finalSelfhp, dest);
         }
-        int local11=obj.finalSelfmp;
-        if(local11!=0){
+        int finalSelfmp=obj.finalSelfmp;
+        if(finalSelfmp!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local11, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(finalSelfmp, dest);
         }
-        int local12=obj.finalOtherhp;
-        if(local12!=0){
+        int finalOtherhp=obj.finalOtherhp;
+        if(finalOtherhp!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local12, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(finalOtherhp, dest);
         }
-        int local13=obj.finalOthermp;
-        if(local13!=0){
+        int finalOthermp=obj.finalOthermp;
+        if(finalOthermp!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local13, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(finalOthermp, dest);
         }
-        int local14=obj.rebornTimes;
-        if(local14!=0){
+        int rebornTimes=obj.rebornTimes;
+        if(rebornTimes!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local14, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(rebornTimes, dest);
         }
     }
 
@@ -354,14 +354,14 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
     /// were written.
     /// </summary>
     private static rennotia.GS2C_BattleNew_Res ReadGS2C_BattleNew_Res(rennotia.GS2C_BattleNew_Res obj, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
             case 1: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.errorCode = source.ReadInt32();
             break;
@@ -369,64 +369,64 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 2: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             // As with the cell list, a list created here is not attached to obj when battleInfo
             // starts null.
-            List<rennotia.BattleStepInfo> local2 = obj.battleInfo;
-            if (local2 == null) local2 = new List<rennotia.BattleStepInfo>();
-            int fieldNumber = source.FieldNumber;
+            List<rennotia.BattleStepInfo> battleInfo = obj.battleInfo;
+            if (battleInfo == null) battleInfo = new List<rennotia.BattleStepInfo>();
+            int repeatedFieldNumber = source.FieldNumber;
                 do {
-                List<rennotia.BattleStepInfo> local3=local2;
-                SubItemToken local4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                rennotia.BattleStepInfo local5 = ReadBattleStepInfo(null, source);
-                ProtoBuf.ProtoReader.EndSubItem(local4, source);
-                local3.Add(local5);
-                } while (source.TryReadFieldHeader(fieldNumber));
+                List<rennotia.BattleStepInfo> items=battleInfo;
+                SubItemToken stepToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                rennotia.BattleStepInfo step = ReadBattleStepInfo(null, source);
+                ProtoBuf.ProtoReader.EndSubItem(stepToken, source);
+                items.Add(step);
+                } while (source.TryReadFieldHeader(repeatedFieldNumber));
             break;
             }
 
             case 3: {
                 if (obj == null) {
-                    rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                    ProtoBuf.ProtoReader.NoteObject(local,source);
-                    obj= local;
+                    rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                    ProtoBuf.ProtoReader.NoteObject(created,source);
+                    obj= created;
                 }
                 // The existing enemyInfo is passed in so repeated field 3 entries merge into one
                 // object instead of replacing it, as protobuf requires for message fields.
-                rennotia.GS2C_BattleNew_Res local2=obj;
-                rennotia.BattleBaseInfo local3=obj.enemyInfo;
-                SubItemToken local4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                rennotia.BattleBaseInfo local5 = ReadBattleBaseInfo(local3, source);
-                ProtoBuf.ProtoReader.EndSubItem(local4, source);
+                rennotia.GS2C_BattleNew_Res target=obj;
+                rennotia.BattleBaseInfo existingEnemyInfo=obj.enemyInfo;
+                SubItemToken enemyInfoToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                rennotia.BattleBaseInfo enemyInfo = ReadBattleBaseInfo(existingEnemyInfo, source);
+                ProtoBuf.ProtoReader.EndSubItem(enemyInfoToken, source);
                 // The guard keeps the current value if the nested read yields nothing.
-                if (local5 != null) local2.enemyInfo = local5;
+                if (enemyInfo != null) target.enemyInfo = enemyInfo;
             break;
             }
 
             case 4: {
                 if (obj == null) {
-                    rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                    ProtoBuf.ProtoReader.NoteObject(local,source);
-                    obj= local;
+                    rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                    ProtoBuf.ProtoReader.NoteObject(created,source);
+                    obj= created;
                 }
-                rennotia.GS2C_BattleNew_Res local2=obj;
+                rennotia.GS2C_BattleNew_Res target=obj;
                 // The same merge rule applies to selfInfo under field 4.
-                rennotia.BattleBaseInfo local3=obj.selfInfo;
-                SubItemToken local4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                rennotia.BattleBaseInfo local5 = ReadBattleBaseInfo(local3, source);
-                ProtoBuf.ProtoReader.EndSubItem(local4, source);
-                if (local5 != null) local2.selfInfo = local5;
+                rennotia.BattleBaseInfo existingSelfInfo=obj.selfInfo;
+                SubItemToken selfInfoToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                rennotia.BattleBaseInfo selfInfo = ReadBattleBaseInfo(existingSelfInfo, source);
+                ProtoBuf.ProtoReader.EndSubItem(selfInfoToken, source);
+                if (selfInfo != null) target.selfInfo = selfInfo;
             break;
             }
 
             case 5: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.result = source.ReadInt32();
             break;
@@ -434,9 +434,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 6: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.mapType = source.ReadInt32();
             break;
@@ -444,9 +444,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 7: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.finalSelfhp = source.ReadInt32();
             break;
@@ -454,9 +454,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 8: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.finalSelfmp = source.ReadInt32();
             break;
@@ -464,9 +464,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 9: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.finalOtherhp = source.ReadInt32();
             break;
@@ -474,9 +474,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 10: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.finalOthermp = source.ReadInt32();
             break;
@@ -484,9 +484,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
             case 11: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             obj.rebornTimes = source.ReadInt32();
             break;
@@ -494,9 +494,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
 
         default: {
             if (obj == null) {
-                rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-                ProtoBuf.ProtoReader.NoteObject(local,source);
-                obj= local;
+                rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+                ProtoBuf.ProtoReader.NoteObject(created,source);
+                obj= created;
             }
             source.SkipField();
             break;
@@ -504,9 +504,9 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
     }
     }
     if (obj == null) {
-        rennotia.GS2C_BattleNew_Res local=new rennotia.GS2C_BattleNew_Res();
-        ProtoBuf.ProtoReader.NoteObject(local,source);
-        obj= local;
+        rennotia.GS2C_BattleNew_Res created=new rennotia.GS2C_BattleNew_Res();
+        ProtoBuf.ProtoReader.NoteObject(created,source);
+        obj= created;
     }
     return obj;
     }
@@ -517,136 +517,136 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void WriteBattleStepInfo(rennotia.BattleStepInfo obj, ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(rennotia.BattleStepInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.BattleStepInfo), obj.GetType());
-        int local=obj.step;
-        if(local!=0){
+        int step=obj.step;
+        if(step!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(step, dest);
         }
         // Four skill lists share the PassiveSkillInfo layout. Field numbers 2, 3, 13 and 14 alone
         // distinguish my passive, other passive, attack active and defence active skills.
-        List<rennotia.PassiveSkillInfo> local2=obj.MyPassiveSkillInfo;
-        if (local2 != null)
+        List<rennotia.PassiveSkillInfo> myPassiveSkillInfo=obj.MyPassiveSkillInfo;
+        if (myPassiveSkillInfo != null)
         {
-            List<rennotia.PassiveSkillInfo>.Enumerator enumerator = local2.GetEnumerator();
+            List<rennotia.PassiveSkillInfo>.Enumerator enumerator = myPassiveSkillInfo.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 rennotia.PassiveSkillInfo current=enumerator.Current;
                 // Each skill is its own length-delimited field entry, written in list order; null
                 // lists write nothing.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken local3=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 WritePassiveSkillInfo(current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(local3, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<rennotia.PassiveSkillInfo> local4=obj.OtherPassiveSkillInfo;
-        if (local4 != null)
+        List<rennotia.PassiveSkillInfo> otherPassiveSkillInfo=obj.OtherPassiveSkillInfo;
+        if (otherPassiveSkillInfo != null)
         {
-            List<rennotia.PassiveSkillInfo>.Enumerator enumerator = local4.GetEnumerator();
+            List<rennotia.PassiveSkillInfo>.Enumerator enumerator = otherPassiveSkillInfo.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 rennotia.PassiveSkillInfo current=enumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                SubItemToken local5=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 WritePassiveSkillInfo(current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(local5, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        bool local6=obj.isMyDamage;
+        bool isMyDamage=obj.isMyDamage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(local6, dest);
-        int local7=obj.selfSpeed;
-        if(local7!=0){
+            ProtoBuf.ProtoWriter.WriteBoolean(isMyDamage, dest);
+        int selfSpeed=obj.selfSpeed;
+        if(selfSpeed!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local7, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(selfSpeed, dest);
         }
-        int local8=obj.otherSpeed;
-        if(local8!=0){
+        int otherSpeed=obj.otherSpeed;
+        if(otherSpeed!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local8, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(otherSpeed, dest);
         }
-        int local9=obj.DamageType;
+        int damageType=obj.DamageType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local9, dest);
-        int local10=obj.magicId;
-        if(local10!=0){
+            ProtoBuf.ProtoWriter.WriteInt32(damageType, dest);
+        int magicId=obj.magicId;
+        if(magicId!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local10, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(magicId, dest);
         }
-        int local11=obj.magicLv;
-        if(local11!=0){
+        int magicLv=obj.magicLv;
+        if(magicLv!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local11, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(magicLv, dest);
         }
-        bool local12=obj.isMiss;
-        if(local12){
+        bool isMiss=obj.isMiss;
+        if(isMiss){
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(local12, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(isMiss, dest);
         }
-        int local13=obj.critValue;
-        if(local13!=0){
+        int critValue=obj.critValue;
+        if(critValue!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local13, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(critValue, dest);
         }
-        int local14=obj.damage;
-        if(local14!=0){
+        int damage=obj.damage;
+        if(damage!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local14, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(damage, dest);
         }
         // The active-skill lists use field numbers 13 and 14, after the scalars 4-12. The wire
         // order follows the field numbers, not the grouping of the fields on the type.
-        List<rennotia.PassiveSkillInfo> local15=obj.AttackActiveSkillInfo;
-        if (local15 != null)
+        List<rennotia.PassiveSkillInfo> attackActiveSkillInfo=obj.AttackActiveSkillInfo;
+        if (attackActiveSkillInfo != null)
         {
-            List<rennotia.PassiveSkillInfo>.Enumerator enumerator = local15.GetEnumerator();
+            List<rennotia.PassiveSkillInfo>.Enumerator enumerator = attackActiveSkillInfo.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 rennotia.PassiveSkillInfo current=enumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-                SubItemToken local16=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 WritePassiveSkillInfo(current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(local16, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<rennotia.PassiveSkillInfo> local17=obj.DefenceActiveSkillInfo;
-        if (local17 != null)
+        List<rennotia.PassiveSkillInfo> defenceActiveSkillInfo=obj.DefenceActiveSkillInfo;
+        if (defenceActiveSkillInfo != null)
         {
-            List<rennotia.PassiveSkillInfo>.Enumerator enumerator = local17.GetEnumerator();
+            List<rennotia.PassiveSkillInfo>.Enumerator enumerator = defenceActiveSkillInfo.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 rennotia.PassiveSkillInfo current=enumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-                SubItemToken local18=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 WritePassiveSkillInfo(current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(local18, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // The per-step hp and mp values (15-18) are omitted when 0, so a reader treats a missing
         // field and a zero value the same way.
-        int local19=obj.selfhp;
-        if(local19!=0){
+        int selfhp=obj.selfhp;
+        if(selfhp!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local19, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(selfhp, dest);
         }
-        int local20=obj.selfmp;
-        if(local20!=0){
+        int selfmp=obj.selfmp;
+        if(selfmp!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local20, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(selfmp, dest);
         }
-        int local21=obj.otherhp;
-        if(local21!=0){
+        int otherhp=obj.otherhp;
+        if(otherhp!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local21, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(otherhp, dest);
         }
-        int local22=obj.othermp;
-        if(local22!=0){
+        int othermp=obj.othermp;
+        if(othermp!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local22, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(othermp, dest);
         }
-        int local23=obj.magicRank;
-        if(local23!=0){
+        int magicRank=obj.magicRank;
+        if(magicRank!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local23, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(magicRank, dest);
         }
     }
 }
