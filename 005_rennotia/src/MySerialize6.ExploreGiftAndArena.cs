@@ -517,15 +517,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.Explore_Fall> list = value.exploreFall;
-                if(list == null)
-                    list = new List<rennotia.Explore_Fall>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.Explore_Fall> exploreFall = value.exploreFall;
+                if(exploreFall == null)
+                    exploreFall = new List<rennotia.Explore_Fall>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadExplore_Fall(null, reader));
+                    exploreFall.Add(ReadExplore_Fall(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -1526,15 +1526,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.Gift_Is_Has_Res.Gift_Catalog> list = value.giftCatalog;
-                if(list == null)
-                    list = new List<rennotia.Gift_Is_Has_Res.Gift_Catalog>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.Gift_Is_Has_Res.Gift_Catalog> giftCatalog = value.giftCatalog;
+                if(giftCatalog == null)
+                    giftCatalog = new List<rennotia.Gift_Is_Has_Res.Gift_Catalog>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadGift_Catalog(null, reader));
+                    giftCatalog.Add(ReadGift_Catalog(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -1735,15 +1735,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.Role_Girl> list = value.roleGirl;
-                if(list == null)
-                    list = new List<rennotia.Role_Girl>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.Role_Girl> roleGirl = value.roleGirl;
+                if(roleGirl == null)
+                    roleGirl = new List<rennotia.Role_Girl>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadRole_Girl(null, reader));
+                    roleGirl.Add(ReadRole_Girl(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -2160,18 +2160,18 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<int> list = value.taskIdLst;
-                if(list == null)
-                    list = new List<int>();
+                List<int> taskIdLst = value.taskIdLst;
+                if(taskIdLst == null)
+                    taskIdLst = new List<int>();
                 if(reader.WireType != WireType.String) {
-                    int fieldNumber = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do {
-                        list.Add(reader.ReadInt32());
-                    } while(reader.TryReadFieldHeader(fieldNumber));
+                        taskIdLst.Add(reader.ReadInt32());
+                    } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 } else {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
-                        list.Add(reader.ReadInt32());
+                        taskIdLst.Add(reader.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
@@ -2201,9 +2201,9 @@ public sealed partial class MySerialize6 : TypeModel {
         int errorCode = value.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
-        List<rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst> girlId_And_TaskLst = value.girlId_And_TaskLst;
-        if(girlId_And_TaskLst != null) {
-            foreach(rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst item in girlId_And_TaskLst) {
+        List<rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst> girlIdAndTaskLst = value.girlId_And_TaskLst;
+        if(girlIdAndTaskLst != null) {
+            foreach(rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst item in girlIdAndTaskLst) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                 WriteGirlId_And_TaskLst(item, writer);
@@ -2230,15 +2230,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst> list = value.girlId_And_TaskLst;
-                if(list == null)
-                    list = new List<rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst> girlIdAndTaskLst = value.girlId_And_TaskLst;
+                if(girlIdAndTaskLst == null)
+                    girlIdAndTaskLst = new List<rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadGirlId_And_TaskLst(null, reader));
+                    girlIdAndTaskLst.Add(ReadGirlId_And_TaskLst(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -2344,15 +2344,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.GS2C_Apartment_Interact_Info_Res.Interact_Info> list = value.info;
-                if(list == null)
-                    list = new List<rennotia.GS2C_Apartment_Interact_Info_Res.Interact_Info>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.GS2C_Apartment_Interact_Info_Res.Interact_Info> info = value.info;
+                if(info == null)
+                    info = new List<rennotia.GS2C_Apartment_Interact_Info_Res.Interact_Info>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadInteract_Info(null, reader));
+                    info.Add(ReadInteract_Info(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -2652,15 +2652,15 @@ public sealed partial class MySerialize6 : TypeModel {
         int errorCode = value.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
-        int arena_Battle_Num = value.Arena_Battle_Num;
-        if(arena_Battle_Num != 0) {
+        int arenaBattleNum = value.Arena_Battle_Num;
+        if(arenaBattleNum != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(arena_Battle_Num, writer);
+            ProtoWriter.WriteInt32(arenaBattleNum, writer);
         }
-        int cost_Feat = value.Cost_Feat;
-        if(cost_Feat != 0) {
+        int costFeat = value.Cost_Feat;
+        if(costFeat != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(cost_Feat, writer);
+            ProtoWriter.WriteInt32(costFeat, writer);
         }
     }
 
@@ -2878,15 +2878,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log> list = value.arenaAttackedLog;
-                if(list == null)
-                    list = new List<rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log> arenaAttackedLog = value.arenaAttackedLog;
+                if(arenaAttackedLog == null)
+                    arenaAttackedLog = new List<rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadArena_Attacked_Log(null, reader));
+                    arenaAttackedLog.Add(ReadArena_Attacked_Log(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -3078,15 +3078,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log> list = value.battleLog;
-                if(list == null)
-                    list = new List<rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log> battleLog = value.battleLog;
+                if(battleLog == null)
+                    battleLog = new List<rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadBattle_Log(null, reader));
+                    battleLog.Add(ReadBattle_Log(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -3391,20 +3391,20 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<int> list = value.attackCloth;
-                if(list == null)
-                    list = new List<int>();
+                List<int> attackCloth = value.attackCloth;
+                if(attackCloth == null)
+                    attackCloth = new List<int>();
                 if(reader.WireType != WireType.String) {
-                    int fieldNumber = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do {
-                        list.Add(reader.ReadInt32());
-                    } while(reader.TryReadFieldHeader(fieldNumber));
+                        attackCloth.Add(reader.ReadInt32());
+                    } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 } else {
-                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    SubItemToken attackClothToken = ProtoReader.StartSubItem(reader);
                     while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
-                        list.Add(reader.ReadInt32());
+                        attackCloth.Add(reader.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(token, reader);
+                    ProtoReader.EndSubItem(attackClothToken, reader);
                 }
                 break;
             case 4:
@@ -3449,20 +3449,20 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<int> list8 = value.defenseCloth;
-                if(list8 == null)
-                    list8 = new List<int>();
+                List<int> defenseCloth = value.defenseCloth;
+                if(defenseCloth == null)
+                    defenseCloth = new List<int>();
                 if(reader.WireType != WireType.String) {
-                    int fieldNumber8 = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do {
-                        list8.Add(reader.ReadInt32());
-                    } while(reader.TryReadFieldHeader(fieldNumber8));
+                        defenseCloth.Add(reader.ReadInt32());
+                    } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 } else {
-                    SubItemToken token8 = ProtoReader.StartSubItem(reader);
+                    SubItemToken defenseClothToken = ProtoReader.StartSubItem(reader);
                     while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
-                        list8.Add(reader.ReadInt32());
+                        defenseCloth.Add(reader.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(token8, reader);
+                    ProtoReader.EndSubItem(defenseClothToken, reader);
                 }
                 break;
             case 9:
@@ -3479,15 +3479,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.GS2C_Arena_Battle_Res.Battle_Round> list10 = value.rounds;
-                if(list10 == null)
-                    list10 = new List<rennotia.GS2C_Arena_Battle_Res.Battle_Round>();
-                int fieldNumber10 = reader.FieldNumber;
+                List<rennotia.GS2C_Arena_Battle_Res.Battle_Round> rounds = value.rounds;
+                if(rounds == null)
+                    rounds = new List<rennotia.GS2C_Arena_Battle_Res.Battle_Round>();
+                int roundsFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token10 = ProtoReader.StartSubItem(reader);
-                    list10.Add(ReadBattle_Round(null, reader));
-                    ProtoReader.EndSubItem(token10, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber10));
+                    SubItemToken roundToken = ProtoReader.StartSubItem(reader);
+                    rounds.Add(ReadBattle_Round(null, reader));
+                    ProtoReader.EndSubItem(roundToken, reader);
+                } while(reader.TryReadFieldHeader(roundsFieldNumber));
                 break;
             case 11:
                 if(value == null) {
@@ -3923,20 +3923,20 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<int> list = value.girlCloth;
-                if(list == null)
-                    list = new List<int>();
+                List<int> girlCloth = value.girlCloth;
+                if(girlCloth == null)
+                    girlCloth = new List<int>();
                 if(reader.WireType != WireType.String) {
-                    int fieldNumber = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do {
-                        list.Add(reader.ReadInt32());
-                    } while(reader.TryReadFieldHeader(fieldNumber));
+                        girlCloth.Add(reader.ReadInt32());
+                    } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 } else {
-                    SubItemToken token8 = ProtoReader.StartSubItem(reader);
+                    SubItemToken girlClothToken = ProtoReader.StartSubItem(reader);
                     while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
-                        list.Add(reader.ReadInt32());
+                        girlCloth.Add(reader.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(token8, reader);
+                    ProtoReader.EndSubItem(girlClothToken, reader);
                 }
                 break;
             case 9:
@@ -3945,15 +3945,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking> list9 = value.playerRanking;
-                if(list9 == null)
-                    list9 = new List<rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking>();
-                int fieldNumber9 = reader.FieldNumber;
+                List<rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking> playerRanking = value.playerRanking;
+                if(playerRanking == null)
+                    playerRanking = new List<rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking>();
+                int playerRankingFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token9 = ProtoReader.StartSubItem(reader);
-                    list9.Add(ReadArena_Role_Ranking(null, reader));
-                    ProtoReader.EndSubItem(token9, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber9));
+                    SubItemToken rankingToken = ProtoReader.StartSubItem(reader);
+                    playerRanking.Add(ReadArena_Role_Ranking(null, reader));
+                    ProtoReader.EndSubItem(rankingToken, reader);
+                } while(reader.TryReadFieldHeader(playerRankingFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -4423,15 +4423,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking> list = value.playerRanking;
-                if(list == null)
-                    list = new List<rennotia.GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking> playerRanking = value.playerRanking;
+                if(playerRanking == null)
+                    playerRanking = new List<rennotia.GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token7 = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadArena_Magic_Role_Ranking(null, reader));
-                    ProtoReader.EndSubItem(token7, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                    SubItemToken rankingToken = ProtoReader.StartSubItem(reader);
+                    playerRanking.Add(ReadArena_Magic_Role_Ranking(null, reader));
+                    ProtoReader.EndSubItem(rankingToken, reader);
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -4621,15 +4621,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top> list = value.arenaRankingTop;
-                if(list == null)
-                    list = new List<rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top> arenaRankingTop = value.arenaRankingTop;
+                if(arenaRankingTop == null)
+                    arenaRankingTop = new List<rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadArena_Ranking_Top(null, reader));
+                    arenaRankingTop.Add(ReadArena_Ranking_Top(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -4865,15 +4865,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.PassiveSkillInfo> list = value.MyPassiveSkillInfo;
-                if(list == null)
-                    list = new List<rennotia.PassiveSkillInfo>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.PassiveSkillInfo> myPassiveSkillInfo = value.MyPassiveSkillInfo;
+                if(myPassiveSkillInfo == null)
+                    myPassiveSkillInfo = new List<rennotia.PassiveSkillInfo>();
+                int myPassiveSkillInfoFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadPassiveSkillInfo(null, reader));
-                    ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                    SubItemToken myPassiveSkillInfoToken = ProtoReader.StartSubItem(reader);
+                    myPassiveSkillInfo.Add(ReadPassiveSkillInfo(null, reader));
+                    ProtoReader.EndSubItem(myPassiveSkillInfoToken, reader);
+                } while(reader.TryReadFieldHeader(myPassiveSkillInfoFieldNumber));
                 break;
             case 3:
                 if(value == null) {
@@ -4881,15 +4881,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.PassiveSkillInfo> list3 = value.OtherPassiveSkillInfo;
-                if(list3 == null)
-                    list3 = new List<rennotia.PassiveSkillInfo>();
-                int fieldNumber3 = reader.FieldNumber;
+                List<rennotia.PassiveSkillInfo> otherPassiveSkillInfo = value.OtherPassiveSkillInfo;
+                if(otherPassiveSkillInfo == null)
+                    otherPassiveSkillInfo = new List<rennotia.PassiveSkillInfo>();
+                int otherPassiveSkillInfoFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token3 = ProtoReader.StartSubItem(reader);
-                    list3.Add(ReadPassiveSkillInfo(null, reader));
-                    ProtoReader.EndSubItem(token3, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber3));
+                    SubItemToken otherPassiveSkillInfoToken = ProtoReader.StartSubItem(reader);
+                    otherPassiveSkillInfo.Add(ReadPassiveSkillInfo(null, reader));
+                    ProtoReader.EndSubItem(otherPassiveSkillInfoToken, reader);
+                } while(reader.TryReadFieldHeader(otherPassiveSkillInfoFieldNumber));
                 break;
             case 4:
                 if(value == null) {
@@ -4969,15 +4969,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.PassiveSkillInfo> list13 = value.AttackActiveSkillInfo;
-                if(list13 == null)
-                    list13 = new List<rennotia.PassiveSkillInfo>();
-                int fieldNumber13 = reader.FieldNumber;
+                List<rennotia.PassiveSkillInfo> attackActiveSkillInfo = value.AttackActiveSkillInfo;
+                if(attackActiveSkillInfo == null)
+                    attackActiveSkillInfo = new List<rennotia.PassiveSkillInfo>();
+                int attackActiveSkillInfoFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token13 = ProtoReader.StartSubItem(reader);
-                    list13.Add(ReadPassiveSkillInfo(null, reader));
-                    ProtoReader.EndSubItem(token13, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber13));
+                    SubItemToken attackActiveSkillInfoToken = ProtoReader.StartSubItem(reader);
+                    attackActiveSkillInfo.Add(ReadPassiveSkillInfo(null, reader));
+                    ProtoReader.EndSubItem(attackActiveSkillInfoToken, reader);
+                } while(reader.TryReadFieldHeader(attackActiveSkillInfoFieldNumber));
                 break;
             case 14:
                 if(value == null) {
@@ -4985,15 +4985,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.PassiveSkillInfo> list14 = value.DefenceActiveSkillInfo;
-                if(list14 == null)
-                    list14 = new List<rennotia.PassiveSkillInfo>();
-                int fieldNumber14 = reader.FieldNumber;
+                List<rennotia.PassiveSkillInfo> defenceActiveSkillInfo = value.DefenceActiveSkillInfo;
+                if(defenceActiveSkillInfo == null)
+                    defenceActiveSkillInfo = new List<rennotia.PassiveSkillInfo>();
+                int defenceActiveSkillInfoFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token14 = ProtoReader.StartSubItem(reader);
-                    list14.Add(ReadPassiveSkillInfo(null, reader));
-                    ProtoReader.EndSubItem(token14, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber14));
+                    SubItemToken defenceActiveSkillInfoToken = ProtoReader.StartSubItem(reader);
+                    defenceActiveSkillInfo.Add(ReadPassiveSkillInfo(null, reader));
+                    ProtoReader.EndSubItem(defenceActiveSkillInfoToken, reader);
+                } while(reader.TryReadFieldHeader(defenceActiveSkillInfoFieldNumber));
                 break;
             case 15:
                 if(value == null) {
@@ -5317,15 +5317,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.BattleStep> list = value.battleStep;
-                if(list == null)
-                    list = new List<rennotia.BattleStep>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.BattleStep> battleStep = value.battleStep;
+                if(battleStep == null)
+                    battleStep = new List<rennotia.BattleStep>();
+                int battleStepFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadBattleStep(null, reader));
-                    ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                    SubItemToken battleStepToken = ProtoReader.StartSubItem(reader);
+                    battleStep.Add(ReadBattleStep(null, reader));
+                    ProtoReader.EndSubItem(battleStepToken, reader);
+                } while(reader.TryReadFieldHeader(battleStepFieldNumber));
                 break;
             case 3:
                 if(value == null) {
@@ -5333,9 +5333,9 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                SubItemToken token3 = ProtoReader.StartSubItem(reader);
+                SubItemToken npcFallToken = ProtoReader.StartSubItem(reader);
                 rennotia.NPCFall npcFall = ReadNPCFall(value.npcFall, reader);
-                ProtoReader.EndSubItem(token3, reader);
+                ProtoReader.EndSubItem(npcFallToken, reader);
                 if(npcFall != null)
                     value.npcFall = npcFall;
                 break;
@@ -5425,15 +5425,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.BufferInfo> list14 = value.selfPassiveBuffers;
-                if(list14 == null)
-                    list14 = new List<rennotia.BufferInfo>();
-                int fieldNumber14 = reader.FieldNumber;
+                List<rennotia.BufferInfo> selfPassiveBuffers = value.selfPassiveBuffers;
+                if(selfPassiveBuffers == null)
+                    selfPassiveBuffers = new List<rennotia.BufferInfo>();
+                int selfPassiveBuffersFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token14 = ProtoReader.StartSubItem(reader);
-                    list14.Add(ReadBufferInfo(null, reader));
-                    ProtoReader.EndSubItem(token14, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber14));
+                    SubItemToken selfBufferToken = ProtoReader.StartSubItem(reader);
+                    selfPassiveBuffers.Add(ReadBufferInfo(null, reader));
+                    ProtoReader.EndSubItem(selfBufferToken, reader);
+                } while(reader.TryReadFieldHeader(selfPassiveBuffersFieldNumber));
                 break;
             case 15:
                 if(value == null) {
@@ -5441,15 +5441,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.BufferInfo> list15 = value.enemyPassiveBuffers;
-                if(list15 == null)
-                    list15 = new List<rennotia.BufferInfo>();
-                int fieldNumber15 = reader.FieldNumber;
+                List<rennotia.BufferInfo> enemyPassiveBuffers = value.enemyPassiveBuffers;
+                if(enemyPassiveBuffers == null)
+                    enemyPassiveBuffers = new List<rennotia.BufferInfo>();
+                int enemyPassiveBuffersFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token15 = ProtoReader.StartSubItem(reader);
-                    list15.Add(ReadBufferInfo(null, reader));
-                    ProtoReader.EndSubItem(token15, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber15));
+                    SubItemToken enemyBufferToken = ProtoReader.StartSubItem(reader);
+                    enemyPassiveBuffers.Add(ReadBufferInfo(null, reader));
+                    ProtoReader.EndSubItem(enemyBufferToken, reader);
+                } while(reader.TryReadFieldHeader(enemyPassiveBuffersFieldNumber));
                 break;
             case 16:
                 if(value == null) {
@@ -5457,15 +5457,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.ResourceReward> list16 = value.resourceReward;
-                if(list16 == null)
-                    list16 = new List<rennotia.ResourceReward>();
-                int fieldNumber16 = reader.FieldNumber;
+                List<rennotia.ResourceReward> resourceReward = value.resourceReward;
+                if(resourceReward == null)
+                    resourceReward = new List<rennotia.ResourceReward>();
+                int resourceRewardFieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken token16 = ProtoReader.StartSubItem(reader);
-                    list16.Add(ReadResourceReward(null, reader));
-                    ProtoReader.EndSubItem(token16, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber16));
+                    SubItemToken resourceRewardToken = ProtoReader.StartSubItem(reader);
+                    resourceReward.Add(ReadResourceReward(null, reader));
+                    ProtoReader.EndSubItem(resourceRewardToken, reader);
+                } while(reader.TryReadFieldHeader(resourceRewardFieldNumber));
                 break;
             case 17:
                 if(value == null) {
@@ -5473,9 +5473,9 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                SubItemToken token17 = ProtoReader.StartSubItem(reader);
+                SubItemToken enemyInfoToken = ProtoReader.StartSubItem(reader);
                 rennotia.Info enemyInfo = ReadInfo(value.enemyInfo, reader);
-                ProtoReader.EndSubItem(token17, reader);
+                ProtoReader.EndSubItem(enemyInfoToken, reader);
                 if(enemyInfo != null)
                     value.enemyInfo = enemyInfo;
                 break;
@@ -5501,9 +5501,9 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                SubItemToken token20 = ProtoReader.StartSubItem(reader);
+                SubItemToken selfInfoToken = ProtoReader.StartSubItem(reader);
                 rennotia.Info selfInfo = ReadInfo(value.selfInfo, reader);
-                ProtoReader.EndSubItem(token20, reader);
+                ProtoReader.EndSubItem(selfInfoToken, reader);
                 if(selfInfo != null)
                     value.selfInfo = selfInfo;
                 break;
@@ -5812,15 +5812,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.Info.Magic_Slot> list = value.magicSlot;
-                if(list == null)
-                    list = new List<rennotia.Info.Magic_Slot>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.Info.Magic_Slot> magicSlot = value.magicSlot;
+                if(magicSlot == null)
+                    magicSlot = new List<rennotia.Info.Magic_Slot>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadMagic_Slot(null, reader));
+                    magicSlot.Add(ReadMagic_Slot(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             case 2:
                 if(value == null) {
@@ -6080,15 +6080,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.ResourceRewards> list = value.resourceReward;
-                if(list == null)
-                    list = new List<rennotia.ResourceRewards>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.ResourceRewards> resourceReward = value.resourceReward;
+                if(resourceReward == null)
+                    resourceReward = new List<rennotia.ResourceRewards>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadResourceRewards(null, reader));
+                    resourceReward.Add(ReadResourceRewards(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             case 3:
                 if(value == null) {
@@ -6160,15 +6160,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.SweepInfoLst> list = value.sweepInfoLst;
-                if(list == null)
-                    list = new List<rennotia.SweepInfoLst>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.SweepInfoLst> sweepInfoLst = value.sweepInfoLst;
+                if(sweepInfoLst == null)
+                    sweepInfoLst = new List<rennotia.SweepInfoLst>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadSweepInfoLst(null, reader));
+                    sweepInfoLst.Add(ReadSweepInfoLst(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             case 3:
                 if(value == null) {
@@ -6242,15 +6242,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.SweepInfo> list = value.sweepInfo;
-                if(list == null)
-                    list = new List<rennotia.SweepInfo>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.SweepInfo> sweepInfo = value.sweepInfo;
+                if(sweepInfo == null)
+                    sweepInfo = new List<rennotia.SweepInfo>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadSweepInfo(null, reader));
+                    sweepInfo.Add(ReadSweepInfo(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
@@ -6331,15 +6331,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.SweepRewards> list = value.sweepReward;
-                if(list == null)
-                    list = new List<rennotia.SweepRewards>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.SweepRewards> sweepReward = value.sweepReward;
+                if(sweepReward == null)
+                    sweepReward = new List<rennotia.SweepRewards>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadSweepRewards(null, reader));
+                    sweepReward.Add(ReadSweepRewards(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             case 4:
                 if(value == null) {
@@ -6634,15 +6634,15 @@ public sealed partial class MySerialize6 : TypeModel {
                     ProtoReader.NoteObject(value, reader);
                 }
 
-                List<rennotia.Beauty_Contestant> list = value.winners;
-                if(list == null)
-                    list = new List<rennotia.Beauty_Contestant>();
-                int fieldNumber = reader.FieldNumber;
+                List<rennotia.Beauty_Contestant> winners = value.winners;
+                if(winners == null)
+                    winners = new List<rennotia.Beauty_Contestant>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadBeauty_Contestant(null, reader));
+                    winners.Add(ReadBeauty_Contestant(null, reader));
                     ProtoReader.EndSubItem(token, reader);
-                } while(reader.TryReadFieldHeader(fieldNumber));
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             default:
                 if(value == null) {
