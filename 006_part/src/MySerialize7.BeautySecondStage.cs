@@ -13,19 +13,19 @@ public sealed partial class MySerialize7 : TypeModel
 	/// </summary>
 	private static GS2C_Beauty_Second_Rank_Res ReadGS2C_Beauty_Second_Rank_Res(GS2C_Beauty_Second_Rank_Res obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			// The object is created only once the first field header arrives. NoteObject registers
 			// it with the reader before any nested item is read, so the order here matters for
 			// reference tracking.
 			if (obj == null)
 			{
-				GS2C_Beauty_Second_Rank_Res gs2c_Beauty_Second_Rank_Res = new GS2C_Beauty_Second_Rank_Res();
-				ProtoReader.NoteObject(gs2c_Beauty_Second_Rank_Res, reader);
-				obj = gs2c_Beauty_Second_Rank_Res;
+				GS2C_Beauty_Second_Rank_Res created = new GS2C_Beauty_Second_Rank_Res();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				obj.errorCode = reader.ReadInt32();
@@ -41,11 +41,11 @@ public sealed partial class MySerialize7 : TypeModel
 				break;
 			case 5:
 			{
-				string text = reader.ReadString();
+				string themeName = reader.ReadString();
 				// A null string leaves the earlier themeName unchanged.
-				if (text != null)
+				if (themeName != null)
 				{
-					obj.themeName = text;
+					obj.themeName = themeName;
 				}
 				break;
 			}
@@ -53,14 +53,14 @@ public sealed partial class MySerialize7 : TypeModel
 			{
 				// The existing myRank is passed in so that a second field 6 merges into it rather
 				// than replacing it.
-				GS2C_Beauty_Second_Rank_Res.rank rank = obj.myRank;
+				GS2C_Beauty_Second_Rank_Res.rank existingMyRank = obj.myRank;
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-				GS2C_Beauty_Second_Rank_Res.rank rank2 = MySerialize7.Readrank(rank, reader);
+				GS2C_Beauty_Second_Rank_Res.rank myRank = MySerialize7.Readrank(existingMyRank, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
 				// A null result leaves the previous myRank in place instead of clearing it.
-				if (rank2 != null)
+				if (myRank != null)
 				{
-					obj.myRank = rank2;
+					obj.myRank = myRank;
 				}
 				break;
 			}
@@ -69,24 +69,24 @@ public sealed partial class MySerialize7 : TypeModel
 				break;
 			case 8:
 			{
-				List<GS2C_Beauty_Second_Rank_Res.rank> list = obj.rankRecord;
-				if (list == null)
+				List<GS2C_Beauty_Second_Rank_Res.rank> rankRecord = obj.rankRecord;
+				if (rankRecord == null)
 				{
-					list = new List<GS2C_Beauty_Second_Rank_Res.rank>();
+					rankRecord = new List<GS2C_Beauty_Second_Rank_Res.rank>();
 				}
 				// Each element of a repeated field has its own header. TryReadFieldHeader consumes
 				// the following elements only while they carry this same field number. An element
 				// with another number in between goes back through the outer loop.
-				int fieldNumber = reader.FieldNumber;
+				int repeatedFieldNumber = reader.FieldNumber;
 				do
 				{
-					SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
+					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
 					// Each list element is read into a new object, so elements never share state.
-					GS2C_Beauty_Second_Rank_Res.rank rank3 = MySerialize7.Readrank(null, reader);
-					ProtoReader.EndSubItem(subItemToken2, reader);
-					list.Add(rank3);
+					GS2C_Beauty_Second_Rank_Res.rank rank = MySerialize7.Readrank(null, reader);
+					ProtoReader.EndSubItem(subItemToken, reader);
+					rankRecord.Add(rank);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(repeatedFieldNumber));
 				break;
 			}
 			case 9:
@@ -105,9 +105,9 @@ public sealed partial class MySerialize7 : TypeModel
 		// This is reached only when the message had no fields at all.
 		if (obj == null)
 		{
-			GS2C_Beauty_Second_Rank_Res gs2c_Beauty_Second_Rank_Res2 = new GS2C_Beauty_Second_Rank_Res();
-			ProtoReader.NoteObject(gs2c_Beauty_Second_Rank_Res2, reader);
-			obj = gs2c_Beauty_Second_Rank_Res2;
+			GS2C_Beauty_Second_Rank_Res created = new GS2C_Beauty_Second_Rank_Res();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -134,81 +134,81 @@ public sealed partial class MySerialize7 : TypeModel
 		int rewardType = obj.rewardType;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rewardType, writer);
-		int num = obj.rank;
-		if (num != 0)
+		int rank = obj.rank;
+		if (rank != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(rank, writer);
 		}
-		string text = obj.girlName;
+		string girlName = obj.girlName;
 		// Both null and the empty string are left out. The reader sees no field 5 either way and
 		// cannot tell them apart.
-		if (text != null && text != "")
+		if (girlName != null && girlName != "")
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(girlName, writer);
 		}
-		int num2 = obj.girlId;
-		if (num2 != 0)
+		int girlId = obj.girlId;
+		if (girlId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(girlId, writer);
 		}
-		int num3 = obj.auditionNum;
-		if (num3 != 0)
+		int auditionNum = obj.auditionNum;
+		if (auditionNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(auditionNum, writer);
 		}
-		int num4 = obj.score;
-		if (num4 != 0)
+		int score = obj.score;
+		if (score != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(score, writer);
 		}
-		int num5 = obj.rewardIngot;
-		if (num5 != 0)
+		int rewardIngot = obj.rewardIngot;
+		if (rewardIngot != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num5, writer);
+			ProtoWriter.WriteInt32(rewardIngot, writer);
 		}
-		int num6 = obj.rewardMoney;
-		if (num6 != 0)
+		int rewardMoney = obj.rewardMoney;
+		if (rewardMoney != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num6, writer);
+			ProtoWriter.WriteInt32(rewardMoney, writer);
 		}
-		int num7 = obj.popularityNum;
-		if (num7 != 0)
+		int popularityNum = obj.popularityNum;
+		if (popularityNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num7, writer);
+			ProtoWriter.WriteInt32(popularityNum, writer);
 		}
 		// voteRoleId is a 64-bit value and goes through WriteInt64. Writing it as Int32 would cut
 		// off the high bits.
-		long num8 = obj.voteRoleId;
-		if (num8 != 0L)
+		long voteRoleId = obj.voteRoleId;
+		if (voteRoleId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num8, writer);
+			ProtoWriter.WriteInt64(voteRoleId, writer);
 		}
-		string text2 = obj.voteRoleName;
-		if (text2 != null && text2 != "")
+		string voteRoleName = obj.voteRoleName;
+		if (voteRoleName != null && voteRoleName != "")
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-			ProtoWriter.WriteString(text2, writer);
+			ProtoWriter.WriteString(voteRoleName, writer);
 		}
-		int num9 = obj.totalVoteGirl;
-		if (num9 != 0)
+		int totalVoteGirl = obj.totalVoteGirl;
+		if (totalVoteGirl != 0)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num9, writer);
+			ProtoWriter.WriteInt32(totalVoteGirl, writer);
 		}
-		int num10 = obj.totalJackpotNum;
-		if (num10 != 0)
+		int totalJackpotNum = obj.totalJackpotNum;
+		if (totalJackpotNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num10, writer);
+			ProtoWriter.WriteInt32(totalJackpotNum, writer);
 		}
 	}
 
@@ -218,16 +218,16 @@ public sealed partial class MySerialize7 : TypeModel
 	/// </summary>
 	private static GS2C_Beauty_Second_Reward_Res ReadGS2C_Beauty_Second_Reward_Res(GS2C_Beauty_Second_Reward_Res obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
-				GS2C_Beauty_Second_Reward_Res gs2c_Beauty_Second_Reward_Res = new GS2C_Beauty_Second_Reward_Res();
-				ProtoReader.NoteObject(gs2c_Beauty_Second_Reward_Res, reader);
-				obj = gs2c_Beauty_Second_Reward_Res;
+				GS2C_Beauty_Second_Reward_Res created = new GS2C_Beauty_Second_Reward_Res();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				obj.errorCode = reader.ReadInt32();
@@ -243,10 +243,10 @@ public sealed partial class MySerialize7 : TypeModel
 				break;
 			case 5:
 			{
-				string text = reader.ReadString();
-				if (text != null)
+				string girlName = reader.ReadString();
+				if (girlName != null)
 				{
-					obj.girlName = text;
+					obj.girlName = girlName;
 				}
 				break;
 			}
@@ -273,10 +273,10 @@ public sealed partial class MySerialize7 : TypeModel
 				break;
 			case 13:
 			{
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string voteRoleName = reader.ReadString();
+				if (voteRoleName != null)
 				{
-					obj.voteRoleName = text2;
+					obj.voteRoleName = voteRoleName;
 				}
 				break;
 			}
@@ -293,9 +293,9 @@ public sealed partial class MySerialize7 : TypeModel
 		}
 		if (obj == null)
 		{
-			GS2C_Beauty_Second_Reward_Res gs2c_Beauty_Second_Reward_Res2 = new GS2C_Beauty_Second_Reward_Res();
-			ProtoReader.NoteObject(gs2c_Beauty_Second_Reward_Res2, reader);
-			obj = gs2c_Beauty_Second_Reward_Res2;
+			GS2C_Beauty_Second_Reward_Res created = new GS2C_Beauty_Second_Reward_Res();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -322,25 +322,25 @@ public sealed partial class MySerialize7 : TypeModel
 		bool isEnter = obj.isEnter;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isEnter, writer);
-		int num = obj.score;
-		if (num != 0)
+		int score = obj.score;
+		if (score != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(score, writer);
 		}
-		int num2 = obj.rank;
-		if (num2 != 0)
+		int rank = obj.rank;
+		if (rank != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(rank, writer);
 		}
 		// roleGirlId is 64-bit. Its zero test uses 0L, and it is read back with ReadInt64 in field
 		// 7.
-		long num3 = obj.roleGirlId;
-		if (num3 != 0L)
+		long roleGirlId = obj.roleGirlId;
+		if (roleGirlId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num3, writer);
+			ProtoWriter.WriteInt64(roleGirlId, writer);
 		}
 	}
 
@@ -350,16 +350,16 @@ public sealed partial class MySerialize7 : TypeModel
 	/// </summary>
 	private static GS2C_Beauty_Second_Stage_Res ReadGS2C_Beauty_Second_Stage_Res(GS2C_Beauty_Second_Stage_Res obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
-				GS2C_Beauty_Second_Stage_Res gs2c_Beauty_Second_Stage_Res = new GS2C_Beauty_Second_Stage_Res();
-				ProtoReader.NoteObject(gs2c_Beauty_Second_Stage_Res, reader);
-				obj = gs2c_Beauty_Second_Stage_Res;
+				GS2C_Beauty_Second_Stage_Res created = new GS2C_Beauty_Second_Stage_Res();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				obj.errorCode = reader.ReadInt32();
@@ -389,9 +389,9 @@ public sealed partial class MySerialize7 : TypeModel
 		}
 		if (obj == null)
 		{
-			GS2C_Beauty_Second_Stage_Res gs2c_Beauty_Second_Stage_Res2 = new GS2C_Beauty_Second_Stage_Res();
-			ProtoReader.NoteObject(gs2c_Beauty_Second_Stage_Res2, reader);
-			obj = gs2c_Beauty_Second_Stage_Res2;
+			GS2C_Beauty_Second_Stage_Res created = new GS2C_Beauty_Second_Stage_Res();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -409,47 +409,47 @@ public sealed partial class MySerialize7 : TypeModel
 		int errorCode = obj.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
-		int num = obj.payMoney;
-		if (num != 0)
+		int payMoney = obj.payMoney;
+		if (payMoney != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(payMoney, writer);
 		}
-		int num2 = obj.reward;
-		if (num2 != 0)
+		int reward = obj.reward;
+		if (reward != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(reward, writer);
 		}
-		string text = obj.roleName;
-		if (text != null && text != "")
+		string roleName = obj.roleName;
+		if (roleName != null && roleName != "")
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(roleName, writer);
 		}
-		int num3 = obj.targetNewRank;
-		if (num3 != 0)
+		int targetNewRank = obj.targetNewRank;
+		if (targetNewRank != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(targetNewRank, writer);
 		}
-		int num4 = obj.targetNewTickets;
-		if (num4 != 0)
+		int targetNewTickets = obj.targetNewTickets;
+		if (targetNewTickets != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(targetNewTickets, writer);
 		}
-		string text2 = obj.girlName;
-		if (text2 != null && text2 != "")
+		string girlName = obj.girlName;
+		if (girlName != null && girlName != "")
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-			ProtoWriter.WriteString(text2, writer);
+			ProtoWriter.WriteString(girlName, writer);
 		}
-		int num5 = obj.remainVotingNum;
-		if (num5 != 0)
+		int remainVotingNum = obj.remainVotingNum;
+		if (remainVotingNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num5, writer);
+			ProtoWriter.WriteInt32(remainVotingNum, writer);
 		}
 	}
 
@@ -458,16 +458,16 @@ public sealed partial class MySerialize7 : TypeModel
 	/// </summary>
 	private static GS2C_Beauty_Second_Vote_Res ReadGS2C_Beauty_Second_Vote_Res(GS2C_Beauty_Second_Vote_Res obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
-				GS2C_Beauty_Second_Vote_Res gs2c_Beauty_Second_Vote_Res = new GS2C_Beauty_Second_Vote_Res();
-				ProtoReader.NoteObject(gs2c_Beauty_Second_Vote_Res, reader);
-				obj = gs2c_Beauty_Second_Vote_Res;
+				GS2C_Beauty_Second_Vote_Res created = new GS2C_Beauty_Second_Vote_Res();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				obj.errorCode = reader.ReadInt32();
@@ -480,10 +480,10 @@ public sealed partial class MySerialize7 : TypeModel
 				break;
 			case 4:
 			{
-				string text = reader.ReadString();
-				if (text != null)
+				string roleName = reader.ReadString();
+				if (roleName != null)
 				{
-					obj.roleName = text;
+					obj.roleName = roleName;
 				}
 				break;
 			}
@@ -495,10 +495,10 @@ public sealed partial class MySerialize7 : TypeModel
 				break;
 			case 7:
 			{
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string girlName = reader.ReadString();
+				if (girlName != null)
 				{
-					obj.girlName = text2;
+					obj.girlName = girlName;
 				}
 				break;
 			}
@@ -512,9 +512,9 @@ public sealed partial class MySerialize7 : TypeModel
 		}
 		if (obj == null)
 		{
-			GS2C_Beauty_Second_Vote_Res gs2c_Beauty_Second_Vote_Res2 = new GS2C_Beauty_Second_Vote_Res();
-			ProtoReader.NoteObject(gs2c_Beauty_Second_Vote_Res2, reader);
-			obj = gs2c_Beauty_Second_Vote_Res2;
+			GS2C_Beauty_Second_Vote_Res created = new GS2C_Beauty_Second_Vote_Res();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -530,19 +530,19 @@ public sealed partial class MySerialize7 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Beauty_Third_Enter_Judge_Res.Contestants), obj.GetType());
 		}
-		List<Beauty_Contestant> list = obj.contestants;
-		if (list != null)
+		List<Beauty_Contestant> contestants = obj.contestants;
+		if (contestants != null)
 		{
-			using (List<Beauty_Contestant>.Enumerator enumerator = list.GetEnumerator())
+			using (List<Beauty_Contestant>.Enumerator enumerator = contestants.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
-					Beauty_Contestant beauty_Contestant = enumerator.Current;
+					Beauty_Contestant beautyContestant = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 					// The token must be closed by EndSubItem after the nested write so the length
 					// prefix covers exactly this contestant.
-					SubItemToken subItemToken = ProtoWriter.StartSubItem(beauty_Contestant, writer);
-					MySerialize7.WriteBeauty_Contestant(beauty_Contestant, writer);
+					SubItemToken subItemToken = ProtoWriter.StartSubItem(beautyContestant, writer);
+					MySerialize7.WriteBeauty_Contestant(beautyContestant, writer);
 					ProtoWriter.EndSubItem(subItemToken, writer);
 				}
 			}
@@ -555,42 +555,42 @@ public sealed partial class MySerialize7 : TypeModel
 	/// </summary>
 	private static GS2C_Beauty_Third_Enter_Judge_Res.Contestants ReadContestants(GS2C_Beauty_Third_Enter_Judge_Res.Contestants obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
-				GS2C_Beauty_Third_Enter_Judge_Res.Contestants contestants = new GS2C_Beauty_Third_Enter_Judge_Res.Contestants();
-				ProtoReader.NoteObject(contestants, reader);
-				obj = contestants;
+				GS2C_Beauty_Third_Enter_Judge_Res.Contestants created = new GS2C_Beauty_Third_Enter_Judge_Res.Contestants();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
 				reader.SkipField();
 				continue;
 			}
-			List<Beauty_Contestant> list = obj.contestants;
-			if (list == null)
+			List<Beauty_Contestant> contestants = obj.contestants;
+			if (contestants == null)
 			{
-				list = new List<Beauty_Contestant>();
+				contestants = new List<Beauty_Contestant>();
 			}
-			int fieldNumber = reader.FieldNumber;
+			int repeatedFieldNumber = reader.FieldNumber;
 			do
 			{
 				// StartSubItem and EndSubItem bound the read to one contestant's length, so
 				// ReadBeauty_Contestant cannot run into the next element.
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-				Beauty_Contestant beauty_Contestant = MySerialize7.ReadBeauty_Contestant(null, reader);
+				Beauty_Contestant beautyContestant = MySerialize7.ReadBeauty_Contestant(null, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
-				list.Add(beauty_Contestant);
+				contestants.Add(beautyContestant);
 			}
-			while (reader.TryReadFieldHeader(fieldNumber));
+			while (reader.TryReadFieldHeader(repeatedFieldNumber));
 		}
 		if (obj == null)
 		{
-			GS2C_Beauty_Third_Enter_Judge_Res.Contestants contestants2 = new GS2C_Beauty_Third_Enter_Judge_Res.Contestants();
-			ProtoReader.NoteObject(contestants2, reader);
-			obj = contestants2;
+			GS2C_Beauty_Third_Enter_Judge_Res.Contestants created = new GS2C_Beauty_Third_Enter_Judge_Res.Contestants();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
