@@ -11,54 +11,54 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.errorCode = reader.ReadInt32();
                 break;
             }
             case 2: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.buyType = reader.ReadInt32();
                 break;
             }
             case 3: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.costIngot = reader.ReadInt32();
                 break;
             }
             case 4: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.gainLovepoint = reader.ReadInt32();
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Buy_Lovepoint_Price_Res();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -84,36 +84,36 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Lovepoint_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.errorCode = reader.ReadInt32();
                 break;
             }
             case 2: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Lovepoint_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.buyType = reader.ReadInt32();
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Lovepoint_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Buy_Lovepoint_Res();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Buy_Lovepoint_Res();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -123,45 +123,45 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Oil_Price_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Oil_Price_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.errorCode = reader.ReadInt32();
                 break;
             }
             case 2: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Oil_Price_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Oil_Price_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.costIngot = reader.ReadInt32();
                 break;
             }
             case 3: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Oil_Price_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Oil_Price_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.gainOil = reader.ReadInt32();
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Oil_Price_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Oil_Price_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Buy_Oil_Price_Res();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Buy_Oil_Price_Res();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -192,27 +192,27 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Oil_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Oil_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.errorCode = reader.ReadInt32();
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Buy_Oil_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Buy_Oil_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Buy_Oil_Res();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Buy_Oil_Res();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -231,36 +231,36 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Can_Move_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Can_Move_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.errorCode = reader.ReadInt32();
                 break;
             }
             case 2: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Can_Move_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Can_Move_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.targetBuildingId = reader.ReadInt32();
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Can_Move_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Can_Move_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Can_Move_Res();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Can_Move_Res();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -286,27 +286,27 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Cg_Get_Res.Cg();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Cg_Get_Res.Cg();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.CgId = reader.ReadInt32();
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Cg_Get_Res.Cg();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Cg_Get_Res.Cg();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Cg_Get_Res.Cg();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Cg_Get_Res.Cg();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -325,43 +325,43 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Cg_Get_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Cg_Get_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.errorCode = reader.ReadInt32();
                 break;
             }
             case 2: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Cg_Get_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Cg_Get_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                var list = obj.Cgs;
-                if(list == null) list = new List<global::rennotia.GS2C_Cg_Get_Res.Cg>();
-                int read = reader.FieldNumber;
+                var cgs = obj.Cgs;
+                if(cgs == null) cgs = new List<global::rennotia.GS2C_Cg_Get_Res.Cg>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
-                    var tmp = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadCg(null, reader));
-                    ProtoReader.EndSubItem(tmp, reader);
-                } while(reader.TryReadFieldHeader(read));
+                    var token = ProtoReader.StartSubItem(reader);
+                    cgs.Add(ReadCg(null, reader));
+                    ProtoReader.EndSubItem(token, reader);
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Cg_Get_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Cg_Get_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Cg_Get_Res();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Cg_Get_Res();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -374,12 +374,12 @@ public sealed partial class MySerialize7 : TypeModel {
             ProtoWriter.WriteInt32(value, writer);
         }
         { // Cgs
-            var list = obj.Cgs;
-            if(list != null) {
-                foreach(var tmp in list) {
+            var cgs = obj.Cgs;
+            if(cgs != null) {
+                foreach(var cg in cgs) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    var token = ProtoWriter.StartSubItem(tmp, writer);
-                    WriteCg(tmp, writer);
+                    var token = ProtoWriter.StartSubItem(cg, writer);
+                    WriteCg(cg, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -391,41 +391,41 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Check_Company_Info_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Check_Company_Info_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.errorCode = reader.ReadInt32();
                 break;
             }
             case 2: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Check_Company_Info_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Check_Company_Info_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                { var tmp = obj;
-                    var tok = ProtoReader.StartSubItem(reader);
-                    var tmp2 = ReadCompany_Info(tmp.companyInfo, reader);
-                    ProtoReader.EndSubItem(tok, reader);
-                    if(tmp2 != null) tmp.companyInfo = tmp2;
+                { var target = obj;
+                    var companyInfoToken = ProtoReader.StartSubItem(reader);
+                    var companyInfo = ReadCompany_Info(target.companyInfo, reader);
+                    ProtoReader.EndSubItem(companyInfoToken, reader);
+                    if(companyInfo != null) target.companyInfo = companyInfo;
                 }
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Check_Company_Info_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Check_Company_Info_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Check_Company_Info_Res();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Check_Company_Info_Res();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -453,87 +453,87 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.chestType = reader.ReadInt32();
                 break;
             }
             case 2: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.cost1 = reader.ReadInt32();
                 break;
             }
             case 3: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.cost10 = reader.ReadInt32();
                 break;
             }
             case 4: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.freeLeftTime = reader.ReadInt64();
                 break;
             }
             case 5: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.discount = reader.ReadInt32();
                 break;
             }
             case 6: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                { var tmp = obj;
-                    var tmp2 = reader.ReadString();
-                    if(tmp2 != null) tmp.showCloths = tmp2;
+                { var target = obj;
+                    var showCloths = reader.ReadString();
+                    if(showCloths != null) target.showCloths = showCloths;
                 }
                 break;
             }
             case 7: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                { var tmp = obj;
-                    var tmp2 = reader.ReadString();
-                    if(tmp2 != null) tmp.activityName = tmp2;
+                { var target = obj;
+                    var activityName = reader.ReadString();
+                    if(activityName != null) target.activityName = activityName;
                 }
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -596,61 +596,61 @@ public sealed partial class MySerialize7 : TypeModel {
         while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.errorCode = reader.ReadInt32();
                 break;
             }
             case 2: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                var list = obj.chestInfo;
-                if(list == null) list = new List<global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo>();
-                int read = reader.FieldNumber;
+                var chestInfo = obj.chestInfo;
+                if(chestInfo == null) chestInfo = new List<global::rennotia.GS2C_Chest_Get_list_Res.ChestInfo>();
+                int repeatedFieldNumber = reader.FieldNumber;
                 do {
-                    var tmp = ProtoReader.StartSubItem(reader);
-                    list.Add(ReadChestInfo(null, reader));
-                    ProtoReader.EndSubItem(tmp, reader);
-                } while(reader.TryReadFieldHeader(read));
+                    var token = ProtoReader.StartSubItem(reader);
+                    chestInfo.Add(ReadChestInfo(null, reader));
+                    ProtoReader.EndSubItem(token, reader);
+                } while(reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             }
             case 3: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.getChestType = reader.ReadInt32();
                 break;
             }
             case 4: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.countTime = reader.ReadInt64();
                 break;
             }
             default: {
                 if(obj == null) {
-                    var tmp = new global::rennotia.GS2C_Chest_Get_list_Res();
-                    ProtoReader.NoteObject(tmp, reader);
-                    obj = tmp;
+                    var created = new global::rennotia.GS2C_Chest_Get_list_Res();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.SkipField();
                 break;
             }
         }
         if(obj == null) {
-            var tmp = new global::rennotia.GS2C_Chest_Get_list_Res();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            var created = new global::rennotia.GS2C_Chest_Get_list_Res();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -663,12 +663,12 @@ public sealed partial class MySerialize7 : TypeModel {
             ProtoWriter.WriteInt32(value, writer);
         }
         { // chestInfo
-            var list = obj.chestInfo;
-            if(list != null) {
-                foreach(var tmp in list) {
+            var chestInfo = obj.chestInfo;
+            if(chestInfo != null) {
+                foreach(var chestInfoItem in chestInfo) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    var token = ProtoWriter.StartSubItem(tmp, writer);
-                    WriteChestInfo(tmp, writer);
+                    var token = ProtoWriter.StartSubItem(chestInfoItem, writer);
+                    WriteChestInfo(chestInfoItem, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
