@@ -20,12 +20,12 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Company_Rank_Res), obj.GetType());
         }
-        int val;
-        val = obj.errorCode;
+        int errorCode;
+        errorCode = obj.errorCode;
         // errorCode has no zero check, so a reader always sees field 1, even for a success code of
         // 0. Because it is a varint, a negative code takes ten bytes on the wire.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val, writer);
+        ProtoWriter.WriteInt32(errorCode, writer);
         List<GS2C_Company_Rank_Res.rankInfo> rankList;
         rankList = obj.rankList;
         List<GS2C_Company_Rank_Res.rankInfo> list;
@@ -38,15 +38,15 @@ public sealed partial class MySerialize7 : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    GS2C_Company_Rank_Res.rankInfo current = enumerator.Current;
+                    GS2C_Company_Rank_Res.rankInfo rankInfo = enumerator.Current;
                     // Each element repeats the field 2 header. The list is sent unpacked, one
                     // length-delimited record per entry, and entries keep their order.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     // StartSubItem and EndSubItem must pair around exactly one element's fields.
                     // The token lets the writer fill in the length prefix once the nested bytes
                     // are known.
-                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-                    MySerialize7.WriterankInfo(current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(rankInfo, writer);
+                    MySerialize7.WriterankInfo(rankInfo, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -68,10 +68,10 @@ public sealed partial class MySerialize7 : TypeModel
     /// </summary>
     private static GS2C_Company_Rank_Res ReadGS2C_Company_Rank_Res(GS2C_Company_Rank_Res instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -104,7 +104,7 @@ public sealed partial class MySerialize7 : TypeModel
                     // Captures the current field number so the loop below takes every directly
                     // following field 2 record in one pass. Records that arrive later, after other
                     // fields, come back through this case again.
-                    int fieldNumber = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do
                     {
                         List<GS2C_Company_Rank_Res.rankInfo> target = list;
@@ -115,7 +115,7 @@ public sealed partial class MySerialize7 : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         target.Add(value);
                     }
-                    while (reader.TryReadFieldHeader(fieldNumber));
+                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 }
                 case 3:
@@ -170,15 +170,15 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Company_Set_AllowJoin_Res), obj.GetType());
         }
-        int val;
-        val = obj.errorCode;
+        int errorCode;
+        errorCode = obj.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val, writer);
-        bool val2 = obj.isAllowJoin;
-        if (val2)
+        ProtoWriter.WriteInt32(errorCode, writer);
+        bool isAllowJoin = obj.isAllowJoin;
+        if (isAllowJoin)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(val2, writer);
+            ProtoWriter.WriteBoolean(isAllowJoin, writer);
         }
     }
     /// <summary>
@@ -187,12 +187,12 @@ public sealed partial class MySerialize7 : TypeModel
     /// </summary>
     private static GS2C_Company_Set_AllowJoin_Res ReadGS2C_Company_Set_AllowJoin_Res(GS2C_Company_Set_AllowJoin_Res instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
-                if (num != 2)
+                if (fieldNumber != 2)
                 {
                     if (instance == null)
                     {
@@ -238,15 +238,15 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Company_Sign_Res), obj.GetType());
         }
-        int val;
-        val = obj.errorCode;
+        int errorCode;
+        errorCode = obj.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val, writer);
-        int val2 = obj.signType;
-        if (val2 != 0)
+        ProtoWriter.WriteInt32(errorCode, writer);
+        int signType = obj.signType;
+        if (signType != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(signType, writer);
         }
     }
     /// <summary>
@@ -254,12 +254,12 @@ public sealed partial class MySerialize7 : TypeModel
     /// </summary>
     private static GS2C_Company_Sign_Res ReadGS2C_Company_Sign_Res(GS2C_Company_Sign_Res instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
-                if (num != 2)
+                if (fieldNumber != 2)
                 {
                     if (instance == null)
                     {
@@ -304,21 +304,21 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Completed_Rest_Event_Res), obj.GetType());
         }
-        int val;
-        val = obj.errorCode;
+        int errorCode;
+        errorCode = obj.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val, writer);
-        int val2 = obj.restPoint;
-        if (val2 != 0)
+        ProtoWriter.WriteInt32(errorCode, writer);
+        int restPoint = obj.restPoint;
+        if (restPoint != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(restPoint, writer);
         }
-        int val3 = obj.lableId;
-        if (val3 != 0)
+        int lableId = obj.lableId;
+        if (lableId != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val3, writer);
+            ProtoWriter.WriteInt32(lableId, writer);
         }
     }
     /// <summary>
@@ -327,10 +327,10 @@ public sealed partial class MySerialize7 : TypeModel
     /// </summary>
     private static GS2C_Completed_Rest_Event_Res ReadGS2C_Completed_Rest_Event_Res(GS2C_Completed_Rest_Event_Res instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -387,29 +387,29 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Copy_Fall), obj.GetType());
         }
-        int val = obj.money;
-        if (val != 0)
+        int money = obj.money;
+        if (money != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val, writer);
+            ProtoWriter.WriteInt32(money, writer);
         }
-        int val2 = obj.contribution;
-        if (val2 != 0)
+        int contribution = obj.contribution;
+        if (contribution != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(contribution, writer);
         }
-        int val3 = obj.technology;
-        if (val3 != 0)
+        int technology = obj.technology;
+        if (technology != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val3, writer);
+            ProtoWriter.WriteInt32(technology, writer);
         }
-        int val4 = obj.addFleetExp;
-        if (val4 != 0)
+        int addFleetExp = obj.addFleetExp;
+        if (addFleetExp != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val4, writer);
+            ProtoWriter.WriteInt32(addFleetExp, writer);
         }
     }
     /// <summary>
@@ -418,10 +418,10 @@ public sealed partial class MySerialize7 : TypeModel
     /// </summary>
     private static Copy_Fall ReadCopy_Fall(Copy_Fall instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -488,15 +488,15 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Copy_Fall_Res), obj.GetType());
         }
-        int val;
-        val = obj.errorCode;
+        int errorCode;
+        errorCode = obj.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val, writer);
-        int val2 = obj.copyScore;
-        if (val2 != 0)
+        ProtoWriter.WriteInt32(errorCode, writer);
+        int copyScore = obj.copyScore;
+        if (copyScore != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(copyScore, writer);
         }
         Copy_Fall copyFall = obj.copyFall;
         Copy_Fall fall = copyFall;
@@ -510,10 +510,10 @@ public sealed partial class MySerialize7 : TypeModel
     }
     private static GS2C_Copy_Fall_Res ReadGS2C_Copy_Fall_Res(GS2C_Copy_Fall_Res instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -547,13 +547,13 @@ public sealed partial class MySerialize7 : TypeModel
                     // pieces accumulate in one object.
                     Copy_Fall existing = instance.copyFall;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    Copy_Fall copy_Fall = MySerialize7.ReadCopy_Fall(existing, reader);
+                    Copy_Fall copyFall = MySerialize7.ReadCopy_Fall(existing, reader);
                     ProtoReader.EndSubItem(token, reader);
                     // Only a non-null result replaces copyFall. ReadCopy_Fall returns an instance
                     // even for an empty sub-item, so copyFall ends up set once field 3 appears.
-                    if (copy_Fall != null)
+                    if (copyFall != null)
                     {
-                        target.copyFall = copy_Fall;
+                        target.copyFall = copyFall;
                         continue;
                     }
                     continue;
@@ -583,49 +583,49 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Copy_Res), obj.GetType());
         }
-        int val;
-        val = obj.copyID;
+        int copyID;
+        copyID = obj.copyID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val, writer);
-        string val2 = obj.copyName;
+        ProtoWriter.WriteInt32(copyID, writer);
+        string copyName = obj.copyName;
         // Both a null and an empty name are left out. Either one reads back as whatever default
         // copyName holds.
-        if ((val2 != null) && (val2 != ""))
+        if ((copyName != null) && (copyName != ""))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(val2, writer);
+            ProtoWriter.WriteString(copyName, writer);
         }
-        bool val3;
-        val3 = obj.isEnter;
+        bool isEnter;
+        isEnter = obj.isEnter;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val3, writer);
-        bool val4;
-        val4 = obj.isRaids;
+        ProtoWriter.WriteBoolean(isEnter, writer);
+        bool isRaids;
+        isRaids = obj.isRaids;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val4, writer);
-        int val5 = obj.copyScore;
-        if (val5 != 0)
+        ProtoWriter.WriteBoolean(isRaids, writer);
+        int copyScore = obj.copyScore;
+        if (copyScore != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val5, writer);
+            ProtoWriter.WriteInt32(copyScore, writer);
         }
-        int val6 = obj.copyOilConsume;
-        if (val6 != 0)
+        int copyOilConsume = obj.copyOilConsume;
+        if (copyOilConsume != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val6, writer);
+            ProtoWriter.WriteInt32(copyOilConsume, writer);
         }
-        int val7 = obj.copyMoneyConsume;
-        if (val7 != 0)
+        int copyMoneyConsume = obj.copyMoneyConsume;
+        if (copyMoneyConsume != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val7, writer);
+            ProtoWriter.WriteInt32(copyMoneyConsume, writer);
         }
-        int val8 = obj.copyIngotConsume;
-        if (val8 != 0)
+        int copyIngotConsume = obj.copyIngotConsume;
+        if (copyIngotConsume != 0)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val8, writer);
+            ProtoWriter.WriteInt32(copyIngotConsume, writer);
         }
     }
     /// <summary>
@@ -634,10 +634,10 @@ public sealed partial class MySerialize7 : TypeModel
     /// </summary>
     private static Copy_Res ReadCopy_Res(Copy_Res instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -657,12 +657,12 @@ public sealed partial class MySerialize7 : TypeModel
                         ProtoReader.NoteObject(instance, reader);
                     }
                     Copy_Res target = instance;
-                    string text = reader.ReadString();
+                    string copyName = reader.ReadString();
                     // The name is assigned only when the read string is non-null, so the existing
                     // copyName is otherwise kept.
-                    if (text != null)
+                    if (copyName != null)
                     {
-                        target.copyName = text;
+                        target.copyName = copyName;
                         continue;
                     }
                     continue;
@@ -752,14 +752,14 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Copy_List_Res), obj.GetType());
         }
-        int val;
-        val = obj.errorCode;
+        int errorCode;
+        errorCode = obj.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val, writer);
-        int val2;
-        val2 = obj.seaID;
+        ProtoWriter.WriteInt32(errorCode, writer);
+        int seaID;
+        seaID = obj.seaID;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val2, writer);
+        ProtoWriter.WriteInt32(seaID, writer);
         List<Copy_Res> copyRes = obj.copyRes;
         List<Copy_Res> list = copyRes;
         if (copyRes != null)
@@ -768,10 +768,10 @@ public sealed partial class MySerialize7 : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    Copy_Res current = enumerator.Current;
+                    Copy_Res copyResItem = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-                    MySerialize7.WriteCopy_Res(current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(copyResItem, writer);
+                    MySerialize7.WriteCopy_Res(copyResItem, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -779,10 +779,10 @@ public sealed partial class MySerialize7 : TypeModel
     }
     private static GS2C_Copy_List_Res ReadGS2C_Copy_List_Res(GS2C_Copy_List_Res instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -820,7 +820,7 @@ public sealed partial class MySerialize7 : TypeModel
                     }
                     // Consecutive field 3 records are consumed together. Each one becomes a new
                     // Copy_Res, because null is passed and no existing entry is reused.
-                    int fieldNumber = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do
                     {
                         List<Copy_Res> target = list;
@@ -829,7 +829,7 @@ public sealed partial class MySerialize7 : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         target.Add(value);
                     }
-                    while (reader.TryReadFieldHeader(fieldNumber));
+                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 }
             }
@@ -857,13 +857,13 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Create_Company_Res), obj.GetType());
         }
-        int val;
-        val = obj.errorCode;
+        int errorCode;
+        errorCode = obj.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val, writer);
-        string val2 = obj.companyName;
-        string name = val2;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(errorCode, writer);
+        string companyName = obj.companyName;
+        string name = companyName;
+        if (companyName != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(name, writer);
@@ -875,12 +875,12 @@ public sealed partial class MySerialize7 : TypeModel
     /// </summary>
     private static GS2C_Create_Company_Res ReadGS2C_Create_Company_Res(GS2C_Create_Company_Res instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
-                if (num != 2)
+                if (fieldNumber != 2)
                 {
                     if (instance == null)
                     {
@@ -897,10 +897,10 @@ public sealed partial class MySerialize7 : TypeModel
                         ProtoReader.NoteObject(instance, reader);
                     }
                     GS2C_Create_Company_Res target = instance;
-                    string text = reader.ReadString();
-                    if (text != null)
+                    string companyName = reader.ReadString();
+                    if (companyName != null)
                     {
-                        target.companyName = text;
+                        target.companyName = companyName;
                     }
                 }
             }
@@ -930,15 +930,15 @@ public sealed partial class MySerialize7 : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Daily_First_Share_AddMoney_Res), obj.GetType());
         }
-        int val;
-        val = obj.errorCode;
+        int errorCode;
+        errorCode = obj.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val, writer);
-        int val2 = obj.addmoney;
-        if (val2 != 0)
+        ProtoWriter.WriteInt32(errorCode, writer);
+        int addmoney = obj.addmoney;
+        if (addmoney != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(addmoney, writer);
         }
     }
 }
