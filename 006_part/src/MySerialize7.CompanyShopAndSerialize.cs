@@ -6,20 +6,20 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
     /// fields are merged into it; otherwise an object is created lazily on the first field.
     /// </summary>
     private static rennotia.Company_Info ReadCompany_Info(rennotia.Company_Info instance, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num != 1) {
-                if (num != 2) {
-                    if (num != 3) {
-                        if (num != 4) {
-                            if (num != 5) {
-                                if (num != 6) {
-                                    if (num != 7) {
-                                        if (num != 8) {
-                                            if (num != 9) {
-                                                if (num != 10) {
-                                                    if (num != 11) {
-                                                        if (num != 12)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            if (fieldNumber != 1) {
+                if (fieldNumber != 2) {
+                    if (fieldNumber != 3) {
+                        if (fieldNumber != 4) {
+                            if (fieldNumber != 5) {
+                                if (fieldNumber != 6) {
+                                    if (fieldNumber != 7) {
+                                        if (fieldNumber != 8) {
+                                            if (fieldNumber != 9) {
+                                                if (fieldNumber != 10) {
+                                                    if (fieldNumber != 11) {
+                                                        if (fieldNumber != 12)
                                                         {
                                                             // Unknown field numbers are skipped, not rejected,
                                                             // so newer senders can add fields without breaking
@@ -28,12 +28,12 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                                                             // result.
                                                             if ((object)instance == null)
                                                             {
-                                                                rennotia.Company_Info info13 = new rennotia.Company_Info();
+                                                                rennotia.Company_Info created = new rennotia.Company_Info();
                                                                 // NoteObject registers the new object with the
                                                                 // reader as soon as it exists, before any field is
                                                                 // assigned. Keep this order if new fields are added.
-                                                                ProtoBuf.ProtoReader.NoteObject((object)info13, reader);
-                                                                instance = info13;
+                                                                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                                instance = created;
                                                             }
                                                             reader.SkipField();
                                                         }
@@ -41,9 +41,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                                                         {
                                                             if ((object)instance == null)
                                                             {
-                                                                rennotia.Company_Info info12 = new rennotia.Company_Info();
-                                                                ProtoBuf.ProtoReader.NoteObject((object)info12, reader);
-                                                                instance = info12;
+                                                                rennotia.Company_Info created = new rennotia.Company_Info();
+                                                                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                                instance = created;
                                                             }
                                                             // Field 12. Numbers must match the writer, and
                                                             // renumbering breaks compatibility with existing
@@ -55,9 +55,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                                                     {
                                                         if ((object)instance == null)
                                                         {
-                                                            rennotia.Company_Info info11 = new rennotia.Company_Info();
-                                                            ProtoBuf.ProtoReader.NoteObject((object)info11, reader);
-                                                            instance = info11;
+                                                            rennotia.Company_Info created = new rennotia.Company_Info();
+                                                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                            instance = created;
                                                         }
                                                         instance.isAllowJoin = reader.ReadBoolean();
                                                     }
@@ -66,29 +66,29 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                                                 {
                                                     if ((object)instance == null)
                                                     {
-                                                        rennotia.Company_Info info10 = new rennotia.Company_Info();
-                                                        ProtoBuf.ProtoReader.NoteObject((object)info10, reader);
-                                                        instance = info10;
+                                                        rennotia.Company_Info created = new rennotia.Company_Info();
+                                                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                        instance = created;
                                                     }
                                                     // If departmentInfo was null, the new list is filled
                                                     // but never assigned back to instance, so the
                                                     // decoded departments are dropped. When an existing
                                                     // list is supplied, decoded entries are appended to
                                                     // what it already holds.
-                                                    System.Collections.Generic.List<rennotia.Department_Info> list = instance.departmentInfo;
-                                                    if (list == null)
+                                                    System.Collections.Generic.List<rennotia.Department_Info> departmentInfo = instance.departmentInfo;
+                                                    if (departmentInfo == null)
                                                     {
-                                                        list = new System.Collections.Generic.List<rennotia.Department_Info>();
+                                                        departmentInfo = new System.Collections.Generic.List<rennotia.Department_Info>();
                                                     }
                                                     // Departments are a repeated message field (10). The
                                                     // loop keeps reading while the next header carries
                                                     // the same field number, so consecutive entries are
                                                     // consumed in one pass. Entries split by other
                                                     // fields return here through the outer loop.
-                                                    int num2 = reader.FieldNumber;
+                                                    int repeatedFieldNumber = reader.FieldNumber;
                                                     do
                                                     {
-                                                        System.Collections.Generic.List<rennotia.Department_Info> list2 = list;
+                                                        System.Collections.Generic.List<rennotia.Department_Info> targetList = departmentInfo;
                                                         // Each department is a length-prefixed sub-message.
                                                         // StartSubItem limits the reader to that length, and
                                                         // EndSubItem checks that it was fully consumed and
@@ -98,29 +98,29 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                                                         // A fresh Department_Info is always built per entry
                                                         // (instance passed as null), so list entries never
                                                         // share an object.
-                                                        rennotia.Department_Info info14 = ReadDepartment_Info(null, reader);
+                                                        rennotia.Department_Info departmentInfoItem = ReadDepartment_Info(null, reader);
                                                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                                        list2.Add(info14);
+                                                        targetList.Add(departmentInfoItem);
                                                     }
-                                                    while (reader.TryReadFieldHeader(num2));
+                                                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                                                 }
                                             }
                                             else
                                             {
                                                 if ((object)instance == null)
                                                 {
-                                                    rennotia.Company_Info info9 = new rennotia.Company_Info();
-                                                    ProtoBuf.ProtoReader.NoteObject((object)info9, reader);
-                                                    instance = info9;
+                                                    rennotia.Company_Info created = new rennotia.Company_Info();
+                                                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                    instance = created;
                                                 }
-                                                rennotia.Company_Info obj4 = instance;
+                                                rennotia.Company_Info target = instance;
                                                 // A null from ReadString leaves the current notice
                                                 // untouched rather than clearing it. This matters
                                                 // when merging into an existing instance.
-                                                string text4 = reader.ReadString();
-                                                if (text4 != null)
+                                                string notice = reader.ReadString();
+                                                if (notice != null)
                                                 {
-                                                    obj4.notice = text4;
+                                                    target.notice = notice;
                                                 }
                                             }
                                         }
@@ -128,17 +128,17 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                                         {
                                             if ((object)instance == null)
                                             {
-                                                rennotia.Company_Info info8 = new rennotia.Company_Info();
-                                                ProtoBuf.ProtoReader.NoteObject((object)info8, reader);
-                                                instance = info8;
+                                                rennotia.Company_Info created = new rennotia.Company_Info();
+                                                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                instance = created;
                                             }
-                                            rennotia.Company_Info obj3 = instance;
+                                            rennotia.Company_Info target = instance;
                                             // As with notice, a null string keeps any chairmanName
                                             // already on the instance.
-                                            string text3 = reader.ReadString();
-                                            if (text3 != null)
+                                            string chairmanName = reader.ReadString();
+                                            if (chairmanName != null)
                                             {
-                                                obj3.chairmanName = text3;
+                                                target.chairmanName = chairmanName;
                                             }
                                         }
                                     }
@@ -146,9 +146,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                                     {
                                         if ((object)instance == null)
                                         {
-                                            rennotia.Company_Info info7 = new rennotia.Company_Info();
-                                            ProtoBuf.ProtoReader.NoteObject((object)info7, reader);
-                                            instance = info7;
+                                            rennotia.Company_Info created = new rennotia.Company_Info();
+                                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                            instance = created;
                                         }
                                         // Field 6 is a 64-bit varint, like companyId (field 1),
                                         // unlike the 32-bit counters around it.
@@ -159,9 +159,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                                 {
                                     if ((object)instance == null)
                                     {
-                                        rennotia.Company_Info info6 = new rennotia.Company_Info();
-                                        ProtoBuf.ProtoReader.NoteObject((object)info6, reader);
-                                        instance = info6;
+                                        rennotia.Company_Info created = new rennotia.Company_Info();
+                                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                        instance = created;
                                     }
                                     instance.capitalNum = reader.ReadInt32();
                                 }
@@ -170,9 +170,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                             {
                                 if ((object)instance == null)
                                 {
-                                    rennotia.Company_Info info5 = new rennotia.Company_Info();
-                                    ProtoBuf.ProtoReader.NoteObject((object)info5, reader);
-                                    instance = info5;
+                                    rennotia.Company_Info created = new rennotia.Company_Info();
+                                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                    instance = created;
                                 }
                                 instance.staffNum = reader.ReadInt32();
                             }
@@ -181,9 +181,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                         {
                             if ((object)instance == null)
                             {
-                                rennotia.Company_Info info4 = new rennotia.Company_Info();
-                                ProtoBuf.ProtoReader.NoteObject((object)info4, reader);
-                                instance = info4;
+                                rennotia.Company_Info created = new rennotia.Company_Info();
+                                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                instance = created;
                             }
                             instance.companyExp = reader.ReadInt32();
                         }
@@ -192,9 +192,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                     {
                         if ((object)instance == null)
                         {
-                            rennotia.Company_Info info3 = new rennotia.Company_Info();
-                            ProtoBuf.ProtoReader.NoteObject((object)info3, reader);
-                            instance = info3;
+                            rennotia.Company_Info created = new rennotia.Company_Info();
+                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            instance = created;
                         }
                         instance.companyRank = reader.ReadInt32();
                     }
@@ -203,16 +203,16 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                 {
                     if ((object)instance == null)
                     {
-                        rennotia.Company_Info info2 = new rennotia.Company_Info();
-                        ProtoBuf.ProtoReader.NoteObject((object)info2, reader);
-                        instance = info2;
+                        rennotia.Company_Info created = new rennotia.Company_Info();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        instance = created;
                     }
-                    rennotia.Company_Info obj2 = instance;
+                    rennotia.Company_Info target = instance;
                     // A null read keeps the previous companyName.
-                    string text2 = reader.ReadString();
-                    if (text2 != null)
+                    string companyName = reader.ReadString();
+                    if (companyName != null)
                     {
-                        obj2.companyName = text2;
+                        target.companyName = companyName;
                     }
                 }
             }
@@ -220,9 +220,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
             {
                 if ((object)instance == null)
                 {
-                    rennotia.Company_Info info = new rennotia.Company_Info();
-                    ProtoBuf.ProtoReader.NoteObject((object)info, reader);
-                    instance = info;
+                    rennotia.Company_Info created = new rennotia.Company_Info();
+                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    instance = created;
                 }
                 instance.companyId = reader.ReadInt64();
             }
@@ -231,9 +231,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         // registered Company_Info, never null.
         if ((object)instance == null)
         {
-            rennotia.Company_Info info15 = new rennotia.Company_Info();
-            ProtoBuf.ProtoReader.NoteObject((object)info15, reader);
-            instance = info15;
+            rennotia.Company_Info created = new rennotia.Company_Info();
+            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -263,14 +263,14 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
             {
                 while (enumerator.MoveNext())
                 {
-                    rennotia.Shop_Order_Info shop_Order_Info = enumerator.Current;
+                    rennotia.Shop_Order_Info shopOrderInfo = enumerator.Current;
                     // Each order is written as its own length-delimited field 2 entry. This is the
                     // repeated layout that the reader's TryReadFieldHeader loop expects.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in after
                     // WriteShop_Order_Info returns. Both must wrap each item.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)shop_Order_Info, writer);
-                    WriteShop_Order_Info(shop_Order_Info, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)shopOrderInfo, writer);
+                    WriteShop_Order_Info(shopOrderInfo, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -287,52 +287,52 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
     /// ReadCompany_Info.
     /// </summary>
     private static rennotia.Flower_Shop_Info ReadFlower_Shop_Info(rennotia.Flower_Shop_Info instance, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num != 1) {
-                if (num != 2) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            if (fieldNumber != 1) {
+                if (fieldNumber != 2) {
                     if ((object)instance == null) {
-                        rennotia.Flower_Shop_Info info5 = new rennotia.Flower_Shop_Info();
-                        ProtoBuf.ProtoReader.NoteObject((object)info5, reader);
-                        instance = info5;
+                        rennotia.Flower_Shop_Info created = new rennotia.Flower_Shop_Info();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        instance = created;
                     }
                     reader.SkipField();
                 } else
                 {
                     if ((object)instance == null)
                     {
-                        rennotia.Flower_Shop_Info info4 = new rennotia.Flower_Shop_Info();
-                        ProtoBuf.ProtoReader.NoteObject((object)info4, reader);
-                        instance = info4;
+                        rennotia.Flower_Shop_Info created = new rennotia.Flower_Shop_Info();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        instance = created;
                     }
                     // Same pattern as the company's department list. A null orderInfo gets a local
                     // list that is never stored on instance, so its orders are discarded. A
                     // non-null list has new orders appended to its existing contents.
-                    System.Collections.Generic.List<rennotia.Shop_Order_Info> list = instance.orderInfo;
-                    if (list == null)
+                    System.Collections.Generic.List<rennotia.Shop_Order_Info> orderInfo = instance.orderInfo;
+                    if (orderInfo == null)
                     {
-                        list = new System.Collections.Generic.List<rennotia.Shop_Order_Info>();
+                        orderInfo = new System.Collections.Generic.List<rennotia.Shop_Order_Info>();
                     }
                     // Orders are repeated field 2. The do/while reads back-to-back entries with
                     // the same field number, and each is bracketed by StartSubItem/EndSubItem.
-                    int num2 = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<rennotia.Shop_Order_Info> list2 = list;
+                        System.Collections.Generic.List<rennotia.Shop_Order_Info> targetList = orderInfo;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        rennotia.Shop_Order_Info info6 = ReadShop_Order_Info(null, reader);
+                        rennotia.Shop_Order_Info shopOrderInfo = ReadShop_Order_Info(null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list2.Add(info6);
+                        targetList.Add(shopOrderInfo);
                     }
-                    while (reader.TryReadFieldHeader(num2));
+                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                 }
             } else
             {
                 if ((object)instance == null)
                 {
-                    rennotia.Flower_Shop_Info info3 = new rennotia.Flower_Shop_Info();
-                    ProtoBuf.ProtoReader.NoteObject((object)info3, reader);
-                    instance = info3;
+                    rennotia.Flower_Shop_Info created = new rennotia.Flower_Shop_Info();
+                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    instance = created;
                 }
                 instance.refreshSpend = reader.ReadInt32();
             }
@@ -340,9 +340,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
         // With no fields present, a fresh registered instance is still returned.
         if ((object)instance == null)
         {
-            rennotia.Flower_Shop_Info info = new rennotia.Flower_Shop_Info();
-            ProtoBuf.ProtoReader.NoteObject((object)info, reader);
-            instance = info;
+            rennotia.Flower_Shop_Info created = new rennotia.Flower_Shop_Info();
+            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -368,23 +368,23 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
     /// numbers are skipped. The result is never null.
     /// </summary>
     private static rennotia.Department_Info ReadDepartment_Info(rennotia.Department_Info instance, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num != 1) {
-                if (num != 2) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            if (fieldNumber != 1) {
+                if (fieldNumber != 2) {
                     if ((object)instance == null) {
-                        rennotia.Department_Info info3 = new rennotia.Department_Info();
-                        ProtoBuf.ProtoReader.NoteObject((object)info3, reader);
-                        instance = info3;
+                        rennotia.Department_Info created = new rennotia.Department_Info();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        instance = created;
                     }
                     reader.SkipField();
                 } else
                 {
                     if ((object)instance == null)
                     {
-                        rennotia.Department_Info info2 = new rennotia.Department_Info();
-                        ProtoBuf.ProtoReader.NoteObject((object)info2, reader);
-                        instance = info2;
+                        rennotia.Department_Info created = new rennotia.Department_Info();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        instance = created;
                     }
                     instance.departmentGrade = reader.ReadInt32();
                 }
@@ -392,18 +392,18 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
             {
                 if ((object)instance == null)
                 {
-                    rennotia.Department_Info info = new rennotia.Department_Info();
-                    ProtoBuf.ProtoReader.NoteObject((object)info, reader);
-                    instance = info;
+                    rennotia.Department_Info created = new rennotia.Department_Info();
+                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    instance = created;
                 }
                 instance.departmentId = reader.ReadInt32();
             }
         }
         if ((object)instance == null)
         {
-            rennotia.Department_Info obj = new rennotia.Department_Info();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
-            instance = obj;
+            rennotia.Department_Info created = new rennotia.Department_Info();
+            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -436,24 +436,24 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
     /// no fields, a new instance is returned.
     /// </summary>
     private static rennotia.Shop_Order_Info ReadShop_Order_Info(rennotia.Shop_Order_Info instance, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num != 1) {
-                if (num != 2) {
-                    if (num != 3) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            if (fieldNumber != 1) {
+                if (fieldNumber != 2) {
+                    if (fieldNumber != 3) {
                         if ((object)instance == null) {
-                            rennotia.Shop_Order_Info info4 = new rennotia.Shop_Order_Info();
-                            ProtoBuf.ProtoReader.NoteObject((object)info4, reader);
-                            instance = info4;
+                            rennotia.Shop_Order_Info created = new rennotia.Shop_Order_Info();
+                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            instance = created;
                         }
                         reader.SkipField();
                     } else
                     {
                         if ((object)instance == null)
                         {
-                            rennotia.Shop_Order_Info info3 = new rennotia.Shop_Order_Info();
-                            ProtoBuf.ProtoReader.NoteObject((object)info3, reader);
-                            instance = info3;
+                            rennotia.Shop_Order_Info created = new rennotia.Shop_Order_Info();
+                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            instance = created;
                         }
                         instance.orderSlot = reader.ReadInt32();
                     }
@@ -461,9 +461,9 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
                 {
                     if ((object)instance == null)
                     {
-                        rennotia.Shop_Order_Info info2 = new rennotia.Shop_Order_Info();
-                        ProtoBuf.ProtoReader.NoteObject((object)info2, reader);
-                        instance = info2;
+                        rennotia.Shop_Order_Info created = new rennotia.Shop_Order_Info();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        instance = created;
                     }
                     instance.orderId = reader.ReadInt32();
                 }
@@ -471,18 +471,18 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel {
             {
                 if ((object)instance == null)
                 {
-                    rennotia.Shop_Order_Info info = new rennotia.Shop_Order_Info();
-                    ProtoBuf.ProtoReader.NoteObject((object)info, reader);
-                    instance = info;
+                    rennotia.Shop_Order_Info created = new rennotia.Shop_Order_Info();
+                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    instance = created;
                 }
                 instance.orderStatus = reader.ReadInt32();
             }
         }
         if ((object)instance == null)
         {
-            rennotia.Shop_Order_Info obj = new rennotia.Shop_Order_Info();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
-            instance = obj;
+            rennotia.Shop_Order_Info created = new rennotia.Shop_Order_Info();
+            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            instance = created;
         }
         return instance;
     }
