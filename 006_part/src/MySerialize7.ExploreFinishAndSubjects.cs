@@ -10,26 +10,26 @@ public sealed partial class MySerialize7 : TypeModel
   /// Writes one reward item as a length-delimited submessage body: itemId as field 1 and itemNum as
   /// field 2, each omitted when zero.
   /// </summary>
-  private static void WriteReward_Item(GS2C_Explore_Is_Finish_Res.Reward_Item a, ProtoWriter b)
+  private static void WriteReward_Item(GS2C_Explore_Is_Finish_Res.Reward_Item obj, ProtoWriter writer)
   {
     // Only the exact type is accepted; a derived instance throws rather than being written with a
     // field layout that ignores its extra members.
-    if (a.GetType() != typeof (GS2C_Explore_Is_Finish_Res.Reward_Item))
-      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Explore_Is_Finish_Res.Reward_Item), a.GetType());
-    int itemId = a.itemId;
+    if (obj.GetType() != typeof (GS2C_Explore_Is_Finish_Res.Reward_Item))
+      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Explore_Is_Finish_Res.Reward_Item), obj.GetType());
+    int itemId = obj.itemId;
     if (itemId != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-      ProtoWriter.WriteInt32(itemId, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(itemId, writer);
     }
     else
     {
     }
-    int itemNum = a.itemNum;
+    int itemNum = obj.itemNum;
     if (itemNum != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-      ProtoWriter.WriteInt32(itemNum, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(itemNum, writer);
     }
     else
     {
@@ -42,145 +42,145 @@ public sealed partial class MySerialize7 : TypeModel
   /// never null.
   /// </summary>
   private static GS2C_Explore_Is_Finish_Res.Reward_Item ReadReward_Item(
-    GS2C_Explore_Is_Finish_Res.Reward_Item a,
-    ProtoReader b)
+    GS2C_Explore_Is_Finish_Res.Reward_Item obj,
+    ProtoReader reader)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
       // Field numbers are shifted down by one, so case 0 is field 1 (itemId) and case 1 is field 2
       // (itemNum).
-      switch (num - 1)
+      switch (fieldNumber - 1)
       {
         case 0:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res.Reward_Item instance = new GS2C_Explore_Is_Finish_Res.Reward_Item();
+            GS2C_Explore_Is_Finish_Res.Reward_Item created = new GS2C_Explore_Is_Finish_Res.Reward_Item();
             // Registers the new object with the reader before any member is assigned, so reference
             // tracking sees it at once.
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.itemId = b.ReadInt32();
+          obj.itemId = reader.ReadInt32();
           break;
         case 1:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res.Reward_Item instance = new GS2C_Explore_Is_Finish_Res.Reward_Item();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res.Reward_Item created = new GS2C_Explore_Is_Finish_Res.Reward_Item();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.itemNum = b.ReadInt32();
+          obj.itemNum = reader.ReadInt32();
           break;
         default:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res.Reward_Item instance = new GS2C_Explore_Is_Finish_Res.Reward_Item();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res.Reward_Item created = new GS2C_Explore_Is_Finish_Res.Reward_Item();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           // Unknown field numbers are skipped by their wire type, so replies that carry newer
           // fields still decode.
-          b.SkipField();
+          reader.SkipField();
           break;
       }
     }
     // An empty body yields a default item with itemId and itemNum both 0, the same values a writer
     // omits.
-    if (a == null)
+    if (obj == null)
     {
-      GS2C_Explore_Is_Finish_Res.Reward_Item instance = new GS2C_Explore_Is_Finish_Res.Reward_Item();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      GS2C_Explore_Is_Finish_Res.Reward_Item created = new GS2C_Explore_Is_Finish_Res.Reward_Item();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field order here defines the byte order of the reply; numbers 1 to 23 must match the reader
   /// below.
   /// </summary>
-  private static void WriteGS2C_Explore_Is_Finish_Res(GS2C_Explore_Is_Finish_Res a, ProtoWriter b)
+  private static void WriteGS2C_Explore_Is_Finish_Res(GS2C_Explore_Is_Finish_Res obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (GS2C_Explore_Is_Finish_Res))
-      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Explore_Is_Finish_Res), a.GetType());
+    if (obj.GetType() != typeof (GS2C_Explore_Is_Finish_Res))
+      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Explore_Is_Finish_Res), obj.GetType());
     // errorCode is always written, even when it is 0, unlike the other integer fields, which are
     // omitted at 0.
-    int errorCode = a.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(errorCode, b);
-    bool isSuccess = a.isSuccess;
+    int errorCode = obj.errorCode;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(errorCode, writer);
+    bool isSuccess = obj.isSuccess;
     // false is the default, so it is not written; a reader that never sees field 2 leaves
     // isSuccess false.
     if (isSuccess)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-      ProtoWriter.WriteBoolean(isSuccess, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteBoolean(isSuccess, writer);
     }
     else
     {
     }
-    int oldTaskId = a.oldTaskId;
+    int oldTaskId = obj.oldTaskId;
     if (oldTaskId != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-      ProtoWriter.WriteInt32(oldTaskId, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(oldTaskId, writer);
     }
     else
     {
     }
-    int newPlaceId = a.newPlaceId;
+    int newPlaceId = obj.newPlaceId;
     if (newPlaceId != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-      ProtoWriter.WriteInt32(newPlaceId, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(newPlaceId, writer);
     }
     else
     {
     }
-    string newPlaceName = a.newPlaceName;
+    string newPlaceName = obj.newPlaceName;
     // Both null and the empty string are omitted, so a decoded reply cannot tell them apart.
     if (newPlaceName == null)
     {
     }
     else if (!(newPlaceName == ""))
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-      ProtoWriter.WriteString(newPlaceName, b);
+      ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+      ProtoWriter.WriteString(newPlaceName, writer);
     }
     else
     {
     }
-    int placeNowCount = a.placeNowCount;
+    int placeNowCount = obj.placeNowCount;
     if (placeNowCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-      ProtoWriter.WriteInt32(placeNowCount, b);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(placeNowCount, writer);
     }
     else
     {
     }
-    int placeTotalCount = a.placeTotalCount;
+    int placeTotalCount = obj.placeTotalCount;
     if (placeTotalCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-      ProtoWriter.WriteInt32(placeTotalCount, b);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(placeTotalCount, writer);
     }
     else
     {
     }
-    int newTaskId = a.newTaskId;
+    int newTaskId = obj.newTaskId;
     if (newTaskId != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-      ProtoWriter.WriteInt32(newTaskId, b);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(newTaskId, writer);
     }
     else
     {
     }
     // A null reward is omitted; any non-null reward is written, even one whose own fields are all
     // default.
-    GS2C_Explore_Is_Finish_Res.Explore_RewardExtra reward = a.reward;
+    GS2C_Explore_Is_Finish_Res.Explore_RewardExtra reward = obj.reward;
     if (reward == null)
     {
     }
@@ -188,87 +188,87 @@ public sealed partial class MySerialize7 : TypeModel
     {
       // A nested message uses the String (length-delimited) wire type. StartSubItem and EndSubItem
       // must bracket the body so that its length prefix is correct.
-      ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-      SubItemToken token = ProtoWriter.StartSubItem(reward, b);
-      WriteExplore_RewardExtra(reward, b);
-      ProtoWriter.EndSubItem(token, b);
+      ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(reward, writer);
+      WriteExplore_RewardExtra(reward, writer);
+      ProtoWriter.EndSubItem(token, writer);
     }
     // Fields 10 to 17 are plain integers. Each is omitted when 0, so readers treat a missing field
     // as 0.
-    int rewardMoney = a.Reward_Money;
+    int rewardMoney = obj.Reward_Money;
     if (rewardMoney != 0)
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardMoney, b);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardMoney, writer);
     }
     else
     {
     }
-    int rewardIngot = a.Reward_Ingot;
+    int rewardIngot = obj.Reward_Ingot;
     if (rewardIngot != 0)
     {
-      ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardIngot, b);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardIngot, writer);
     }
     else
     {
     }
-    int rewardCg = a.Reward_CG;
+    int rewardCg = obj.Reward_CG;
     if (rewardCg != 0)
     {
-      ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardCg, b);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardCg, writer);
     }
     else
     {
     }
-    int rewardConsequence = a.Reward_Consequence;
+    int rewardConsequence = obj.Reward_Consequence;
     if (rewardConsequence != 0)
     {
-      ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardConsequence, b);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardConsequence, writer);
     }
     else
     {
     }
-    int rewardSkillId = a.Reward_Skill_ID;
+    int rewardSkillId = obj.Reward_Skill_ID;
     if (rewardSkillId != 0)
     {
-      ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardSkillId, b);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardSkillId, writer);
     }
     else
     {
     }
-    int rewardGirlId = a.Reward_Girl_ID;
+    int rewardGirlId = obj.Reward_Girl_ID;
     if (rewardGirlId != 0)
     {
-      ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardGirlId, b);
+      ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardGirlId, writer);
     }
     else
     {
     }
-    int rewardGirlIntimacy = a.Reward_Girl_Intimacy;
+    int rewardGirlIntimacy = obj.Reward_Girl_Intimacy;
     if (rewardGirlIntimacy != 0)
     {
-      ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardGirlIntimacy, b);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardGirlIntimacy, writer);
     }
     else
     {
     }
-    int rewardExploreCount = a.Reward_ExploreCount;
+    int rewardExploreCount = obj.Reward_ExploreCount;
     if (rewardExploreCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardExploreCount, b);
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardExploreCount, writer);
     }
     else
     {
     }
     // A null list and an empty list both write nothing for field 18.
-    List<GS2C_Explore_Is_Finish_Res.Reward_Item> rewardItems = a.rewardItems;
+    List<GS2C_Explore_Is_Finish_Res.Reward_Item> rewardItems = obj.rewardItems;
     if (rewardItems == null)
     {
     }
@@ -279,13 +279,13 @@ public sealed partial class MySerialize7 : TypeModel
       {
         while (enumerator.MoveNext())
         {
-          GS2C_Explore_Is_Finish_Res.Reward_Item current = enumerator.Current;
+          GS2C_Explore_Is_Finish_Res.Reward_Item rewardItem = enumerator.Current;
           // Each element gets its own field-18 header and length prefix rather than one packed
           // block. A null element in the list would fail inside WriteReward_Item.
-          ProtoWriter.WriteFieldHeader(18, WireType.String, b);
-          SubItemToken token = ProtoWriter.StartSubItem(current, b);
-          WriteReward_Item(current, b);
-          ProtoWriter.EndSubItem(token, b);
+          ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(rewardItem, writer);
+          WriteReward_Item(rewardItem, writer);
+          ProtoWriter.EndSubItem(token, writer);
         }
       }
       finally
@@ -293,48 +293,48 @@ public sealed partial class MySerialize7 : TypeModel
         enumerator.Dispose();
       }
     }
-    int rewardExp = a.Reward_Exp;
+    int rewardExp = obj.Reward_Exp;
     if (rewardExp != 0)
     {
-      ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardExp, b);
+      ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardExp, writer);
     }
     else
     {
     }
-    int rewardAttrType1 = a.Reward_AttrType1;
+    int rewardAttrType1 = obj.Reward_AttrType1;
     if (rewardAttrType1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardAttrType1, b);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardAttrType1, writer);
     }
     else
     {
     }
-    int rewardAttrNum1 = a.Reward_AttrNum1;
+    int rewardAttrNum1 = obj.Reward_AttrNum1;
     if (rewardAttrNum1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardAttrNum1, b);
+      ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardAttrNum1, writer);
     }
     else
     {
     }
-    int rewardAttrType2 = a.Reward_AttrType2;
+    int rewardAttrType2 = obj.Reward_AttrType2;
     if (rewardAttrType2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-      ProtoWriter.WriteInt32(rewardAttrType2, b);
+      ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(rewardAttrType2, writer);
     }
     else
     {
     }
-    int rewardAttrNum2 = a.Reward_AttrNum2;
+    int rewardAttrNum2 = obj.Reward_AttrNum2;
     // The last field returns early when 0, since nothing follows it.
     if (rewardAttrNum2 == 0)
       return;
-    ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
-    ProtoWriter.WriteInt32(rewardAttrNum2, b);
+    ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(rewardAttrNum2, writer);
   }
 
   /// <summary>
@@ -342,329 +342,329 @@ public sealed partial class MySerialize7 : TypeModel
   /// of their field, and the last one wins.
   /// </summary>
   private static GS2C_Explore_Is_Finish_Res ReadGS2C_Explore_Is_Finish_Res(
-    GS2C_Explore_Is_Finish_Res a,
-    ProtoReader b)
+    GS2C_Explore_Is_Finish_Res obj,
+    ProtoReader reader)
   {
-    int num1;
-    while ((num1 = b.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      int num2 = num1;
-      switch (num2)
+      int field = fieldNumber;
+      switch (field)
       {
         case 1:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.errorCode = b.ReadInt32();
+          obj.errorCode = reader.ReadInt32();
           continue;
         case 2:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.isSuccess = b.ReadBoolean();
+          obj.isSuccess = reader.ReadBoolean();
           continue;
         case 3:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.oldTaskId = b.ReadInt32();
+          obj.oldTaskId = reader.ReadInt32();
           continue;
         case 4:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.newPlaceId = b.ReadInt32();
+          obj.newPlaceId = reader.ReadInt32();
           continue;
         case 5:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          GS2C_Explore_Is_Finish_Res isFinishRes1 = a;
-          string str = b.ReadString();
+          GS2C_Explore_Is_Finish_Res placeTarget = obj;
+          string newPlaceName = reader.ReadString();
           // A null string leaves any existing newPlaceName in place instead of clearing it.
-          if (str == null)
+          if (newPlaceName == null)
             continue;
-          isFinishRes1.newPlaceName = str;
+          placeTarget.newPlaceName = newPlaceName;
           continue;
         case 6:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.placeNowCount = b.ReadInt32();
+          obj.placeNowCount = reader.ReadInt32();
           continue;
         case 7:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.placeTotalCount = b.ReadInt32();
+          obj.placeTotalCount = reader.ReadInt32();
           continue;
         case 8:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.newTaskId = b.ReadInt32();
+          obj.newTaskId = reader.ReadInt32();
           continue;
         case 9:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          GS2C_Explore_Is_Finish_Res isFinishRes2 = a;
+          GS2C_Explore_Is_Finish_Res rewardTarget = obj;
           // The current reward is passed in, so a repeated field 9 merges into the same object
           // rather than replacing it.
-          GS2C_Explore_Is_Finish_Res.Explore_RewardExtra reward = a.reward;
+          GS2C_Explore_Is_Finish_Res.Explore_RewardExtra reward = obj.reward;
           // The token limits the nested read to the submessage length; EndSubItem must run before
           // the next outer header is read.
-          SubItemToken token1 = ProtoReader.StartSubItem(b);
-          GS2C_Explore_Is_Finish_Res.Explore_RewardExtra exploreRewardExtra = ReadExplore_RewardExtra(reward, b);
-          ProtoReader.EndSubItem(token1, b);
+          SubItemToken rewardToken = ProtoReader.StartSubItem(reader);
+          GS2C_Explore_Is_Finish_Res.Explore_RewardExtra exploreRewardExtra = ReadExplore_RewardExtra(reward, reader);
+          ProtoReader.EndSubItem(rewardToken, reader);
           // The nested reader never returns null, so this assignment always happens in practice.
           if (exploreRewardExtra == null)
             continue;
-          isFinishRes2.reward = exploreRewardExtra;
+          rewardTarget.reward = exploreRewardExtra;
           continue;
         case 10:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_Money = b.ReadInt32();
+          obj.Reward_Money = reader.ReadInt32();
           continue;
         case 11:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_Ingot = b.ReadInt32();
+          obj.Reward_Ingot = reader.ReadInt32();
           continue;
         case 12:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_CG = b.ReadInt32();
+          obj.Reward_CG = reader.ReadInt32();
           continue;
         case 13:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_Consequence = b.ReadInt32();
+          obj.Reward_Consequence = reader.ReadInt32();
           continue;
         case 14:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_Skill_ID = b.ReadInt32();
+          obj.Reward_Skill_ID = reader.ReadInt32();
           continue;
         case 15:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_Girl_ID = b.ReadInt32();
+          obj.Reward_Girl_ID = reader.ReadInt32();
           continue;
         case 16:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_Girl_Intimacy = b.ReadInt32();
+          obj.Reward_Girl_Intimacy = reader.ReadInt32();
           continue;
         case 17:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_ExploreCount = b.ReadInt32();
+          obj.Reward_ExploreCount = reader.ReadInt32();
           continue;
         case 18:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           // Items are appended to any list already on the instance. Decoding into a reused object
           // with prior items therefore keeps them.
-          List<GS2C_Explore_Is_Finish_Res.Reward_Item> rewardItemList = a.rewardItems ?? new List<GS2C_Explore_Is_Finish_Res.Reward_Item>();
+          List<GS2C_Explore_Is_Finish_Res.Reward_Item> rewardItemList = obj.rewardItems ?? new List<GS2C_Explore_Is_Finish_Res.Reward_Item>();
           // Captures 18 so that the loop consumes consecutive field-18 entries without returning
           // to the outer switch. Non-adjacent field-18 entries reach this case again and append to
           // the same list.
-          int fieldNumber = b.FieldNumber;
+          int repeatedFieldNumber = reader.FieldNumber;
           do
           {
-            List<GS2C_Explore_Is_Finish_Res.Reward_Item> rewardItemList3 = rewardItemList;
-            SubItemToken token2 = ProtoReader.StartSubItem(b);
+            List<GS2C_Explore_Is_Finish_Res.Reward_Item> targetList = rewardItemList;
+            SubItemToken rewardItemToken = ProtoReader.StartSubItem(reader);
             // Each element is read into a fresh instance, since null is passed in place of an
             // existing item.
-            GS2C_Explore_Is_Finish_Res.Reward_Item rewardItem = ReadReward_Item((GS2C_Explore_Is_Finish_Res.Reward_Item) null, b);
-            ProtoReader.EndSubItem(token2, b);
-            rewardItemList3.Add(rewardItem);
+            GS2C_Explore_Is_Finish_Res.Reward_Item rewardItem = ReadReward_Item((GS2C_Explore_Is_Finish_Res.Reward_Item) null, reader);
+            ProtoReader.EndSubItem(rewardItemToken, reader);
+            targetList.Add(rewardItem);
           }
-          while (b.TryReadFieldHeader(fieldNumber));
+          while (reader.TryReadFieldHeader(repeatedFieldNumber));
           continue;
         case 19:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_Exp = b.ReadInt32();
+          obj.Reward_Exp = reader.ReadInt32();
           continue;
         case 20:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_AttrType1 = b.ReadInt32();
+          obj.Reward_AttrType1 = reader.ReadInt32();
           continue;
         case 21:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_AttrNum1 = b.ReadInt32();
+          obj.Reward_AttrNum1 = reader.ReadInt32();
           continue;
         case 22:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_AttrType2 = b.ReadInt32();
+          obj.Reward_AttrType2 = reader.ReadInt32();
           continue;
         case 23:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.Reward_AttrNum2 = b.ReadInt32();
+          obj.Reward_AttrNum2 = reader.ReadInt32();
           continue;
         // Unrecognised fields are skipped, not stored, so re-serialising a decoded reply drops
         // them.
         default:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          b.SkipField();
+          reader.SkipField();
           continue;
       }
     }
     // A reply with no fields decodes to a new default object, so callers never receive null.
-    if (a == null)
+    if (obj == null)
     {
-      GS2C_Explore_Is_Finish_Res instance = new GS2C_Explore_Is_Finish_Res();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      GS2C_Explore_Is_Finish_Res created = new GS2C_Explore_Is_Finish_Res();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// The single field is always written, even when subjectId is 0, so every element's body is
   /// non-empty.
   /// </summary>
-  private static void WritePlayerSubject(GS2C_Finish_Subject_List_Res.PlayerSubject a, ProtoWriter b)
+  private static void WritePlayerSubject(GS2C_Finish_Subject_List_Res.PlayerSubject obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (GS2C_Finish_Subject_List_Res.PlayerSubject))
-      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Finish_Subject_List_Res.PlayerSubject), a.GetType());
-    int subjectId = a.subjectId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(subjectId, b);
+    if (obj.GetType() != typeof (GS2C_Finish_Subject_List_Res.PlayerSubject))
+      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Finish_Subject_List_Res.PlayerSubject), obj.GetType());
+    int subjectId = obj.subjectId;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(subjectId, writer);
   }
 
   private static GS2C_Finish_Subject_List_Res.PlayerSubject ReadPlayerSubject(
-    GS2C_Finish_Subject_List_Res.PlayerSubject a,
-    ProtoReader b)
+    GS2C_Finish_Subject_List_Res.PlayerSubject obj,
+    ProtoReader reader)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      // num - 1 maps field 1 to case 0; all other numbers fall through to the skip path.
-      switch (num - 1)
+      // fieldNumber - 1 maps field 1 to case 0; all other numbers fall through to the skip path.
+      switch (fieldNumber - 1)
       {
         case 0:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Finish_Subject_List_Res.PlayerSubject instance = new GS2C_Finish_Subject_List_Res.PlayerSubject();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Finish_Subject_List_Res.PlayerSubject created = new GS2C_Finish_Subject_List_Res.PlayerSubject();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.subjectId = b.ReadInt32();
+          obj.subjectId = reader.ReadInt32();
           break;
         default:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Finish_Subject_List_Res.PlayerSubject instance = new GS2C_Finish_Subject_List_Res.PlayerSubject();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Finish_Subject_List_Res.PlayerSubject created = new GS2C_Finish_Subject_List_Res.PlayerSubject();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          b.SkipField();
+          reader.SkipField();
           break;
       }
     }
-    if (a == null)
+    if (obj == null)
     {
-      GS2C_Finish_Subject_List_Res.PlayerSubject instance = new GS2C_Finish_Subject_List_Res.PlayerSubject();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      GS2C_Finish_Subject_List_Res.PlayerSubject created = new GS2C_Finish_Subject_List_Res.PlayerSubject();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
@@ -672,15 +672,15 @@ public sealed partial class MySerialize7 : TypeModel
   /// length-delimited submessage.
   /// </summary>
   private static void WriteGS2C_Finish_Subject_List_Res(
-    GS2C_Finish_Subject_List_Res a,
-    ProtoWriter b)
+    GS2C_Finish_Subject_List_Res obj,
+    ProtoWriter writer)
   {
-    if (a.GetType() != typeof (GS2C_Finish_Subject_List_Res))
-      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Finish_Subject_List_Res), a.GetType());
-    int errorCode = a.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(errorCode, b);
-    List<GS2C_Finish_Subject_List_Res.PlayerSubject> subjects = a.subjects;
+    if (obj.GetType() != typeof (GS2C_Finish_Subject_List_Res))
+      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Finish_Subject_List_Res), obj.GetType());
+    int errorCode = obj.errorCode;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(errorCode, writer);
+    List<GS2C_Finish_Subject_List_Res.PlayerSubject> subjects = obj.subjects;
     // A null list and an empty list both produce no field-2 entries.
     if (subjects == null)
     {
@@ -692,12 +692,12 @@ public sealed partial class MySerialize7 : TypeModel
       {
         while (enumerator.MoveNext())
         {
-          GS2C_Finish_Subject_List_Res.PlayerSubject current = enumerator.Current;
+          GS2C_Finish_Subject_List_Res.PlayerSubject playerSubject = enumerator.Current;
           // A null element would fail at the type check inside WritePlayerSubject.
-          ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-          SubItemToken token = ProtoWriter.StartSubItem(current, b);
-          WritePlayerSubject(current, b);
-          ProtoWriter.EndSubItem(token, b);
+          ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(playerSubject, writer);
+          WritePlayerSubject(playerSubject, writer);
+          ProtoWriter.EndSubItem(token, writer);
         }
       }
       finally
@@ -708,169 +708,169 @@ public sealed partial class MySerialize7 : TypeModel
   }
 
   private static GS2C_Finish_Subject_List_Res ReadGS2C_Finish_Subject_List_Res(
-    GS2C_Finish_Subject_List_Res a,
-    ProtoReader b)
+    GS2C_Finish_Subject_List_Res obj,
+    ProtoReader reader)
   {
-    int num1;
-    while ((num1 = b.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      int num2 = num1;
-      switch (num2)
+      int field = fieldNumber;
+      switch (field)
       {
         case 1:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Finish_Subject_List_Res instance = new GS2C_Finish_Subject_List_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Finish_Subject_List_Res created = new GS2C_Finish_Subject_List_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.errorCode = b.ReadInt32();
+          obj.errorCode = reader.ReadInt32();
           continue;
         case 2:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Finish_Subject_List_Res instance = new GS2C_Finish_Subject_List_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Finish_Subject_List_Res created = new GS2C_Finish_Subject_List_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           // Subjects are appended to any existing list, which is created on first use. Consecutive
           // field-2 entries are consumed in this inner loop.
-          List<GS2C_Finish_Subject_List_Res.PlayerSubject> subjects = a.subjects ?? new List<GS2C_Finish_Subject_List_Res.PlayerSubject>();
-          int fieldNumber = b.FieldNumber;
+          List<GS2C_Finish_Subject_List_Res.PlayerSubject> subjects = obj.subjects ?? new List<GS2C_Finish_Subject_List_Res.PlayerSubject>();
+          int repeatedFieldNumber = reader.FieldNumber;
           do
           {
             List<GS2C_Finish_Subject_List_Res.PlayerSubject> playerSubjectList = subjects;
-            SubItemToken token = ProtoReader.StartSubItem(b);
-            GS2C_Finish_Subject_List_Res.PlayerSubject playerSubject = ReadPlayerSubject((GS2C_Finish_Subject_List_Res.PlayerSubject) null, b);
-            ProtoReader.EndSubItem(token, b);
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            GS2C_Finish_Subject_List_Res.PlayerSubject playerSubject = ReadPlayerSubject((GS2C_Finish_Subject_List_Res.PlayerSubject) null, reader);
+            ProtoReader.EndSubItem(token, reader);
             playerSubjectList.Add(playerSubject);
           }
-          while (b.TryReadFieldHeader(fieldNumber));
+          while (reader.TryReadFieldHeader(repeatedFieldNumber));
           continue;
         default:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Finish_Subject_List_Res instance = new GS2C_Finish_Subject_List_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Finish_Subject_List_Res created = new GS2C_Finish_Subject_List_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          b.SkipField();
+          reader.SkipField();
           continue;
       }
     }
-    if (a == null)
+    if (obj == null)
     {
-      GS2C_Finish_Subject_List_Res instance = new GS2C_Finish_Subject_List_Res();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      GS2C_Finish_Subject_List_Res created = new GS2C_Finish_Subject_List_Res();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// errorCode is always written; apartmentId and itemId are omitted when 0.
   /// </summary>
-  private static void WriteGS2C_Flowerpot_Clear_Res(GS2C_Flowerpot_Clear_Res a, ProtoWriter b)
+  private static void WriteGS2C_Flowerpot_Clear_Res(GS2C_Flowerpot_Clear_Res obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (GS2C_Flowerpot_Clear_Res))
-      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Flowerpot_Clear_Res), a.GetType());
-    int errorCode = a.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(errorCode, b);
-    int apartmentId = a.apartmentId;
+    if (obj.GetType() != typeof (GS2C_Flowerpot_Clear_Res))
+      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Flowerpot_Clear_Res), obj.GetType());
+    int errorCode = obj.errorCode;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(errorCode, writer);
+    int apartmentId = obj.apartmentId;
     if (apartmentId != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-      ProtoWriter.WriteInt32(apartmentId, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(apartmentId, writer);
     }
     else
     {
     }
-    int itemId = a.itemId;
+    int itemId = obj.itemId;
     // Early return leaves field 3 out entirely when itemId is 0, so readers see the default 0.
     if (itemId == 0)
       return;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(itemId, b);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(itemId, writer);
   }
 
   private static GS2C_Flowerpot_Clear_Res ReadGS2C_Flowerpot_Clear_Res(
-    GS2C_Flowerpot_Clear_Res a,
-    ProtoReader b)
+    GS2C_Flowerpot_Clear_Res obj,
+    ProtoReader reader)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (fieldNumber)
       {
         case 1:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Flowerpot_Clear_Res instance = new GS2C_Flowerpot_Clear_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Flowerpot_Clear_Res created = new GS2C_Flowerpot_Clear_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.errorCode = b.ReadInt32();
+          obj.errorCode = reader.ReadInt32();
           continue;
         case 2:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Flowerpot_Clear_Res instance = new GS2C_Flowerpot_Clear_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Flowerpot_Clear_Res created = new GS2C_Flowerpot_Clear_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.apartmentId = b.ReadInt32();
+          obj.apartmentId = reader.ReadInt32();
           continue;
         case 3:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Flowerpot_Clear_Res instance = new GS2C_Flowerpot_Clear_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Flowerpot_Clear_Res created = new GS2C_Flowerpot_Clear_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          a.itemId = b.ReadInt32();
+          obj.itemId = reader.ReadInt32();
           continue;
         default:
-          if (a == null)
+          if (obj == null)
           {
-            GS2C_Flowerpot_Clear_Res instance = new GS2C_Flowerpot_Clear_Res();
-            ProtoReader.NoteObject((object) instance, b);
-            a = instance;
+            GS2C_Flowerpot_Clear_Res created = new GS2C_Flowerpot_Clear_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
-          b.SkipField();
+          reader.SkipField();
           continue;
       }
     }
-    if (a == null)
+    if (obj == null)
     {
-      GS2C_Flowerpot_Clear_Res instance = new GS2C_Flowerpot_Clear_Res();
-      ProtoReader.NoteObject((object) instance, b);
-      a = instance;
+      GS2C_Flowerpot_Clear_Res created = new GS2C_Flowerpot_Clear_Res();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// errorCode and potSlot are always written, even when 0; only ingot is omitted at 0.
   /// </summary>
   private static void WriteGS2C_Flowerpot_Get_Speedup_Ingot_Res(
-    GS2C_Flowerpot_Get_Speedup_Ingot_Res a,
-    ProtoWriter b)
+    GS2C_Flowerpot_Get_Speedup_Ingot_Res obj,
+    ProtoWriter writer)
   {
-    if (a.GetType() != typeof (GS2C_Flowerpot_Get_Speedup_Ingot_Res))
-      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Flowerpot_Get_Speedup_Ingot_Res), a.GetType());
-    int errorCode = a.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(errorCode, b);
-    int potSlot = a.potSlot;
+    if (obj.GetType() != typeof (GS2C_Flowerpot_Get_Speedup_Ingot_Res))
+      TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Flowerpot_Get_Speedup_Ingot_Res), obj.GetType());
+    int errorCode = obj.errorCode;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(errorCode, writer);
+    int potSlot = obj.potSlot;
     // potSlot is written unconditionally, so a slot value of 0 still reaches the reader
     // explicitly.
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(potSlot, b);
-    int ingot = a.ingot;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(potSlot, writer);
+    int ingot = obj.ingot;
     if (ingot == 0)
       return;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(ingot, b);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(ingot, writer);
   }
 }
