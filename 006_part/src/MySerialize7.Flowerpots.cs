@@ -9,28 +9,28 @@ public sealed partial class MySerialize7 : TypeModel
     GS2C_Flowerpot_Get_Speedup_Ingot_Res obj,
     ProtoReader reader)
   {
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns zero or less at the end of the message or sub-item, which ends the
     // loop. Fields may arrive in any order, and a repeated scalar field keeps the last value read.
-    while ((num = reader.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      if (num != 1)
+      if (fieldNumber != 1)
       {
-        if (num != 2)
+        if (fieldNumber != 2)
         {
-          if (num != 3)
+          if (fieldNumber != 3)
           {
             // Unknown field numbers are skipped rather than rejected, so a newer sender can add
             // fields without breaking this reader. The object is still created first so that a
             // message holding only unknown fields yields a non-null result.
             if (obj == null)
             {
-              GS2C_Flowerpot_Get_Speedup_Ingot_Res underlyingObject = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
+              GS2C_Flowerpot_Get_Speedup_Ingot_Res created = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
               // NoteObject registers the new instance with the reader before any fields are
               // filled, keeping protobuf-net's object tracking consistent with what the writer
               // side recorded.
-              ProtoReader.NoteObject((object) underlyingObject, reader);
-              obj = underlyingObject;
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             reader.SkipField();
           }
@@ -38,9 +38,9 @@ public sealed partial class MySerialize7 : TypeModel
           {
             if (obj == null)
             {
-              GS2C_Flowerpot_Get_Speedup_Ingot_Res underlyingObject = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
-              ProtoReader.NoteObject((object) underlyingObject, reader);
-              obj = underlyingObject;
+              GS2C_Flowerpot_Get_Speedup_Ingot_Res created = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             obj.ingot = reader.ReadInt32();
           }
@@ -49,9 +49,9 @@ public sealed partial class MySerialize7 : TypeModel
         {
           if (obj == null)
           {
-            GS2C_Flowerpot_Get_Speedup_Ingot_Res underlyingObject = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
-            ProtoReader.NoteObject((object) underlyingObject, reader);
-            obj = underlyingObject;
+            GS2C_Flowerpot_Get_Speedup_Ingot_Res created = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           obj.potSlot = reader.ReadInt32();
         }
@@ -60,9 +60,9 @@ public sealed partial class MySerialize7 : TypeModel
       {
         if (obj == null)
         {
-          GS2C_Flowerpot_Get_Speedup_Ingot_Res underlyingObject = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
-          ProtoReader.NoteObject((object) underlyingObject, reader);
-          obj = underlyingObject;
+          GS2C_Flowerpot_Get_Speedup_Ingot_Res created = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
+          ProtoReader.NoteObject((object) created, reader);
+          obj = created;
         }
         obj.errorCode = reader.ReadInt32();
       }
@@ -71,9 +71,9 @@ public sealed partial class MySerialize7 : TypeModel
     // than null, so callers never receive null from this reader.
     if (obj == null)
     {
-      GS2C_Flowerpot_Get_Speedup_Ingot_Res underlyingObject = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
-      ProtoReader.NoteObject((object) underlyingObject, reader);
-      obj = underlyingObject;
+      GS2C_Flowerpot_Get_Speedup_Ingot_Res created = new GS2C_Flowerpot_Get_Speedup_Ingot_Res();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -119,24 +119,24 @@ public sealed partial class MySerialize7 : TypeModel
     GS2C_Flowerpot_List_Res.Flowerpot obj,
     ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      if (num != 1)
+      if (fieldNumber != 1)
       {
-        if (num != 4)
+        if (fieldNumber != 4)
         {
-          if (num != 5)
+          if (fieldNumber != 5)
           {
-            if (num != 6)
+            if (fieldNumber != 6)
             {
-              if (num != 7)
+              if (fieldNumber != 7)
               {
                 if (obj == null)
                 {
-                  GS2C_Flowerpot_List_Res.Flowerpot underlyingObject = new GS2C_Flowerpot_List_Res.Flowerpot();
-                  ProtoReader.NoteObject((object) underlyingObject, reader);
-                  obj = underlyingObject;
+                  GS2C_Flowerpot_List_Res.Flowerpot created = new GS2C_Flowerpot_List_Res.Flowerpot();
+                  ProtoReader.NoteObject((object) created, reader);
+                  obj = created;
                 }
                 reader.SkipField();
               }
@@ -144,9 +144,9 @@ public sealed partial class MySerialize7 : TypeModel
               {
                 if (obj == null)
                 {
-                  GS2C_Flowerpot_List_Res.Flowerpot underlyingObject = new GS2C_Flowerpot_List_Res.Flowerpot();
-                  ProtoReader.NoteObject((object) underlyingObject, reader);
-                  obj = underlyingObject;
+                  GS2C_Flowerpot_List_Res.Flowerpot created = new GS2C_Flowerpot_List_Res.Flowerpot();
+                  ProtoReader.NoteObject((object) created, reader);
+                  obj = created;
                 }
                 obj.nowPickCount = reader.ReadInt32();
               }
@@ -155,9 +155,9 @@ public sealed partial class MySerialize7 : TypeModel
             {
               if (obj == null)
               {
-                GS2C_Flowerpot_List_Res.Flowerpot underlyingObject = new GS2C_Flowerpot_List_Res.Flowerpot();
-                ProtoReader.NoteObject((object) underlyingObject, reader);
-                obj = underlyingObject;
+                GS2C_Flowerpot_List_Res.Flowerpot created = new GS2C_Flowerpot_List_Res.Flowerpot();
+                ProtoReader.NoteObject((object) created, reader);
+                obj = created;
               }
               obj.lifeLeftTime = reader.ReadInt64();
             }
@@ -166,9 +166,9 @@ public sealed partial class MySerialize7 : TypeModel
           {
             if (obj == null)
             {
-              GS2C_Flowerpot_List_Res.Flowerpot underlyingObject = new GS2C_Flowerpot_List_Res.Flowerpot();
-              ProtoReader.NoteObject((object) underlyingObject, reader);
-              obj = underlyingObject;
+              GS2C_Flowerpot_List_Res.Flowerpot created = new GS2C_Flowerpot_List_Res.Flowerpot();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             obj.growLeftTime = reader.ReadInt64();
           }
@@ -177,9 +177,9 @@ public sealed partial class MySerialize7 : TypeModel
         {
           if (obj == null)
           {
-            GS2C_Flowerpot_List_Res.Flowerpot underlyingObject = new GS2C_Flowerpot_List_Res.Flowerpot();
-            ProtoReader.NoteObject((object) underlyingObject, reader);
-            obj = underlyingObject;
+            GS2C_Flowerpot_List_Res.Flowerpot created = new GS2C_Flowerpot_List_Res.Flowerpot();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           obj.seedId = reader.ReadInt32();
         }
@@ -188,18 +188,18 @@ public sealed partial class MySerialize7 : TypeModel
       {
         if (obj == null)
         {
-          GS2C_Flowerpot_List_Res.Flowerpot underlyingObject = new GS2C_Flowerpot_List_Res.Flowerpot();
-          ProtoReader.NoteObject((object) underlyingObject, reader);
-          obj = underlyingObject;
+          GS2C_Flowerpot_List_Res.Flowerpot created = new GS2C_Flowerpot_List_Res.Flowerpot();
+          ProtoReader.NoteObject((object) created, reader);
+          obj = created;
         }
         obj.apartmentId = reader.ReadInt32();
       }
     }
     if (obj == null)
     {
-      GS2C_Flowerpot_List_Res.Flowerpot underlyingObject = new GS2C_Flowerpot_List_Res.Flowerpot();
-      ProtoReader.NoteObject((object) underlyingObject, reader);
-      obj = underlyingObject;
+      GS2C_Flowerpot_List_Res.Flowerpot created = new GS2C_Flowerpot_List_Res.Flowerpot();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -227,14 +227,14 @@ public sealed partial class MySerialize7 : TypeModel
     else
     {
       System.Collections.Generic.List<GS2C_Flowerpot_List_Res.Flowerpot> flowerpotList = pots;
-      foreach (GS2C_Flowerpot_List_Res.Flowerpot item in flowerpotList)
+      foreach (GS2C_Flowerpot_List_Res.Flowerpot flowerpot in flowerpotList)
       {
         // Each pot is written as its own length-delimited sub-message under field 3, one header
         // per pot; StartSubItem and EndSubItem wrap the nested write so that its length prefix
         // matches the bytes WriteFlowerpot produced.
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) item, writer);
-        MySerialize7.WriteFlowerpot(item, writer);
+        SubItemToken token = ProtoWriter.StartSubItem((object) flowerpot, writer);
+        MySerialize7.WriteFlowerpot(flowerpot, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
@@ -247,20 +247,20 @@ public sealed partial class MySerialize7 : TypeModel
     GS2C_Flowerpot_List_Res obj,
     ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      if (num != 1)
+      if (fieldNumber != 1)
       {
-        if (num != 2)
+        if (fieldNumber != 2)
         {
-          if (num != 3)
+          if (fieldNumber != 3)
           {
             if (obj == null)
             {
-              GS2C_Flowerpot_List_Res underlyingObject = new GS2C_Flowerpot_List_Res();
-              ProtoReader.NoteObject((object) underlyingObject, reader);
-              obj = underlyingObject;
+              GS2C_Flowerpot_List_Res created = new GS2C_Flowerpot_List_Res();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             reader.SkipField();
           }
@@ -268,9 +268,9 @@ public sealed partial class MySerialize7 : TypeModel
           {
             if (obj == null)
             {
-              GS2C_Flowerpot_List_Res underlyingObject = new GS2C_Flowerpot_List_Res();
-              ProtoReader.NoteObject((object) underlyingObject, reader);
-              obj = underlyingObject;
+              GS2C_Flowerpot_List_Res created = new GS2C_Flowerpot_List_Res();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             // Pots from the stream are appended to any list already on the object, not replacing
             // it, so merging into an existing instance accumulates entries.
@@ -283,28 +283,28 @@ public sealed partial class MySerialize7 : TypeModel
             // The field number is captured so that TryReadFieldHeader only consumes immediately
             // following headers for the same field, letting a run of repeated pots be read without
             // going back through the outer dispatch.
-            int fieldNumber = reader.FieldNumber;
+            int repeatedFieldNumber = reader.FieldNumber;
             do
             {
-              System.Collections.Generic.List<GS2C_Flowerpot_List_Res.Flowerpot> flowerpotList1 = flowerpotList;
+              System.Collections.Generic.List<GS2C_Flowerpot_List_Res.Flowerpot> targetList = flowerpotList;
               SubItemToken token = ProtoReader.StartSubItem(reader);
               // Each pot is read into a fresh object (null is passed) inside its own sub-item, so
               // one pot's fields never bleed into the next; the sub-item token bounds the read to
               // that pot's length prefix.
-              GS2C_Flowerpot_List_Res.Flowerpot item = MySerialize7.ReadFlowerpot((GS2C_Flowerpot_List_Res.Flowerpot) null, reader);
+              GS2C_Flowerpot_List_Res.Flowerpot flowerpot = MySerialize7.ReadFlowerpot((GS2C_Flowerpot_List_Res.Flowerpot) null, reader);
               ProtoReader.EndSubItem(token, reader);
-              flowerpotList1.Add(item);
+              targetList.Add(flowerpot);
             }
-            while (reader.TryReadFieldHeader(fieldNumber));
+            while (reader.TryReadFieldHeader(repeatedFieldNumber));
           }
         }
         else
         {
           if (obj == null)
           {
-            GS2C_Flowerpot_List_Res underlyingObject = new GS2C_Flowerpot_List_Res();
-            ProtoReader.NoteObject((object) underlyingObject, reader);
-            obj = underlyingObject;
+            GS2C_Flowerpot_List_Res created = new GS2C_Flowerpot_List_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           obj.seedCount = reader.ReadInt32();
         }
@@ -313,18 +313,18 @@ public sealed partial class MySerialize7 : TypeModel
       {
         if (obj == null)
         {
-          GS2C_Flowerpot_List_Res underlyingObject = new GS2C_Flowerpot_List_Res();
-          ProtoReader.NoteObject((object) underlyingObject, reader);
-          obj = underlyingObject;
+          GS2C_Flowerpot_List_Res created = new GS2C_Flowerpot_List_Res();
+          ProtoReader.NoteObject((object) created, reader);
+          obj = created;
         }
         obj.errorCode = reader.ReadInt32();
       }
     }
     if (obj == null)
     {
-      GS2C_Flowerpot_List_Res underlyingObject = new GS2C_Flowerpot_List_Res();
-      ProtoReader.NoteObject((object) underlyingObject, reader);
-      obj = underlyingObject;
+      GS2C_Flowerpot_List_Res created = new GS2C_Flowerpot_List_Res();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -381,28 +381,28 @@ public sealed partial class MySerialize7 : TypeModel
     GS2C_Flowerpot_Pick_Res obj,
     ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      if (num != 1)
+      if (fieldNumber != 1)
       {
-        if (num != 2)
+        if (fieldNumber != 2)
         {
-          if (num != 3)
+          if (fieldNumber != 3)
           {
-            if (num != 4)
+            if (fieldNumber != 4)
             {
-              if (num != 5)
+              if (fieldNumber != 5)
               {
-                if (num != 6)
+                if (fieldNumber != 6)
                 {
-                  if (num != 7)
+                  if (fieldNumber != 7)
                   {
                     if (obj == null)
                     {
-                      GS2C_Flowerpot_Pick_Res underlyingObject = new GS2C_Flowerpot_Pick_Res();
-                      ProtoReader.NoteObject((object) underlyingObject, reader);
-                      obj = underlyingObject;
+                      GS2C_Flowerpot_Pick_Res created = new GS2C_Flowerpot_Pick_Res();
+                      ProtoReader.NoteObject((object) created, reader);
+                      obj = created;
                     }
                     reader.SkipField();
                   }
@@ -410,9 +410,9 @@ public sealed partial class MySerialize7 : TypeModel
                   {
                     if (obj == null)
                     {
-                      GS2C_Flowerpot_Pick_Res underlyingObject = new GS2C_Flowerpot_Pick_Res();
-                      ProtoReader.NoteObject((object) underlyingObject, reader);
-                      obj = underlyingObject;
+                      GS2C_Flowerpot_Pick_Res created = new GS2C_Flowerpot_Pick_Res();
+                      ProtoReader.NoteObject((object) created, reader);
+                      obj = created;
                     }
                     obj.lifeLeftTime = reader.ReadInt64();
                   }
@@ -421,9 +421,9 @@ public sealed partial class MySerialize7 : TypeModel
                 {
                   if (obj == null)
                   {
-                    GS2C_Flowerpot_Pick_Res underlyingObject = new GS2C_Flowerpot_Pick_Res();
-                    ProtoReader.NoteObject((object) underlyingObject, reader);
-                    obj = underlyingObject;
+                    GS2C_Flowerpot_Pick_Res created = new GS2C_Flowerpot_Pick_Res();
+                    ProtoReader.NoteObject((object) created, reader);
+                    obj = created;
                   }
                   obj.nowSpeedUpCount = reader.ReadInt32();
                 }
@@ -432,9 +432,9 @@ public sealed partial class MySerialize7 : TypeModel
               {
                 if (obj == null)
                 {
-                  GS2C_Flowerpot_Pick_Res underlyingObject = new GS2C_Flowerpot_Pick_Res();
-                  ProtoReader.NoteObject((object) underlyingObject, reader);
-                  obj = underlyingObject;
+                  GS2C_Flowerpot_Pick_Res created = new GS2C_Flowerpot_Pick_Res();
+                  ProtoReader.NoteObject((object) created, reader);
+                  obj = created;
                 }
                 obj.growLeftTime = reader.ReadInt64();
               }
@@ -443,9 +443,9 @@ public sealed partial class MySerialize7 : TypeModel
             {
               if (obj == null)
               {
-                GS2C_Flowerpot_Pick_Res underlyingObject = new GS2C_Flowerpot_Pick_Res();
-                ProtoReader.NoteObject((object) underlyingObject, reader);
-                obj = underlyingObject;
+                GS2C_Flowerpot_Pick_Res created = new GS2C_Flowerpot_Pick_Res();
+                ProtoReader.NoteObject((object) created, reader);
+                obj = created;
               }
               obj.rewardNum = reader.ReadInt32();
             }
@@ -454,9 +454,9 @@ public sealed partial class MySerialize7 : TypeModel
           {
             if (obj == null)
             {
-              GS2C_Flowerpot_Pick_Res underlyingObject = new GS2C_Flowerpot_Pick_Res();
-              ProtoReader.NoteObject((object) underlyingObject, reader);
-              obj = underlyingObject;
+              GS2C_Flowerpot_Pick_Res created = new GS2C_Flowerpot_Pick_Res();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             obj.rewardItem = reader.ReadInt32();
           }
@@ -465,9 +465,9 @@ public sealed partial class MySerialize7 : TypeModel
         {
           if (obj == null)
           {
-            GS2C_Flowerpot_Pick_Res underlyingObject = new GS2C_Flowerpot_Pick_Res();
-            ProtoReader.NoteObject((object) underlyingObject, reader);
-            obj = underlyingObject;
+            GS2C_Flowerpot_Pick_Res created = new GS2C_Flowerpot_Pick_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           obj.apartmentId = reader.ReadInt32();
         }
@@ -476,18 +476,18 @@ public sealed partial class MySerialize7 : TypeModel
       {
         if (obj == null)
         {
-          GS2C_Flowerpot_Pick_Res underlyingObject = new GS2C_Flowerpot_Pick_Res();
-          ProtoReader.NoteObject((object) underlyingObject, reader);
-          obj = underlyingObject;
+          GS2C_Flowerpot_Pick_Res created = new GS2C_Flowerpot_Pick_Res();
+          ProtoReader.NoteObject((object) created, reader);
+          obj = created;
         }
         obj.errorCode = reader.ReadInt32();
       }
     }
     if (obj == null)
     {
-      GS2C_Flowerpot_Pick_Res underlyingObject = new GS2C_Flowerpot_Pick_Res();
-      ProtoReader.NoteObject((object) underlyingObject, reader);
-      obj = underlyingObject;
+      GS2C_Flowerpot_Pick_Res created = new GS2C_Flowerpot_Pick_Res();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -531,24 +531,24 @@ public sealed partial class MySerialize7 : TypeModel
     GS2C_Flowerpot_Plant_Res obj,
     ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      if (num != 1)
+      if (fieldNumber != 1)
       {
-        if (num != 2)
+        if (fieldNumber != 2)
         {
-          if (num != 3)
+          if (fieldNumber != 3)
           {
-            if (num != 4)
+            if (fieldNumber != 4)
             {
-              if (num != 5)
+              if (fieldNumber != 5)
               {
                 if (obj == null)
                 {
-                  GS2C_Flowerpot_Plant_Res underlyingObject = new GS2C_Flowerpot_Plant_Res();
-                  ProtoReader.NoteObject((object) underlyingObject, reader);
-                  obj = underlyingObject;
+                  GS2C_Flowerpot_Plant_Res created = new GS2C_Flowerpot_Plant_Res();
+                  ProtoReader.NoteObject((object) created, reader);
+                  obj = created;
                 }
                 reader.SkipField();
               }
@@ -556,9 +556,9 @@ public sealed partial class MySerialize7 : TypeModel
               {
                 if (obj == null)
                 {
-                  GS2C_Flowerpot_Plant_Res underlyingObject = new GS2C_Flowerpot_Plant_Res();
-                  ProtoReader.NoteObject((object) underlyingObject, reader);
-                  obj = underlyingObject;
+                  GS2C_Flowerpot_Plant_Res created = new GS2C_Flowerpot_Plant_Res();
+                  ProtoReader.NoteObject((object) created, reader);
+                  obj = created;
                 }
                 obj.lifeLeftTime = reader.ReadInt64();
               }
@@ -567,9 +567,9 @@ public sealed partial class MySerialize7 : TypeModel
             {
               if (obj == null)
               {
-                GS2C_Flowerpot_Plant_Res underlyingObject = new GS2C_Flowerpot_Plant_Res();
-                ProtoReader.NoteObject((object) underlyingObject, reader);
-                obj = underlyingObject;
+                GS2C_Flowerpot_Plant_Res created = new GS2C_Flowerpot_Plant_Res();
+                ProtoReader.NoteObject((object) created, reader);
+                obj = created;
               }
               obj.growLeftTime = reader.ReadInt64();
             }
@@ -578,9 +578,9 @@ public sealed partial class MySerialize7 : TypeModel
           {
             if (obj == null)
             {
-              GS2C_Flowerpot_Plant_Res underlyingObject = new GS2C_Flowerpot_Plant_Res();
-              ProtoReader.NoteObject((object) underlyingObject, reader);
-              obj = underlyingObject;
+              GS2C_Flowerpot_Plant_Res created = new GS2C_Flowerpot_Plant_Res();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             obj.apartmentId = reader.ReadInt32();
           }
@@ -589,9 +589,9 @@ public sealed partial class MySerialize7 : TypeModel
         {
           if (obj == null)
           {
-            GS2C_Flowerpot_Plant_Res underlyingObject = new GS2C_Flowerpot_Plant_Res();
-            ProtoReader.NoteObject((object) underlyingObject, reader);
-            obj = underlyingObject;
+            GS2C_Flowerpot_Plant_Res created = new GS2C_Flowerpot_Plant_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           obj.seedId = reader.ReadInt32();
         }
@@ -600,18 +600,18 @@ public sealed partial class MySerialize7 : TypeModel
       {
         if (obj == null)
         {
-          GS2C_Flowerpot_Plant_Res underlyingObject = new GS2C_Flowerpot_Plant_Res();
-          ProtoReader.NoteObject((object) underlyingObject, reader);
-          obj = underlyingObject;
+          GS2C_Flowerpot_Plant_Res created = new GS2C_Flowerpot_Plant_Res();
+          ProtoReader.NoteObject((object) created, reader);
+          obj = created;
         }
         obj.errorCode = reader.ReadInt32();
       }
     }
     if (obj == null)
     {
-      GS2C_Flowerpot_Plant_Res underlyingObject = new GS2C_Flowerpot_Plant_Res();
-      ProtoReader.NoteObject((object) underlyingObject, reader);
-      obj = underlyingObject;
+      GS2C_Flowerpot_Plant_Res created = new GS2C_Flowerpot_Plant_Res();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -672,28 +672,28 @@ public sealed partial class MySerialize7 : TypeModel
     GS2C_Flowerpot_Speed_Up_Res obj,
     ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      if (num != 1)
+      if (fieldNumber != 1)
       {
-        if (num != 2)
+        if (fieldNumber != 2)
         {
-          if (num != 3)
+          if (fieldNumber != 3)
           {
-            if (num != 4)
+            if (fieldNumber != 4)
             {
-              if (num != 5)
+              if (fieldNumber != 5)
               {
-                if (num != 6)
+                if (fieldNumber != 6)
                 {
-                  if (num != 7)
+                  if (fieldNumber != 7)
                   {
                     if (obj == null)
                     {
-                      GS2C_Flowerpot_Speed_Up_Res underlyingObject = new GS2C_Flowerpot_Speed_Up_Res();
-                      ProtoReader.NoteObject((object) underlyingObject, reader);
-                      obj = underlyingObject;
+                      GS2C_Flowerpot_Speed_Up_Res created = new GS2C_Flowerpot_Speed_Up_Res();
+                      ProtoReader.NoteObject((object) created, reader);
+                      obj = created;
                     }
                     reader.SkipField();
                   }
@@ -701,9 +701,9 @@ public sealed partial class MySerialize7 : TypeModel
                   {
                     if (obj == null)
                     {
-                      GS2C_Flowerpot_Speed_Up_Res underlyingObject = new GS2C_Flowerpot_Speed_Up_Res();
-                      ProtoReader.NoteObject((object) underlyingObject, reader);
-                      obj = underlyingObject;
+                      GS2C_Flowerpot_Speed_Up_Res created = new GS2C_Flowerpot_Speed_Up_Res();
+                      ProtoReader.NoteObject((object) created, reader);
+                      obj = created;
                     }
                     obj.nowPickCount = reader.ReadInt32();
                   }
@@ -712,9 +712,9 @@ public sealed partial class MySerialize7 : TypeModel
                 {
                   if (obj == null)
                   {
-                    GS2C_Flowerpot_Speed_Up_Res underlyingObject = new GS2C_Flowerpot_Speed_Up_Res();
-                    ProtoReader.NoteObject((object) underlyingObject, reader);
-                    obj = underlyingObject;
+                    GS2C_Flowerpot_Speed_Up_Res created = new GS2C_Flowerpot_Speed_Up_Res();
+                    ProtoReader.NoteObject((object) created, reader);
+                    obj = created;
                   }
                   obj.lifeLeftTime = reader.ReadInt64();
                 }
@@ -723,9 +723,9 @@ public sealed partial class MySerialize7 : TypeModel
               {
                 if (obj == null)
                 {
-                  GS2C_Flowerpot_Speed_Up_Res underlyingObject = new GS2C_Flowerpot_Speed_Up_Res();
-                  ProtoReader.NoteObject((object) underlyingObject, reader);
-                  obj = underlyingObject;
+                  GS2C_Flowerpot_Speed_Up_Res created = new GS2C_Flowerpot_Speed_Up_Res();
+                  ProtoReader.NoteObject((object) created, reader);
+                  obj = created;
                 }
                 obj.growLeftTime = reader.ReadInt64();
               }
@@ -734,9 +734,9 @@ public sealed partial class MySerialize7 : TypeModel
             {
               if (obj == null)
               {
-                GS2C_Flowerpot_Speed_Up_Res underlyingObject = new GS2C_Flowerpot_Speed_Up_Res();
-                ProtoReader.NoteObject((object) underlyingObject, reader);
-                obj = underlyingObject;
+                GS2C_Flowerpot_Speed_Up_Res created = new GS2C_Flowerpot_Speed_Up_Res();
+                ProtoReader.NoteObject((object) created, reader);
+                obj = created;
               }
               obj.seedId = reader.ReadInt32();
             }
@@ -745,9 +745,9 @@ public sealed partial class MySerialize7 : TypeModel
           {
             if (obj == null)
             {
-              GS2C_Flowerpot_Speed_Up_Res underlyingObject = new GS2C_Flowerpot_Speed_Up_Res();
-              ProtoReader.NoteObject((object) underlyingObject, reader);
-              obj = underlyingObject;
+              GS2C_Flowerpot_Speed_Up_Res created = new GS2C_Flowerpot_Speed_Up_Res();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             obj.itemId = reader.ReadInt32();
           }
@@ -756,9 +756,9 @@ public sealed partial class MySerialize7 : TypeModel
         {
           if (obj == null)
           {
-            GS2C_Flowerpot_Speed_Up_Res underlyingObject = new GS2C_Flowerpot_Speed_Up_Res();
-            ProtoReader.NoteObject((object) underlyingObject, reader);
-            obj = underlyingObject;
+            GS2C_Flowerpot_Speed_Up_Res created = new GS2C_Flowerpot_Speed_Up_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           obj.apartmentId = reader.ReadInt32();
         }
@@ -767,18 +767,18 @@ public sealed partial class MySerialize7 : TypeModel
       {
         if (obj == null)
         {
-          GS2C_Flowerpot_Speed_Up_Res underlyingObject = new GS2C_Flowerpot_Speed_Up_Res();
-          ProtoReader.NoteObject((object) underlyingObject, reader);
-          obj = underlyingObject;
+          GS2C_Flowerpot_Speed_Up_Res created = new GS2C_Flowerpot_Speed_Up_Res();
+          ProtoReader.NoteObject((object) created, reader);
+          obj = created;
         }
         obj.errorCode = reader.ReadInt32();
       }
     }
     if (obj == null)
     {
-      GS2C_Flowerpot_Speed_Up_Res underlyingObject = new GS2C_Flowerpot_Speed_Up_Res();
-      ProtoReader.NoteObject((object) underlyingObject, reader);
-      obj = underlyingObject;
+      GS2C_Flowerpot_Speed_Up_Res created = new GS2C_Flowerpot_Speed_Up_Res();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -799,11 +799,11 @@ public sealed partial class MySerialize7 : TypeModel
       ;
     else
     {
-      System.Collections.Generic.List<long> longList = invitationGirl;
-      foreach (long num in longList)
+      System.Collections.Generic.List<long> list = invitationGirl;
+      foreach (long item in list)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num, writer);
+        ProtoWriter.WriteInt64(item, writer);
       }
     }
   }
@@ -812,18 +812,18 @@ public sealed partial class MySerialize7 : TypeModel
     GS2C_Flower_Invitation_Girl_Res obj,
     ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      if (num != 1)
+      if (fieldNumber != 1)
       {
-        if (num != 2)
+        if (fieldNumber != 2)
         {
           if (obj == null)
           {
-            GS2C_Flower_Invitation_Girl_Res underlyingObject = new GS2C_Flower_Invitation_Girl_Res();
-            ProtoReader.NoteObject((object) underlyingObject, reader);
-            obj = underlyingObject;
+            GS2C_Flower_Invitation_Girl_Res created = new GS2C_Flower_Invitation_Girl_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           reader.SkipField();
         }
@@ -831,25 +831,25 @@ public sealed partial class MySerialize7 : TypeModel
         {
           if (obj == null)
           {
-            GS2C_Flower_Invitation_Girl_Res underlyingObject = new GS2C_Flower_Invitation_Girl_Res();
-            ProtoReader.NoteObject((object) underlyingObject, reader);
-            obj = underlyingObject;
+            GS2C_Flower_Invitation_Girl_Res created = new GS2C_Flower_Invitation_Girl_Res();
+            ProtoReader.NoteObject((object) created, reader);
+            obj = created;
           }
           // As with pots, an existing invitation list is appended to, and a newly created list is
           // not stored back on the object in this method.
-          System.Collections.Generic.List<long> longList = obj.invitationGirl;
-          if (longList == null)
-            longList = new System.Collections.Generic.List<long>();
+          System.Collections.Generic.List<long> invitationGirl = obj.invitationGirl;
+          if (invitationGirl == null)
+            invitationGirl = new System.Collections.Generic.List<long>();
           // Packed and unpacked encodings of field 2 are both accepted. A length-delimited header
           // means a packed run of varints; any other wire type is a single value, and consecutive
           // field-2 headers are read in one go. The writer always emits the unpacked form, one
           // header per element.
           if (reader.WireType != WireType.String)
           {
-            int fieldNumber = reader.FieldNumber;
+            int repeatedFieldNumber = reader.FieldNumber;
             do
-              longList.Add(reader.ReadInt64());
-            while (reader.TryReadFieldHeader(fieldNumber));
+              invitationGirl.Add(reader.ReadInt64());
+            while (reader.TryReadFieldHeader(repeatedFieldNumber));
           }
           else
           {
@@ -857,7 +857,7 @@ public sealed partial class MySerialize7 : TypeModel
             // HasSubValue reports more values while bytes remain inside the packed block;
             // EndSubItem then checks that the block was consumed exactly.
             while (ProtoReader.HasSubValue(WireType.Variant, reader))
-              longList.Add(reader.ReadInt64());
+              invitationGirl.Add(reader.ReadInt64());
             ProtoReader.EndSubItem(token, reader);
           }
         }
@@ -866,18 +866,18 @@ public sealed partial class MySerialize7 : TypeModel
       {
         if (obj == null)
         {
-          GS2C_Flower_Invitation_Girl_Res underlyingObject = new GS2C_Flower_Invitation_Girl_Res();
-          ProtoReader.NoteObject((object) underlyingObject, reader);
-          obj = underlyingObject;
+          GS2C_Flower_Invitation_Girl_Res created = new GS2C_Flower_Invitation_Girl_Res();
+          ProtoReader.NoteObject((object) created, reader);
+          obj = created;
         }
         obj.errorCode = reader.ReadInt32();
       }
     }
     if (obj == null)
     {
-      GS2C_Flower_Invitation_Girl_Res underlyingObject = new GS2C_Flower_Invitation_Girl_Res();
-      ProtoReader.NoteObject((object) underlyingObject, reader);
-      obj = underlyingObject;
+      GS2C_Flower_Invitation_Girl_Res created = new GS2C_Flower_Invitation_Girl_Res();
+      ProtoReader.NoteObject((object) created, reader);
+      obj = created;
     }
     return obj;
   }
