@@ -99,7 +99,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<global::rennotia.GS2C_Chest_Open_Res.ChestReward> chestReward = instance.chestReward;
             if (chestReward != null)
             {
-                foreach (global::rennotia.GS2C_Chest_Open_Res.ChestReward current in chestReward)
+                foreach (global::rennotia.GS2C_Chest_Open_Res.ChestReward chestRewardItem in chestReward)
                 {
                     // Each reward is written as its own field 2 entry with the same header, one
                     // per list element. For example, three rewards give three length-delimited
@@ -108,8 +108,8 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
                     // StartSubItem and EndSubItem bracket each reward so the nested bytes get a
                     // length prefix. The two calls must stay paired, in this order, around the
                     // nested write.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-                    MySerialize7.WriteChestReward(current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chestRewardItem, dest);
+                    MySerialize7.WriteChestReward(chestRewardItem, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -228,12 +228,12 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<int> itemId = instance.itemId;
             if (itemId != null)
             {
-                foreach (int current in itemId)
+                foreach (int item in itemId)
                 {
                     // Every id gets its own header, so for example a list of 4 ids writes 4
                     // header/value pairs. A null list writes nothing.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(current, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
     }
@@ -646,13 +646,13 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<global::rennotia.GS2C_Company_Notice_Info_Res.Company_Important_Notice_Info> infoLst = instance.infoLst;
             if (infoLst != null)
             {
-                foreach (global::rennotia.GS2C_Company_Notice_Info_Res.Company_Important_Notice_Info current in infoLst)
+                foreach (global::rennotia.GS2C_Company_Notice_Info_Res.Company_Important_Notice_Info noticeInfo in infoLst)
                 {
                     // The header for field 2 with wire type String is the byte 0x12 (2 << 3 | 2),
                     // which is then followed by the entry's length and bytes.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-                    MySerialize7.WriteCompany_Important_Notice_Info(current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(noticeInfo, dest);
+                    MySerialize7.WriteCompany_Important_Notice_Info(noticeInfo, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
