@@ -1,5 +1,5 @@
 /*
- * Stand-in for the EZGUI sprite components that 011's EZGUI/Common/Assembly-CSharp.cs uses
+ * Stand-in for the EZGUI sprite components that 011's EZGUI/Common/SlotsWealthGroupAndPanels.cs uses
  * (PackedSprite, SpriteText), written from the game's calls; not the vendor's code. Nothing is
  * drawn: a PackedSprite keeps the size it is given.
  */
