@@ -726,8 +726,12 @@ public class UIWindowMgr : MonoBehaviour
     public GameObject WaitingEffect1;
     void _hideWaiting()
     {
-        // Pauses the shared tween so _showWaiting can restart it from the beginning.
-        tr.Pause();
+        // Pauses the shared tween so _showWaiting can restart it from the beginning; before the
+        // first _showWaiting there is no tween yet.
+        if (tr != null)
+        {
+            tr.Pause();
+        }
         Waiting.gameObject.SetActive(false);
     }
 
