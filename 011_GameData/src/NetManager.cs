@@ -258,7 +258,7 @@ public abstract class NetManager : MonoBehaviour
         #region Create Socket and set low delay
 	    try
 		{
-			m_socket = new Socket(AddressFamily.InterNetwork,SocketType.Stream,ProtocolType.Tcp);
+			m_socket = new Socket(serverAddressFamily,SocketType.Stream,ProtocolType.Tcp);
 		}
 		catch (Exception e)
 		{
@@ -360,7 +360,7 @@ public abstract class NetManager : MonoBehaviour
                             OnPacket(packet);
 
                             // Handle revCallBackDic
-                            foreach (int packetType in revCallBackDic.Keys)
+                            foreach (int packetType in new List<int>(revCallBackDic.Keys))
                             {
                                 if (packetType == (int)packet.m_packetType)
                                 {
