@@ -376,6 +376,7 @@ public class FindWayPoint
             {
                 num = 0;
             }
+            bReturn = num > 0;
         }// 兩點之間沒有障礙物
         else if (NoObstacle(_src.x, _src.y, _dest.x, _dest.y))
         {
@@ -484,6 +485,7 @@ public class FindWayPoint
 					_arrayWayPoint[insert_index] = _dest;
 					num= insert_index + 1;
 				}
+				bReturn = true;
             }
         }
         Debug.LogWarning("ComputeWayPoint Spend Time:" + (HelpUtil.CurrTimeStamp() - regionTime));

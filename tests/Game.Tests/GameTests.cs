@@ -149,6 +149,25 @@ public class GameTests
         client.ServerProof = Cryptography.SecureRemotePassword.CalculateServerProof(A, client.ClientSessionKeyProof_M, K);
     }
 
+    /// <summary>A path found around a wall, and the walk toward a walled-in destination, are both paths.</summary>
+    [Fact]
+    public void WayPointAroundAWallOrTowardAWalledInDestinationIsAPath()
+    {
+        var find = new FindWayPoint();
+        find.CalcMovePoint();   // the stand-in's raycasts hit nothing: every cell is walkable
+        void Block(int col, int row) => find.m_pMapBuffer[col + row * FindWayPoint.GRID_ROW_NUM].move = false;
+        for (int row = 73; row <= 93; ++row) Block(83, row);   // a wall across x = -50..10, y = -650..610
+        var points = new Vector2[32];
+
+        Assert.True(find.ComputeWayPoint(new Vector2(-300, 0), new Vector2(300, 0), points, out int num));
+        Assert.True(num > 0);
+        Assert.Equal(new Vector2(300, 0), points[num - 1]);
+
+        for (int col = 88; col <= 90; ++col) for (int row = 82; row <= 84; ++row) Block(col, row);   // (340, -20) and its 8 neighbours
+        Assert.True(find.ComputeWayPoint(new Vector2(100, -20), new Vector2(340, -20), points, out num));
+        Assert.Equal(1, num);
+    }
+
     static IEnumerable<string> Ancestors(Transform t) { for (; t != null; t = t.parent) yield return t.name + ":" + t.gameObject.activeSelf; }
 
     static TypeModel ModelListing(Type type) =>
