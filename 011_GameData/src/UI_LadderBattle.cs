@@ -49,8 +49,9 @@ public class UI_LadderBattle : MonoBehaviour {
     private List<BuildExploreCell> _treeNodes = new List<BuildExploreCell>();
     private List<Vector2> Positions = new List<Vector2>();
 
-    //自己以外可视的格子数量
-    private float nodeCanSee = 50;
+    // Rings of cells visible around the player's own: the fog radius is the diagonal of this many
+    // 100-unit cells, sqrt(1*2)*100 ≈ 141.4, so the eight neighbours (94 apart, 132.9 diagonally) show.
+    private float nodeCanSee = 1;
 
     //探索位置的移动的距离
     private float distance = 1;

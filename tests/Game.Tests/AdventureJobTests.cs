@@ -374,6 +374,7 @@ public class AdventureJobTests
             UI_LadderBattle floor = Open<UI_LadderBattle>();
             Assert.True(floor != null && Cell(floor, 2) != null, log);
             Assert.False(UIWindowMgr._inst.Waiting.activeSelf);
+            Assert.True(Cell(floor, 3).imageCloud.gameObject.activeSelf);   // the end, two cells off: fogged until the fight's cell is reached
             WinFight(Cell(floor, 2));
             Click(Cell(floor, 3).btn);
             log = Until(() => result.gameObject.activeSelf);
