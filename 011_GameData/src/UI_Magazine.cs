@@ -337,9 +337,9 @@ public class UI_Magazine : MonoBehaviour
         byte[] imagebytes = tex.EncodeToPNG();
         tex.Compress(false);
         Destroy(tex);
-        // The name uses only the current second (0–59), so a later capture in the same second
-        // value overwrites the file.
-        string texName = "PNG" + DateTime.Now.Second.ToString() + ".png";
+        // The name carries the capture's date and time to the second, so each capture keeps its
+        // own file unless two fall in the same second.
+        string texName = "PNG" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".png";
         string fileName = Application.persistentDataPath + "/" + texName;
         File.WriteAllBytes(fileName, imagebytes);
         Debug.Log(string.Format("截取了一张照片：{0}", fileName));
