@@ -684,7 +684,8 @@ public class GirlData
 		g_item _clothElement = null;
 
 		// Walks every equipment slot and skips empty slots and items with no g_item row. Each
-		// remaining slot is keyed by its item's config small type.
+		// remaining slot is keyed by its item's config small type; when two share one, the first
+		// enumerated wins.
 		foreach (ItemSlotData item in EquipmentDatas.Values) {
 			//判断是否有数据
 			if (null == item.MItemData) {
@@ -698,7 +699,9 @@ public class GirlData
 			}
 			_clothElement = GameMgr.inst.g_item_k [item.MItemData.BasicData.LogicID];
 			//放入容器
-			ClothDatas.Add ((int)_clothElement.Item_Type_Small, item);
+			if (!ClothDatas.ContainsKey ((int)_clothElement.Item_Type_Small)) {
+				ClothDatas.Add ((int)_clothElement.Item_Type_Small, item);
+			}
 		}
 	}
 
