@@ -2283,7 +2283,7 @@ public class CharacterCustomizeOne2 : MonoBehaviour, IPointerDownHandler, IDragH
     public void changeOutSideTexture(SkinnedMeshRenderer skinnedMeshRender, int id, string textureName)
     {
         Texture mTexture = Resources.Load("Character/Textures/" + textureName, typeof(Texture)) as Texture;
-        skinnedMeshRender.sharedMaterials[id].SetTexture("_MainTex", mTexture);
+        skinnedMeshRender.materials[id].SetTexture("_MainTex", mTexture);
     }
 
     /// <summary>
