@@ -360,12 +360,10 @@ public abstract class NetManager : MonoBehaviour
                             OnPacket(packet);
 
                             // Handle revCallBackDic
-                            foreach (int packetType in new List<int>(revCallBackDic.Keys))
+                            RevCallBack revCallBack;
+                            if (revCallBackDic.TryGetValue((int)packet.m_packetType, out revCallBack))
                             {
-                                if (packetType == (int)packet.m_packetType)
-                                {
-                                    revCallBackDic[packetType]();
-                                }
+                                revCallBack();
                             }
                         } else {
                             Debug.LogError("Unhandler Opcode:0x" + ((int)opCode).ToString("X4"));
